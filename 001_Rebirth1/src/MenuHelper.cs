@@ -1,0 +1,66 @@
+using UnityEngine;
+using Rebirth1.Network;
+using Rebirth1.Sys.Menu;
+
+
+/// <summary>
+/// A plain class, not a component. The helpers are all static, so they need no instance.
+/// </summary>
+public class MenuHelper
+{
+	const string Model_GameObject_Name = "CommonModel";
+
+	/// <summary>
+	/// Serializable so that a component field of this type is saved and shown in the inspector.
+	/// </summary>
+	[System.Serializable]
+	public class SupportSkillChunk
+	{
+		[SerializeField]
+		public UISprite icon;
+		[SerializeField]
+		public UILabel level;
+	}
+
+
+	public MenuHelper ()
+	{
+	}
+
+
+	//----------------------------------------------------------------
+	static public void setSupportSkill ( SupportSkillChunk obj, Rebirth1.Model.SupporterSkill skill )
+	{
+	}
+	
+	//----------------------------------------------------------------
+	static public void releaseSupportSkill ( SupportSkillChunk obj )
+	{
+	}
+
+	//----------------------------------------------------------------
+	static public void visibleCharacter ( bool visible = true )
+	{
+	}
+
+
+	//----------------------------------------------------------------
+	static public void processCommonError (int errorCode, CommonErrorHelper.CompleteHandler handler)
+	{
+	}
+	
+	//----------------------------------------------------------------
+	static public void changeSceneTitle ()
+	{
+	}
+
+	//----------------------------------------------------------------
+	static public void setRarity (GameObject[] rarityIcons, GameEnum.Rarity rarity)
+	{
+	}
+
+	//----------------------------------------------------------------
+	static public void setCameraEnable (bool enable)
+	{
+	}
+}

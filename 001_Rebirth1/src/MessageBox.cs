@@ -1,0 +1,202 @@
+using UnityEngine;
+using UnityLibs;
+using Rebirth1.GM;
+using Rebirth1.Main.Shop;
+
+/// <summary>
+/// Single shared dialog for Yes/No or OK. The handler receives the button that was chosen.
+/// </summary>
+public class MessageBox : UniqueComponent<MessageBox>
+{
+	public enum Kind
+	{
+		YesNo,
+		Ok
+	}
+
+	public enum Selected
+	{
+		Yes,
+		No,
+		Ok
+	}
+
+	/// <summary>
+	/// Localization keys; open passes them through getLocalizedMessage.
+	/// </summary>
+	public const string Default_Ok_Text = "Label_MessageBox_Ok";
+	const string Default_Yes_Text = "Label_MessageBox_Yes";
+	const string Default_No_Text = "Label_MessageBox_No";
+	public const string Default_Cancel_Text = "Label_Menu_Cancel";
+
+
+	[SerializeField]
+	private UILabel message;
+
+	[SerializeField]
+	private UILabel okLabel;
+
+	[SerializeField]
+	private UILabel yesLabel;
+
+	[SerializeField]
+	private UILabel noLabel;
+
+	[SerializeField]
+	private UILabel caption;
+
+	[SerializeField]
+	private GameObject yesNoObject;
+
+	[SerializeField]
+	private GameObject confirmObject;
+
+	private Selected defaultSelect;
+
+	public delegate void ClickEventHandler(Selected selected);
+	ClickEventHandler handler = null;
+	private Kind boxKind;
+
+	private ClickEventHandler Handler { set { handler = value; } }
+
+	public Kind BoxKind { set { boxKind = value; } }
+
+    public string Message { set { this.message.text = RebirthUtil.getEscapedMessage(value); } }
+
+    public string Caption { set { this.caption.text = RebirthUtil.getEscapedMessage(value); } }
+
+
+    // チュートリアルのため、強制ボタンを表示してるやつ
+    private bool bIsTutorialNotHide = false;
+    public bool IsTutorialNotHide { set { this.bIsTutorialNotHide = value; } }
+
+    /// <summary>
+    /// Used when no handler is given, so the buttons can call the handler without a null check.
+    /// </summary>
+    private static void DefaultEventHandler(Selected selected)
+	{
+		// NONE
+		return;
+	}
+
+	private void Start()
+    {
+        // A click on the box itself is routed to a method named close.
+        NGUIUtils.setButtonEvent(base.gameObject, this, "close");
+
+    }
+
+    /// <summary>
+    /// Hides the box and turns an Ok default back to No. It clears the tutorial flag before
+    /// reporting the choice.
+    /// </summary>
+    void close(Selected selected)
+    {
+        this.close();
+
+        if (this.defaultSelect == Selected.Ok)
+        {
+            this.defaultSelect = Selected.No;
+        }
+
+        if (bIsTutorialNotHide == true)
+        {
+            bIsTutorialNotHide = false;
+        }
+        // handler stays null until open has run once.
+        handler(selected);
+    }
+
+	public void close()
+	{
+		this.gameObject.SetActive(false);
+	}
+
+	public void ok(string caption, string message, string okText = Default_Ok_Text, ClickEventHandler handler = null, Selected defaultSelect = Selected.No)
+	{
+		this.open(caption, message, Kind.Ok, handler, defaultSelect, okText);
+	}
+
+	public void yesNo(string caption, string message, string yesText = Default_Yes_Text, string noText = Default_No_Text, ClickEventHandler handler = null, Selected defaultSelect = Selected.No)
+	{
+		// The hidden OK label still gets the default text.
+		this.open(caption, message, Kind.YesNo, handler, defaultSelect, Default_Ok_Text, yesText, noText);
+	}
+
+	public void open(string caption, string message, Kind kind = Kind.Ok, ClickEventHandler handler = null, Selected defaultSelect = Selected.No, string okText = Default_Ok_Text, string yesText = Default_Yes_Text, string noText = Default_No_Text)
+	{
+		BoxKind = kind;
+		this.Caption = caption;
+		this.Message = message;
+
+		// All three labels are set on every open, so text from the previous dialog never remains.
+		this.yesLabel.text = RebirthUtil.getLocalizedMessage(yesText);
+		this.noLabel.text = RebirthUtil.getLocalizedMessage(noText);
+		this.okLabel.text = RebirthUtil.getLocalizedMessage(okText);
+
+		this.yesNoObject.SetActive(kind == Kind.YesNo);
+		this.confirmObject.SetActive(kind == Kind.Ok);
+
+		// After open, handler is never null.
+		this.handler = handler != null ? handler : DefaultEventHandler;
+        this.defaultSelect = defaultSelect;
+
+		this.gameObject.SetActive(true);
+	}
+
+	/// <summary>
+	/// Unlike onClick_Default, the OK, Yes and No buttons leave the box visible; the handler has to
+	/// close it.
+	/// </summary>
+	public void onClick_Ok()
+	{
+		this.handler(Selected.Ok);
+	}
+
+	public void onClick_Yes()
+	{
+		// An Ok default lasts for one answer only, then falls back to No.
+		if(this.defaultSelect == Selected.Ok)
+		{
+			this.defaultSelect = Selected.No;
+		}
+
+		if (bIsTutorialNotHide == true)
+        {
+            bIsTutorialNotHide = false;
+        }
+
+		this.handler(Selected.Yes);
+	}
+
+	public void onClick_No()
+	{
+		if (this.defaultSelect == Selected.Ok)
+		{
+			this.defaultSelect = Selected.No;
+		}
+
+        if (bIsTutorialNotHide == true)
+        {
+            bIsTutorialNotHide = false;
+        }
+
+		this.handler(Selected.No);
+	}
+
+	/// <summary>
+	/// Hides the box first, then reports defaultSelect as set by open or changed by an earlier
+	/// click.
+	/// </summary>
+	public void onClick_Default()
+	{
+		this.gameObject.SetActive(false);
+
+		if (bIsTutorialNotHide == true)
+        {
+            bIsTutorialNotHide = false;
+        }
+
+		this.handler(this.defaultSelect);
+	}
+}

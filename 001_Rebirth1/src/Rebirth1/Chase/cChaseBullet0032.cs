@@ -1,0 +1,40 @@
+using UnityEngine;
+
+namespace Rebirth1.Chase
+{
+	/// <summary>
+	/// Boss projectile with static, shared effect state. Speed and wait match cChaseBullet0042.
+	/// </summary>
+	public class cChaseBullet0032 : cChaseEnemy
+	{
+		private const float BULLET_SPEED = 0.8f;
+
+		private const float BULLET_WAIT = 1.5f;
+
+		private static GameObject m_Eff_00Org = null;
+
+		private static bool m_Loaded = false;
+
+		public bool m_Wait = false;
+
+		public float m_AddX = -1000f;
+
+		public float m_AddY = -1000f;
+
+		public float m_AddZ = -1000f;
+
+		private static string EFFPATH = null;
+
+		public static void preload()
+		{
+		}
+
+		public static void unload()
+		{
+		}
+
+		public override void UpdateEnemy(float px, float pz)
+		{
+		}
+	}
+}

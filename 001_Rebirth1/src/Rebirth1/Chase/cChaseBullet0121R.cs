@@ -1,0 +1,32 @@
+using UnityEngine;
+
+namespace Rebirth1.Chase
+{
+	/// <summary>
+	/// Boss projectile. Its fields and 2.1 life span match cChaseBullet0121 and cChaseBullet0121L.
+	/// </summary>
+	public class cChaseBullet0121R : cChaseEnemy
+	{
+		private const float LIFE_SPAN = 2.1f;
+
+		private static GameObject m_Eff_00Org = null;
+
+		private static bool m_Loaded = false;
+
+		public bool m_Wait = false;
+
+		private static string EFFPATH = null;
+
+		public static void preload()
+		{
+		}
+
+		public static void unload()
+		{
+		}
+
+		public override void UpdateEnemy(float px, float pz)
+		{
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using UnityEngine;
+
+namespace Rebirth1.Chase
+{
+	/// <summary>
+	/// Boss projectile with static, shared effect prototype, path and loaded flag.
+	/// </summary>
+	public class cChaseBullet0153 : cChaseEnemy
+	{
+		private const float BULLET_SPEED = 15f;
+
+		private const float LIFE_SPAN = 5f;
+
+		private static GameObject m_Eff_00Org = null;
+
+		private static bool m_Loaded = false;
+
+		public bool m_Wait = false;
+
+		private static string EFFPATH = null;
+
+		public static void preload()
+		{
+		}
+
+		public static void unload()
+		{
+		}
+
+		public override void UpdateEnemy(float px, float pz)
+		{
+		}
+	}
+}

@@ -1,0 +1,31 @@
+namespace Rebirth1.Chase
+{
+	using UnityEngine;
+
+	/// <summary>
+	/// The effect original and loaded flag are static and shared by all instances; m_FireLoopVol is
+	/// kept separately for each shot.
+	/// </summary>
+	public class cChaseBullet0171 : cChaseEnemy
+	{
+		private const float LIFE_SPAN = 3f;
+		private static GameObject m_Eff_00Org;
+		private static bool m_Loaded;
+		public bool m_Wait;
+		private float m_FireLoopVol;
+		private static string EFFPATH;
+
+		public static void preload()
+        {
+        }
+
+        public static void unload()
+        {
+        }
+
+        public override void UpdateEnemy(float px, float pz)
+        {
+        }
+
+	}
+}

@@ -1,0 +1,25 @@
+/*
+ * cChaseEnemy-derived entity with fixed life time and wall limit, its own audio clip, and a static
+ * bullet prefab and load flag shared by all instances.
+ */
+using UnityEngine;
+
+namespace Rebirth1.Chase{
+	public class cChaseMateria0008012:cChaseEnemy{
+		private const float LIFE_TIME=10f;
+		private const float WALL_LIMIT=2.7f;
+
+		private static bool m_Loaded;
+		private cChaseAudioClip m_AudioClip;
+		private static GameObject m_BulletOrg=null;
+
+		public static void preload(){
+		}
+
+		public static void unload(){
+		}
+
+		public override void UpdateEnemy(float px,float pz){
+		}
+	}
+}

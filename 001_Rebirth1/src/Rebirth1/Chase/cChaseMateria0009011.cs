@@ -1,0 +1,28 @@
+/*
+ * cChaseEnemy-derived entity with a static bullet prefab and load flag shared by all instances, a
+ * per-instance attribute effect value, and fixed life time and wall limit.
+ */
+using UnityEngine;
+
+namespace Rebirth1.Chase{
+	public class cChaseMateria0009011:cChaseEnemy{
+		private const float LIFE_TIME=3f;
+		private const float WALL_LIMIT=2.7f;
+
+		private static bool m_Loaded;
+		private float m_AttributeEffect;
+		private static GameObject m_Bullet01Org=null;
+
+		private void PlayAttributeEffect(){
+		}
+
+		public static void preload(){
+		}
+
+		public static void unload(){
+		}
+
+		public override void UpdateEnemy(float px,float pz){
+		}
+	}
+}

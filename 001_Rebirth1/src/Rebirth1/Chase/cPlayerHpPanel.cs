@@ -1,0 +1,53 @@
+/*
+ * Wraps the player HP panel prefab and its mbPlayerHpPanel script. Besides the two-rate HP gauge
+ * it also takes speed-meter updates made of a level, a charge value and a level-up flag.
+ */
+using UnityEngine;
+using Rebirth1.Sys;
+using Rebirth1.GM;
+
+namespace Rebirth1.Chase
+{
+	///////////////////////////////////////////////////////////////////////////
+	// プレイヤーHPパネル
+
+	public class cPlayerHpPanel {
+		// スクリプトのインスタンスを出す。
+		private const string PREFAB_PATH = "Assets/ABResources/ChaseUI4c/PlayerHpPanel/PlayerHpPanel.prefab";
+		public const string WINC_STATUS1 = "winc_status1";
+		public const string WINC_STATUS2 = "winc_status2";
+		public const string WINC_STATUS3 = "winc_status3";
+
+		private GameObject m_obj = null; 
+		private mbPlayerHpPanel m_script = null;
+
+		///////////////////////////////////////////////////////////////////////////
+		// コンストラクタ
+
+		public cPlayerHpPanel() {
+		}
+
+		// 破棄
+		public void Destroy() {
+			// Clears both references together so later calls find no script.
+			UnityObject.Destroy(m_obj);
+			m_obj = null;
+			m_script = null;
+		}
+
+		public void setHpGauge( float rate1, float rate2 ) {
+		}
+		
+		public void resetSubGauge() {
+		}
+
+		private void setExpandBack()
+		{
+		}
+
+
+		public void updateSpeedMeter( int level, float charge, bool level_up )
+		{
+		}
+	}
+}

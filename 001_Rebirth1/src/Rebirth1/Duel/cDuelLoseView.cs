@@ -1,0 +1,184 @@
+using UnityEngine;
+using System;
+using Rebirth1.Network;
+
+using Rebirth1.Chase;
+using Rebirth1.Sys;
+using Rebirth1.Dat;
+using Rebirth1.GM;
+
+namespace Rebirth1.Duel
+{
+	/// <summary>
+	/// This class implements RetireMissionListener.IEventListener, which receives onRetireMission
+	/// and onRetireMissionFailed.
+	/// </summary>
+	public class cDuelLoseView : RetireMissionListener.IEventListener
+    {
+        //--------------------------------------------------------------
+        // member
+        //--------------------------------------------------------------
+		const eLayout LAYOUT	= eLayout.TOP_CENTER;
+		/// <summary>
+		/// The depth is Z -200, further along z than the win view's -100.
+		/// </summary>
+		const float Z			= -200;
+		/// <summary>
+		/// CX and CY equal Common.ScreenCenterX and Common.ScreenCenterY, which are 426 and 320.
+		/// </summary>
+		const int CX			= 426;
+		const int CY			= 320;
+
+		//-------------------------------------------------------------------------------------
+		eDuelLose m_result;
+		/// <summary>
+		/// This starts at LOSE, the enum's zero value.
+		/// </summary>
+		eStat m_stat;
+        // Title
+
+		GameObject m_Title;
+
+		/// <summary>
+		/// The panels and buttons stay null until they are created.
+		/// </summary>
+		mbLoseRetirePanel		m_RetirePanel	= null;		//!< Retire Yes No
+		mbContinuePanel			m_ContinuePanel	= null;		//!< Continue Yes No
+		mbDuelBackButton		m_DuelBackButton= null;		//!< ボタン
+		UI_ShopJem				m_GemShop		= null;		//!< 宝石
+		bool					m_isPauseMenu	= false;	//!< ポーズを使ったか否か
+
+		/// <summary>
+		/// The tap prompt and the narration object are separate GameObjects.
+		/// </summary>
+		GameObject				m_TapText;					//!< tap
+		GameObject				m_PlayerNarration;			//!< しゃべるとmbChasePlayVoice がつく
+
+		/// <summary>
+		/// There is one flag per tap target. Each starts false.
+		/// </summary>
+		bool				m_TapContinue = false;	//!< Continue選択 状態
+		bool				m_TapCancel = false;		//!< GameOver選択 状態
+		bool				m_TapShop = false;			//!< 宝石屋さん
+		bool				m_TapRetire = false;		//!< ゲーム終了
+        /// <summary>
+        /// This is the return tap flag. setTapReturn and tapReturn relate to it.
+        /// </summary>
+        bool                m_TapReturn = false;
+
+		/// <summary>
+		/// This starts at EXEC, the enum's zero value.
+		/// </summary>
+		eRetireRes			m_res;		//!< リタイア結果
+
+		//-------------------------------------------------------------------------------------
+		//!< リタイア結果
+		enum eRetireRes {
+			/// <summary>
+			/// EXEC must stay first because it is the default of m_res.
+			/// </summary>
+			EXEC,
+			DONE,
+			RETRY,
+			TITLE,
+		};
+
+		//-------------------------------------------------------------------------------------
+		//!< 処理段階
+		enum eStat {
+			/// <summary>
+			/// LOSE must stay first because it is the default of m_stat.
+			/// </summary>
+			LOSE,
+			CONTINUE_CONFIRM,
+			GAMEOVER_CONFIRM,
+			GEM_SHOP,				//!< 宝石屋さん
+			DONE,					//!< 終了
+		};
+		
+        //--------------------------------------------------------------
+        // public
+        //--------------------------------------------------------------
+		//-------------------------------------------------------------------------------------
+		//!< コンストラクタ
+		//! @param[in]		duel	sGuieView のコルーチン使用の為mbClassを渡しておく
+		public cDuelLoseView( MonoBehaviour duel )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< 終了時の破棄
+		public void Destroy()
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< 表示／非表示
+		private void Show( bool f )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		private void hide()
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		private void tapContinue( GameObject obj )
+		{
+		}
+		
+		//-------------------------------------------------------------------------------------
+		private void tapCancel( GameObject obj )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		private void tapShop( GameObject obj )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		private void tapRetire( GameObject obj )
+		{
+		}		
+		
+		//-------------------------------------------------------------------------------------
+		private void tapReturn( GameObject obj )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		private void setTapReturn()
+		{
+		}
+
+		
+		//-------------------------------------------------------------------------------------
+		// リタイヤメッセージ送信
+		void retireMission()
+		{
+		}
+		
+
+		//-------------------------------------------------------------------------------------
+		// リタイヤから帰ってきた
+		// @param[in]		res			リタイヤ情報
+		public void onRetireMission( RetireMissionResponse res )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< 通信エラー処理停止中
+		public void onRetireMissionFailed( int errorCode )
+		{
+		}
+		
+        //-------------------------------------------------------------------------------------
+        //!< 再リタイヤか
+        //! @param[in]        type        通信エラ〜の種類
+		private void retryRetire( CommonErrorHelper.Type type )
+		{
+		}
+	}
+}

@@ -1,0 +1,238 @@
+using UnityEngine;
+using Rebirth1.Sys;
+using Rebirth1.GM;
+using Rebirth1.Common;
+using Rebirth1.Dat;
+
+namespace Rebirth1.Duel
+{
+	//=========================================================================================
+	/*!
+	 *	@brief リザルト画面
+	 */
+	//=========================================================================================
+
+	public class cDuelResultView
+	{
+		/// <summary>
+		/// This is the asset folder the result prefabs are taken from.
+		/// </summary>
+		const string PREFAB_DIR				= "Assets/ABResources/Result";
+		
+		//-------------------------------------------------------------------------------------
+		//!< 結果のルーレットを止めたあと他のパネルが表示される迄の時間
+		const float RESULT_NEXT_WAIT_TIME	= 1f;
+
+		//-------------------------------------------------------------------------------------
+		MonoBehaviour m_mb;
+
+		/// <summary>
+		/// The view starts unavailable.
+		/// </summary>
+		bool m_avail = false;
+
+		/// <summary>
+		/// Panel 0 keeps both its GameObject and its script. Panels 1 to 3 keep only the
+		/// GameObject.
+		/// </summary>
+		GameObject m_panel0			= null;		//!< パネル0
+		mbResultPanel0 m_script0	= null;		//!< パネルScript
+
+		/// <summary>
+		/// Each panel has its own destroyPanel method.
+		/// </summary>
+		GameObject m_panel1			= null;		//!< パネル1
+		GameObject m_panel2			= null;		//!< パネル2
+		GameObject m_panel3			= null;		//!< パネル3
+
+		/// <summary>
+		/// There are three string objects for aresult.genval.
+		/// </summary>
+		cCommonString m_genVal		= null;		//!< aresult.genval 対応
+		cCommonString m_genVal14	= null;		//!< aresult.genval 対応
+		cCommonString m_genVal18	= null;		//!< aresult.genval 対応
+
+		/// <summary>
+		/// This is the same narration GameObject as in cDuelLoseView.
+		/// </summary>
+		GameObject m_PlayerNarration;			//!< しゃべるとmbChasePlayVoice がつく
+
+		
+		/// <summary>
+		/// This is the total rank object, null until set.
+		/// </summary>
+		GameObject				m_TotalRank;				//!< 総合評価
+		
+		//-------------------------------------------------------------------------------------
+		//! コンストラクタ
+		public cDuelResultView( MonoBehaviour mb )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< 終了時の破棄
+		public void Destroy()
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< ルーレットまでは開始出来る
+		public void startBeforeRoulette()
+		{
+		}
+		
+
+		//-------------------------------------------------------------------------------------
+		//!< 効果音
+		void playSe( string name )
+		{
+		}		
+		
+		
+		
+		/*
+		---------------------------------------------------------------
+		パネル1表示
+		*/
+		//-------------------------------------------------------------------------------------
+		//!< パネル1表示 討伐任務
+		void setupPanel1A()
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< パネル1表示 討伐任務
+		void setupPanel1B()
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< パネル1表示 ダメージ任務
+		void setupPanel1C()
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< ルーレット
+		void setupPanel1D()
+		{
+		}
+		
+		//-------------------------------------------------------------------------------------
+		//!< ルーレット
+		void setupPanel1E()
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< サブルーチン
+		void setupPanel1_ClearTime( mbRankBarParts script, int score2, int score3, float time )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< サブルーチン
+		void setupPanel1_Count( mbRankBarParts script, int score2, int score3, int count )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< サブルーチン
+		void setupPanel1_Count2( mbRankBarParts2 script, int score2, int score3, int count1, int count2 )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< サブルーチン
+		void setupPanel1_Count( mbRankBarParts script, int score2, int score3, string str )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< サブルーチン
+		void setRankObj( mbRankBarParts	scriptTitle, mbRankBarParts script )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< S表示
+		void setRankObj_s( mbRankBarParts script, GameEnum.EvaluationType type )
+		{
+		}
+		
+		/// <summary>
+		/// This takes the target object and a mission evaluation rank.
+		/// </summary>
+		void setItemBonus( GameObject obj, eMissionEvaluation rank )
+		{
+		}
+		
+
+		
+		//-------------------------------------------------------------------------------------
+		//!< パネル2表示 報酬獲得表示
+		void setupPanel2( cRewardItem[] items, long gil, long exp )
+		{
+		}
+		
+		//-------------------------------------------------------------------------------------
+		//!< サブルーチン
+		void setupPanel2_ExpReward( mbPanel2Parts script, long exp )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< サブルーチン
+		void setupPanel2_GilReward( mbPanel2Parts script, long gil )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< サブルーチン
+		void setupPanel2_ItemReward( mbPanel2Parts script, cRewardItem[] items )
+		{
+		}
+
+		
+		//-------------------------------------------------------------------------------------
+		//!< パネル3表示 マテリア獲得表示
+		void setupPanel3( long exp )
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< サブルーチン
+		void setupPanel3_Materia( mbPanel3Parts script, cMateria materia )
+		{
+		}
+
+		
+		//-------------------------------------------------------------------------------------
+		//!< パネル0
+		void destroyPanel0()
+		{
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< パネル1
+		void destroyPanel1()
+		{
+		}
+		//-------------------------------------------------------------------------------------
+		//!< パネル2
+		void destroyPanel2()
+		{
+		}
+		//-------------------------------------------------------------------------------------
+		//!< パネル3
+		void destroyPanel3()
+		{
+		}
+		
+		//-------------------------------------------------------------------------------------
+		//!< ナイスクール
+		void printCoolNice( GameObject panel1 )
+		{
+		}
+	}
+}

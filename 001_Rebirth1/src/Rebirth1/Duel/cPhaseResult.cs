@@ -1,0 +1,57 @@
+/*
+ * Result phase of a duel that overrides the cDuelPhase hooks and keeps an elapsed time beside an
+ * end time, a fanfare flag, a skip icon with a skipped flag, a sound effect player and one scene
+ * object. Its two road helpers, moveRoadLast and moveRoadDefault, are private, so only the phase
+ * itself can call them.
+ */
+using UnityEngine;
+using Rebirth1.GM;
+using Rebirth1.Sys;
+using Rebirth1.Map;
+using Rebirth1.Aurora;
+using Rebirth1.Custom;
+using Rebirth1.Doc.R1;
+using Rebirth1.Network;
+using Rebirth1.Common;
+
+namespace Rebirth1.Duel
+{
+public class cPhaseResult : cDuelPhase {
+	private	bool		m_fanfare;
+	
+	private GameObject					m_Obj;
+	private	float						m_EndTime;
+	
+	private	float						m_Time;
+	
+	private cSkipIcon					m_Skip;
+
+	private	iAudioPlayer				m_SePlayer;
+
+	private	bool						m_Skipped;
+
+    public override void update()
+    {
+	}
+	
+	public override void start()
+	{
+	}
+
+	public override void end()
+	{
+	}
+	
+	public override void onGUI()
+	{
+	}
+	
+	private void moveRoadLast()
+	{
+	}
+	
+	private void moveRoadDefault()
+	{
+	}
+}
+}

@@ -1,0 +1,106 @@
+using UnityEngine;
+using Rebirth1.Sys;
+using Rebirth1.Map;
+using Rebirth1.SaveData;
+using Rebirth1.Growth;
+using Rebirth1.GM;
+using Rebirth1.Sound;
+using Rebirth1.Duel;
+using Rebirth1.Cutin;
+using Rebirth1.Chase;
+
+namespace Rebirth1.Duel{
+    public class mbDuelMode : MonoBehaviour
+    {
+		cDuelDemoView m_demoView;
+		cDuelWinView m_winView;
+		cDuelLoseView m_loseView;
+		cDuelResultView m_resultView;
+
+		bool m_demoViewVisible;
+		bool m_isWinSeq;
+		cSequence m_Sequence;
+		bool m_End;
+		bool m_EndLoop;
+
+		string m_NextScene;
+
+		bool m_AnimationDisp = true;
+
+		/// <summary>
+		/// Static, so the value outlives this component and survives scene loads until it is
+		/// overwritten.
+		/// </summary>
+		static cDuelSettingParam s_Settings = null;
+
+		// Use this for initialization
+		void Start () {
+		}
+		// 直接制御するところ
+		void FixedUpdate()
+		{
+		}
+
+		// Update is called once per frame
+		void Update()
+		{
+		}
+		
+		//-----------------------------------------------------------------------
+		void OnGUI() {
+		}
+
+
+		/// <summary>
+		/// Static flag shared across instances; it starts false.
+		/// </summary>
+		static bool s_goChaseScene=false;
+
+		public static void preloadChaseScene(eChaseEntry ent)
+		{
+		}
+		
+		public void goChaseScene()
+		{
+		}
+		
+		public static void Finalize()
+		{
+		}
+		
+		public static eDuelScene SceneReservation {
+			set {
+			}
+		}
+		
+		public static cDuelSettingParam Settings {
+			// Logs on every assignment and replaces the shared settings for all later readers.
+			set { MonoBehaviour.print("set cDuelSettingParam"); s_Settings = value; }
+		}
+	}
+
+	/// <summary>
+	/// Plain data holder. The union fields stay null and the enums keep their zero value until
+	/// assigned.
+	/// </summary>
+	public class cDuelSettingParam {
+		public eDuelScene Scene;
+		public eMap MapID;
+		public cDuelPrefabUnion PlayerUnion;
+		public cDuelPrefabUnion EnemyUnion;
+		public cDuelPrefabUnion SupportUnion;
+		public eDuelAttack PlayerAttack;
+		public eDuelAttack EnemyAttack;
+		public eDuelAttack SupportAttack;
+		public bool MiddleBackGroundOn;
+		
+		public cDuelSettingParam() {
+		}
+		
+		public void prepareDefault() {
+		}
+		
+		public void solveAuto() {
+		}
+	}
+}

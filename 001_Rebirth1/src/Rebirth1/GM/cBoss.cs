@@ -1,0 +1,59 @@
+/*
+ * Wraps one duel boss as a table id, an eDuelBoss id, a name, and weak and strong element flags in
+ * m_wp and m_sp. It is built either from a Model.Boss record or from an id with its
+ * cMissionInformation, and all its properties expose setters only.
+ */
+using UnityEngine;
+using Rebirth1.Chase;
+using Rebirth1.Duel;
+using Rebirth1.Model;
+
+namespace Rebirth1.GM
+{
+	public class cBoss {
+		private Rebirth1.Model.Boss m_boss;
+		
+    public cBoss(Rebirth1.Model.Boss p)
+    {
+    }
+		public cBoss(eDuelBoss id, cMissionInformation info)
+		{
+		}
+		
+		private long m_tableId;
+    public long tableId {
+set {
+}
+		
+		}
+	
+		private eDuelBoss m_id;
+    public eDuelBoss id {
+set {
+}
+		
+		}
+
+		
+		private string m_name;
+    public string name {
+set {
+}
+		
+		}
+		
+		private GameEnum.ElementFlag m_wp;
+    public GameEnum.ElementFlag wp {
+set {
+}
+		
+		}
+		
+		private GameEnum.ElementFlag m_sp;
+    public GameEnum.ElementFlag sp {
+set {
+}
+		
+		}
+	}
+}

@@ -1,0 +1,17 @@
+namespace Rebirth1.GM
+{
+    /// <summary>
+    /// サポーターキャラ
+    /// </summary>
+    public enum eSupporter
+    {
+        None = 0,
+        Tifa = 1,
+        Cid = 2,
+        Cloud = 3,
+        /// <summary>
+        /// Max is 4: None at 0 plus three supporters.
+        /// </summary>
+        Max,
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Rebirth1.Sys
+{
+public class cCoordinate {
+	public cCoordinate() {
+	}
+}
+}

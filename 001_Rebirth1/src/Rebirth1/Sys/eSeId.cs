@@ -1,0 +1,19 @@
+namespace Rebirth1.Sys
+{
+    public enum eSeId
+    {
+        NONE = 0,
+        DECIDE,
+        CANCEL,
+        CURSOR,
+
+        COUNT_DOWN,
+        
+        MAX, //最大
+
+        /// <summary>
+        /// Declared after MAX, BACK reuses CANCEL's value 2 and leaves MAX at 5.
+        /// </summary>
+        BACK = CANCEL
+    }
+}

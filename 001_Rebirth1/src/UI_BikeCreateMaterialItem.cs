@@ -1,0 +1,17 @@
+using Rebirth1.Network;
+using Rebirth1.Model;
+using UnityEngine;
+
+/// <summary>
+/// Holds only Inspector-assigned references to an icon sprite and a count label.
+/// </summary>
+public class UI_BikeCreateMaterialItem : MyMonoBehaviour
+{
+	#region member
+	[SerializeField]
+	private UISprite icon;
+
+	[SerializeField]
+	private UILabel count;
+	#endregion
+}

@@ -1,0 +1,242 @@
+/*
+ * Lists the bikes that can be fed into the selected bike's cap break, confirms the chosen one,
+ * sends the over-limit request, and plays a timed composition animation before opening the result
+ * screen. The list comes either cached on the selected bike or from a GetBikeList request, and
+ * both paths end in onGetBikeList. After startDirection sets isRunDirection, Update polls a
+ * stopwatch. endDirection clears the flag, restores user data and navigates, so the sequence runs
+ * once per success reply.
+ */
+using UnityEngine;
+using System.Collections.Generic;
+using System.Diagnostics;
+
+using Rebirth1;
+using Rebirth1.Model;
+using Rebirth1.Network;
+
+public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListListener.IEventListener, OverLimitBikeListener.IEventListener
+{
+    [SerializeField]
+    private GameObject scrollView;
+    [SerializeField]
+    private GameObject bikeMaterialParent;
+    [SerializeField]
+    private GameObject feverParent;
+    [SerializeField]
+    private GameObject direction;
+    [SerializeField]
+    private float directionSecond;
+
+    /// <summary>
+    /// The base bike handed over by the previous screen. It is also passed back on Back and forward
+    /// to the result screen.
+    /// </summary>
+    private Bike selecteBike;
+    /// <summary>
+    /// Set when a list item is clicked. The confirmed request reads it from this field.
+    /// </summary>
+    private Bike materialBike;
+
+    private bool isRunDirection;
+    private GameObject directionObject;
+    private Stopwatch directionStopwatch;
+
+    private Bike SelectedBikeData { set { selecteBike = value; } }
+    private Bike MaterialBikeData { set { materialBike = value; } }
+    private bool IsRunDirection { set { isRunDirection = value; } }
+    private GameObject DirectionObject { set { directionObject = value; } }
+    private Stopwatch DirectionStopwatch { set { directionStopwatch = value; } }
+
+    public override void onEnter(CompleteEventHandler handler)
+    {
+        createCommonObject();
+
+        // With no base bike, nothing is fetched and the list stays empty.
+        if (selecteBike == null)
+        {
+            return;
+        }
+
+        // A cached material list skips the network round trip. Both branches feed the same list
+        // builder.
+        if (selecteBike.overLimitMaterialList == null)
+        {
+            GetBikeListRequest request = new GetBikeListRequest();
+            request.over_limit_any_csv = true;
+            request.has_live = true;
+            request.page_amount = "1,1,2";            
+            request.Excute(GameState.HttpRequester, this);
+        }
+        else
+        {
+            onGetBikeList(selecteBike.overLimitMaterialList);
+        }
+    }
+
+
+    public override void onLeave(CompleteEventHandler handler)
+    {
+        ObjUtil.ClearChild(bikeMaterialParent.transform);
+        if (feverParent != null)
+        {
+            ObjUtil.ClearChild(feverParent.transform);
+        }
+
+        handler();
+    }
+
+
+    void Update()
+    {
+        if (isRunDirection == true)
+        {
+            // directionSecond is in seconds and the stopwatch in milliseconds. A value of 2.5 ends
+            // the animation on the first frame after 2500 ms have passed.
+            if (directionStopwatch.ElapsedMilliseconds > directionSecond * 1000)
+            {
+                endDirection();
+            }
+        }
+    }
+
+
+    public void onGetBikeList(List<Bike> list)
+    {
+        createBikeMaterialItem(bikeMaterialParent, list, Bike.SelectedFunction.OverLimit);
+    }
+
+
+    public void onGetBikeListFailed()
+    {
+        commonErrorHelper.ErrorMessage(GetBikeListError.CANT_GET_ERROR_BIKE_LIST, null);
+    }
+
+
+    //バイクコマンドの作成
+    private void createCommonObject()
+    {
+        // Registers the click callback before any list item exists, so items built by
+        // onGetBikeList route their clicks to onClick_BikeMaterialItem.
+        createBikeMaterialListener(onClick_BikeMaterialItem);
+    }
+
+
+    //バイクマテリアルを選択した
+    public void onClick_BikeMaterialItem(Bike materialBike)
+    {
+        // Stored before the dialog opens, because the confirm callback builds the request from
+        // this field rather than from the argument.
+        this.materialBike = materialBike;
+
+        MessageBox.show(
+            Message.CUSTOM_MATERIA_ENHANCE_CONFIRM_MESSAGE,
+            Message.CUSTOM_DECOMPOSE_CONFIRM_DESCRIPTION,
+            MessageBox.Type.YESNO,
+            overLimitConfirmBox);
+    }
+
+
+    private void overLimitBike()
+    {
+        OverLimitBikeRequest request = new OverLimitBikeRequest();
+        // Sends the base bike and the single material bike, both by Id.
+        request.StealthPromotedMaterial(selecteBike.Id, materialBike.Id);
+
+        request.Excute(GameState.HttpRequester, this);
+    }
+
+
+    //限界突破パラメータを受け取ってくる
+    public void onOverLimitBike(OverLimitBikeResponse response)
+    {
+        startDirection(response);
+    }
+
+
+    private void startDirection(OverLimitBikeResponse response)
+    {
+        // Any positive great_success count selects the great-success animation and sound. Zero
+        // selects the normal ones.
+        bool isGreatSuccess = (response.great_success > 0);
+
+        this.IsRunDirection = true;
+        this.DirectionObject = ResourceLoader.SpawnObject(Res.prefabs.UI._100_Commons.Composition.UI_Composition, direction.transform);
+        // Places the animation 80 units above the direction anchor.
+        this.directionObject.transform.localPosition = new Vector3(0, 80f, 0f);
+        this.directionObject.GetComponent<UI_Composition>().BeginDirection(UI_Composition.CompositionType.Strengthen, isGreatSuccess);
+
+        if (isGreatSuccess == true)
+        {
+            SoundSystem.playCompositionClip(0, Ch.COMPOSITION_BIKE_GS);
+        }
+        else
+        {
+            SoundSystem.playCompositionClip(0, Ch.COMPOSITION_BIKE);
+        }
+
+        // Hides the list during the animation so no second material can be picked.
+        scrollView.SetActive(false);
+
+        this.DirectionStopwatch = new Stopwatch();
+        this.directionStopwatch.Start();
+    }
+
+
+    private void endDirection()
+    {
+        // The flag is cleared first so Update stops calling endDirection on later frames.
+        this.IsRunDirection = false;
+
+        // Restores the stored user data before the result screen reads the bike.
+        GameState.PopUserData();
+        GoToUiState(UIStateMenu.UI_Custom_Bike_ResultOverLimit, selecteBike);
+    }
+
+
+    public void onOverLimitBikeFailed(int errorCode)
+    {
+        // Only ALREADY_OVERLIMITED keeps its own message. Every other code is reported as
+        // CANT_OVERLIMIT.
+        switch (errorCode)
+        {
+            case OverLimitBikeError.ALREADY_OVERLIMITED:
+                commonErrorHelper.ErrorMessage(OverLimitBikeError.ALREADY_OVERLIMITED, Error);
+                break;
+
+            default:
+                commonErrorHelper.ErrorMessage(OverLimitBikeError.CANT_OVERLIMIT, Error);
+                break;
+        }
+    }
+
+
+    public void onClick_Back()
+    {
+        GoToUiState(UIStateMenu.UI_Custom_Bike_OverLimit, selecteBike);
+    }
+
+
+    private static void Error(CommonErrorHelper.Type type)
+    {
+        commonErrorHelper.Type = type;
+    }
+
+
+    private void overLimitConfirmBox(MessageBox.Selected selected)
+    {
+        // Any answer other than YES closes the dialog without sending a request.
+        if (selected != MessageBox.Selected.YES)
+        {
+            return;
+        }
+
+        overLimitBike();
+    }
+
+
+    private void ErrorAndBack(CommonErrorHelper.Type type)
+    {
+        commonErrorHelper.Type = type;
+        onClick_Back();
+    }
+}

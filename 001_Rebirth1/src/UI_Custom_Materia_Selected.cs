@@ -1,0 +1,106 @@
+using UnityEngine;
+using Rebirth1.Model;
+using Rebirth1.Network;
+
+/// <summary>
+/// Implementing the listener makes onChangeProtectedMateria and onChangeProtectedMateriaFailed
+/// interface members. They must stay public and keep these exact signatures.
+/// </summary>
+public class UI_Custom_Materia_Selected : MenuContents, ChangeProtectedMateriaListener.IEventListener
+{
+	[SerializeField]
+	private UISprite iconBg;
+	
+	[SerializeField]
+	private GameObject icon;
+	
+	[SerializeField]
+	private GameObject isEquip;
+	
+	[SerializeField]
+	private GameObject isProtect;
+	
+	[SerializeField]
+	private GameObject isNew;
+	
+	[SerializeField]
+	private GameObject[] rarity;
+	
+	[SerializeField]
+	private UILabel name;
+	
+	[SerializeField]
+	private UILabel level;
+	
+	[SerializeField]
+	private UILabel experience;
+	
+	[SerializeField]
+	private UILabel effectType;
+	
+	[SerializeField]
+	private UILabel effectValue;
+	
+	[SerializeField]
+	private UILabel coolTime;
+	
+	[SerializeField]
+	private UILabel effectDescription;
+	
+	[SerializeField]
+	private UIButton buttonStrengthen;
+	
+	[SerializeField]
+	private UIButton buttonEvolve;
+	
+	[SerializeField]
+	private UIButton buttonFavorite;
+	
+	[SerializeField]
+	private UISprite spriteFavoriteIcon;
+	
+	/// <summary>
+	/// Typed as Materia, so this screen handles only gems, not crafting materials (Item).
+	/// </summary>
+	private Materia SelectedMateriaData;
+
+	// Methods
+
+	public override void onEnter(CompleteEventHandler handler)
+	{
+	}
+	private void setData(Materia materia)
+	{
+	}
+	public void onClick_Strengthen()
+	{
+	}
+	public void onClick_Evolve()
+	{
+	}
+	public void onClick_Favorite()
+	{
+	}
+	private void changeProtectedMateria()
+	{
+	}
+	public void onChangeProtectedMateria(ChangeProtectedMateriaResponse response)
+	{
+	}
+	public void onChangeProtectedMateriaFailed(int errorCode)
+	{
+	}
+	public void onClick_Back()
+	{
+	}
+	/// <summary>
+	/// The parameter types must match the MessageBox and CommonErrorHelper delegates these methods
+	/// are passed as. Being private does not stop them being passed.
+	/// </summary>
+	private void onMessageWindowClick(MessageBox.Selected selected)
+	{
+	}
+	private void onConnectResult(CommonErrorHelper.Type type)
+	{
+	}
+}

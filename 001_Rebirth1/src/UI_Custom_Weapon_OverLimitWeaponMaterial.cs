@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using UnityEngine;
+using Rebirth1.Application.MenuScene;
+using Rebirth1.Application.Native.Common.Configuration;
+using Rebirth1.Application.RequestBuilder;
+using Rebirth1.Model;
+using Rebirth1.Network;
+using Rebirth1.Network.Response;
+
+/// <summary>
+/// Lists candidate weapons to spend on the over-limit and plays the result animation once the
+/// server confirms.
+/// </summary>
+public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponListListener.IEventListener, OverLimitWeaponListener.IEventListener
+{
+    [SerializeField]
+    private GameObject scrollView;//一覧
+
+    [SerializeField]
+    private GameObject weaponMaterialParent;//武器素材用
+    
+    [SerializeField]
+    private GameObject feverParent;
+
+    [SerializeField]
+    private GameObject direction;//演出
+    [SerializeField]
+    private float directionSecond;//エフェクト発動待ち時間(前）
+
+    private Weapon SelectedWeaponData{ set{ this.selectedWeaponData = value; } }
+	private Weapon selectedWeaponData;//ベースとなる武器の情報
+
+    private Weapon WeaponData{ set{ this.weaponData = value; } }
+	private Weapon weaponData;//強化素材となる武器の情報
+
+
+    private bool IsRunDirection{ set{ this.isRunDirection = value; } }
+    private bool isRunDirection;//演出再生中かどうか
+    //↓の２つは演出ObjectとDirectionStartのバックアップ
+    private GameObject DirectionObject{ set{ this.directionObject = value; } }
+    private GameObject directionObject;
+
+    private Stopwatch DirectionStopwatch { set { this.directionStopwatch = value; } }
+    private Stopwatch directionStopwatch;//経過時間を測定
+
+    private static CommonErrorHelper.CompleteHandler HandlerBackToWeaponMenu;
+
+	public override void onEnter(CompleteEventHandler handler)
+	{
+		NetworkManager.sendRequest(new GetWeaponListBuilder(2), this);
+        // The gauge is reset right away, without waiting for the list reply.
+        feverParent.GetComponentInChildren<FeverGauge>().initializeFevedr (GrowunitNumber.ParticleList.None);
+	}
+	public override void onLeave(CompleteEventHandler handler)
+	{
+		ShareVariable.mainCameraCanvasWrapper.destroyFilterCondition(gameObject);
+		SoundManager.StopBGM();	// BGMストップ
+	}
+
+    #region フィーバー演出開始時の処理
+    private void Update()
+    {
+        // Same one-shot delay as the create screen: direction turns on once the watch passes
+        // directionSecond.
+        if (isRunDirection)
+        {
+            directionStopwatch.Stop();
+            if (directionStopwatch.Elapsed.TotalSeconds > directionSecond)
+            {
+                direction.SetActive(true);
+                isRunDirection = false;
+            }
+            directionStopwatch.Start();
+        }
+    }
+    #endregion フィーバー演出開始時の処理
+
+    public void onGetWeaponList(List<Weapon> list)
+	{
+        // The grid starts sorted by level, highest first, and scroll is reset after filling.
+        scrollView.GetComponentInChildren<OverLimitUnlockWeaponGrid>().init(list, gameObject, GridBase.SortType.LevelDesc);
+		scrollView.GetComponent<UIScrollView>().ResetPosition();
+		createCommonObject();
+
+		// 今回選択された武器に対して限界突破素材に選択された武器で限界突破演出
+		SelectedWeaponData = UserData.getSelectedOverLimitWeapon();
+	}
+    public void onGetWeaponListFailed()
+    {
+        UnityEngine.Debug.Log("UI_Custom_Weapon_OverLimitWeaponMaterial: onGetWeaponListFailed");
+    }
+    
+    private void createCommonObject()
+    {
+    	CommonErrorHelper.CreateCommonErrorObjects(this.gameObject);
+    }
+
+    public void onClick_WeaponMaterialItem(Weapon weapon)
+    {
+		// The tapped weapon is stored through setSelectedOverLimitWeapon, the same pair
+		// onGetWeaponList reads into selectedWeaponData, before the next scene loads.
+		WeaponData = weapon;
+		UserData.setSelectedOverLimitWeapon(weaponData);
+		Application.LoadLevel(GameScene.CustomMenu_WeaponOverLimitWeaponMaterial);
+    }
+    
+    private void overLimitWeapon()
+    {
+        IsRunDirection = false;
+		// Both the base weapon and the spent weapon must be set; their UuIds form the request.
+		NetworkManager.sendRequest(new OverLimitWeaponBuilder(selectedWeaponData.getUuId(),weaponData.getUuId()), this);
+
+        feverParent.GetComponentInChildren<FeverGauge>().onDisableImage();
+    }//サーバーに送って、武器の限界突破状態を更新したのち演出
+
+    /// <summary>
+    /// Input is disabled as on the create screen, but GetComponent is used here, so each tagged
+    /// object must carry the component itself, not a child.
+    /// </summary>
+    public void onOverLimitWeapon(OverLimitWeaponResponse response){
+        GameObject[] buttons = GameObject.FindGameObjectsWithTag("Button");
+        foreach(GameObject button in buttons)
+        {
+            button.GetComponent<UIButtonMessage>().enabled = false;
+        }
+
+        GameObject[] draggablePanels = GameObject.FindGameObjectsWithTag("DraggablePanel");
+        foreach(GameObject draggablePanel in draggablePanels)
+        {
+            draggablePanel.GetComponent<UIDraggablePanel>().enabled = false;
+        }
+
+        GameObject[] draggableObjects = GameObject.FindGameObjectsWithTag("DraggableObject");
+        foreach(GameObject draggableObject in draggableObjects)
+        {
+            draggableObject.GetComponent<UIDragObject>().enabled = false;
+        }
+
+        startDirection(response);
+    }
+
+    private void startDirection(OverLimitWeaponResponse response)
+    {
+        // The fever grade is read at this moment and passed to the animation with the new rarity,
+        // level and limit-over count from the response.
+        DirectionObject = WeaponExpansionAnimation_Result.createObject(response.getWeapon(),
+                                                                        response.getWeapon().getRarity(),
+                                                                        feverParent.GetComponentInChildren<FeverGauge>().grade,
+                                                                        response.getWeapon().getLevel(),
+                                                                        response.getWeaponLimitOverCount(),
+                                                                        endDirection);
+        IsRunDirection = true;
+        DirectionStopwatch = Stopwatch.StartNew();//経過時間を測定スタートさせる。
+    }//演出開始
+    
+    private void endDirection()
+    {
+        // The success sound starts before the result scene loads.
+        SoundManager.playWeaponLimitSuccess();
+        Application.LoadLevel(GameScene.ResultMenu_WeaponOverLimitWeapon);
+    }//演出終了時
+
+    public void onOverLimitWeaponFailed(int errorCode){}
+
+    #region Button 化
+    public void onClick_Back()
+	{
+		Application.LoadLevel(GameScene.CustomMenu_WeaponOverLimit);
+	}
+
+	private static void HandlerCommonErrorGetWeaponList(CommonErrorHelper.Type type)
+	{
+        // Pops the trace stack first; every error type goes to the top menu.
+        BackMenuStackManager.popTraceStack();
+		switch(type)
+		{
+		default:
+			Application.LoadLevel(GameScene.TopMenu);
+			break;
+		}
+	}
+	#endregion // Button 化
+}

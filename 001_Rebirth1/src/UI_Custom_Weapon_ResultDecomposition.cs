@@ -1,0 +1,71 @@
+using UnityEngine;
+using System.Collections.Generic;
+using Rebirth1.Model;
+
+/// <summary>
+/// Result screen shown after a weapon is broken down. It holds the broken-down weapon and the list
+/// of items the breakdown produced.
+/// </summary>
+public class UI_Custom_Weapon_ResultDecomposition : MenuContents
+{
+    [SerializeField]
+    private GameObject success;
+    [SerializeField]
+    private UILabel resultMessage;
+    [SerializeField]
+    private GameObject scrollView;
+    [SerializeField]
+    private GameObject parent;
+
+    private Weapon decomposedWeapon;
+    private List<Item> resultMaterials;
+    
+    
+    /// <summary>
+    /// 処理に使用する分解した武器データ
+    /// </summary>
+    private Weapon DecomposedWeapon {
+        set {
+        }
+    }
+    
+    
+    /// <summary>
+    /// 処理に使用する分解結果アイテムのリスト
+    /// </summary>
+    private List<Item> ResultMaterials {
+        set {
+        }
+    }
+    
+    /// <summary>
+    /// Overrides the MenuContents entry hook, which receives a CompleteEventHandler.
+    /// </summary>
+    public override void onEnter (CompleteEventHandler handler)
+    {
+    }
+    
+    /// <summary>
+    /// Overrides the MenuContents leave hook as well, unlike the limit-raise result screen.
+    /// </summary>
+    public override void onLeave (CompleteEventHandler handler)
+    {
+    }
+
+    /// <summary>
+    /// Takes the list as a parameter, so the caller chooses which item list is drawn.
+    /// </summary>
+    private void createDecomposeMaterialList(List<Item> list)
+    {
+
+    }
+
+
+    /// <summary>
+    /// MenuScene遷移
+    /// </summary>
+    public void onClick_Confirm()
+    {
+
+    }
+}

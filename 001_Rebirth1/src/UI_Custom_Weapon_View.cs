@@ -1,0 +1,125 @@
+using Rebirth1.Model;
+using UnityEngine;
+
+/// <summary>
+/// Full-view screen for one weapon, with its model under modelRoot. Speed and IsPlayed are declared
+/// for the slide movement and whether slideClip has already played.
+/// </summary>
+public class UI_Custom_Weapon_View : MenuContents
+{
+    /// <summary>
+    /// 武器アイコン背景
+    /// </summary>
+    [SerializeField]
+    private UISprite iconBg;
+    
+    /// <summary>
+    /// 武器アイコン
+    /// </summary>
+    [SerializeField]
+    private GameObject icon;
+
+    /// <summary>
+    /// 装備マーク
+    /// </summary>
+    [SerializeField]
+    private GameObject isEquip;
+    
+    /// <summary>
+    /// プロテクトマーク
+    /// </summary>
+    [SerializeField]
+    private GameObject isProtect;
+    
+    /// <summary>
+    /// New表示マーク
+    /// </summary>
+    [SerializeField]
+    private GameObject isNew;
+
+    
+    /// <summary>
+    /// レアリティ
+    /// </summary>
+    [SerializeField]
+    private GameObject[] rarity;
+    
+    /// <summary>
+    /// 名前テキスト
+    /// </summary>
+    [SerializeField]
+    private UILabel name;
+    
+    /// <summary>
+    /// モデル表示用のルート
+    /// </summary>
+    [SerializeField]
+    private GameObject modelRoot;
+    
+    /// <summary>
+    /// スライド音
+    /// </summary>
+    [SerializeField]
+    private AudioClip slideClip;
+    
+    
+    /// <summary>
+    /// 表示に使用する武器データ
+    /// </summary>
+    private Weapon SelectedWeaponData;
+    
+    /// <summary>
+    /// 表示用モデル
+    /// </summary>
+    private mbCommonModel2 CommonModel;
+    
+    /// <summary>
+    /// スライドスピード
+    /// </summary>
+    private float Speed;
+    
+    /// <summary>
+    /// 音は再生済みか
+    /// </summary>
+    private bool IsPlayed;
+    
+
+    /// <summary>
+    /// Overrides the MenuContents entry hook.
+    /// </summary>
+    public override void onEnter (CompleteEventHandler handler)
+    {
+    }
+
+    /// <summary>
+    /// Overrides the MenuContents leave hook.
+    /// </summary>
+    public override void onLeave (CompleteEventHandler handler)
+    {
+    }
+    
+    /// <summary>
+    /// Unity calls this every frame while the component is enabled, so per-frame movement belongs
+    /// here.
+    /// </summary>
+    private void Update()
+    {
+       
+    }
+    
+    /// <summary>
+    /// 表示するパラメータをセットする
+    /// </summary>
+    private void setWeaponData(Weapon weapon)
+    {
+
+    }
+
+
+    /// <summary>
+    /// 表示アイコン押下時のコールバック
+    /// </summary>
+    public void onClick_Back()
+    {
+    }
+}

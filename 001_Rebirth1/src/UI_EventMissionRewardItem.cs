@@ -1,0 +1,45 @@
+using Rebirth1.Model;
+using UnityEngine;
+
+/// <summary>
+/// Row for one reward of an event mission. It is built from the event, one quota and one item in
+/// that quota.
+/// </summary>
+public class UI_EventMissionRewardItem : MyMonoBehaviour
+{
+    [SerializeField]
+    private UILabel achieveCount;
+    [SerializeField]
+    private UILabel itemDescription;
+    [SerializeField]
+    private GameObject status;
+    [SerializeField]
+    private UISprite iconBg;
+    [SerializeField]
+    private GameObject icon;
+    [SerializeField]
+    private GameObject[] rarity;
+    [SerializeField]
+    private UIAtlas iconAtlas;
+
+    
+    private GameObject tg;
+    
+    
+    private GameObject Target {
+        set {
+        }
+    }
+    
+    /// <summary>
+    /// Needs both EventMission.Quota and EventMission.QuotaItem, so each row stands for one item of
+    /// one quota.
+    /// </summary>
+    public static void create(GameObject target, GameObject parent, EventInfo eventInfo, EventMission.Quota quota, EventMission.QuotaItem quotaItem)
+    {
+    }
+    
+    public void setEventMissionRewardData(EventInfo eventInfo, EventMission.Quota quota, EventMission.QuotaItem quotaItem)
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+/// <summary>
+/// Row for one materia in the evolution list.
+/// </summary>
+public class UI_EvolveMateriaItem : MyMonoBehaviour
+{
+    [SerializeField]
+    private UISprite iconBg;
+    [SerializeField]
+    private GameObject icon;
+    [SerializeField]
+    private GameObject[] rarity;
+    [SerializeField]
+    private UILabel count;
+    
+    /// <summary>
+    /// Private, so only this class can fill the row from a Materia.
+    /// </summary>
+    private void setData(Rebirth1.Model.Materia baseMateria)
+    {
+    }
+}

@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+public class UI_FriendSortWindow : MyMonoBehaviour 
+{
+	[SerializeField]
+	private GameObject					filterParent;
+	[SerializeField]
+	private GameObject					target;
+
+	/// <summary>
+	/// Rows are created in this order, Default first.
+	/// </summary>
+	private readonly List<GridBase.SortType> sortList = new List<GridBase.SortType>
+	{
+		GridBase.SortType.Default,
+		GridBase.SortType.Level,
+		GridBase.SortType.LoginDate,
+	};
+	
+	/// <summary>
+	/// Rows are created each time the window becomes active.
+	/// </summary>
+	void OnEnable()
+	{
+		createFilterList();	
+	}
+	
+	public void createFilterList()
+	{
+		foreach( var sortType in sortList )
+		{
+			UI_FilterItem.createItem( this.gameObject, this.filterParent, Constants.ResourcePath.UI_FRIEND_LIST_SORT_ITEM_PREFAB, "onClick_FriendSort", 
+									  sortType );
+		}
+	}
+	
+	/// <summary>
+	/// Relays the choice to target. UI_Friend_FriendList closes this window on receipt.
+	/// </summary>
+	public void onClick_FriendSort(GridBase.SortType sortType)
+	{
+		target.SendMessage("onChangeActiveSort",sortType);
+	}
+
+	public void onClick_BackButton()
+	{
+		this.gameObject.SetActive(false);
+	}
+}

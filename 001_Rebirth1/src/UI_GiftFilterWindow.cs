@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+
+public class UI_GiftFilterWindow : MyMonoBehaviour
+{
+	/// <summary>
+	/// Rows are created in this order, AllItem first.
+	/// </summary>
+	private readonly List<GridBase.ItemFilterType> filterList =  new List<GridBase.ItemFilterType>
+	{
+		GridBase.ItemFilterType.AllItem,
+		GridBase.ItemFilterType.Card,
+		GridBase.ItemFilterType.KeyTopicSheet,
+		GridBase.ItemFilterType.Material,
+		GridBase.ItemFilterType.AdventureTeam,
+		GridBase.ItemFilterType.Song,
+        GridBase.ItemFilterType.TrainingInformation,
+	};
+	
+	[SerializeField]
+	private GameObject					filterParent;
+	[SerializeField]
+	private GameObject					target;
+	
+	/// <summary>
+	/// Rows are created each time the window becomes active.
+	/// </summary>
+	void OnEnable()
+	{
+		createFilterList();	
+	}
+	
+	public void createFilterList()
+	{
+		foreach( GridBase.ItemFilterType itemType in filterList)
+		{
+			UI_FilterItem.createItem( this.gameObject, this.filterParent, Constants.ResourcePath.UI_FILTER_ITEM_PREFAB, "onClick_ItemTypeFilter", itemType );
+		}
+	}
+	
+	/// <summary>
+	/// Relays the choice to target. UI_GiftBox closes this window on receipt.
+	/// </summary>
+	public void onClick_ItemTypeFilter(GridBase.ItemFilterType itemType)
+	{
+		target.SendMessage("onChangeActiveFilter",itemType);
+	}
+}

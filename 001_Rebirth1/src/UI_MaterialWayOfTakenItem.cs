@@ -1,0 +1,21 @@
+using Rebirth1.Model;
+using Rebirth1.Utility;
+using UnityEngine;
+using Tween = DG.Tweening.Tween;
+using Ease = DG.Tweening.Ease;
+
+/// <summary>
+/// Row showing one mission where a material can be obtained: its category, chapter, name and
+/// gasoline label.
+/// </summary>
+public class UI_MaterialWayOfTakenItem : MyMonoBehaviour {
+    [SerializeField] GameObject leftIconBig;
+    [SerializeField] GameObject leftIconSmall;
+    [SerializeField] GameObject rightIconBig;
+    [SerializeField] GameObject rightIconSmall;
+    [SerializeField] UILabel missionCategory;
+    [SerializeField] UILabel chapterName;
+    [SerializeField] UILabel missionName;
+    [SerializeField] UILabel gasoline;
+
+}

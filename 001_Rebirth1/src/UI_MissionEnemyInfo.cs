@@ -1,0 +1,57 @@
+using UnityEngine;
+using Rebirth1.Model;
+using LitJson;
+using Holoville.HOTween;
+using Rebirth1.Network;
+using System.Collections.Generic;
+using Tween = DG.Tweening.Tween;
+using Ease = DG.Tweening.Ease;
+using Loop = DG.Tweening.LoopType;
+using Path = DG.Tweening.PathType;
+using Mode = DG.Tweening.PathMode;
+
+/// <summary>
+/// Enemy info window for a mission, with separate grids for bosses and ordinary enemies filled by
+/// the two list callbacks.
+/// </summary>
+public class UI_MissionEnemyInfo : MenuContents, IGetMissionBossListListener,
+                                                IGetMissionEnemyListListener  
+{
+
+    [SerializeField] GameObject scrollView;             
+    [SerializeField] GameObject bossGrid;               
+    [SerializeField] GameObject enemyGrid;               
+
+    public override void onEnter(MenuContents.CompleteEventHandler handler)
+    {
+        base.onEnter(handler);
+
+    }
+
+    public override void onLeave(MenuContents.CompleteEventHandler handler)
+    {
+        base.onLeave(handler);
+    }
+
+    public void onGetMissionBossList(List<Boss> list)
+    {
+
+    }
+
+    public void onGetMissionEnemyList(List<Enemy> list)
+    {
+
+    }
+
+
+    #region ---------- Event Handle Methods ----------
+
+    public void onClick_Back()
+    {
+        Debug.Log("onClick_Back");
+        // Back closes through closeMenuContents, like the other mission windows.
+        closeMenuContents();
+    }
+
+    #endregion
+}

@@ -1,0 +1,116 @@
+using Rebirth1.Model;
+using Rebirth1.Network;
+using Rebirth1.Utility;
+using UnityEngine;
+
+/// <summary>
+/// One material row in multi-sell, with buttons that change the sell count.
+/// </summary>
+public class UI_MultiSellMaterialItem : MyMonoBehaviour, MaterialGrid.IMaterial
+{
+    [SerializeField] UISprite iconBg;
+    [SerializeField] GameObject icon;
+    [SerializeField] GameObject isNew;
+    [SerializeField] GameObject[] rarity;
+    [SerializeField] UILabel name;
+    [SerializeField] UILabel sellPrice;
+    [SerializeField] UILabel sellCount;
+    [SerializeField] UILabel haveCount;
+
+    GameObject Target;
+    public Item MaterialData { get; private set; }
+    public int SetSellCount { get; private set; }
+    int BeforeSetSellCount { get; set; }
+
+    /// <summary>
+    /// 売却する素材情報の表示
+    /// </summary>
+    private void setData(Item item)
+    {
+        var itemModel = item;
+
+        GameObject iconPrefab;
+        // Materials with the Item badge type get no icon prefab. Other types instantiate one and
+        // pass it the model.
+        if (itemModel.assetBundle.badgeType != (int)GameEnum.BadgeType.Item)
+        {
+            iconPrefab = GameObjectUtil.Instantiate(icon);
+            iconPrefab.transform.parent = gameObject.transform;
+            iconPrefab.transform.localPosition = Vector3.zero;
+            iconPrefab.transform.localScale = Vector3.one;
+            // No SendMessageOptions is given, so an icon without a setData receiver logs an error.
+            iconPrefab.SendMessage("setData", itemModel as IAssetBundleIcon);
+        }
+
+        if (isNew != null)
+            isNew.SetActive(itemModel.isNew);
+
+        // 素材に稀少度が付いた為
+        getRarityItemIcon(itemModel.assetBundle, -1);
+
+        name.text = itemModel.name;
+
+        haveCount.text = "LIST_HAVE".Loc2() + " " + itemModel.haveCount;
+    }
+
+    /// <summary>
+    /// 種類ごとに表示の更新
+    /// </summary>
+    private void updateDisplay()
+    {
+        // An inactive row skips the label update, but SetSellCount has already changed.
+        if (gameObject.activeInHierarchy)
+        {
+            BeforeSetSellCount = SetSellCount;
+            sellCount.text = SetSellCount.ToString();
+        }
+        else
+        {
+            return;
+        }
+
+        // 売却価値
+        sellPrice.text = "@Config/material_for_sell_gil".LocNotNull() + "Gil";
+    }
+
+
+    #region イベントハンドラ
+    public void onClick_TenMinus()
+    {
+        // Floors at zero: 15 becomes 5, and 7 becomes 0.
+        if (SetSellCount >= 10)
+            SetSellCount -= 10;
+        else
+            SetSellCount = 0;
+
+        updateDisplay();
+    }
+
+
+    public void onClick_OneMinus()
+    {
+        if (SetSellCount <= 0) SetSellCount = 0;
+        else SetSellCount--;
+
+        updateDisplay();
+    }
+
+
+    public void onClick_OnePlus()
+    {
+        // No upper limit is applied in this class.
+        SetSellCount++;
+
+        updateDisplay();
+    }
+
+
+    public void onClick_TenPlus()
+    {
+        SetSellCount += 10;
+
+        updateDisplay();
+    }
+
+    #endregion
+}

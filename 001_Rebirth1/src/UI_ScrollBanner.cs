@@ -1,0 +1,144 @@
+using UnityEngine;
+using System;
+
+public class UI_ScrollBanner : MyMonoBehaviour
+{
+	[SerializeField]
+	private UISprite[] bannerPages;
+	[SerializeField]
+	private UISprite bannerPageOn;
+	[SerializeField]
+	private UIScrollView scrollView;
+	[SerializeField]
+	private UIGrid bannerPagesGrid;
+	[SerializeField]
+	private float autoNextPageSeconds;
+
+	#region field
+	private int pageNum;
+	private int pageNow;
+	private int pageNext;
+	private bool isAutoNextPage;
+	/// <summary>
+	/// A DateTime, not Unity time, so it does not follow Time.timeScale.
+	/// </summary>
+	private DateTime autoNextPageTime;
+	#endregion field
+
+	#region property
+	/// <summary>
+	/// The scroll position is reset first, so the new clip region starts from the home offset. NGUI
+	/// reads the Vector4 as centre x, centre y, width and height, e.g. (0,0,600,200) is a 600 by
+	/// 200 region centred on the panel.
+	/// </summary>
+	Vector4 ClipRange
+	{
+		set
+		{
+			if (scrollView != null)
+			{
+				scrollView.ResetPosition ();
+				scrollView.panel.baseClipRegion = value;
+				// Scrollbars are refreshed only when a horizontal scrollbar is assigned.
+				if (scrollView.horizontalScrollBar != null)
+					scrollView.UpdateScrollbars (true);
+			}
+		}
+	}
+
+	/// <summary>
+	/// The offset is applied from the reset position, not from the current one, e.g. (-600,0)
+	/// always lands 600 left of the start.
+	/// </summary>
+	Vector2 movePosBase
+	{
+		set
+		{
+			if (scrollView != null)
+			{
+				scrollView.ResetPosition ();
+				// Spring is stopped before the move so that it cannot pull the view back toward
+				// its old target.
+				scrollView.DisableSpring ();
+				scrollView.MoveRelative (new Vector3 (value.x, value.y, 0));
+				// Arguments are instant=false, horizontal=false, vertical=true. Only the vertical
+				// axis is clamped and the clamp is animated, so a horizontal offset past the
+				// content edge stays.
+				scrollView.RestrictWithinBounds (false, false, true);
+				if (scrollView.horizontalScrollBar != null)
+					scrollView.UpdateScrollbars (true);
+			}
+		}
+	}
+
+	int PageNum
+	{
+		set { this.pageNum = value; }
+	}
+
+	int PageNow
+	{
+		set { this.pageNow = value; }
+	}
+
+	int PageNext
+	{
+		set { this.pageNext = value; }
+	}
+
+	bool IsAutoNextPage
+	{
+		set{ this.isAutoNextPage = value; }
+	}
+	DateTime AutoNextPageTime
+	{
+		set{ this.autoNextPageTime = value; }
+	}
+	#endregion property
+
+	//--------------------------------------------------------
+	void Start ()
+	{
+	}
+
+	//--------------------------------------------------------
+	void Update ()
+	{
+	}
+
+	//--------------------------------------------------------
+	public void setInitPageNum(int pageNum)
+	{
+	}
+
+	//--------------------------------------------------------
+	private void updatePageOn(int pageNow)
+	{
+	}
+
+	//--------------------------------------------------------
+	private void setAutoNextPageTime()
+	{
+	}
+
+	//--------------------------------------------------------
+	public void onClick_BannerLeft()
+	{
+	}
+
+	//--------------------------------------------------------
+	public void onClick_BannerRight()
+	{
+	}
+
+	//--------------------------------------------------------
+	public void moveBanner(int targetPage)
+	{
+	}
+
+	//--------------------------------------------------------
+	public void onFinishedMoveBanner()
+	{
+	}
+
+}

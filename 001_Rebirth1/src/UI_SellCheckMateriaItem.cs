@@ -1,0 +1,44 @@
+using UnityEngine;
+using Rebirth1.Model;
+
+/// <summary>
+/// Materia cell on the sell confirmation list. It shows only the icon, state markers, rarity and
+/// level.
+/// </summary>
+public class UI_SellCheckMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
+{
+	#region Inspector Field
+	[SerializeField] private UISprite iconBg;
+	[SerializeField] private GameObject icon;
+	[SerializeField] private GameObject isEquip;
+	[SerializeField] private GameObject isProtect;
+	[SerializeField] private GameObject isNew;
+	[SerializeField] private GameObject[] rarity;
+	[SerializeField] private UILabel level;
+	#endregion
+
+	#region Local Field
+	//グリッドが選択したアイテムにフィルタを書けるために必要なオブジェトのもと
+	private GameObject Target;
+	private Materia materiaData;
+	#endregion
+	#region Property 
+	/// <summary>
+	/// Write-only. Assigning redraws the cell, so later changes inside the same Materia are not
+	/// shown by this setter.
+	/// </summary>
+	public Materia MateriaData{ set {
+            materiaData = value;
+            SetMateriaData(value);
+        }
+    }
+	#endregion
+
+	private void SetMateriaData(Materia materia)
+	{
+    }
+
+    public void onClick_SelectMateriaItem()
+	{
+    }
+}

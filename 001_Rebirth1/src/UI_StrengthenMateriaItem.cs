@@ -1,0 +1,146 @@
+using UnityEngine;
+using Rebirth1.Model;
+
+/// <summary>
+/// One materia cell. Besides its display, it tracks whether it is the fusion base, whether it is
+/// protected, and its selection number.
+/// </summary>
+public class UI_StrengthenMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
+{	
+	// ********************************************************
+	// Editor
+	// ********************************************************
+
+    [SerializeField]
+    private UISprite iconBg;            // アイコンの背景
+
+	[SerializeField]
+	private GameObject icon;		    // アイコン
+
+	[SerializeField]
+	private GameObject isEquip;		    // 装着フラグ
+
+	[SerializeField]
+	private GameObject isProtect;	    // 保護フラグ
+
+	[SerializeField]
+	private GameObject isNew;		    // New!
+
+	[SerializeField]
+	private GameObject[] rarity;	    // 星マーク
+
+	[SerializeField]
+	private UILabel name;			    // 名前
+
+	[SerializeField]
+	private UILabel level;			    // Lv
+
+	[SerializeField]
+	private UILabel cost;			    // コスト
+
+	/// <summary>
+	/// baseFilter and baseIcon mark the fusion base, while selectFilter and selectIcon mark a
+	/// selected materia.
+	/// </summary>
+	[SerializeField]
+    private GameObject baseFilter;      // 合成ベースフィルター
+
+    [SerializeField]
+    private GameObject selectFilter;    // 選択フィルター
+
+    [SerializeField]
+    private UISprite baseIcon;          // ベースアイコンマーク
+
+    [SerializeField]
+    private UISprite selectIcon;        // 選択アイコンマーク
+
+    /// <summary>
+    /// Sprite names for selectIcon, filled in the Inspector rather than in code.
+    /// </summary>
+    [SerializeField]
+    private string[] selectIconName;    // 選択アイコン名
+
+    /// <summary>
+    /// Selecting and releasing a materia use separate clips.
+    /// </summary>
+    [SerializeField]
+    private AudioClip audioClipMateriaSelect;   // マテリア選択時の音
+
+    [SerializeField]
+    private AudioClip audioClipMateriaRelease;  // マテリア解除時の音
+	
+	// ********************************************************
+	// Private
+	// ********************************************************
+	
+	private GameObject target;                      // ターゲット
+	/// <summary>
+	/// Write-only. Reads go to target directly.
+	/// </summary>
+	private GameObject Target
+	{
+        set
+        {
+        }
+    }
+	
+	private Materia materiaData;                    // データ
+	/// <summary>
+	/// Public but write-only, so other code can set the data but cannot read it back through this
+	/// property.
+	/// </summary>
+	public Materia MateriaData
+	{
+        set
+        {
+        }
+    }
+
+    /// <summary>
+    /// Whether this cell is the fusion base. It is write-only through IsBase.
+    /// </summary>
+    private bool isBase;                            // 合成するベースマテリアか？
+    private bool IsBase
+    {
+        set
+        {
+        }
+    }
+
+    /// <summary>
+    /// Named isProtectData because isProtect is already taken by the flag GameObject above.
+    /// </summary>
+    private bool isProtectData;                     // 保護されているか
+    private bool IsProtect
+    {
+        set
+        {
+        }
+    }
+
+    /// <summary>
+    /// Set from outside through setSelectNumber, because the SelectNumber property is private.
+    /// </summary>
+    private int selectNumber;                       // 選択番号
+    private int SelectNumber
+    {
+        set
+        {
+        }
+    }
+
+	// ********************************************************
+	// 内部メソッド
+	// ********************************************************
+	private void setMateriaData (Materia materia)
+	{
+	}
+	
+	public void onClick_StrengthenMateriaItem()
+	{
+	}
+
+    public void setSelectNumber(int number)
+    {
+    }
+}

@@ -1,0 +1,70 @@
+using UnityEngine;
+using Rebirth1.Model;
+
+/// <summary>
+/// One weapon cell. StrengthenWeaponGrid handles it through the IWeapon interface.
+/// </summary>
+public class UI_StrengthenWeaponItem : MyMonoBehaviour, StrengthenWeaponGrid.IWeapon
+{
+	// ********************************************************
+	// Editor
+	// ********************************************************
+	
+	[SerializeField] 
+	private GameObject icon;				// アイコン
+
+	/// <summary>
+	/// Inside this class, name means this label and hides any inherited member with the same name.
+	/// </summary>
+	[SerializeField]
+	private UILabel name;					// 名前
+
+	[SerializeField]
+	private UILabel limitedEffect;				// 限定補正の地面
+
+	[SerializeField]
+	private UILabel limitedEffectTime;			// 限定補正の地面GameOverTime
+
+	[SerializeField]
+	private GameObject newObject;			// NEWオブジェクト
+
+	[SerializeField]
+	private GameObject equipObject;		    // 装着フラグ
+
+	/// <summary>
+	/// Favourite mark for this weapon, separate from the equipped mark above.
+	/// </summary>
+	[SerializeField]
+	private GameObject favoriteObject;	    // お気に入りフラグ
+
+	[SerializeField]
+	private GameObject[] rarity;	        // 星マーク
+
+	[SerializeField]
+	private UISprite iconBackground;	    // アイコン背景
+
+	// ********************************************************
+	// Private
+	// ********************************************************
+	
+	private GameObject Target;                      // ターゲット
+	
+	private Weapon weaponData;	                    // データ
+	public Weapon WeaponData
+	{
+		private set
+        {
+        }
+    }
+	
+	// ********************************************************
+	// 内部メソッド
+	// ********************************************************
+	public void setWeaponData (Weapon weapon)
+	{
+	}
+	
+	public void onClick_StrengthenWeaponItem ()
+	{
+	}
+}

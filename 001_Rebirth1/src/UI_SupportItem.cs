@@ -1,0 +1,111 @@
+using UnityEngine;
+using Rebirth1.Model;
+using Rebirth1.Module;
+using Rebirth1.Network;
+using System.Collections.Generic;
+
+/// <summary>
+/// One supporter row. It implements GetSupporterSkillListListener itself, apart from the select
+/// screen, which does the same.
+/// </summary>
+public class UI_SupportItem : MonoBehaviour, GetSupporterSkillListListener.IEventListener
+{
+	[SerializeField] private UILabel supportName;					// 名前
+	[SerializeField] private UILabel supportLevel;					// レベル
+	[SerializeField] private UISprite supportIcon;					// アイコン
+	/// <summary>
+	/// Skill levels have both a text array and a sprite array, and each is filled in the Inspector.
+	/// </summary>
+	[SerializeField] private UILabel[] SupportSlillLvText;		// スキルレベル(テキスト)
+	[SerializeField] private UISprite[] SupportSlillLvSprite;  		// スキルレベル(スプライト)
+	/// <summary>
+	/// Each timer has a slider and a label, so a change to one should be reflected in the other.
+	/// </summary>
+	[SerializeField] private UISlider TalkSlider;	            // 会話可能クールタイム
+	[SerializeField] private UILabel TalkSliderTime;			// 会話可能クールタイム
+	[SerializeField] private UISlider SortieSlider;             // 出撃可能タイム
+	[SerializeField] private UILabel SortieSliderTime;			// 出撃可能タイム
+	
+	private GameObject target;					// ターゲット
+	private GameObject Target
+	{
+		set
+		{
+		}
+	}
+
+	private Supporter supporterData;			// データ
+	/// <summary>
+	/// Read back through supporterData, since this property declares no getter.
+	/// </summary>
+	public Supporter SupporterData
+	{
+		private set
+        {
+        }
+    }
+	
+	private bool isUpdateTimeValue;             // タイマーを更新するか？
+	/// <summary>
+	/// Flag for whether the timers refresh. Unity calls Update every frame while the component is
+	/// enabled.
+	/// </summary>
+	private bool IsUpdateTimeValue
+	{
+		set
+		{
+		}
+	}
+	
+	// タップアニメーション用
+	static public void create (GameObject target, GameObject parent, Supporter supporter)
+	{
+	}
+
+    void Update()
+    {
+    }
+	
+	public void setData (Supporter supporter)
+	{
+	}
+
+
+	/// <summary>
+	/// Replies for this row arrive here, not on UI_SupportSelect, because each object registers as
+	/// its own listener.
+	/// </summary>
+	public void onGetSupporterSkillList (List<SupporterSkill> list)
+	{
+	}
+	
+	public void onGetSupporterSkillListFailed ()
+	{
+	}
+	
+	private void updateTimeValue ()
+	{
+	}
+
+
+	public void onClick_SupportItem ()
+	{
+	}
+
+	// ********************************************************
+	// Deligate
+	// ********************************************************
+
+	#region 共通エラー処理
+	
+	private static CommonErrorHelper.CompleteHandler HandleErrorSupporter_s;
+
+	/// <summary>
+	/// Static, so it is shared by every supporter row and cannot reach instance fields.
+	/// </summary>
+	private static void handleErrorSupporter (CommonErrorHelper.Type type)
+	{
+	}
+
+	#endregion
+}

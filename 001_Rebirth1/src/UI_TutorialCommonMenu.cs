@@ -1,0 +1,15 @@
+using Rebirth1.Main.Custom;
+using Rebirth1.Main.Home;
+using Rebirth1.Main.Mission;
+using UnityEngine;
+
+public class UI_TutorialCommonMenu : TutorialMenuContents
+{
+	public enum ButtonFilter
+	{
+		/// <summary>
+		/// One value per button of the common menu tutorial screen.
+		/// </summary>
+		Back, GSRecover, Custom, Friend, Home, Mission, Others, Shop, Talk
+	}
+}

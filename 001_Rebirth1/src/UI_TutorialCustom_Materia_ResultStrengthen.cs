@@ -1,0 +1,13 @@
+using Rebirth1.Main.Custom;
+using UnityEngine;
+
+public class UI_TutorialCustom_Materia_ResultStrengthen : TutorialMenuContents
+{
+	public enum ButtonFilter
+	{
+		/// <summary>
+		/// The only button of the materia strengthen result tutorial.
+		/// </summary>
+		Confirm
+	}
+}

@@ -1,0 +1,16 @@
+using Rebirth1.Main.Custom;
+using UnityEngine;
+
+public class UI_TutorialCustom_TopWeapon : TutorialMenuContents
+{
+	public enum ButtonFilter
+	{
+		/// <summary>
+		/// Weapon top tutorial buttons; list items are numbered 1 to 8.
+		/// </summary>
+		CreateWeapon,
+		Sort, Filter, Plus,
+		ListItem1, ListItem2, ListItem3, ListItem4,
+		ListItem5, ListItem6, ListItem7, ListItem8
+	}
+}

@@ -1,0 +1,14 @@
+using Rebirth1.Main.Custom;
+using UnityEngine;
+
+public class UI_TutorialCustom_Weapon_Selected : TutorialMenuContents
+{
+	public enum ButtonFilter
+	{
+		/// <summary>
+		/// Buttons shown for a selected weapon in the tutorial.
+		/// </summary>
+		Equip, Strengthen, EquipMateria, Decomposition, Favorite, ViewWeapon
+	}
+
+}

@@ -1,0 +1,26 @@
+/*
+ * Copies the dead flag set through SetDead into the Animator's "dead" bool every frame.
+ */
+using UnityEngine;
+
+public class cEnemyBehaviour : MonoBehaviour
+{
+	Animator m_Anim = null;
+	bool m_Dead = false;
+
+	public void SetDead( bool val )
+	{
+		m_Dead = val;
+	}
+	
+	void Start()
+	{
+	}
+
+	void Update()
+	{
+			/// 死亡シーケンス発動
+			m_Anim.SetBool( "dead", m_Dead );
+		
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using Rebirth1.GM;
+using Rebirth1.Model;
+using Rebirth1.Network;
+using UnityEngine;
+
+/// <summary>
+/// Stores the end-mission result for later pickup.
+/// </summary>
+public class cMissionEndBridge : EndMissionListener.IEventListener {
+	private const int ITEM_NUM = 10;
+	private static cMissionEndBridge s_inst = new cMissionEndBridge();
+	private static EndMissionResponse s_endMissionRes;
+	private static List<Reward> s_rewardList;
+	/// <summary>
+	/// Also set on failure, so true means only that the request has finished, not that it
+	/// succeeded.
+	/// </summary>
+	private static bool s_done = false;
+	public void onEndMission(EndMissionResponse res) {
+		cMissionEndBridge.s_endMissionRes = res;
+		// The reward list is kept separately as well as inside the whole response.
+		cMissionEndBridge.s_rewardList = res.reward;
+		cMissionEndBridge.s_done = true;
+	}
+	public void onEndMissionFailed(int errorCode) {
+		Debug.Log("onEndMissionFailed");
+		// Added before the error helper runs, so the MESSAGE branch can find the box under this
+		// same key. The two strings must match.
+		cMessageBoxManager.add("EndMissionListener.onError", new MessageBox.ClickEventHandler(cMissionEndBridge.onErrorSelected));
+		CommonErrorHelper.execute(errorCode, new CommonErrorHelper.CompleteHandler(cMissionEndBridge.onErrorComplete));
+	}
+	private static void onErrorSelected(MessageBox.Selected selected) {
+		cMissionEndBridge.s_done = true;
+	}
+	private static void onErrorComplete(CommonErrorHelper.Type type) {
+		// For MESSAGE, s_done is raised only once the player picks an option in the box. Other
+		// types raise it at once.
+		if (type == CommonErrorHelper.Type.MESSAGE) {
+			MessageBox component = cMessageBoxManager.instance.getBox("EndMissionListener.onError").gameObject.GetComponent<MessageBox>();
+			foreach (MessageBox.SelectItem current in component.m_SelectItems) {
+				current.EventHandler.AddDelegate(new MessageBox.ClickEventHandler(cMissionEndBridge.onErrorSelected));
+			}
+			return;
+		}
+		cMissionEndBridge.s_done = true;
+	}
+}

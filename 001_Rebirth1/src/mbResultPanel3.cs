@@ -1,0 +1,32 @@
+/*
+ * Result panel holding an array of row parts and rank bars; Start clears m_Time and m_DoneAll, and
+ * Update advances m_Time until m_DoneAll is set.
+ */
+using UnityEngine;
+
+public class mbResultPanel3 : MonoBehaviour
+{
+	public mbPanel3Parts[]	m_mt;
+
+	public mbRankBarParts[] m_ss;
+	public bool				m_DoneAll;
+
+	private float m_Time;
+
+	// Use this for initialization
+	void Start()
+	{
+		m_Time = 0.0f;
+		m_DoneAll = false;
+	}
+
+	// Update is called once per frame
+	void Update()
+	{
+		if (m_DoneAll) {
+			return;
+		}
+
+		m_Time += Time.deltaTime;
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityLibs.Network;
+
+public class ContinueMissionRequest : ContainerHttpRequest
+{
+
+    /// <summary>
+    /// Adds no post fields of its own; the encrypted send still adds "appVer".
+    /// </summary>
+    public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target)
+    {
+        var request = new ContinueMissionRequest();
+        Rebirth1.Network.CipherHttpRequest.send(request, target);
+    }
+}

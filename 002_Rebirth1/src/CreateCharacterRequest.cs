@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityLibs.Network;
+
+public class CreateCharacterRequest : ContainerHttpRequest
+{
+
+    /// <summary>
+    /// Posts the chosen name under "name", the same key ChangeNameRequest uses.
+    /// </summary>
+    public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target, string name)
+    {
+        var request = new CreateCharacterRequest();
+        request.addPostData("name", name);
+
+        Rebirth1.Network.CipherHttpRequest.send(request, target);
+    }
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityLibs.Network;
+using Rebirth1.Model;
+
+public class DecomposeWeaponRequest : ContainerHttpRequest
+{
+
+    public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target, Weapon weapon)
+    {
+
+        var request = new DecomposeWeaponRequest();
+        // weapon must not be null; only its Id is posted, as "targetWeaponId".
+        request.addPostData("targetWeaponId", weapon.Id);
+
+        Rebirth1.Network.CipherHttpRequest.send(request, target);
+    }
+}

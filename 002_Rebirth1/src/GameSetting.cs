@@ -1,0 +1,93 @@
+using UnityEngine;
+
+
+/// <summary>
+/// ゲーム設定の保存/読出し用クラス
+/// </summary>
+public class GameSetting
+{
+	/// <summary>
+	/// 言語設定
+	/// </summary>
+	public enum Language
+	{
+		/// <summary>
+		/// Explicit values keep each language's number fixed even if members are reordered or new
+		/// ones are inserted.
+		/// </summary>
+		Japanese = 0,
+		English  = 1
+	}
+
+
+	/// <summary>
+	/// BGM音量
+	/// </summary>
+	public static int BgmVolume
+	{
+		set
+		{
+		}
+	}
+
+	/// <summary>
+	/// SE音量
+	/// </summary>
+	public static int SeVolume
+	{
+		set
+		{
+		}
+	}
+
+	/// <summary>
+	/// ボイス音量
+	/// </summary>
+	public static int VoiceVolume
+	{
+		set
+		{
+		}
+	}
+
+	/// <summary>
+	/// 自動回避の使用設定
+	/// </summary>
+	public static bool GyroSensor
+	{
+		set
+		{
+		}
+	}
+
+	/// <summary>
+	/// プッシュ通知の使用設定
+	/// </summary>
+	public static bool PushNotification
+	{
+		set
+		{
+		}
+	}
+
+	/// <summary>
+	/// OSの通知設定値
+	/// </summary>
+	public static bool PushNotificationOsSetting
+	{
+		set
+		{
+		}
+	}
+
+	/// <summary>
+	/// 表示の言語設定. Localeの逆引き
+	/// Locale側にバリデーションがかかるので不正な言語設定は行われない
+	/// </summary>
+	public static string LocalizationLanguage
+	{
+		set
+		{
+		}
+	}
+}

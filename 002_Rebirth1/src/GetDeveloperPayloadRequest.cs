@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityLibs.Network;
+using GameEnum;
+
+public class GetDeveloperPayloadRequest : UnityLibs.Network.ContainerHttpRequest
+{
+
+    public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target, string productId)
+    {
+
+        var request = new GetDeveloperPayloadRequest();
+        // productId goes out under a shop-id key, the same key SendReceiptRequest uses, not under
+        // its own name.
+        request.addPostData("dmmShopId", productId);
+
+        Rebirth1.Network.CipherHttpRequest.send(request, target);
+    }
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityLibs.Network;
+
+public class GetMateriaLibraryRequest : ContainerHttpRequest
+{
+
+    /// <summary>
+    /// Adds no post fields; only "appVer" is added when the request is sent.
+    /// </summary>
+    public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target)
+    {
+        var request = new GetMateriaLibraryRequest();
+        Rebirth1.Network.CipherHttpRequest.send(request, target);
+    }
+}

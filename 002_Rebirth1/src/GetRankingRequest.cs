@@ -1,0 +1,20 @@
+using UnityEngine;
+using UnityLibs.Network;
+using GameEnum;
+
+public class GetRankingRequest : ContainerHttpRequest
+{
+
+    /// <summary>
+    /// eventType, limit and offset are posted as plain ints; none of them is range-checked here.
+    /// </summary>
+    public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target, int eventType, int limit, int offset)
+    {
+        var request = new GetRankingRequest();
+        request.addPostData("eventType", eventType);
+        request.addPostData("limit", limit);
+        request.addPostData("offset", offset);
+
+        Rebirth1.Network.CipherHttpRequest.send(request, target);
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityLibs.Network;
+
+public class GetSupportPageUrlRequest : UnityLibs.Network.ContainerHttpRequest
+{
+    public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target, string serverTime)
+    {
+        var request = new GetSupportPageUrlRequest();
+
+        // アプリのバージョン
+        request.addPostData("appVer", UnityLibs.Network.HttpClient.APP_VERSION);
+        // "appVer" above is written again by CipherHttpRequest.send with the same value, so both
+        // adds agree.
+        request.addPostData("serverTime", serverTime);
+
+        Rebirth1.Network.CipherHttpRequest.send(request, target);
+    }
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+using UnityLibs.Network;
+
+public class GetWeaponLibraryRequest : ContainerHttpRequest
+{
+
+    /// <summary>
+    /// Adds no post fields of its own; only "appVer" is added on send.
+    /// </summary>
+    public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target)
+    {
+        var request = new GetWeaponLibraryRequest();
+        Rebirth1.Network.CipherHttpRequest.send(request, target);
+    }
+
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityLibs.Network;
+
+public class InputSerialCodeRequest : ContainerHttpRequest
+{
+
+    /// <summary>
+    /// Posts the typed code under "inputCode"; no format check is done here.
+    /// </summary>
+    public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target, string inputCode)
+    {
+
+        var request = new InputSerialCodeRequest();
+        request.addPostData("inputCode", inputCode);
+
+        Rebirth1.Network.CipherHttpRequest.send(request, target);
+    }
+}

@@ -1,0 +1,43 @@
+using UnityEngine;
+
+public class MyMonoBehaviour : MonoBehaviour
+{
+	public void activate (bool flag = true)
+	{
+		this.gameObject.SetActive (flag);
+	}
+
+	public void deactivate ()
+	{
+		this.gameObject.SetActive (false);
+	}
+
+	public void immortal ()
+	{
+		DontDestroyOnLoad (this.gameObject);
+	}
+	
+	public void suicide ()
+	{
+		GameObject.Destroy (this.gameObject);
+	}
+	
+	public void suicide (float delay)
+	{
+		GameObject.Destroy (this.gameObject, delay);
+	}
+	
+	public void destroyAllChilds (GameObject parent)
+	{
+		// Destroy takes effect at the end of the frame, so the child list does not change during
+		// this loop.
+		foreach (Transform child in parent.transform) {
+			Destroy (child.gameObject);
+		}
+	}
+
+	public void destroyAllChilds ()
+	{
+		this.destroyAllChilds (this.gameObject);
+	}
+}

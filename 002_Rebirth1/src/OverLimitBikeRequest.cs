@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityLibs.Network;
+
+public class OverLimitBikeRequest : ContainerHttpRequest
+{
+    /// <summary>
+    /// Both ids are posted as given: the bike being raised first, then the material bike.
+    /// </summary>
+    public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target, string overLimitBikeId, string materialBikeId)
+    {
+        var request = new OverLimitBikeRequest();
+        request.addPostData("overLimitBikeId", overLimitBikeId);
+        request.addPostData("materialBikeId", materialBikeId);
+
+        Rebirth1.Network.CipherHttpRequest.send(request, target);
+    }
+}

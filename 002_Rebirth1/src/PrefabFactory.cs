@@ -1,0 +1,6 @@
+using UnityEngine;
+
+/// <summary>
+/// Has no members, and nothing here creates prefabs.
+/// </summary>
+public class PrefabFactory{}

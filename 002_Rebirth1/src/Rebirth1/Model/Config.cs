@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using System.Collections;
+using UnityLibs;
+
+namespace Rebirth1.Model
+{
+    /// <summary>
+    /// Config情報
+    /// </summary>
+    public class Config : ModelBase
+    {
+        /// <summary>
+        /// One key-value setting. Both halves are plain strings, so numbers or flags arrive as text
+        /// and the reader has to parse them.
+        /// </summary>
+        string m_key;
+        string m_value;
+
+        public Config()
+        {
+        }
+
+		public string Key
+		{
+		    set { m_key = value; }
+		}
+		public string Value
+		{
+		    set { m_value = value; }
+		}
+		
+        protected override void setSchema(List<Schema> param)
+        {
+        }
+        
+        // デシリアライズ
+        public override void deserialize(Hashtable param)
+        {
+        }
+    }
+}

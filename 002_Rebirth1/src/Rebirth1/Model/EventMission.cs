@@ -1,0 +1,204 @@
+using System.Collections;
+using System.Collections.Generic;
+
+namespace Rebirth1.Model
+{
+		/// <summary>
+		/// Event mission state. IsNew and IsClear are public fields. Every other value goes in
+		/// through a write-only setter and is kept private.
+		/// </summary>
+		public class EventMission : ModelBase
+		{	
+			public bool IsNew;
+			public bool IsClear;
+
+			private string eventMissionId;
+			/// <summary>
+			/// Held as a long, not a string, so callers must pass a number here.
+			/// </summary>
+			private long eventMissionName;
+			private string eventId;
+			private string eventTargetId;
+
+			/// <summary>
+			/// The setter keeps the list reference it is given, so later changes to that list show
+			/// up in this mission.
+			/// </summary>
+			private List<Quota> eventQuota;
+			private string achieveRewardMessage;
+			private long count;
+			private long nextRewardCount;
+
+			public EventMission ()
+			{
+			}
+
+			public string EventMissionId {
+				set {
+					this.eventMissionId = value;
+				}
+			}
+
+			public long EventMissionName {
+				set {
+					this.eventMissionName = value;
+				}
+			}
+
+			public string EventId {
+				set {
+					this.eventId = value;
+				}
+			}
+
+			public string EventTargetId {
+				set {
+					this.eventTargetId = value;
+				}
+			}
+
+			public List<Quota> EventQuota {
+				set {
+					this.eventQuota = value;
+				}
+			}
+
+			public string AchieveRewardMessage {
+				set {
+					this.achieveRewardMessage = value;
+				}
+			}
+
+			public long Count {
+				set {
+					this.count = value;
+				}
+			}
+
+			public long NextRewardCount {
+				set {
+					this.nextRewardCount = value;
+				}
+			}
+		
+			protected override void setSchema (List<UnityLibs.Schema> param)
+			{
+			}
+
+			public override void deserialize (Hashtable param)
+			{
+			}
+
+			/// <summary>
+			/// One reward tier of a mission. The dictionary constructor fills it at once through
+			/// deserialize.
+			/// </summary>
+			public class Quota
+			{
+				private string quotaId;
+				private long quotaCount;
+				private List<QuotaItem> items;
+				private bool isAchieved;
+
+				public Quota ()
+				{
+				}
+
+				public Quota(Dictionary<string, object> data)
+				{
+					deserialize (data);
+				}
+
+				public string QuotaId {
+					set {
+						this.quotaId = value;
+					}
+				}
+
+				public long QuotaCount {
+					set {
+						this.quotaCount = value;
+					}
+				}
+
+				public List<QuotaItem> Items {
+					set {
+						this.items = value;
+					}
+				}
+
+				public bool IsAchieved {
+					set {
+						this.isAchieved = value;
+					}
+				}
+
+				public void deserialize (Dictionary<string, object> param)
+				{
+				}
+			}
+
+			/// <summary>
+			/// One reward entry within a Quota. Like Quota, it can be filled straight from a server
+			/// dictionary.
+			/// </summary>
+			public class QuotaItem
+			{
+				private string itemId;
+				private GameEnum.Item itemType;
+				private string itemName;
+				private string itemAssetBundleName;
+				private long itemRarity;
+				private long itemCount;
+
+				public QuotaItem ()
+				{
+				}
+
+				public QuotaItem(Dictionary<string, object> data)
+				{
+					deserialize (data);
+				}
+
+				public string ItemId {
+					set {
+						this.itemId = value;
+					}
+				}
+
+				public GameEnum.Item ItemType {
+					set {
+						this.itemType = value;
+					}
+				}
+
+				public string ItemName {
+					set {
+						this.itemName = value;
+					}
+				}
+
+				public string ItemAssetBundleName {
+					set {
+						this.itemAssetBundleName = value;
+					}
+				}
+
+				public long ItemRarity {
+					set {
+						this.itemRarity = value;
+					}
+				}
+
+				public long ItemCount {
+					set {
+						this.itemCount = value;
+					}
+				}
+
+				public void deserialize (Dictionary<string, object> param)
+				{
+				}
+			}
+		}
+}

@@ -1,0 +1,24 @@
+using System.Collections;
+using System.Collections.Generic;
+
+namespace Rebirth1.Model
+{
+		/// <summary>
+		/// Adds no fields of its own. Only its schema and deserialize overrides differ from
+		/// OtherUser.
+		/// </summary>
+		public class HelperUser : OtherUser
+		{	
+			public HelperUser()
+		{
+		}
+
+			protected override void setSchema(List<UnityLibs.Schema> param)
+			{
+			}
+
+			public override void deserialize(Hashtable param)
+			{
+			}
+		}
+}

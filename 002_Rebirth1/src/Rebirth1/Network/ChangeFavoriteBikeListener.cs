@@ -1,0 +1,47 @@
+namespace Rebirth1.Network
+{	
+	using Rebirth1;
+	using Rebirth1.Model;
+	using Rebirth1.Network;
+	using Rebirth1.Network.Response;
+	using UnityEngine;
+	
+	/// <summary>
+	/// The constructor also takes the Bike whose favorite flag is changed, alongside the screen to
+	/// notify.
+	/// </summary>
+	public class ChangeFavoriteBikeListener : DefaultRequestListener
+	{
+		private IEventListener listener;
+		
+		public ChangeFavoriteBikeListener( IEventListener listener, Bike targetBike ) : base()
+		{
+		}
+		
+		private IEventListener Listener
+		{
+			set
+			{
+			}
+		}
+		
+		protected override void success()
+		{
+		}
+		
+		protected override void error( int errorCode )
+		{
+		}
+		
+		/// <summary>
+		/// A screen implements this to receive the ChangeFavoriteBikeResponse, or the int error
+		/// code when the change fails.
+		/// </summary>
+		public interface IEventListener
+		{
+			void onChangeFavoriteBike( ChangeFavoriteBikeResponse response );
+			
+			void onChangeFavoriteBikeFailed( int errorCode );
+		}
+	}
+}

@@ -1,0 +1,27 @@
+namespace Rebirth1.Network
+{
+	/// <summary>
+	/// Committer tied to one mission, whose id is passed to the constructor.
+	/// </summary>
+	public class ClearRewardCommitter
+		: CommitterBase
+	{
+		#region MEMBER VARIABLE
+		private string _missionId;
+		#endregion
+
+
+		#region PROPERTY
+		/// <summary>
+		/// Private setter, so only this class can change the mission id.
+		/// </summary>
+		private string MissionId { set { this._missionId = value; } }
+		#endregion
+
+
+		#region CONSTRUCTOR
+		public ClearRewardCommitter(string missionId) {
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,47 @@
+namespace Rebirth1.Network
+{	
+	using Rebirth1;
+	using Rebirth1.Model;
+	using Rebirth1.Network;
+	using Rebirth1.Network.Response;
+	using UnityEngine;
+	
+	/// <summary>
+	/// DefaultRequestListener subclass for decomposing a weapon; it overrides the base success and
+	/// error hooks.
+	/// </summary>
+	public class DecomposeWeaponListener : DefaultRequestListener
+	{
+		private IEventListener listener;
+		
+		public DecomposeWeaponListener( IEventListener listener ) : base()
+		{
+		}
+		
+		private IEventListener Listener
+		{
+			set
+			{
+			}
+		}
+		
+		protected override void success()
+		{
+		}
+		
+		protected override void error( int errorCode )
+		{
+		}
+		
+		/// <summary>
+		/// A screen implements this to receive the DecomposeWeaponResponse, or the int error code
+		/// when the request fails.
+		/// </summary>
+		public interface IEventListener
+		{
+			void onDecomposeWeapon( DecomposeWeaponResponse response );
+			
+			void onDecomposeWeaponFailed( int errorCode );
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using Rebirth1.Model;
+
+namespace Rebirth1.Network
+{
+    /// <summary>
+    /// Represents the response to the /evolveMateria.
+    /// </summary>
+    public class EvolveMateriaResponse : ResponseBase
+    {	
+		/// <summary>
+		/// Assigning stores the Materia reference, so changes made later through that reference are
+		/// visible here.
+		/// </summary>
+		Materia evolveMateria;
+		public Materia EvolveMateria {
+			set {
+				this.evolveMateria = value;
+			}
+		}
+	
+        /// <summary>
+        /// Initializes a new instance of the <see cref="EvolveMateriaResponse"/> class.
+        /// </summary>
+        public EvolveMateriaResponse()
+        {
+        }
+
+		private void createFeverInfoData(Dictionary<string, object> feverInfo){
+		}
+		
+		/// <summary>
+		/// Response has been returned normally.
+		/// </summary>
+		public override void success (
+			HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
+		{
+		}
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace Rebirth1.Network
+{
+	/// <summary>
+	/// Get developer payload response.
+	/// </summary>
+	public class GetDeveloperPayloadResponse : ResponseBase
+	{
+		/// <summary>
+		/// ProductId and DeveloperPayload are kept together as one pair from a single reply.
+		/// </summary>
+		string productId;
+		public string ProductId {
+			set {
+				this.productId = value;
+			}
+		}
+		string developerPayload;
+		public string DeveloperPayload {
+			set {
+				this.developerPayload = value;
+			}
+		}
+		
+		/// <summary>
+		/// Response has been returned normally.
+		/// </summary>
+		public override void success (
+			HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
+		{
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using Rebirth1.Model;
+
+namespace Rebirth1.Network
+{
+    /// <summary>
+    /// Represents a /keepAlive response.
+    /// </summary>
+	public class KeepAliveResponse : ResponseBase
+	{
+		/// <summary>
+		/// Initializes a new instance of the <see cref="KeepAliveResponse"/> class.
+		/// </summary>
+		public KeepAliveResponse ()
+		{
+		}
+
+		/// <summary>
+		/// Takes the fever info as a string-keyed dictionary, with the same signature as in
+		/// EvolveMateriaResponse and LoginResponse.
+		/// </summary>
+		private void createFeverInfoData(Dictionary<string, object> feverInfo){
+		}
+		
+		/// <summary>
+		/// Response has been returned normally.
+		/// </summary>
+		public override void success (
+			HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
+		{
+		}
+	}
+}

@@ -1,0 +1,47 @@
+namespace Rebirth1.Network
+{	
+	using Rebirth1;
+	using Rebirth1.Model;
+	using Rebirth1.Network;
+	using Rebirth1.Network.Response;
+	using UnityEngine;
+	
+	/// <summary>
+	/// DefaultRequestListener subclass for sending a friend request; it overrides the base success
+	/// and error hooks.
+	/// </summary>
+	public class RequestFriendListener : DefaultRequestListener
+	{
+		private IEventListener listener;
+		
+		public RequestFriendListener( IEventListener listener ) : base()
+		{
+		}
+		
+		private IEventListener Listener
+		{
+			set
+			{
+			}
+		}
+		
+		protected override void success()
+		{
+		}
+		
+		protected override void error( int errorCode )
+		{
+		}
+		
+		/// <summary>
+		/// A screen implements this to receive the RequestFriendResponse, or the int error code
+		/// when the request fails.
+		/// </summary>
+		public interface IEventListener
+		{
+			void onRequestFriend( RequestFriendResponse response );
+			
+			void onRequestFriendFailed( int errorCode );
+		}
+	}
+}

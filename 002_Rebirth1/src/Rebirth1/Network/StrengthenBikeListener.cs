@@ -1,0 +1,47 @@
+namespace Rebirth1.Network
+{	
+	using Rebirth1;
+	using Rebirth1.Model;
+	using Rebirth1.Network;
+	using Rebirth1.Network.Response;
+	using UnityEngine;
+
+	/// <summary>
+	/// DefaultRequestListener subclass for strengthening a bike; it overrides the base success and
+	/// error hooks.
+	/// </summary>
+	public class StrengthenBikeListener : DefaultRequestListener
+	{
+		private IEventListener listener;
+		
+		public StrengthenBikeListener( IEventListener listener ) : base()
+		{
+		}
+			
+		private IEventListener Listener
+		{
+			set
+			{
+			}
+		}
+		
+		protected override void success()
+		{
+		}
+		
+		protected override void error( int errorCode )
+		{
+		}
+		
+		/// <summary>
+		/// A screen implements this to receive the StrengthenBikeResponse, or the int error code
+		/// when the request fails.
+		/// </summary>
+		public interface IEventListener
+		{
+			void onStrengthenBike( StrengthenBikeResponse response );
+			
+			void onStrengthenBikeFailed( int errorCode );
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityLibs.Network;
+using Rebirth1.Model;
+
+/// <summary>
+/// フレンドリクエストを受け取った側が拒否メソッド
+/// </summary>
+public class RequestRejectFriendRequest : ContainerHttpRequest
+{
+    public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target, FriendRequest rejectRequest)
+    {
+        var request = new RequestRejectFriendRequest();
+        // rejectRequest must not be null; only its Id is posted, under "rejectId".
+        request.addPostData("rejectId", rejectRequest.Id);
+
+        Rebirth1.Network.CipherHttpRequest.send(request, target);
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityLibs.Network;
+
+public class StrengthenWeaponRequest : ContainerHttpRequest
+{
+
+    /// <summary>
+    /// Posts the user-owned weapon id under "userWeaponId" as given.
+    /// </summary>
+    public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target, string userWeaponId)
+    {
+
+        var request = new StrengthenWeaponRequest();
+        request.addPostData("userWeaponId", userWeaponId);
+
+        Rebirth1.Network.CipherHttpRequest.send(request, target);
+    }
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityLibs.Network;
+using Rebirth1.Model;
+
+public class TalkSupporterRequest : ContainerHttpRequest
+{
+
+    public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target, Supporter supporter)
+    {
+
+        var request = new TalkSupporterRequest();
+        // supporter must not be null; only its Id is posted, under "userSupporterId".
+        request.addPostData("userSupporterId", supporter.Id);
+
+        Rebirth1.Network.CipherHttpRequest.send(request, target);
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+
+namespace UnityLibs
+{
+		/// <summary>
+		/// Schema base
+		/// </summary>
+		/// <description>
+		/// Schema base
+		/// </description>
+		public class Schema
+		{
+				/// <summary>
+				/// None is 0, then Auto_Increment 1, Primary_Key 2 and Not_Null 3, numbered in
+				/// declaration order.
+				/// </summary>
+				public enum Attribute
+				{
+						None = 0,
+						Auto_Increment, 	// auto increment
+						Primary_Key,		// primary key
+						Not_Null,			// not null
+				}
+
+				/// <summary>
+				/// These are SQLite column type names. SQLite accepts AUTOINCREMENT only on an
+				/// INTEGER PRIMARY KEY column, so pair Auto_Increment with Type_Int and
+				/// Primary_Key.
+				/// </summary>
+				public const string Type_Blob = "BLOB";
+				public const string Type_String = "TEXT";
+				public const string Type_Int = "INTEGER";
+				public const string Type_Real = "REAL";
+
+				#region Private
+				private string type;
+				private string name;
+				private Attribute[] attributes;
+				#endregion
+
+				#region Public Properties
+				/// <summary>
+				/// Schema base
+				/// </summary>
+				/// <description>
+				/// Schema base
+				/// </description>
+				public Schema()
+				{
+
+				}
+
+				/// <summary>
+				/// Column schema
+				/// </summary>
+				/// <description>
+				/// Column schema
+				/// </description>
+				public Schema(string type, string columnName, params Attribute[] attribute)
+				{
+				}
+
+				public string Type {
+						set {
+								type = value;
+						}
+				}
+				public string Name {
+						set {
+								name = value;
+						}
+				}
+				/// <summary>
+				/// Protected so subclasses such as PrimaryKey can set it.
+				/// </summary>
+				protected Attribute[] Attributes {
+						set {
+								attributes = value;
+						}
+				}
+				#endregion
+		}
+}
