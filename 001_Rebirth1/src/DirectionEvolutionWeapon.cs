@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityLibs;
 using Rebirth1.Network;
 using Rebirth1.Model;
-using DB;
 
 /// <summary>
 /// Result effect for a weapon evolution. It shows the base, added and evolved weapon icons, then

@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityLibs;
 using Rebirth1.Network;
 using Rebirth1.Model;
-using DB;
 
 /// <summary>
 /// Result effect for strengthening a weapon.

@@ -1,4 +1,3 @@
-using Rebirth1.Main.Info;
 using UnityEngine;
 using UnityLibs;
 

@@ -125,14 +125,14 @@ public abstract class GridBase : UIGrid
 	/// Each setter repositions only on a real change, so setting the same value again costs
 	/// nothing.
 	/// </summary>
-	public SortType Type{ set{ if(sortType != value){ sortType =  value; Reposition(); } } }
-    public RarityFilterType RarityFilter { set { if (rarityFilterType != value) { rarityFilterType = value; Reposition(); } } }
-    public ItemFilterType ItemFilter { set { if (itemFilterType != value) { itemFilterType = value; Reposition(); } } }
-    public WeaponFilterType WeaponFilter { set { if (weaponFilterType != value) { weaponFilterType = value; Reposition(); } } }
-    public MaterialFilterType MaterialFilter { set { if (materialFilterType != value) { materialFilterType = value; Reposition(); } } }
-    public MaterialAllFilterType MaterialAllFilter { set { if (materialAllFilterType != value) { materialAllFilterType = value; Reposition(); } } }
-    public MateriaFilterType MateriaFilter { set { if (materiaFilterType != value) { materiaFilterType = value; Reposition(); } } }
-    public BikeFilterType BikeFilter { set { if (bikeFilterType != value) { bikeFilterType = value; Reposition(); } } }
+	public SortType Type{ get{ return sortType; } set{ if(sortType != value){ sortType =  value; Reposition(); } } }
+    public RarityFilterType RarityFilter { get { return rarityFilterType; } set { if (rarityFilterType != value) { rarityFilterType = value; Reposition(); } } }
+    public ItemFilterType ItemFilter { get { return itemFilterType; } set { if (itemFilterType != value) { itemFilterType = value; Reposition(); } } }
+    public WeaponFilterType WeaponFilter { get { return weaponFilterType; } set { if (weaponFilterType != value) { weaponFilterType = value; Reposition(); } } }
+    public MaterialFilterType MaterialFilter { get { return materialFilterType; } set { if (materialFilterType != value) { materialFilterType = value; Reposition(); } } }
+    public MaterialAllFilterType MaterialAllFilter { get { return materialAllFilterType; } set { if (materialAllFilterType != value) { materialAllFilterType = value; Reposition(); } } }
+    public MateriaFilterType MateriaFilter { get { return materiaFilterType; } set { if (materiaFilterType != value) { materiaFilterType = value; Reposition(); } } }
+    public BikeFilterType BikeFilter { get { return bikeFilterType; } set { if (bikeFilterType != value) { bikeFilterType = value; Reposition(); } } }
 
 	protected override void Sort(BetterList<Transform> list)
 	{
@@ -227,4 +227,26 @@ public abstract class GridBase : UIGrid
     }
     #endregion
 
+    /// <summary>
+    /// The label of a sort, read through the localisation table.
+    /// </summary>
+    public static string getSortTypeText(SortType sortType)
+    {
+        return RebirthUtil.getLocalizedMessage("SortType_" + sortType);
+    }
+
+    /// <summary>
+    /// Larger values first, as every stat sort shows its best entries at the top.
+    /// </summary>
+    protected static int compareDesc(long lhs, long rhs)
+    {
+        return rhs.CompareTo(lhs);
+    }
+
+    protected bool isRarityMatch(GameEnum.Rarity rarity)
+    {
+        return rarityFilterType == RarityFilterType.None || (int)rarityFilterType == (int)rarity;
+    }
+
 }
+

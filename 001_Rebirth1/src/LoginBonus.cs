@@ -3,8 +3,9 @@ using Rebirth1.GM;
 using Rebirth1.Network;
 using Rebirth1.Model;
 using UnityLibs;
-using CriWareFramework.Facade;
-using Rebirth1.Main.Home;
+using Rebirth1.Sys;
+using System.Collections.Generic;
+using System.Linq;
 using System.Diagnostics;
 using Debug = UnityEngine.Debug;
 
@@ -83,7 +84,7 @@ public class LoginBonus : UniqueComponent<LoginBonus>
                 // Reset so the next delay counts from zero instead of the time already elapsed.
                 this.stopwatch.Reset();
 
-                CriCsAudio.Instance.playSe(this.seClipStartDirection);
+                cSe.PlayOneShot(this.seClipStartDirection);
             }
         }
 		else if(this.isPlayBonusListSe)
@@ -94,7 +95,7 @@ public class LoginBonus : UniqueComponent<LoginBonus>
 				this.stopwatch.Stop();
 				this.stopwatch.Reset();
 
-                CriCsAudio.Instance.playSe(this.seClipStartBonusList);
+                cSe.PlayOneShot(this.seClipStartBonusList);
 			}
 		}
     }
@@ -121,25 +122,26 @@ public class LoginBonus : UniqueComponent<LoginBonus>
 
 	private void setData()
 	{
-		// If any level of the bonus data is missing, no icon is filled. The flow jumps to the
-		// next-bonus panel as if OK had been pressed.
-		if (PlayerInfo.Instance.loginBonus == null || PlayerInfo.Instance.loginBonus.bonusItems == null ||
-			PlayerInfo.Instance.loginBonus.bonusItems.todayBonus == null || PlayerInfo.Instance.loginBonus.bonusItems.nextBonus == null)
+		// If the bonus data, today's bonus or the next day's bonus is missing, no icon is filled.
+		// The flow jumps to the next-bonus panel as if OK had been pressed.
+		List<gv.LoginBonusData> days = gv.Instance.LoginBonus == null ? null : gv.Instance.LoginBonus.SelectMany(row => row).ToList();
+		int today = gv.Instance.LoginBonusDayCount - 1;
+		if (days == null || today < 0 || today + 1 >= days.Count)
 		{
 			this.onClick_TodayBonusOk();
 
 			return;
 		}
 
-		BaseBonus todayData = PlayerInfo.Instance.loginBonus.bonusItems.todayBonus;
+		gv.LoginBonusData todayData = days[today];
 		// includeInactive is true so the icon is found while its panel is still hidden.
-		CommonItemIcon todayIcon = this.todayBonus.GetComponentInChildren<CommonItemIcon>(true);
-		todayIcon.Data = new CommonItemIcon.CommonBoardData(todayData.id, todayData.amount);
+		UI_Icon todayIcon = this.todayBonus.GetComponentInChildren<UI_Icon>(true);
+		todayIcon.setData(todayData, todayData.Rarity);
         this.todayBonusMessage.text = todayBonus.GetComponentInChildren<LocalizeManager>(true).getText();
 
-		BaseBonus nextData = PlayerInfo.Instance.loginBonus.bonusItems.nextBonus;
-		CommonItemIcon nextIcon = this.nextBonus.GetComponentInChildren<CommonItemIcon>(true);
-		nextIcon.Data = new CommonItemIcon.CommonBoardData(nextData.id, nextData.amount);
+		gv.LoginBonusData nextData = days[today + 1];
+		UI_Icon nextIcon = this.nextBonus.GetComponentInChildren<UI_Icon>(true);
+		nextIcon.setData(nextData, nextData.Rarity);
         this.nextBonusMessag.text = nextBonus.GetComponentInChildren<LocalizeManager>(true).getText();
 	}
 
@@ -151,7 +153,7 @@ public class LoginBonus : UniqueComponent<LoginBonus>
 	{
 		this.todayBonus.SetActive(true);
 
-		Util.executeSimpleTweener(this.todayBonus);
+		executeSimpleTweener(this.todayBonus);
 
 		this.todayBonus.GetComponent<TweenScale>().enabled = false;
 
@@ -160,7 +162,7 @@ public class LoginBonus : UniqueComponent<LoginBonus>
 	}
 	public void onClick_BonusList()
 	{
-        if (FssLoginBonus.NewBonusInfo == null)
+        if (gv.Instance.LoginBonus == null)
         {
             // クリック不可( ボーナスリストへ移行不可 )
             Debug.Log("FSS LoginBonus click Cannot");
@@ -176,20 +178,20 @@ public class LoginBonus : UniqueComponent<LoginBonus>
         Transform grid = this.itemParent.transform.FindChild("Grid");
         // Day N fills grid child N. The grid needs at least as many children as there are days, or
         // GetChild throws.
-        foreach (BaseBonus baseBonus in FssLoginBonus.NewBonusInfo.days)
+        foreach (gv.LoginBonusData baseBonus in gv.Instance.LoginBonus.SelectMany(row => row))
         {
-            LoginBonusItem logBItem = grid.GetChild(num).GetComponent<LoginBonusItem>();
+            UI_LoginBonusItem logBItem = grid.GetChild(num).GetComponent<UI_LoginBonusItem>();
 
             logBItem.iconReflection();
-            logBItem.setData(baseBonus);
+            logBItem.setData(baseBonus, num);
             num++;
         }
 
         // ボーナス取得
         {
-            // A second pass over every active LoginBonusItem in the grid, not only the ones filled
-            // above.
-            foreach (LoginBonusItem eLogBItem in grid.GetComponentsInChildren<LoginBonusItem>())
+            // A second pass over every active UI_LoginBonusItem in the grid, not only the ones
+            // filled above.
+            foreach (UI_LoginBonusItem eLogBItem in grid.GetComponentsInChildren<UI_LoginBonusItem>())
             {
                 eLogBItem.iconColorChange();
             }
@@ -197,7 +199,7 @@ public class LoginBonus : UniqueComponent<LoginBonus>
 
 		foreach(UITweener tween in this.loginBonusTweeners)
 		{
-			Util.executeSimpleTweener(tween.gameObject);
+			executeSimpleTweener(tween.gameObject);
 		}
 	}
 
@@ -211,7 +213,7 @@ public class LoginBonus : UniqueComponent<LoginBonus>
 
 		foreach (UITweener tween in this.nextBonus.GetComponentsInChildren<UITweener>())
 		{
-			Util.executeSimpleTweener(tween.gameObject);
+			executeSimpleTweener(tween.gameObject);
 		}
 	}
 	/// <summary>
@@ -221,5 +223,17 @@ public class LoginBonus : UniqueComponent<LoginBonus>
 	{
 		this.nextBonus.SetActive(false);
 		this.close();
+	}
+
+	/// <summary>
+	/// Plays every tweener of the object from its beginning.
+	/// </summary>
+	private static void executeSimpleTweener(GameObject obj)
+	{
+		foreach (UITweener tween in obj.GetComponents<UITweener>())
+		{
+			tween.ResetToBeginning();
+			tween.PlayForward();
+		}
 	}
 }

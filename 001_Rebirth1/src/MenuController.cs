@@ -158,6 +158,14 @@ public class MenuController : UniqueComponent<MenuController>
 	
 	protected override void initialize()
 	{
+		// Every screen under this object is registered by its GameObject name (its Menu_* value).
+		this.menuNode = new Dictionary<string, MenuContents>();
+		this.menuStack = new List<string>();
+		foreach( MenuContents contents in this.GetComponentsInChildren<MenuContents>( true ) )
+		{
+			this.menuNode[contents.gameObject.name] = contents;
+			contents.Enable = false;
+		}
 	}
 	
 	
@@ -176,21 +184,71 @@ public class MenuController : UniqueComponent<MenuController>
 	/// </summary>
 	public void select( string name, bool isStack = true )
 	{
+		if( !this.menuNode.ContainsKey( name ) )
+		{
+			Debug.LogError( "MenuController.select: no menu " + name );
+			return;
+		}
+		if( isStack && this.currentMenuName != null )
+		{
+			this.menuStack.Add( this.currentMenuName );
+		}
+		this.onEnterNextMenu( name, isStack );
+	}
+
+
+	/// <summary>
+	/// The screen registered under name, so that a caller can hand it its data before select.
+	/// </summary>
+	public T getMenu<T>( string name ) where T : MenuContents
+	{
+		return this.menuNode[name] as T;
 	}
 	
 	
 	void onEnterNextMenu( string name, bool isStack = true )
 	{
+		this.FadeOutTarget = this.currentMenuName != null ? this.menuNode[this.currentMenuName] : null;
+		this.FadeInTarget = this.menuNode[name];
+		this.CurrentMenuName = name;
+
+		if( this.fadeOutTarget != null && this.fadeOutTarget != this.fadeInTarget )
+		{
+			this.fadeOutTarget.onLeave( delegate(){} );
+			this.fadeOutTarget.Enable = false;
+		}
+		this.fadeInTarget.Enable = true;
+		this.fadeInTarget.Alpha = 1f;
+		this.fadeInTarget.onEnter( delegate(){} );
 	}
 	
 	
 	public void back()
 	{
+		if( this.menuStack.Count == 0 )
+		{
+			return;
+		}
+		string name = this.menuStack[this.menuStack.Count - 1];
+		this.menuStack.RemoveAt( this.menuStack.Count - 1 );
+		this.onEnterNextMenu( name, false );
 	}
 	
 	
+	/// <summary>
+	/// Goes back to menuName, dropping the screens stacked above it; one not on the stack is
+	/// selected without stacking.
+	/// </summary>
 	public void popMenuStack( string menuName )
 	{
+		int index = this.menuStack.LastIndexOf( menuName );
+		if( index < 0 )
+		{
+			this.select( menuName, false );
+			return;
+		}
+		this.menuStack.RemoveRange( index, this.menuStack.Count - index );
+		this.onEnterNextMenu( menuName, false );
 	}
 	
 	

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Rebirth1.Network;
-using Rebirth1.Sys.Menu;
 
 
 /// <summary>

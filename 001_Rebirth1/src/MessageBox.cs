@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityLibs;
 using Rebirth1.GM;
-using Rebirth1.Main.Shop;
 
 /// <summary>
 /// Single shared dialog for Yes/No or OK. The handler receives the button that was chosen.
@@ -199,4 +198,77 @@ public class MessageBox : UniqueComponent<MessageBox>
 
 		this.handler(this.defaultSelect);
 	}
+
+	/// <summary>
+	/// Static entry points on the one box of the scene: a message with an OK button.
+	/// </summary>
+	public static void create(string message)
+	{
+		create("", message);
+	}
+
+	/// <summary>
+	/// The box closes on any answer before the handler runs.
+	/// </summary>
+	public static void create(string caption, string message, ClickEventHandler handler = null)
+	{
+		Instance.ok(caption, message, Default_Ok_Text, closeAndCall(handler));
+	}
+
+	public static void create(string caption, string message, GameObject target, ClickEventHandler handler)
+	{
+		create(caption, message, handler);
+	}
+
+	/// <summary>
+	/// Caption and message are localisation keys.
+	/// </summary>
+	public static void show(string caption, string message, Kind kind, ClickEventHandler handler)
+	{
+		Instance.open(RebirthUtil.getLocalizedMessage(caption), message == null ? "" : RebirthUtil.getLocalizedMessage(message), kind, closeAndCall(handler));
+	}
+
+	private static ClickEventHandler closeAndCall(ClickEventHandler handler)
+	{
+		return delegate(Selected selected)
+		{
+			Instance.close();
+			if (handler != null)
+			{
+				handler(selected);
+			}
+		};
+	}
+
+	/// <summary>
+	/// A message whose OK leads on to a shop; the handler opens it.
+	/// </summary>
+	public static void createForShop(string message, GameObject target, ClickEventHandler handler)
+	{
+		create("", message, target, handler);
+	}
+
+	public static void createForCoinShop(string message, GameObject target, ClickEventHandler handler)
+	{
+		createForShop(message, target, handler);
+	}
+
+	public static void createForShopOKCaption(string message, GameObject target, ClickEventHandler handler)
+	{
+		createForShop(message, target, handler);
+	}
+
+	/// <summary>
+	/// The shop box itself, for the coin or the gem shop.
+	/// </summary>
+	public static void createForCoinShopPermanent(string message, GameObject target, ShopMessageBox.ClickEventHandler handler)
+	{
+		ShopMessageBox.Instance.open(GameEnum.Shop.COIN_SHOP, handler, message);
+	}
+
+	public static void createForGemShopPermanent(string message, GameObject target, ShopMessageBox.ClickEventHandler handler)
+	{
+		ShopMessageBox.Instance.open(GameEnum.Shop.GEM_SHOP, handler, message);
+	}
 }
+

@@ -1,6 +1,5 @@
 using Rebirth1.Model;
 using UnityEngine;
-using HeadingMenu;
 
 /// <summary>
 /// Derives from MonoBehaviour directly, unlike the sibling item classes, which use MyMonoBehaviour.

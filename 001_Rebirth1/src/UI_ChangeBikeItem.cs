@@ -1,4 +1,3 @@
-using HeadingMenu;
 using UnityEngine;
 
 /// <summary>

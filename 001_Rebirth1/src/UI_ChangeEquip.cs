@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Rebirth1.Network;
 using Rebirth1.Model;
 using UnityEngine;
-using HeadingMenu;
 
 public class UI_ChangeEquip : MenuContents, GetWeaponListener.IEventListener, GetBikeListener.IEventListener, IGetMateriaListListener
 {

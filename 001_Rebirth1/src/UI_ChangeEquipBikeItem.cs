@@ -40,11 +40,10 @@ public class UI_ChangeEquipBikeItem : MyMonoBehaviour, BikeGrid.IBike
 	Bike changeBike;
 	#endregion
 	#region propaty
+	private Bike bikeData;
 	public Bike BikeData
 	{
-		set
-		{
-		}
+		set { bikeData = value; } get { return bikeData; }
 	}
 	#endregion
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Rebirth1.Network;
 using Rebirth1.Model;
-using HeadingMenu;
 using UnityEngine;
 
 public class UI_ChangeEquipWeapon : MenuContents, ChangeEquipWeaponListener.IEventListener, GetWeaponListListener.IEventListener

@@ -1,6 +1,5 @@
 using Rebirth1.Network;
 using Rebirth1.Model;
-using HeadingMenu;
 using UnityEngine;
 
 public class UI_ChangeEquipWeaponItem : MyMonoBehaviour, ChangeEquipWeaponGrid.IWeapon
@@ -47,11 +46,10 @@ public class UI_ChangeEquipWeaponItem : MyMonoBehaviour, ChangeEquipWeaponGrid.I
 	Weapon weapon;
 	#endregion
 	#region propaty
+	private Weapon weaponData;
 	public Weapon WeaponData
 	{
-		set
-		{
-		}
+		set { weaponData = value; } get { return weaponData; }
 	}
 	#endregion
 

@@ -80,8 +80,7 @@ public class UI_ChangeMateriaItem : MyMonoBehaviour, ChangeWeaponMateriaGrid.IMa
 
 	private Materia mMateriaData = null;
 	public Materia MateriaData {
-		private set {
-		}
+		private set { mMateriaData = value; } get { return mMateriaData; }
 	}
 
 	private bool mIsTap = false;

@@ -28,8 +28,7 @@ public class UI_ChapterItem : MyMonoBehaviour {
 
     private Chapter mChapter = null;
     public Chapter ChapterData {
-        private set {
-        }
+        private set { mChapter = value; } get { return mChapter; }
     }
 
     /// <summary>

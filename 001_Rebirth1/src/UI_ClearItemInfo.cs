@@ -33,8 +33,7 @@ public class UI_ClearItemInfo : MyMonoBehaviour {
     /// The setter is private, so only this class can assign the reward.
     /// </summary>
     public Reward RewardData {
-        private set {
-        }
+        private set { mReward = value; } get { return mReward; }
     }
 
     // Static Function

@@ -29,7 +29,7 @@ public class UI_CreateBikeItem : MyMonoBehaviour, UnlockBikeGrid.IUnlockBike {
     /// No access modifier, so the field is private.
     /// </summary>
     UnlockBike mUnlockBike = null;
-    public UnlockBike UnlockBikeData { private set { } }
+    public UnlockBike UnlockBikeData { private set { mUnlockBike = value; } get { return mUnlockBike; } }
 
     private GameObject mTarget = null;
     private GameObject Target { set { } }

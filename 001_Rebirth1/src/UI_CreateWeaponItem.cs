@@ -35,13 +35,25 @@ public class UI_CreateWeaponItem : MyMonoBehaviour, UnlockWeaponGrid.IUnlockWeap
     /// No access modifier, so the field is private.
     /// </summary>
     UnlockWeapon mUnlockWeapon = null;
-    public UnlockWeapon UnlockWeaponData { private set { } }
+    public UnlockWeapon UnlockWeaponData { private set { mUnlockWeapon = value; } get { return mUnlockWeapon; } }
 
     private GameObject mTarget = null;
     private GameObject Target { set { } }
 
     // ================================================================================================================
     // 関数
+
+    /// <summary>
+    /// One row under parent; a click goes to target.
+    /// </summary>
+    public static void create(GameObject target, GameObject parent, UnlockWeapon unlockWeapon)
+    {
+        GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_CREATE_WEAPON_ITEM_PREFAB);
+        UI_CreateWeaponItem node = NGUITools.AddChild(parent, prefab).GetComponent<UI_CreateWeaponItem>();
+        node.mTarget = target;
+        node.UnlockWeaponData = unlockWeapon;
+        node.SetData(unlockWeapon);
+    }
 
     // 指定したデータを画面に表示
     private void SetData(UnlockWeapon unlockWeapon){

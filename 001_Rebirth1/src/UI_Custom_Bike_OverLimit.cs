@@ -55,7 +55,7 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
     /// </summary>
     private Bike overLimitBikeData;
 
-    private Bike SelectedBikeData { set { overLimitBikeData = value; } }
+    public Bike SelectedBikeData { set { overLimitBikeData = value; } }
 
     public override void onEnter(CompleteEventHandler handler)
     {
@@ -71,10 +71,10 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
     {
         // Removes the icons spawned by onPreComposition, so a later visit does not stack a second
         // set of material icons on top of the old one.
-        ObjUtil.ClearChild(materialParent.transform);
+        destroyAllChilds(materialParent);
         if (feverParent != null)
         {
-            ObjUtil.ClearChild(feverParent.transform);
+            destroyAllChilds(feverParent);
         }
 
         // The handler is called only after cleanup, so the menu transition continues once the
@@ -187,11 +187,11 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
         // message with no callback.
         if (errorCode == -10)
         {
-            commonErrorHelper.gotoTitle();
+            MenuHelper.changeSceneTitle();
         }
         else
         {
-            commonErrorHelper.ErrorMessage(errorCode, null);
+            CommonErrorHelper.execute(errorCode, null);
         }
     }
 
@@ -203,13 +203,14 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
     //限界突破バイク選択ボタン
     public void onClick_SelectBikeMaterial()
     {        
-        GoToUiState(UIStateMenu.UI_Custom_Bike_OverLimitBikeMaterial, overLimitBikeData);
+        MenuController.Instance.getMenu<UI_Custom_Bike_OverLimitBikeMaterial>(MenuController.Menu_Custom_Bike_OverLimitBikeMaterial).SelectedBikeData = overLimitBikeData;
+        MenuController.Instance.select(MenuController.Menu_Custom_Bike_OverLimitBikeMaterial);
     }
 
     //戻るボタン
     public void onClick_Back()
     {        
-        GoToUiState(UIStateMenu.UI_Tab_Custom_Bike);
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopBike);
     }
 
 
@@ -220,7 +221,7 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
 
         // Old gauges are removed first, so repeated previews replace the gauge row instead of
         // adding to it.
-        ObjUtil.ClearChild(feverParent.transform);
+        destroyAllChilds(feverParent);
 
         // Spawns one gauge prefab per great-success point. A value of 3 spawns three gauges; zero
         // or a negative value spawns none.
@@ -233,6 +234,5 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
 
     private void Error(CommonErrorHelper.Type type)
     {
-        commonErrorHelper.Type = type;
     }
 }

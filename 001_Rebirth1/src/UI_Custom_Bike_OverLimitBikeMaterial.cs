@@ -41,7 +41,7 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
     private GameObject directionObject;
     private Stopwatch directionStopwatch;
 
-    private Bike SelectedBikeData { set { selecteBike = value; } }
+    public Bike SelectedBikeData { set { selecteBike = value; } }
     private Bike MaterialBikeData { set { materialBike = value; } }
     private bool IsRunDirection { set { isRunDirection = value; } }
     private GameObject DirectionObject { set { directionObject = value; } }
@@ -76,10 +76,10 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
 
     public override void onLeave(CompleteEventHandler handler)
     {
-        ObjUtil.ClearChild(bikeMaterialParent.transform);
+        destroyAllChilds(bikeMaterialParent);
         if (feverParent != null)
         {
-            ObjUtil.ClearChild(feverParent.transform);
+            destroyAllChilds(feverParent);
         }
 
         handler();
@@ -108,7 +108,7 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
 
     public void onGetBikeListFailed()
     {
-        commonErrorHelper.ErrorMessage(GetBikeListError.CANT_GET_ERROR_BIKE_LIST, null);
+        CommonErrorHelper.execute(GetBikeListError.CANT_GET_ERROR_BIKE_LIST, null);
     }
 
 
@@ -131,7 +131,7 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
         MessageBox.show(
             Message.CUSTOM_MATERIA_ENHANCE_CONFIRM_MESSAGE,
             Message.CUSTOM_DECOMPOSE_CONFIRM_DESCRIPTION,
-            MessageBox.Type.YESNO,
+            MessageBox.Kind.YesNo,
             overLimitConfirmBox);
     }
 
@@ -189,7 +189,8 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
 
         // Restores the stored user data before the result screen reads the bike.
         GameState.PopUserData();
-        GoToUiState(UIStateMenu.UI_Custom_Bike_ResultOverLimit, selecteBike);
+        MenuController.Instance.getMenu<UI_Custom_Bike_ResultOverLimit>(MenuController.Menu_Custom_Bike_ResultOverLimit).SelectedBikeData = selecteBike;
+        MenuController.Instance.select(MenuController.Menu_Custom_Bike_ResultOverLimit);
     }
 
 
@@ -200,11 +201,11 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
         switch (errorCode)
         {
             case OverLimitBikeError.ALREADY_OVERLIMITED:
-                commonErrorHelper.ErrorMessage(OverLimitBikeError.ALREADY_OVERLIMITED, Error);
+                CommonErrorHelper.execute(OverLimitBikeError.ALREADY_OVERLIMITED, Error);
                 break;
 
             default:
-                commonErrorHelper.ErrorMessage(OverLimitBikeError.CANT_OVERLIMIT, Error);
+                CommonErrorHelper.execute(OverLimitBikeError.CANT_OVERLIMIT, Error);
                 break;
         }
     }
@@ -212,20 +213,19 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
 
     public void onClick_Back()
     {
-        GoToUiState(UIStateMenu.UI_Custom_Bike_OverLimit, selecteBike);
+        MenuController.Instance.back();
     }
 
 
     private static void Error(CommonErrorHelper.Type type)
     {
-        commonErrorHelper.Type = type;
     }
 
 
     private void overLimitConfirmBox(MessageBox.Selected selected)
     {
         // Any answer other than YES closes the dialog without sending a request.
-        if (selected != MessageBox.Selected.YES)
+        if (selected != MessageBox.Selected.Yes)
         {
             return;
         }
@@ -236,7 +236,6 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
 
     private void ErrorAndBack(CommonErrorHelper.Type type)
     {
-        commonErrorHelper.Type = type;
         onClick_Back();
     }
 }

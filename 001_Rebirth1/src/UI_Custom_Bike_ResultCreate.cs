@@ -108,12 +108,12 @@ public class UI_Custom_Bike_ResultCreate : MenuContents
 
     public void onClick_Confirm()
     {        
-        GoToUiState(UIStateMenu.UI_Tab_Custom_Bike);
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopBike);
     }
 
 
     public void onClick_Back()
     {
-        GoToUiState(UIStateMenu.UI_Tab_Custom_Bike);
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopBike);
     }
 }

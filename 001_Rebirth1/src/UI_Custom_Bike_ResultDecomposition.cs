@@ -35,7 +35,7 @@ public class UI_Custom_Bike_ResultDecomposition : MenuContents
     public override void onLeave(CompleteEventHandler handler)
     {
         // Removes the sprites made on entry, so a later visit starts empty.
-        ObjUtil.ClearChild(materialParent.transform);
+        destroyAllChilds(materialParent);
 
         handler();
     }
@@ -62,6 +62,6 @@ public class UI_Custom_Bike_ResultDecomposition : MenuContents
 
     public void onClick_Confirm()
     {     
-        GoToUiState(UIStateMenu.UI_Tab_Custom_Bike);
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopBike);
     }
 }

@@ -46,7 +46,7 @@ public class UI_Custom_Bike_ResultOverLimit : MenuContents
     /// </summary>
     private Bike selectedBikeData;
 
-    private Bike SelectedBikeData { set { selectedBikeData = value; } }
+    public Bike SelectedBikeData { set { selectedBikeData = value; } }
 
     public override void onEnter(CompleteEventHandler handler)
     {
@@ -114,6 +114,6 @@ public class UI_Custom_Bike_ResultOverLimit : MenuContents
 
     public void onClick_Confirm()
     {
-        GoToUiState(UIStateMenu.UI_Tab_Custom_Bike);
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopBike);
     }
 }

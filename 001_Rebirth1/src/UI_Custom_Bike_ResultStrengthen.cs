@@ -58,7 +58,7 @@ public class UI_Custom_Bike_ResultStrengthen : MenuContents
     /// </summary>
     private Bike resultBikeData;
 
-    private Bike SelectBikeData { set { selectBikeData = value; } }
+    public Bike SelectBikeData { set { selectBikeData = value; } }
     private Bike ResultBikeData { set { resultBikeData = value; } }
 
 
@@ -97,6 +97,6 @@ public class UI_Custom_Bike_ResultStrengthen : MenuContents
 
     public void onClick_Confirm()
     {
-        GoToUiState(UIStateMenu.UI_Tab_Custom_Bike);
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopBike);
     }
 }

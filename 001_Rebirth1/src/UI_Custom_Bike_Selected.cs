@@ -64,7 +64,7 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
     /// </summary>
     private BikeState bikeState;
 
-    private Bike BikeData { set { selectedBike = value; } }
+    public Bike BikeData { set { selectedBike = value; } }
 
     public override void onEnter(CompleteEventHandler handler)
     {
@@ -170,7 +170,7 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
 
     public void onChangeEquipBike(ChangeEquipBikeResponse response)
     {
-        GoToUiState(UIStateMenu.UI_Tab_Custom_Bike);        
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopBike);        
     }
 
 
@@ -181,11 +181,11 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
             // Only CAN_NOT_USE_OTHER_PARTY_BIKE keeps its own message. Every other code becomes
             // CAN_NOT_EQUIPMENT.
             case EquipError.CAN_NOT_USE_OTHER_PARTY_BIKE:
-                commonErrorHelper.ErrorMessage(EquipError.CAN_NOT_USE_OTHER_PARTY_BIKE, Error);
+                CommonErrorHelper.execute(EquipError.CAN_NOT_USE_OTHER_PARTY_BIKE, Error);
                 break;
 
             default:
-                commonErrorHelper.ErrorMessage(EquipError.CAN_NOT_EQUIPMENT, Error);
+                CommonErrorHelper.execute(EquipError.CAN_NOT_EQUIPMENT, Error);
                 break;
         }
     }
@@ -197,10 +197,12 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
         switch (bikeState)
         {
             case BikeState.Strengthen:
-                GoToUiState(UIStateMenu.UI_Custom_Bike_Strengthen, selectedBike);
+                MenuController.Instance.getMenu<UI_Custom_Bike_Strengthen>(MenuController.Menu_Custom_Bike_Strengthen).BikeData = selectedBike;
+                MenuController.Instance.select(MenuController.Menu_Custom_Bike_Strengthen);
                 break;
             case BikeState.OverLimit:
-                GoToUiState(UIStateMenu.UI_Custom_Bike_OverLimit, selectedBike);
+                MenuController.Instance.getMenu<UI_Custom_Bike_OverLimit>(MenuController.Menu_Custom_Bike_OverLimit).SelectedBikeData = selectedBike;
+                MenuController.Instance.select(MenuController.Menu_Custom_Bike_OverLimit);
                 break;
             // At StrengthenLimit no screen is opened. A simple message box with no callback is
             // shown instead.
@@ -208,7 +210,7 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
                 MessageBox.show(
                     Message.UI_PLAYER_MASTEREDIT_LIMITLEVEL,
                     null,
-                    MessageBox.Type.SIMPLE,
+                    MessageBox.Kind.Ok,
                     null);
                 break;
         }
@@ -220,7 +222,7 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
     {
         // Shows the BIKE_IS_EQUIPPED message for any bike. Its callback, ErrorAndBack, records the
         // type and returns to the bike tab.
-        commonErrorHelper.ErrorMessage(GetDecomposedBikesMaterialError.BIKE_IS_EQUIPPED, ErrorAndBack);
+        CommonErrorHelper.execute(GetDecomposedBikesMaterialError.BIKE_IS_EQUIPPED, ErrorAndBack);
     }
 
 
@@ -247,8 +249,7 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
     {
         // The helper type is reset to NONE first. The successful change is then reported with the
         // CAN_NOT_SET_FAVORITE_BIKE message.
-        commonErrorHelper.Type = CommonErrorHelper.Type.NONE;
-        commonErrorHelper.ErrorMessage(ScheduleListError.CAN_NOT_SET_FAVORITE_BIKE, Error);
+        CommonErrorHelper.execute(ScheduleListError.CAN_NOT_SET_FAVORITE_BIKE, Error);
     }
 
 
@@ -259,11 +260,11 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
             // Failure codes other than CAN_NOT_SET_FAVORITE_BIKE show
             // CAN_NOT_CHANGE_FAVORITE_BIKE.
             case ScheduleListError.CAN_NOT_SET_FAVORITE_BIKE:
-                commonErrorHelper.ErrorMessage(ScheduleListError.CAN_NOT_SET_FAVORITE_BIKE, Error);
+                CommonErrorHelper.execute(ScheduleListError.CAN_NOT_SET_FAVORITE_BIKE, Error);
                 break;
 
             default:
-                commonErrorHelper.ErrorMessage(ScheduleListError.CAN_NOT_CHANGE_FAVORITE_BIKE, Error);
+                CommonErrorHelper.execute(ScheduleListError.CAN_NOT_CHANGE_FAVORITE_BIKE, Error);
                 break;
         }
     }
@@ -272,26 +273,26 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
     public void onClick_ViewBike()
     {
         // Passes the bike on to the 3D view screen.
-        GoToUiState(UIStateMenu.UI_Custom_Bike_View, selectedBike);
+        MenuController.Instance.getMenu<UI_Custom_Bike_View>(MenuController.Menu_Custom_Bike_View).SelectedBikeData = selectedBike;
+        MenuController.Instance.select(MenuController.Menu_Custom_Bike_View);
     }
 
 
     public void onClick_Back()
     {
-        GoToUiState(UIStateMenu.UI_Tab_Custom_Bike);
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopBike);
     }
 
 
     private void Error(CommonErrorHelper.Type type)
     {
-        commonErrorHelper.Type = type;
     }
 
 
     private void backConfirmBox(MessageBox.Selected selected)
     {
         // Only YES returns to the tab. Any other answer keeps this screen.
-        if (selected != MessageBox.Selected.YES)
+        if (selected != MessageBox.Selected.Yes)
         {
             return;
         }
@@ -303,7 +304,6 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
     private void ErrorAndBack(CommonErrorHelper.Type type)
     {
         // Records the type on the helper, then returns to the bike tab.
-        commonErrorHelper.Type = type;
         onClick_Back();
     }
 }

@@ -86,7 +86,7 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
     private GameObject directionObject;
     private Stopwatch directionStopwatch;
 
-    private Bike BikeData { set { selectedBike = value; } }
+    public Bike BikeData { set { selectedBike = value; } }
     private List<GameObject> MaterialObjectList { set { materialObjectList = value; } }
     private int GetMaterialIndex { set { getMaterialIndex = value; } }
     private bool IsMaterialDataGetting { set { isMaterialDataGetting = value; } }
@@ -100,7 +100,7 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
         // Without a bike, nothing is created or requested.
         if (selectedBike == null)
         {
-            GoToUiState(UIStateMenu.UI_Tab_Custom_Bike);
+            MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopBike);
             return;
         }
 
@@ -127,10 +127,10 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
 
     public override void onLeave(CompleteEventHandler handler)
     {
-        ObjUtil.ClearChild(materialParent.transform);
+        destroyAllChilds(materialParent);
         if (feverParent != null)
         {
-            ObjUtil.ClearChild(feverParent.transform);
+            destroyAllChilds(feverParent);
         }
 
         // With the list null, a late onGetItem reply skips its array updates.
@@ -214,7 +214,7 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
     {
         // Stops the per-frame refresh before showing the error.
         isMaterialDataGetting = false;
-        commonErrorHelper.ErrorMessage(GetItemListError.CANT_GET_ERROR_ITEM_LIST, null);
+        CommonErrorHelper.execute(GetItemListError.CANT_GET_ERROR_ITEM_LIST, null);
     }
 
 
@@ -222,11 +222,11 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
     {
         if (errorCode == -10)
         {
-            commonErrorHelper.gotoTitle();
+            MenuHelper.changeSceneTitle();
         }
         else
         {
-            commonErrorHelper.ErrorMessage(errorCode, null);
+            CommonErrorHelper.execute(errorCode, null);
         }
     }
 
@@ -250,7 +250,7 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
             MessageBox.show(
                Message.SHOP_LIMITOVER,
                Message.SHOP_LIMITOVER_DESCRIPTION,
-               MessageBox.Type.YESNO,
+               MessageBox.Kind.YesNo,
                YesOrNo);
         }
     }
@@ -320,7 +320,8 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
 
         // Restores the stored user data before the result screen reads the bike.
         GameState.PopUserData();
-        GoToUiState(UIStateMenu.UI_Custom_Bike_ResultStrengthen, selectedBike);
+        MenuController.Instance.getMenu<UI_Custom_Bike_ResultStrengthen>(MenuController.Menu_Custom_Bike_ResultStrengthen).SelectBikeData = selectedBike;
+        MenuController.Instance.select(MenuController.Menu_Custom_Bike_ResultStrengthen);
     }
 
 
@@ -329,13 +330,13 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
         // Restores the check marks so the selection is visible again. Every failure code is shown
         // as CANT_ENHANCE.
         ActiveCheckMaterials(true);
-        commonErrorHelper.ErrorMessage(EnhanceError.CANT_ENHANCE, Error);
+        CommonErrorHelper.execute(EnhanceError.CANT_ENHANCE, Error);
     }
 
 
     public void onClick_Back()
     {
-        GoToUiState(UIStateMenu.UI_Custom_Bike_Selected, selectedBike);
+        MenuController.Instance.back();
     }
 
 
@@ -371,7 +372,7 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
         if (feverParent == null)
             return;
 
-        ObjUtil.ClearChild(feverParent.transform);
+        destroyAllChilds(feverParent);
 
         // One gauge per great-success point; 2 spawns two, and zero spawns none. Earlier gauges
         // were cleared just above.
@@ -384,23 +385,21 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
 
     private void Error(CommonErrorHelper.Type type)
     {
-        commonErrorHelper.Type = type;
     }
 
 
     private void YesOrNo(MessageBox.Selected selected)
     {
-        if (selected == MessageBox.Selected.YES)
+        if (selected == MessageBox.Selected.Yes)
         {
             // Opens the truck screen in OpenBike mode with no data.
-            GoToUiState(UIStateMenu.UI_Custom_Bike_Truck, OpenMode.OpenBike, null);
+            MenuController.Instance.select(MenuController.Menu_Custom_TopMaterial);
         }
     }
 
 
     private void ErrorAndBack(CommonErrorHelper.Type type)
     {
-        commonErrorHelper.Type = type;
         onClick_Back();
     }
 }

@@ -34,7 +34,7 @@ public class UI_Custom_Bike_View : MenuContents
     /// <summary>
     /// Filled before entry. onEnter and the coroutine read it directly.
     /// </summary>
-    private Bike SelectedBikeData;
+    public Bike SelectedBikeData;
     
     /// <summary>
     /// Null until the model coroutine's callback runs, which keeps Update idle until then.
@@ -55,7 +55,7 @@ public class UI_Custom_Bike_View : MenuContents
         if(CommonModel != null)
         {
             // Disposes the model so it does not remain under modelRoot after the screen closes.
-            ObjUtil.Dispose(CommonModel);
+            Destroy(CommonModel.gameObject);
             CommonModel = null;
         }
 
@@ -115,7 +115,7 @@ public class UI_Custom_Bike_View : MenuContents
         // Removes a model from an earlier run, so only one exists under modelRoot.
         if (CommonModel != null)
         {
-            ObjUtil.Dispose(CommonModel);
+            Destroy(CommonModel.gameObject);
             CommonModel = null;
         }
 
@@ -137,6 +137,6 @@ public class UI_Custom_Bike_View : MenuContents
 
     public void onClick_Back()
     {
-        GoToUiState(UIStateMenu.UI_Pop_Custom_Bike_Selected);
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_Bike_Selected);
     }
 }

@@ -50,7 +50,7 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
     /// <summary>
     /// The current materia, set before entry and read throughout onEnter.
     /// </summary>
-    private Materia SelectedMateriaData;
+    public Materia SelectedMateriaData;
     /// <summary>
     /// The result from the preview reply. It is null until onPreComposition runs, and it is passed
     /// on to the material screen.
@@ -91,10 +91,10 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
 
     public virtual void onLeave(CompleteEventHandler handler)
     {
-        ObjUtil.ClearChild(materialParent.transform);
+        destroyAllChilds(materialParent);
         if (feverParent != null)
         {
-            ObjUtil.ClearChild(feverParent.transform);
+            destroyAllChilds(feverParent);
         }
 
         handler();
@@ -227,7 +227,7 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
     public void onPreCompositionFailed(int errorCode)
     {
         // Any failure code shows the server-connection dialog. YES goes to the materia tab.
-        MessageBox.show(Message.COMMON__SERVER_CONNECTION, Message.COMMON__SERVER_CONNECTION_DESCRIPTION, MessageBox.Type.YESNO,
+        MessageBox.show(Message.COMMON__SERVER_CONNECTION, Message.COMMON__SERVER_CONNECTION_DESCRIPTION, MessageBox.Kind.YesNo,
             YesOrNo);
     }
 
@@ -246,10 +246,10 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
         MessageBox.show(
             Message.CUSTOM_MATERIA_EVOLVE_CONFIRM_MESSAGE,
             Message.CUSTOM_MATERIA_EVOLVE_CONFIRM_DESCRIPTION,
-            MessageBox.Type.YESNO,
+            MessageBox.Kind.YesNo,
             selected =>
             {
-                if (selected == MessageBox.Selected.YES)
+                if (selected == MessageBox.Selected.Yes)
                 {
                     onClick_SelectMateria();
                 }
@@ -265,27 +265,29 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
     public void onClick_SelectMateria()
     {
         // Clears the icons and gauges before navigating, as onLeave does.
-        ObjUtil.ClearChild(materialParent.transform);
+        destroyAllChilds(materialParent);
         if (feverParent != null)
         {
-            ObjUtil.ClearChild(feverParent.transform);
+            destroyAllChilds(feverParent);
         }
 
         // Passes both the current materia and the preview result to the material screen.
-        GoToUiState(UIStateMenu.UI_Custom_Materia_EvolveMaterial, SelectedMateriaData, AfterMateriaData);
+        MenuController.Instance.getMenu<UI_Custom_Materia_EvolveMaterial>(MenuController.Menu_Custom_Materia_EvolveMaterial).BaseMateria = SelectedMateriaData;
+        MenuController.Instance.getMenu<UI_Custom_Materia_EvolveMaterial>(MenuController.Menu_Custom_Materia_EvolveMaterial).AddMateria = AfterMateriaData;
+        MenuController.Instance.select(MenuController.Menu_Custom_Materia_EvolveMaterial);
     }
 
 
     //戻る
     public void onClick_Back()
     {
-        ObjUtil.ClearChild(materialParent.transform);
+        destroyAllChilds(materialParent);
         if (feverParent != null)
         {
-            ObjUtil.ClearChild(feverParent.transform);
+            destroyAllChilds(feverParent);
         }
 
-        GoToUiState(UIStateMenu.UI_Pop_Custom_Materia_Selected);
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_Materia_Selected);
     }
 
 
@@ -294,7 +296,7 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
         if (feverParent == null)
             return;
 
-        ObjUtil.ClearChild(feverParent.transform);
+        destroyAllChilds(feverParent);
 
         // One gauge per great-success point, after clearing the old ones. Zero or a negative value
         // spawns none.
@@ -307,15 +309,14 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
 
     private static void YesOrNo(MessageBox.Selected selected)
     {
-        if (selected == MessageBox.Selected.YES)
+        if (selected == MessageBox.Selected.Yes)
         {
-            GoToUiState(UIStateMenu.UI_Tab_Custom_Materia);
+            MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopMateria);
         }
     }
 
 
     private void Error(CommonErrorHelper.Type type)
     {
-        commonErrorHelper.Type = type;
     }
 }

@@ -42,8 +42,8 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
     private GameObject directionObject;
     private Stopwatch directionStopwatch;
 
-    private Materia BaseMateria { set { baseMateria = value; } }
-    private Materia AddMateria { set { addMateria = value; } }
+    public Materia BaseMateria { set { baseMateria = value; } }
+    public Materia AddMateria { set { addMateria = value; } }
     private bool IsRunDirection { set { isRunDirection = value; } }
     private GameObject DirectionObject { set { directionObject = value; } }
     private Stopwatch DirectionStopwatch { set { directionStopwatch = value; } }
@@ -71,10 +71,10 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
 
     public virtual void onLeave(CompleteEventHandler handler)
     {
-        ObjUtil.ClearChild(evolveMaterialParent.transform);
+        destroyAllChilds(evolveMaterialParent);
         if (feverParent != null)
         {
-            ObjUtil.ClearChild(feverParent.transform);
+            destroyAllChilds(feverParent);
         }
 
         handler();
@@ -110,7 +110,7 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
     //戻るボタン
     public void onClick_Back()
     {
-        GoToUiState(UIStateMenu.UI_Custom_Materia_Evolve, baseMateria);
+        MenuController.Instance.back();
     }
 
 
@@ -130,11 +130,11 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
         MessageBox.show(
             Message.CUSTOM_MATERIA_EVOLVE_CONFIRM_MESSAGE,
             Message.CUSTOM_MATERIA_EVOLVE_CONFIRM_DESCRIPTION,
-            MessageBox.Type.YESNO,
+            MessageBox.Kind.YesNo,
             i =>
             {
                 // Only YES sends the request. Any other answer leaves the list open.
-                if (i != MessageBox.Selected.YES)
+                if (i != MessageBox.Selected.Yes)
                 {
                     return;
                 }
@@ -198,7 +198,9 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
 
         // Restores the stored user data before the result screen reads the materia.
         GameState.PopUserData();
-        GoToUiState(UIStateMenu.UI_Custom_Materia_ResultEvolve, baseMateria, addMateria);
+        MenuController.Instance.getMenu<UI_Custom_Materia_ResultEvolve>(MenuController.Menu_Custom_Materia_ResultEvolve).SelectMateriaData = baseMateria;
+        MenuController.Instance.getMenu<UI_Custom_Materia_ResultEvolve>(MenuController.Menu_Custom_Materia_ResultEvolve).ResultMateriaData = addMateria;
+        MenuController.Instance.select(MenuController.Menu_Custom_Materia_ResultEvolve);
     }
 
 
@@ -209,19 +211,19 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
         switch (errorCode)
         {
             case MateriaEvolveError.NOT_MASTER:
-                commonErrorHelper.ErrorMessage(MateriaEvolveError.NOT_MASTER, Error);
+                CommonErrorHelper.execute(MateriaEvolveError.NOT_MASTER, Error);
                 break;
 
             case MateriaEvolveError.MAX_LEVEL_EXPIRE:
-                commonErrorHelper.ErrorMessage(MateriaEvolveError.MAX_LEVEL_EXPIRE, Error);
+                CommonErrorHelper.execute(MateriaEvolveError.MAX_LEVEL_EXPIRE, Error);
                 break;
 
             case MateriaEvolveError.NO_CHANGE_TO_NEXT:
-                commonErrorHelper.ErrorMessage(MateriaEvolveError.NO_CHANGE_TO_NEXT, Error);
+                CommonErrorHelper.execute(MateriaEvolveError.NO_CHANGE_TO_NEXT, Error);
                 break;
 
             default:
-                commonErrorHelper.ErrorMessage(MateriaEvolveError.CANT_EVOLOVE, Error);
+                CommonErrorHelper.execute(MateriaEvolveError.CANT_EVOLOVE, Error);
                 break;
         }
     }
@@ -229,6 +231,5 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
 
     private void Error(CommonErrorHelper.Type type)
     {
-        commonErrorHelper.Type = type;
     }
 }

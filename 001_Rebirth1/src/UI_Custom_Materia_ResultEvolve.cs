@@ -45,8 +45,8 @@ public class UI_Custom_Materia_ResultEvolve : MenuContents
     /// </summary>
     private Materia resultMateria;
 
-    private Materia SelectMateriaData { set { selectMateria = value; } }
-    private Materia ResultMateriaData { set { resultMateria = value; } }
+    public Materia SelectMateriaData { set { selectMateria = value; } }
+    public Materia ResultMateriaData { set { resultMateria = value; } }
     
     
     public override void onEnter(CompleteEventHandler handler)
@@ -93,6 +93,6 @@ public class UI_Custom_Materia_ResultEvolve : MenuContents
 
     public void onClick_Confirm()
     {
-        GoToUiState(UIStateMenu.UI_Tab_Custom_Materia);
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopMateria);
     }
 }

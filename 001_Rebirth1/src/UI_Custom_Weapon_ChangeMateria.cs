@@ -2,12 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Rebirth1.Application.MenuScene;
-using Rebirth1.Asset;
 using Rebirth1.Model;
 using Rebirth1.Network;
-using MaterialListWindow;
-using Rebirth1.Application.Native.Common.Configuration;
 
 using Rebirth1.Network.Response;
 

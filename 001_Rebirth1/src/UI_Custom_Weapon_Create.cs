@@ -1,14 +1,10 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Rebirth1.Application.MenuScene;
-using Rebirth1.Application.RequestBuilder;
-using Rebirth1.Asset;
 using Rebirth1.Model;
 using Rebirth1.Network;
 using Rebirth1.Network.Response;
 
 using System.Diagnostics;
-using Rebirth1.Application.Native.Common.Configuration;
 
 
 public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListener.IEventListener, CreateWeaponListener.IEventListener, GetItemListener.IEventListener
@@ -70,7 +66,8 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
     [SerializeField]
     private GameObject direction;//演出
     /// <summary>
-    /// Seconds between creating the result animation and activating direction, checked in Update.
+    /// Seconds between the start of the result animation and activating direction, checked in
+    /// Update; the result screen follows.
     /// </summary>
     [SerializeField]
     private float directionSecond;//エフェクト発動待ち時間(前）
@@ -107,9 +104,12 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
 
         createCommonObject();
 
-        UserData.UserDataClear();//選択武器と武器素材リストを削除
+        // The recipe chosen on the create list.
+        SelectedWeaponData = gv.Instance.UnlockSelectWeapon;
+        gv.Instance.CustomSelectedWeapon = null;//選択武器と武器素材を削除
+        gv.Instance.CustomSelectedMaterial = null;
 
-        NetworkManager.sendRequest(new PreCompositionBuilder(SelectedWeaponData.getId()),this);
+        PreCompositionRequest.send(new PreCompositionListener(this), SelectedWeaponData.Id, (int)GameEnum.CustomCategory.Weapon, (int)GameEnum.CustomExecuteType.Create, null);
     }
     #endregion 起動時の処理
 
@@ -128,7 +128,7 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
         controlMateriaDisplay();	// マテリアの表示に関する処理です
 
         DirectionStopwatch = new Stopwatch();//タイマー作成
-        feverParent.GetComponentInChildren<FeverGauge>().initializeFevedr(GrowunitNumber.ParticleList.None);
+        feverParent.GetComponentInChildren<FeverGauge>().initializeFevedr();
 
     }
 
@@ -146,6 +146,7 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
             {
                 direction.SetActive(true);
                 isRunDirection = false;
+                endDirection();
             }
             directionStopwatch.Start();
         }
@@ -161,7 +162,7 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
         for (int i = 0; i < 5; ++i)
         {
             controlMateriaDisplay();
-            UserData.getSelectedItem().decreaseItemInfo();
+            gv.Instance.CustomSelectedMaterial.Count -= 1;
         }
 
         this.IsMaterialDataGetting = false;
@@ -181,7 +182,7 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
         // マテリアスロットの背景表示
         for (int i = 0; i < MateriaSlotCount; ++i)
         {
-            if (i >= SelectedWeaponData.getMaterialSlotCount())
+            if (i >= SelectedWeaponData.UnlockMateriaSlotNum)
             {
                 materiaBackGround[i].SetActive(false);
             }
@@ -195,11 +196,11 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
         materiaConnection1.gameObject.SetActive(false);
         materiaConnection2.gameObject.SetActive(false);
 
-        if (SelectedWeaponData.getMaterialSlotCount() >= 2)
+        if (SelectedWeaponData.UnlockMateriaSlotNum >= 2)
         {
             materiaConnection1.gameObject.SetActive(true);
         }
-        if (SelectedWeaponData.getMaterialSlotCount() >= 4)
+        if (SelectedWeaponData.UnlockMateriaSlotNum >= 4)
         {
             materiaConnection2.gameObject.SetActive(true);
         }
@@ -226,7 +227,7 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
         // Cancels any pending effect delay from a previous run before the new request goes out.
         IsRunDirection = false;
         //サーバーに送るのはdataにあるが
-        NetworkManager.sendRequest(new CreateWeaponBuilder(SelectedWeaponData.getId().ToString()),this);
+        CreateWeaponRequest.send(new CreateWeaponListener(this), SelectedWeaponData);
 
         feverParent.GetComponentInChildren<FeverGauge>().onDisableImage();//フィーバー画像消す
 
@@ -257,16 +258,17 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
 
     private void startDirection(CreateWeaponResponse response)
     {
-        // endDirection is handed over as the callback; the stopwatch starts only after the
-        // animation object exists.
-        DirectionObject = WeaponCreationAnimation_Result.createObject(response.getWeapon(),response.getSuccess(),endDirection);
+        // The created weapon is kept for the result screen; the stopwatch starts with the
+        // animation.
+        gv.Instance.CreateWeaponResult = response.getWeapon();
+        DirectionObject = direction;
         IsRunDirection = true;
         DirectionStopwatch = Stopwatch.StartNew();//経過時間を測定スタートさせる。
     }//演出開始
     
     private void endDirection()
     {
-        Application.LoadLevel(GameScene.ResultMenu_WeaponCreate);
+        MenuController.Instance.select(MenuController.Menu_Custom_Weapon_ResultCreate);
     }//演出終了時
 
     public void onCreateWeaponFailed(int errorCode)
@@ -278,24 +280,17 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
     #region 戻るボタンやソート処理
     public void onClick_Back()
     {
-		UserData.setSelectedItem(null);
-		Application.LoadLevel(GameScene.CustomMenu_WeaponCreate); 
+		gv.Instance.CustomSelectedMaterial = null;
+		MenuController.Instance.back(); 
     }//戻るボタン
 
     #region 素材武器となるアイテムをタップするとき
     public void onClick_MaterialIcon(Item selectedMaterial)
     {
-        #region アイテムが最底辺なら削除処理を省く
-        if (selectedMaterial.getNum() > 1)
-        {
-            selectedMaterial.setDeleteCount(selectedMaterial.getDeleteCount() + 1);
-        }
-        #endregion アイテムが最低辺なら登録処理をしない
+        // The tapped item is kept in gv for the material screen that opens next.
+        gv.Instance.CustomSelectedMaterial = selectedMaterial;
 
-        // The tapped item is kept in UserData for the material scene that loads next.
-        UserData.setSelectedItem(selectedMaterial);
-
-        Application.LoadLevel(GameScene.CustomMenu_WeaponCreateMaterial);
+        MenuController.Instance.select(MenuController.Menu_Custom_Material_Selected);
     }
     #endregion 素材武器となるアイテムをタップするとき
     #endregion 戻るボタンやソート処理

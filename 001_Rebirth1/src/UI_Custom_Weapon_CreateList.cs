@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Rebirth1.Application.MenuScene;
-using Rebirth1.Application.Native.Common.Configuration;
 using Rebirth1.Model;
 using Rebirth1.Network;
 using Rebirth1.Network.Response;
-using ListUnlockWeaponWindow;
+using Rebirth1.Sys;
 
 /// <summary>
 /// Lists the unlocked recipes; tapping one stores it and opens the create screen.
@@ -37,21 +35,23 @@ public class UI_Custom_Weapon_CreateList : MenuContents, GetUnlockWeaponListList
 	/// </summary>
 	public override void onEnter(CompleteEventHandler handler)
 	{
-		NetworkManager.sendRequest(new GetUnlockWeaponListBuilder(), this);
+		GetUnlockWeaponListRequest.send(new GetUnlockWeaponListListener(this));
 	}
 
     public override void onLeave(CompleteEventHandler handler)
     {
-	    // Removes the filter UI this screen attached before the music stops.
-	    ShareVariable.mainCameraCanvasWrapper.destroyFilterCondition(gameObject);
-		SoundManager.StopBGM();	// BGMストップ
+		cBgm.Stop();	// BGMストップ
     }
 
 	public void onGetUnlockWeaponList(List<UnlockWeapon> result)
 	{
-		// The grid starts sorted by composition order ascending. The result goes into a local, so
-		// the isFilter field is not updated.
-		bool isFilter = parent.GetComponentInChildren<UnlockWeaponListGrid>().init(result, gameObject, GridBase.SortType.CompositionOrderAsc);
+		// The grid starts sorted by entry order, one row per recipe.
+		destroyAllChilds(parent);
+		foreach (UnlockWeapon unlockWeapon in result)
+		{
+			UI_CreateWeaponItem.create(gameObject, parent, unlockWeapon);
+		}
+		parent.GetComponentInChildren<UnlockWeaponGrid>().Type = GridBase.SortType.Entry;
 		// Scroll position is reset after filling so the new list starts at its beginning.
 		scrollView.GetComponent<UIScrollView>().ResetPosition();
 		createCommonObject();
@@ -64,7 +64,6 @@ public class UI_Custom_Weapon_CreateList : MenuContents, GetUnlockWeaponListList
 	#region Button 化
 	public void onClick_Filter()
 	{
-		ShareVariable.mainCameraCanvasWrapper.getFilterCondition(this.parent, this.gameObject);
 	}
 
 	public void onChangeActiveSort(GridBase.SortType sortType)
@@ -79,39 +78,31 @@ public class UI_Custom_Weapon_CreateList : MenuContents, GetUnlockWeaponListList
     }
 
 	#region Button 化
-    //もし履歴があればボックスを押したときのボボイス
+    //ボックスを押したときのボボイス
     public void onClick_Sort()
     {
-        // The sort box sound plays only when the history list has entries.
-        if (UserData.getHistoryList().Count > 0)
-        {
-            UISoundPlayer uiSound = SoundManager.UI;
-            UIButtonSoundSupport buttonSupport = GetComponentInChildren<UIButtonSoundSupport>();
-            buttonSupport.setReactionType(UIButtonSoundSupport.ReactionType.OnClick);
-
-            uiSound.play(uiSound.audioClipSortBox);
-        }
+        sortWindow.SetActive(true);
+        cSe.PlayOneShot(eSeId.DECIDE);
     }
 
     public void onClick_SelectUnlockWeapon(UnlockWeapon unlockWeapon)
     {
-        UserData.setSelectedUnlockWeapon(unlockWeapon);
-        Application.LoadLevel(GameScene.CustomMenu_WeaponCreate);
+        gv.Instance.UnlockSelectWeapon = unlockWeapon;
+        MenuController.Instance.select(MenuController.Menu_Custom_Weapon_Create);
     }
 
 	public void onClick_Back()
 	{
-		Application.LoadLevel(GameScene.CustomMenu_Main);
+		MenuController.Instance.back();
 	}
 	
 	private static void HandlerCommonErrorGetItemList(CommonErrorHelper.Type type)
 	{
-        // Pops the trace stack first; every error type goes to the top menu.
-        BackMenuStackManager.popTraceStack();
+        // Every error type goes back to the top menu.
 		switch(type)
 		{
 		default:
-			Application.LoadLevel(GameScene.TopMenu);
+			MenuController.Instance.popMenuStack(MenuController.Menu_Home);
 			break;
 		}
 	}

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Rebirth1.Application.MenuScene;
 using Rebirth1.Model;
 
 /// <summary>

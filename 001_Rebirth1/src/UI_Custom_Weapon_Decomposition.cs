@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Rebirth1.Application.MenuScene;
-using Rebirth1.Asset;
-using Rebirth1.Application.RequestBuilder;
-using Rebirth1.Debug;
 using Rebirth1.Model;
 using Rebirth1.Network;
 using Rebirth1.Network.Response;
@@ -87,12 +83,12 @@ public partial class UI_Custom_Weapon_Decomposition : MenuContents, PreCompositi
 	}
 	
 	/// <summary>
-	/// No request is sent here; the screen is drawn from the weapon already selected in UserData.
+	/// No request is sent here; the screen is drawn from the weapon already selected in gv.
 	/// Exactly one rarity marker is lit, matching the weapon's rarity.
 	/// </summary>
 	void preComposition()
     {
-        DecomposeWeapon = UserData.getSelectedWeapon();
+        DecomposeWeapon = gv.Instance.CustomSelectedWeapon;
 
         //保持している武器を選択しているのでSetActiveの部分は消す
 
@@ -103,7 +99,7 @@ public partial class UI_Custom_Weapon_Decomposition : MenuContents, PreCompositi
 		#region レアリティ表示
 		for(int i = 0; i < rarity.Length; ++i)
 		{
-			if(UserData.getSelectedWeapon().getRarity() == i)
+			if((int)decomposeWeaponData.Rarity == i)
 			{
 				rarity[i] .SetActive(true);
 			}
@@ -126,14 +122,15 @@ public partial class UI_Custom_Weapon_Decomposition : MenuContents, PreCompositi
 		for (int i = 0; i < 5; ++i)
 		{
             controlMateriaDisplay();
-            response.setNewFlg(0);
-			UserData.getSelectedItem().decreaseItemInfo();
+            response.IsNew = false;
+			gv.Instance.CustomSelectedMaterial.Count -= 1;
 			
 			// 選択した素材がなくなった場合
-			if (UserData.getSelectedItem().getNum() <= 0)
+			if (gv.Instance.CustomSelectedMaterial.Count <= 0)
 			{
 				// 選択していた素材武器の情報を削除する
-				UserData.UserDataClear();
+				gv.Instance.CustomSelectedMaterial = null;
+				break;
 			}
 		}
 
@@ -165,9 +162,8 @@ public partial class UI_Custom_Weapon_Decomposition : MenuContents, PreCompositi
 
 	void decomposeWeapon()
     {
-		// The request is keyed by the id of the weapon currently selected in UserData, sent as a
-		// string.
-		NetworkManager.sendRequest(new DecomposeWeaponBuilder(UserData.getSelectedWeapon().getId().ToString()), this);
+		// The request is keyed by the weapon currently selected in gv.
+		DecomposeWeaponRequest.send(new DecomposeWeaponListener(this), decomposeWeaponData);
     }
 
     /// <summary>
@@ -177,9 +173,11 @@ public partial class UI_Custom_Weapon_Decomposition : MenuContents, PreCompositi
     private void controlMateriaDisplay()
     {
 		/// マテリアのアイコンをアップデートする(一時保存するの処理あり)
+		string[] materiaIds = { decomposeWeaponData.EquippedMateriaId1, decomposeWeaponData.EquippedMateriaId2, decomposeWeaponData.EquippedMateriaId3, decomposeWeaponData.EquippedMateriaId4 };
+		string[] materiaAssets = { decomposeWeaponData.MateriaAssetBundleName1, decomposeWeaponData.MateriaAssetBundleName2, decomposeWeaponData.MateriaAssetBundleName3, decomposeWeaponData.MateriaAssetBundleName4 };
 		for (int i = 0; i < 4; ++i)
 		{
-			if (UserData.getSelectedWeapon().getMateria(i) == null)
+			if (string.IsNullOrEmpty(materiaIds[i]) || materiaIds[i] == Materia.EmptyMateriaId)
 			{
 				materiaLock[i].SetActive(false);
 			}
@@ -187,7 +185,7 @@ public partial class UI_Custom_Weapon_Decomposition : MenuContents, PreCompositi
 			{
 				materiaLock[i].SetActive(true);
 				materia[i].GetComponentInChildren<UISprite>().mainTexture =
-					UIUtility.getTextureMateria(UserData.getSelectedWeapon().getMateria(i).getMateriaId());
+					UIUtility.getTextureMateria(materiaAssets[i]);
 				materia[i].SetActive(true);
 			}
 		}
@@ -197,17 +195,10 @@ public partial class UI_Custom_Weapon_Decomposition : MenuContents, PreCompositi
 	#region 合成処理
     public void onClick_MaterialIcon(Item selectedMaterial)
     {
-        #region アイテムが最底辺なら削除処理を省く
-        if (selectedMaterial.getNum() > 1)
-        {
-            selectedMaterial.setDeleteCount(selectedMaterial.getDeleteCount() + 1);
-        }
-        #endregion アイテムが最低辺なら登録処理をしない
-        
-        // The tapped item is kept in UserData for the material scene that loads next.
-        UserData.setSelectedItem(selectedMaterial);
+        // The tapped item is kept in gv for the material screen that opens next.
+        gv.Instance.CustomSelectedMaterial = selectedMaterial;
 
-        Application.LoadLevel(GameScene.CustomMenu_WeaponDecompositionMaterial);
+        MenuController.Instance.select(MenuController.Menu_Custom_Material_Selected);
     }
 
 	public void onDecomposeWeapon(DecomposeWeaponResponse response)
@@ -227,9 +218,7 @@ public partial class UI_Custom_Weapon_Decomposition : MenuContents, PreCompositi
 	#region Button 化
 	public void onClick_Back()
 	{
-        // The instance is not stored; the list scene is passed to its constructor.
-        CustomMenu custom_weapon_create = 
-		    new CustomMenu (GameScene.CustomMenu_WeaponDecompositionList);
+        MenuController.Instance.back();
 	}
 	#endregion // Button 化
 	#endregion 戻るボタンやソート処理

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Rebirth1.Application.MenuScene;
 using Rebirth1.Model;
 using Rebirth1.Network;
 using Rebirth1.Network.Response;
@@ -137,7 +136,7 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
 
 
 		#region アイコン上の表示
-        feverParent.GetComponentInChildren<FeverGauge>().initializeFevedr (GrowunitNumber.ParticleList.None);
+        feverParent.GetComponentInChildren<FeverGauge>().initializeFevedr();
         #endregion
     }
     public void onPreCompositionFailed(int errorCode)

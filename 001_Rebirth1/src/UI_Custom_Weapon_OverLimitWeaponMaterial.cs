@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using UnityEngine;
-using Rebirth1.Application.MenuScene;
-using Rebirth1.Application.Native.Common.Configuration;
-using Rebirth1.Application.RequestBuilder;
 using Rebirth1.Model;
 using Rebirth1.Network;
 using Rebirth1.Network.Response;
@@ -51,7 +48,7 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
 	{
 		NetworkManager.sendRequest(new GetWeaponListBuilder(2), this);
         // The gauge is reset right away, without waiting for the list reply.
-        feverParent.GetComponentInChildren<FeverGauge>().initializeFevedr (GrowunitNumber.ParticleList.None);
+        feverParent.GetComponentInChildren<FeverGauge>().initializeFevedr();
 	}
 	public override void onLeave(CompleteEventHandler handler)
 	{

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Rebirth1.Application.MenuScene;
-using Rebirth1.Asset;
 using Rebirth1.Model;
 using Rebirth1.Network;
 using Rebirth1.Network.Response;
@@ -60,7 +58,7 @@ public class UI_Custom_Weapon_ResultCreate : MenuContents{
     public override void onEnter(MenuContents.CompleteEventHandler handler)
     {
         /// 合成アニメーションで完成した武器データ
-        CreatedWeaponData = UserData.getSelectedWeapon();
+        CreatedWeaponData = gv.Instance.CreateWeaponResult;
 
         /// 画面作成
         setWeaponData();
@@ -69,9 +67,9 @@ public class UI_Custom_Weapon_ResultCreate : MenuContents{
 
     public void onClick_Confirm()
     {
-        // User data is cleared before returning to the create screen.
-        UserData.UserDataClear();
-        Application.LoadLevel(GameScene.CustomMenu_WeaponCreate);
+        // The selection is cleared before returning to the create list.
+        gv.Instance.CustomSelectedMaterial = null;
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_Weapon_CreateList);
     }//武器を確認した後の画面が飛ぶ
 
     private void setWeaponData()
@@ -79,23 +77,25 @@ public class UI_Custom_Weapon_ResultCreate : MenuContents{
         /// プレコン時に処理(黒いと青いアイコンの下地の部分)
 
         #region 武器名表示
-        if (createdWeaponData.getRarity() == 3)
+        if ((int)createdWeaponData.Rarity == 3)
         {
-            name.text = GameUtility.getWeaponLanguage(createdWeaponData.getNameTxtId()) + GameUtility.createWeaponNameStr(createdWeaponData.getLevel());
+            name.text = createdWeaponData.Name + "+" + createdWeaponData.Level;
         }
         else
         {
-            name.text = GameUtility.getWeaponLanguage(createdWeaponData.getNameTxtId());
+            name.text = createdWeaponData.Name;
         }
         #endregion
 
         #region マテリア表示
+        string[] materiaIds = { createdWeaponData.EquippedMateriaId1, createdWeaponData.EquippedMateriaId2, createdWeaponData.EquippedMateriaId3, createdWeaponData.EquippedMateriaId4 };
+        string[] materiaAssets = { createdWeaponData.MateriaAssetBundleName1, createdWeaponData.MateriaAssetBundleName2, createdWeaponData.MateriaAssetBundleName3, createdWeaponData.MateriaAssetBundleName4 };
         // マテリアのアイコンをアップデートする(一時保存するの処理あり)
         for (int i = 0; i < 4; ++i)
         {
             // All four sockets are walked; the materiaLock overlay is shown only for a filled
             // socket. An empty socket's icon keeps its scene state.
-            if (createdWeaponData.getMateria(i) == null)
+            if (string.IsNullOrEmpty(materiaIds[i]) || materiaIds[i] == Materia.EmptyMateriaId)
             {
                 materiaLock[i].SetActive(false);
             }
@@ -103,7 +103,7 @@ public class UI_Custom_Weapon_ResultCreate : MenuContents{
             {
                 materiaLock[i].SetActive(true);
                 materia[i].GetComponentInChildren<UISprite>().mainTexture =
-                    UIUtility.getTextureMateria(createdWeaponData.getMateria(i).getMateriaId());
+                    UIUtility.getTextureMateria(materiaAssets[i]);
                 materia[i].SetActive(true);
             }
         }
@@ -114,7 +114,7 @@ public class UI_Custom_Weapon_ResultCreate : MenuContents{
         for (int i = 0; i < 4; ++i)
         {
             // Backgrounds show only for sockets below the slot count.
-            if (i >= createdWeaponData.getMateriaSlotCount())
+            if (i >= createdWeaponData.UnlockMateriaSlotNum)
             {
                 materiaBackGround[i].SetActive(false);
             }
@@ -129,7 +129,7 @@ public class UI_Custom_Weapon_ResultCreate : MenuContents{
         #region ソケット間の接続部分所蔵数 (細々変わるだけです どうでもいい)
         // The first connection needs two sockets and the second four: with three sockets only the
         // first shows.
-        if (createdWeaponData.getMateriaSlotCount() >= 2)
+        if (createdWeaponData.UnlockMateriaSlotNum >= 2)
         {
 			materiaConnection1.SetActive(true);
         }
@@ -137,7 +137,7 @@ public class UI_Custom_Weapon_ResultCreate : MenuContents{
 		{
 			materiaConnection1.SetActive(false);
 		}
-        if (createdWeaponData.getMateriaSlotCount() >= 4)
+        if (createdWeaponData.UnlockMateriaSlotNum >= 4)
         {
 			materiaConnection2.SetActive(true);
         }
@@ -148,7 +148,7 @@ public class UI_Custom_Weapon_ResultCreate : MenuContents{
         #endregion
 
         #region 完成時の武器アイコンに表示されている演出(☆演出☆)その場合はこれ
-        icon.mainTexture = UIUtility.getTextureWeapon(createdWeaponData.getWeaponId());
+        icon.mainTexture = UIUtility.getTextureWeapon(createdWeaponData.AssetName);
 		// The success design is always hidden here, and the background texture is the same for
 		// every rarity.
 		success.SetActive(false);

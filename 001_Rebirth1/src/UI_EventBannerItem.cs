@@ -19,8 +19,7 @@ public class UI_EventBannerItem : MyMonoBehaviour
     }
     
     public EventInfo EventInfoData {
-        private set {
-        }
+        private set { data = value; } get { return data; }
     }
     
     /// <summary>

@@ -24,8 +24,7 @@ public class UI_EventItem : MyMonoBehaviour
     }
     
     public EventInfo EventInfoData {
-        private set {
-        }
+        private set { data = value; } get { return data; }
     }
     
     /// <summary>

@@ -19,9 +19,9 @@ public class UI_EventMissionClearRewardItem : MyMonoBehaviour
         }
     }
     
+    private Rebirth1.Model.EventMission eventMission;
     public Rebirth1.Model.EventMission EventMissionData {
-        private set {
-        }
+        private set { eventMission = value; } get { return eventMission; }
     }
     
     /// <summary>

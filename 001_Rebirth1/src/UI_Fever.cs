@@ -45,7 +45,7 @@ public partial class UI_Fever : MyMonoBehaviour, Rebirth1.Network.UseCrystalList
     public static void create(GameObject parent, Vector3 pos, GameObject target = null)
     {
         GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_FEVER_PREFAB_NAME);
-        GameObject obj = prefab.CloneAndAddTo(parent);
+        GameObject obj = NGUITools.AddChild( parent, prefab );
         obj.transform.localPosition = pos;
         if (target != null)
         {
@@ -57,22 +57,23 @@ public partial class UI_Fever : MyMonoBehaviour, Rebirth1.Network.UseCrystalList
 
 	public void setFeverStatus()
 	{
-      // Fever counts as active only while FeverModeEndAt is set and still in the future, compared
-      // against UtcNow. A null or past end time shows the gauge and stops the countdown.
-      if (Crystal.FeverModeEndAt.HasValue)
+      // Fever counts as active only while the player's fever end time is set and still in the
+      // future, compared against UtcNow. No fever info or a past end time shows the gauge and
+      // stops the countdown.
+      if (gv.Instance.MyFeverInfo != null)
       {
-        if(Crystal.FeverModeEndAt - DateTime.UtcNow > TimeSpan.Zero){
+        if(getFeverModeEndAt() - DateTime.UtcNow > TimeSpan.Zero){
           this.feverGaugeLabel.enabled = false;
           this.feverGaugeSlider.enabled = false;
           this.feverLimitTime.SetActive(true);
 
-		  FeverTimeUtil.startCountDown();
+		  startCountDown();
         }else{
           this.feverGaugeLabel.enabled = true;
           this.feverGaugeSlider.enabled = true;
           this.feverLimitTime.SetActive(false);
 
-		  FeverTimeUtil.stopCountDown();
+		  stopCountDown();
         }
       }
       else
@@ -81,7 +82,7 @@ public partial class UI_Fever : MyMonoBehaviour, Rebirth1.Network.UseCrystalList
         this.feverGaugeSlider.enabled = true;
         this.feverLimitTime.SetActive(false);
 
-		FeverTimeUtil.stopCountDown();
+		stopCountDown();
       }
 	}
 
@@ -90,9 +91,17 @@ public partial class UI_Fever : MyMonoBehaviour, Rebirth1.Network.UseCrystalList
 	{
 		// Any crystal balance above zero opens the confirm dialog. A balance of zero goes straight
 		// to the shop-shortage message.
-		if(0 < Crystal.AllCrystal)
+		if(0 < gv.Instance.My.Crystal)
 		{
-			UI_UseGemMessage.create(this.gameObject, onUseCrystal,Constants.Message.GEM_USE_NUM);
+			string message = StringUtil.getMessageText(RebirthUtil.getLocalizedMessage(Constants.Message.GEM_USE_NUM), UseGem);
+			MessageBox.Instance.yesNo("", message, handler: delegate(MessageBox.Selected selected)
+			{
+				MessageBox.Instance.close();
+				if (selected == MessageBox.Selected.Yes)
+				{
+					UseCrystalRequest.send(new UseCrystalListener(this), GameEnum.Shop.FEVER);
+				}
+			});
 		}
 		else
 		{
@@ -112,7 +121,7 @@ public partial class UI_Fever : MyMonoBehaviour, Rebirth1.Network.UseCrystalList
     /// </summary>
     public void onUseCrystal(UseCrystalResponse response)
 	{
-		FeverTimeUtil.recoveryFeverPoint();
+		recoveryFeverPoint();
 		
 		setFeverStatus() ;
 	}

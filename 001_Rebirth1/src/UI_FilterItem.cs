@@ -33,7 +33,7 @@ public class UI_FilterItem : MyMonoBehaviour
 	public static void createItem( GameObject target, GameObject parent, string prefabPath, string onClickEventName, GridBase.ItemFilterType type )
 	{
 		GameObject prefab = Resources.Load<GameObject>( prefabPath );
-		GameObject obj = prefab.CloneAndAddTo( parent );
+		GameObject obj = NGUITools.AddChild( parent, prefab );
 				
 		UI_FilterItem node = obj.GetComponent<UI_FilterItem>();
 
@@ -45,14 +45,14 @@ public class UI_FilterItem : MyMonoBehaviour
 			node.target.SendMessage( onClickEventName, node.itemType, SendMessageOptions.DontRequireReceiver );
 		}; 
 		
-		node.label.text = GridUtil.getItemTypeFilterListString(type);
+		node.label.text = RebirthUtil.getLocalizedMessage("ItemFilterType_" + type);
 		node.itemType = type;		
 	}
 	
 	public static void createItem( GameObject target, GameObject parent, string prefabPath, string onClickEventName, GridBase.RarityFilterType type )
 	{
 		GameObject prefab = Resources.Load<GameObject>( prefabPath );
-		GameObject obj = prefab.CloneAndAddTo( parent );
+		GameObject obj = NGUITools.AddChild( parent, prefab );
 				
 		UI_FilterItem node = obj.GetComponent<UI_FilterItem>();
 		
@@ -61,14 +61,14 @@ public class UI_FilterItem : MyMonoBehaviour
 			node.target.SendMessage( onClickEventName, node.rarity, SendMessageOptions.DontRequireReceiver );
 		}; 
 		
-		node.label.text = GridUtil.getRarityFilterListString(type);
+		node.label.text = RebirthUtil.getLocalizedMessage("RarityFilterType_" + type);
 		node.rarity = type;		
 	}
 	
 	public static void createItem(GameObject target, GameObject parent, string prefabPath, string onClickEventName, GridBase.SortType type)
 	{
 		GameObject prefab = Resources.Load<GameObject>( prefabPath );
-		GameObject obj = prefab.CloneAndAddTo( parent );
+		GameObject obj = NGUITools.AddChild( parent, prefab );
 		
 		UI_FilterItem node = obj.GetComponent<UI_FilterItem>();
 		
@@ -77,14 +77,14 @@ public class UI_FilterItem : MyMonoBehaviour
 			node.target.SendMessage( onClickEventName, node.sort, SendMessageOptions.DontRequireReceiver );
 		}; 
 		
-		node.label.text = GridUtil.getSortTypeFilterListString(type);
+		node.label.text = GridBase.getSortTypeText(type);
 		node.sort = type;		
 	}
 	
 	public static void createItem( GameObject target, GameObject parent, string prefabPath, string onClickEventName, GridBase.MaterialFilterType type )
 	{
 		GameObject prefab = Resources.Load<GameObject>( prefabPath );
-		GameObject obj = prefab.CloneAndAddTo( parent );
+		GameObject obj = NGUITools.AddChild( parent, prefab );
 				
 		UI_FilterItem node = obj.GetComponent<UI_FilterItem>();
 		
@@ -93,7 +93,7 @@ public class UI_FilterItem : MyMonoBehaviour
 			node.target.SendMessage( onClickEventName, node.materialType, SendMessageOptions.DontRequireReceiver );
 		}; 
 		
-		node.label.text = GridUtil.getMaterialTypeFilterListString(type);
+		node.label.text = RebirthUtil.getLocalizedMessage("MaterialFilterType_" + type);
 		node.materialType = type;		
 	}
 

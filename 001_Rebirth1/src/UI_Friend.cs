@@ -9,39 +9,28 @@ public class UI_Friend : MenuContents
 	
 	public void onClick_FriendList()
 	{
-		// Each button opens its screen under the shared parent, then calls onLeave on the new node
-		// and on this screen with empty handlers.
-		MenuContents node = MenuBase.openMenu( Constants.ResourcePath.UI_CONTENTS_PREFAB_FRIEND, this.parent ) as MenuContents;
-		node.onLeave(delegate(){});
-		onLeave(delegate(){});
+		// Each button switches to its screen; the switcher leaves this one.
+		MenuController.Instance.select( MenuController.Menu_Friend_FriendList );
 	}
 
 	public void onClick_FriendSearch()
 	{
-		MenuContents node = MenuBase.openMenu( Constants.ResourcePath.UI_CONTENTS_PREFAB_FRIEND_SEARCH, this.parent ) as MenuContents;
-		node.onLeave(delegate(){});
-		onLeave(delegate(){});
+		MenuController.Instance.select( MenuController.Menu_Friend_FriendSearch );
 	}
 
 	public void onClick_IDSearch()
 	{
-		// The two strings are method names handed to the window, so renaming those methods breaks
-		// the link.
-		UI_FriendIDSearchWindow.create (this.gameObject, this.gameObject, "onSearchId", "CloseIdCancel");
+		MenuController.Instance.select( MenuController.Menu_Friend_IDSearch );
 	}
 
 	public void onClick_FriendAccept()
 	{
-		MenuContents node = MenuBase.openMenu( Constants.ResourcePath.UI_CONTENTS_PREFAB_FRIEND_RECEIVE, this.parent ) as MenuContents;
-		node.onLeave(delegate(){});
-		onLeave(delegate(){});
+		MenuController.Instance.select( MenuController.Menu_Friend_AcceptList );
 	}
 
 	public void onClick_FriendRequest ()
 	{
-		MenuContents node = MenuBase.openMenu( Constants.ResourcePath.UI_CONTENTS_PREFAB_FRIEND_REQUEST, this.parent ) as MenuContents;
-		node.onLeave(delegate(){});
-		onLeave(delegate(){});
+		MenuController.Instance.select( MenuController.Menu_Friend_RequestList );
 	}
 
 	public void onClick_BulletinBoard ()

@@ -34,7 +34,7 @@ public class UI_FriendData : MonoBehaviour
 	public static void create( GameObject target, GameObject parent, Friend friendData, UIAtlas atlas = null )
 	{
 		GameObject prefab = Resources.Load<GameObject>( Constants.ResourcePath.UI_FRIEND_DATA_PREFAB );
-		GameObject obj = prefab.CloneAndAddTo( parent );
+		GameObject obj = NGUITools.AddChild( parent, prefab );
 		
 		UI_FriendData node = obj.GetComponent<UI_FriendData>();
 
@@ -43,26 +43,17 @@ public class UI_FriendData : MonoBehaviour
 		
 		TextUtil.setLabelText( node.name, friendData.Name );
 		TextUtil.setLabelText( node.level, friendData.Level.ToString() );
-		// The result is cast to PlayerManager.DateStatus, so the label shows the enum name, not a
-		// date.
-		TextUtil.setLabelText( node.LastLogin, ((PlayerManager.DateStatus)DateUtil.transLastPlayDate(friendData.LastLogin)).ToString() );
+		TextUtil.setLabelText( node.LastLogin, DateUtil.transLastPlayDate(friendData.LastLogin) );
 		// The description always shows the LOAD_FRIEND_COMMENT text, whatever the friend data
 		// holds.
 		TextUtil.setLabelText( node.description, CommonErrorHelper.getText(CommonErrorHelper.Common.LOAD_FRIEND_COMMENT) );
-		
-		AssetBundleIcon ASBIcon = node.userIcon.GetComponent<AssetBundleIcon>() as AssetBundleIcon;
-		ASBIcon.setData(friendData.FacebookId, AssetBundleManager.IllustType);
 	}
 
+	/// <summary>
+	/// Shows the friend's name and self introduction.
+	/// </summary>
 	public void onClick_ListFriendData()
 	{
-		// Opens user detail under target's parent, then hides the ancestors three and four levels
-		// above target. Both depend on the prefab hierarchy depth.
-		MenuContents node = MenuBase.openMenu( Constants.ResourcePath.UI_CONTENTS_PREFAB_USER_DETAIL, this.target.transform.parent.gameObject ) as MenuContents;
-		UI_User_Detail script = node.gameObject.GetComponent<UI_User_Detail>();
-		string userId = friendData.UserId.ToString();
-		script.setData(userId);
-		target.transform.parent.parent.parent.gameObject.SetActive( false );
-		target.transform.parent.parent.parent.parent.gameObject.SetActive( false );
+		MessageBox.create( friendData.Name, friendData.Introduction );
 	}
 }

@@ -36,7 +36,7 @@ public class UI_FriendListItem : MonoBehaviour, FriendGrid.IFriend
 	public static void create( GameObject target, GameObject parent, Friend data, UIAtlas atlas = null )
 	{
 		GameObject prefab = Resources.Load<GameObject>( Constants.ResourcePath.UI_FRIEND_LIST_ITEM_PREFAB );
-		GameObject obj = prefab.CloneAndAddTo( parent );
+		GameObject obj = NGUITools.AddChild( parent, prefab );
 		
 		UI_FriendListItem node = obj.GetComponent<UI_FriendListItem>();
 		node.Target = target;
@@ -53,7 +53,7 @@ public class UI_FriendListItem : MonoBehaviour, FriendGrid.IFriend
 		
 		TextUtil.setLabelText( this.name, friend.Name );
 		TextUtil.setLabelText( this.level, friend.Level.ToString() );
-		TextUtil.setLabelText( this.LastLogin, ((PlayerManager.DateStatus)DateUtil.transLastPlayDate(friend.LastLogin)).ToString() );
+		TextUtil.setLabelText( this.LastLogin, DateUtil.transLastPlayDate(friend.LastLogin) );
 	}
 	
 	public void onClick_FriendReject()

@@ -43,7 +43,7 @@ public class UI_FriendReceiveUser : MonoBehaviour
 	public static void create(GameObject target, GameObject parent, FriendRequest friendRequestUser, UIAtlas atlas = null)
 	{
 		GameObject prefab = Resources.Load<GameObject>( Constants.ResourcePath.UI_FRIEND_REQUEST_USER_PREFAB );
-		GameObject obj = prefab.CloneAndAddTo( parent );
+		GameObject obj = NGUITools.AddChild( parent, prefab );
 		
 		UI_FriendReceiveUser node = obj.GetComponent<UI_FriendReceiveUser>();
 
@@ -52,19 +52,15 @@ public class UI_FriendReceiveUser : MonoBehaviour
 
 		TextUtil.setLabelText( node.name, friendRequestUser.Name );
 		TextUtil.setLabelText( node.level, friendRequestUser.Level.ToString() );
-		// The cast makes the label show a PlayerManager.DateStatus name, not a date.
-		TextUtil.setLabelText( node.lastLogin, ((PlayerManager.DateStatus)DateUtil.transLastPlayDate(friendRequestUser.LastLogin)).ToString() );
+		TextUtil.setLabelText( node.lastLogin, DateUtil.transLastPlayDate(friendRequestUser.LastLogin) );
 		TextUtil.setLabelText( node.description, CommonErrorHelper.getText(CommonErrorHelper.Common.LOAD_FRIEND_COMMENT) );
-		
-		AssetBundleIcon ASBIcon = node.userIcon.GetComponent<AssetBundleIcon>() as AssetBundleIcon;
-		ASBIcon.setData(friendRequestUser.FacebookId, AssetBundleManager.IllustType);
 	}
 	
 	public void onClick_Approval()
 	{
 		// SendMessage without options needs a receiver, so target's methods must match these names
 		// exactly as written.
-		target.SendMessage( "onClick_FriendApplove",friendRequest );
+		target.SendMessage( "onClick_FriendApproval",friendRequest );
 	}
 	
 	public void onClick_Cancel()

@@ -12,12 +12,13 @@ public class UI_FriendSearch : MenuContents, Rebirth1.Network.RequestFriendListe
 	
 	
 	/// <summary>
-	/// Users whose level cannot send requests get an explanation and nothing else is set up.
+	/// Users whose friend list is full cannot send requests; they get an explanation and nothing
+	/// else is set up.
 	/// </summary>
 	public override void onEnter(CompleteEventHandler handler)
 	{
 		
-		if(!PlayerManager.getPlayer().UserLevel.canSendFriend())
+		if(gv.Instance.My.FriendCount >= gv.Instance.My.LimitedFriendCount)
 		{
 			string title = MessageResource.getText(MessageResource.UiCommon.NOT_SEND_REQUEST);
 			string body = MessageResource.getText(MessageResource.UiCommon.NOT_SEND_REQUEST_BODY);
@@ -30,60 +31,68 @@ public class UI_FriendSearch : MenuContents, Rebirth1.Network.RequestFriendListe
 	
 	public void onClick_FriendSearch()
 	{
-		MenuContents node = MenuBase.openMenu( Constants.ResourcePath.UI_CONTENTS_PREFAB_FRIEND_SEARCH_ID, this.parent ) as MenuContents;
-		onLeave(delegate(){});
+		MenuController.Instance.select( MenuController.Menu_Friend_IDSearch );
 	}
 	
 	public void onClick_Back()
 	{
-		MenuContents node = MenuBase.openMenu( Constants.ResourcePath.UI_CONTENTS_PREFAB_FRIEND, this.parent ) as MenuContents;
-		node.onLeave(delegate(){});
-		onLeave(delegate(){});
+		MenuController.Instance.back();
 	}
 	
 	public void onClick_FriendRequest(Rebirth1.Model.OtherUser user)
 	{
-		// Results arrive through onRequestFriend and onRequestFriendFailed. The
-		// onFailedRequestFriend callback does nothing.
-		getConnectionManager().requestFriend(user.Id , this, onFailedRequestFriend , Constants.Network.RETRY_DEFAULT);
+		// Results arrive through onRequestFriend and onRequestFriendFailed.
+		RequestFriendRequest.send( new RequestFriendListener( this ), user.UserId );
 	}
 	
+	/// <summary>
+	/// Offers a friend request to the user found.
+	/// </summary>
 	public void onSearchUser(SearchUserResponse result)
 	{
-		UI_User_SearchResult.create( this.gameObject, this.parent, result );
+		OtherUser user = gv.Instance.OtherUserList[0];
+		MessageBox.Instance.yesNo( user.Name, user.Introduction, handler: delegate( MessageBox.Selected selected )
+		{
+			MessageBox.Instance.close();
+			if( selected == MessageBox.Selected.Yes )
+			{
+				onClick_FriendRequest( user );
+			}
+		});
 	}
 
     public void onSearchUserFailed(int errorCode)
 	{
-		// A missing user ID gets its own error dialog. Every other code retries the last request.
-		if(errorCode == SearchUserID.USER_ID_IS_MISSING)
+		// A missing user gets its own error message. Every other code goes to the common error.
+		if(errorCode == ErrorCode.Error_User_Not_Exist)
 		{
-			UI_FriendErrorConfirm.create(this.gameObject, "onCloseUserSearch");
+			MessageBox.create( CommonErrorHelper.getText( "FriendError_" + errorCode ) );
 		}
 		//ネットワークエラーなど
 		else
 		{
-			getConnectionManager().retry();
+			CommonErrorHelper.execute( errorCode, onFailedRequestFriend );
 		}
 	}
 
     public void onRequestFriend(RequestFriendResponse response)
     {
-		UI_FriendRequestConfirm.create(this.gameObject, MessageResource.getText(MessageResource.UiCommon.REQUEST_ALREADY_COMPLETION ),"closeResultWindow", "closeResultWindow");
+		MessageBox.create( MessageResource.getText(MessageResource.UiCommon.REQUEST_ALREADY_COMPLETION ) );
     }
     public void onRequestFriendFailed(int errorCode)
     {
-		// Already-requested and blocked-by-me show the same error dialog. Any other code retries.
+		// Already-requested and blocked-by-me show an error message. Any other code goes to the
+		// common error.
 		switch(errorCode)
 		{
-		case RequestFriendID.FRIEND_ALREADY_REQUESTED:
-			UI_FriendErrorConfirm.create(this.gameObject,"closeResultWindow");
+		case ErrorCode.Error_Friend_Request_Already_Send:
+			MessageBox.create( CommonErrorHelper.getText( "FriendError_" + errorCode ) );
 			break;
-		case RequestFriendID.FRIEND_BLOCKED_BY_ME:
-			UI_FriendErrorConfirm.create(this.gameObject,"closeResultWindow");
+		case ErrorCode.Error_Friend_Already_Rejected:
+			MessageBox.create( CommonErrorHelper.getText( "FriendError_" + errorCode ) );
 			break;
 		default:
-				getConnectionManager().retry();
+				CommonErrorHelper.execute( errorCode, onFailedRequestFriend );
 				break;
 		}
     }

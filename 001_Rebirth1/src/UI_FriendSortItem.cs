@@ -27,6 +27,6 @@ public class UI_FriendSortItem : MyMonoBehaviour
 	{
 		this.gameObject.transform.parent.parent.gameObject.SetActive( false );
 
-		this.targets.SendMessage( "onClick_ChangeSort", GroundBase.SortType.friendList );
+		this.targets.SendMessage( "onClick_ChangeSort", friendSrotIndex );
 	}
 }

@@ -9,13 +9,13 @@ public class UI_FriendSortWindow : MyMonoBehaviour
 	private GameObject					target;
 
 	/// <summary>
-	/// Rows are created in this order, Default first.
+	/// Rows are created in this order, None (the server's order) first.
 	/// </summary>
 	private readonly List<GridBase.SortType> sortList = new List<GridBase.SortType>
 	{
-		GridBase.SortType.Default,
+		GridBase.SortType.None,
 		GridBase.SortType.Level,
-		GridBase.SortType.LoginDate,
+		GridBase.SortType.Login,
 	};
 	
 	/// <summary>

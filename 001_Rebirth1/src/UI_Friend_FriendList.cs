@@ -28,35 +28,49 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 	public override void onEnter(CompleteEventHandler handler)
 	{
 		// The list is refetched on every enter, and the grid is built in onGetFriendList.
-		getConnectionManager().getFriendList(this,onErrorForFriendList,Constants.Network.RETRY_DEFAULT);
+		GetFriendListRequest.send( new GetFriendListListener( this ) );
 	}
 
 	public override void onLeave(CompleteEventHandler handler)
 	{
 		// Grid objects are deleted before the base leave runs.
-		GridViewUtil.deleteAllListObject();
+		destroyAllChilds( parent );
 		base.onLeave(handler);
 	}
 
     private void createFriendList(List<Rebirth1.Model.Friend> friendList)
 	{
-		FriendGridManager.createGridList(this.gameObject,parent,friendList,sortLabel);
+		destroyAllChilds( parent );
+		foreach( Friend friend in friendList )
+		{
+			UI_FriendListItem.create( this.gameObject, parent, friend );
+		}
+		parent.GetComponent<FriendGrid>().Reposition();
 	}
 	
 	
 	public void onClick_Back()
 	{
-		GroundManager.onClickBackButton();
+		MenuController.Instance.back();
 	}
 
 	public void onClick_ExtendFriend()
 	{
-		int myGem = Crystal.AllCrystal;
+		long myGem = gv.Instance.My.Crystal;
 		
 		// Needs at least UseGemForExtendFriend gems, otherwise the LACK_FRIEND message is shown.
+		// Yes on the confirm spends the gems.
 		if( UseGemForExtendFriend <= myGem)
 		{
-			UI_DialogUseGem.create( this.gameObject, onUseCrystal, "onUseCrystalFailed", UseGemForExtendFriend, Constants.Message.GEM_USE_TOP,ExtendFriendCount);
+			string message = StringUtil.getMessageText( RebirthUtil.getLocalizedMessage( Constants.Message.GEM_USE_TOP ), UseGemForExtendFriend, ExtendFriendCount );
+			MessageBox.Instance.yesNo( "", message, handler: delegate( MessageBox.Selected selected )
+			{
+				MessageBox.Instance.close();
+				if( selected == MessageBox.Selected.Yes )
+				{
+					UseCrystalRequest.send( new UseCrystalListener( this ), GameEnum.Shop.EXPAND_FRIEND );
+				}
+			});
 		}
 		else
 		{
@@ -71,7 +85,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
     public void onUseCrystal(UseCrystalResponse response)
     {
 		// Re-entering this screen makes onEnter fetch the enlarged list again.
-		GroundManager.changeMenuAndRunEnter( ContentsType.Friend_FriendList );
+		MenuController.Instance.select( MenuController.Menu_Friend_FriendList, false );
     }
 	
     /// <summary>
@@ -81,15 +95,14 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
     public void onUseCrystalFailed(int errorCode)
     {
 		
-		// A short wallet opens the gem shop under the root found by name CONTENTS_ROOT_GROUND2.
-		// Other codes retry the crystal spend.
+		// A short wallet opens the gem shop. Other codes go to the common error.
 		if(errorCode == Rebirth1.Network.UseCrystalListener.NOT_ENOUGH_WALLET )
 		{
-			MenuBase.openMenu( Constants.ResourcePath.UI_CONTENTS_PREFAB_SHOP_GEM ,GameObject.Find(Constants.ResourcePath.CONTENTS_ROOT_GROUND2));
+			MenuController.Instance.select( MenuController.Menu_Shop_Jem );
 		}
 		else
 		{
-			getConnectionManager().retry( Constants.RetryParam.USE_CRYSTAL, this, onUseCrystal, "onUseCrystalFailed");
+			CommonErrorHelper.execute( errorCode, onNetworkError );
 		}
     }
 	
@@ -101,26 +114,29 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 
     public void onGetFriendListFailed()
 	{
-		getConnectionManager().retry();
+		GetFriendListRequest.send( new GetFriendListListener( this ) );
 	}
 	
 	public void onClick_FriendReject(Friend friend)
 	{
-		// The reject request is sent from the dialog callback, and the selected value is not
-		// checked.
-		UI_FriendRejectConfirm.create(this.gameObject, delegate(MessageBox.Selected selected)
+		// The reject request is sent from the confirm's Yes.
+		MessageBox.Instance.yesNo( "", MessageResource.getText( MessageResource.UiCommon.REJECT_CONFIRM ), handler: delegate(MessageBox.Selected selected)
 		{
-			getConnectionManager().rejectFriend(friend.UserId, this, onErrorForRejectFriend, Constants.Network.RETRY_DEFAULT);
+			MessageBox.Instance.close();
+			if( selected == MessageBox.Selected.Yes )
+			{
+				RejectFriendRequest.send( new RejectFriendListener( this ), friend.Id );
+			}
 		});
 	}
 
     public void onRejectFriend(RejectFriendResponse response)
     {
-		UI_FriendRejectConfirm.create(this.gameObject,MessageResource.getText(MessageResource.UiCommon.REJECT_BOARD_COMPLETION),"closeFriendReject","closeFriendReject");
+		MessageBox.create( MessageResource.getText( MessageResource.UiCommon.REJECT_BOARD_COMPLETION ) );
     }
     public void onRejectFriendFailed(int errorCode )
     {
-		getConnectionManager().retry( Constants.RetryParam.REJECT_FRIEND , this, onRejectFriend, "onRejectFriendFailed");
+		CommonErrorHelper.execute( errorCode, onErrorForRejectFriend );
     }
 	
 	public void onClick_FriendSortMenu()
@@ -132,7 +148,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 	{
 		// The sort window closes even when no list exists. The sort applies only to an existing
 		// grid, with the filter cleared before the data is rebuilt.
-		GameObject targetObj = GridViewUtil.getListObject();
+		GameObject targetObj = parent;
 		if(friendSortWindow != null)
 		{
 			friendSortWindow.SetActive(false);
@@ -144,10 +160,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 		}
 		
 		FriendGrid friendGrid = targetObj.GetComponent<FriendGrid>();
-		friendGrid.Sort = sortType;
-		
-		friendGrid.clearFilter();
-		friendGrid.updateFilterDatas();
+		friendGrid.Type = sortType;
 	}
 
 	private static void onNetworkError(CommonErrorHelper.Type type)

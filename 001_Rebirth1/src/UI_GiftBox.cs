@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 using Rebirth1.Network;
 using Rebirth1.Model;
+using Rebirth1.Sys;
 
 /// <summary>
 /// Gift box screen. It toggles between unreceived and received lists, receives one or all gifts,
@@ -66,19 +67,19 @@ public class UI_GiftBox : MenuContents,
 		boxValue.text = CountText.get( CountText.Type.GIFT, 0 );
 
 		// ギフトボックスの更新
-		getConnectionManager().getGiftList( this, onFailedGetGiftList, Constants.Network.RETRY_DEFAULT);
+		GetGiftListRequest.send( new GetGiftListListener( this ) );
 	}
 
 	public override void onLeave(CompleteEventHandler handler)
 	{
-		GridViewUtil.deleteAllListObject();
+		destroyAllChilds( parent );
 		base.onLeave(handler);
 	}
 
 	public void onClick_Back()
 	{
-		getSoundManager().playDcisionSe();
-		GroundManager.onClickBackButton();
+		cSe.PlayOneShot( eSeId.DECIDE );
+		MenuController.Instance.back();
 	}
 	
 	/// <summary>
@@ -95,7 +96,7 @@ public class UI_GiftBox : MenuContents,
 
 	public void onGetGiftListFailed()
 	{	
-		getConnectionManager().retry();
+		GetGiftListRequest.send( new GetGiftListListener( this ) );
 	}
 
 	/// <summary>
@@ -104,9 +105,14 @@ public class UI_GiftBox : MenuContents,
 	/// <param name="list">List.</param>
 	private void createGiftList( List<Gift> list, GiftListType giftListType )
 	{
-		GiftGridManager.createGridList(this.gameObject,parent,list, listChangeButton);
-		
-		//コンプは別枠としているので、GridViewUtilの登録は行わない
+		// One row per gift in the grid under parent.
+		destroyAllChilds( parent );
+		foreach( Gift gift in list )
+		{
+			UI_GiftBoxItem.create( this.gameObject, parent, gift );
+		}
+		parent.GetComponent<GiftGrid>().Reposition();
+
 		CurrentGiftListType = giftListType;
 		
 		switch( CurrentGiftListType )
@@ -146,7 +152,7 @@ public class UI_GiftBox : MenuContents,
 	
 	public void onGetReceivedGiftListFailed()
 	{
-		getConnectionManager().retry();
+		GetReceivedGiftListRequest.send( new GetReceivedGiftListListener( this ) );
 	}
 	
 	/// <summary>
@@ -155,9 +161,13 @@ public class UI_GiftBox : MenuContents,
 	/// <param name="list"></param>
 	private void createReceivedGiftList( List<ReceivedGift> list )
 	{
-		ReceivedGiftGridManager.createGridList(this.gameObject,parent,list, listChangeButton);
+		destroyAllChilds( parent );
+		foreach( ReceivedGift gift in list )
+		{
+			UI_GiftBoxItem.create( parent, gift );
+		}
+		parent.GetComponent<GiftGrid>().Reposition();
 
-		//コンプは別枠としているので、GridViewUtilの登録は行わない
 		CurrentGiftListType = GiftListType.Received;
 		TextUtil.setLabelText ( listTitleLabel, CommonErrorHelper.getText(CommonErrorHelper.Common.GIFT_RECEIVED_TITLE) );
 		
@@ -178,7 +188,8 @@ public class UI_GiftBox : MenuContents,
 			SelectedGift = gift;
 			IsAllReceive = false;
 				
-			getConnectionManager().receiveGift(this.SelectedGift.ReceiveGiftId, this, onFailedToGetGoods, Constants.Network.RETRY_DEFAULT);
+			List<Gift> gifts = new List<Gift>{ this.SelectedGift };
+			ReceiveGiftRequest.send( new ReceiveGiftListener( this, gifts ), new List<string>{ this.SelectedGift.Id } );
 		}
 	}
 
@@ -190,7 +201,7 @@ public class UI_GiftBox : MenuContents,
 	public void onClick_GetAllButton()
 	{
 		//BGM停止
-		getBgmManager().fadeOutBgm(0.1f);
+		cBgm.Stop(0.1f);
 		
 		// The BGM fade above runs before this check, so it also happens in the received list and
 		// on an empty box.
@@ -220,7 +231,7 @@ public class UI_GiftBox : MenuContents,
 				{
 					// Counted before each send, so the counter equals the number of requests sent.
 					ReceiveRequestCount++;
-					getConnectionManager().receiveGift( gift.ReceiveGiftId, this, onFailedToGetGoods, Constants.Network.RETRY_DEFAULT );
+					ReceiveGiftRequest.send( new ReceiveGiftListener( this, new List<Gift>{ gift } ), new List<string>{ gift.Id } );
 				}
 			}
 			break;
@@ -239,17 +250,15 @@ public class UI_GiftBox : MenuContents,
 		case GiftListType.NonReceive:
 			// Toggles the list. Unreceived fetches the received history, and received fetches the
 			// unreceived list again.
-			getConnectionManager().getReceivedGiftList( this, onNetworkError, Constants.Network.RETRY_DEFAULT );
+			GetReceivedGiftListRequest.send( new GetReceivedGiftListListener( this ) );
 			break;
 		case GiftListType.Received:
-			getConnectionManager().getGiftList( this, onFailedGetGiftList, Constants.Network.RETRY_DEFAULT );
+			GetGiftListRequest.send( new GetGiftListListener( this ) );
 			break;
 		default:
 			Debug.LogError("Unknown Type");
 			break;	
 		}
-		GridViewUtil.FilterLabel = filterLabel;
-		GridViewUtil.SortTypeLabel = null;
 	}
 
 	public void onClick_FilterButton()
@@ -283,9 +292,9 @@ public class UI_GiftBox : MenuContents,
 				ReceiveResultUtil.show();
 
 				//次の画面で再生開始 
-				if(PlayerManager.isSystemInformationMusic() == false)
+				if(cBgm.volume > 0)
 				{
-					getBgmManager().playBgm(BgmManager.BgmList.GIFT_BGM);
+					cBgm.Play(eBgmId.LRFF13_FANFARE);
 				}
 			}
 		}
@@ -294,16 +303,15 @@ public class UI_GiftBox : MenuContents,
 			ReceiveResultUtil.show();
 			
 			//次の画面で再生開始 
-			if(PlayerManager.isSystemInformationMusic() == false)
+			if(cBgm.volume > 0)
 			{
-				getBgmManager().playBgm(BgmManager.BgmList.GIFT_BGM);
+				cBgm.Play(eBgmId.LRFF13_FANFARE);
 			}
 		}
 		
-		// Pending requests are cancelled and the unreceived list is refetched after every
-		// response, so the grid and badge drop received gifts.
-		getConnectionManager().cancelRequest();
-		getConnectionManager().getGiftList( this, onFailedGetGiftList, Constants.Network.RETRY_DEFAULT );
+		// The unreceived list is refetched after every response, so the grid and badge drop
+		// received gifts.
+		GetGiftListRequest.send( new GetGiftListListener( this ) );
 
     }
 	
@@ -313,34 +321,34 @@ public class UI_GiftBox : MenuContents,
     public void onReceiveGiftFailed(int errorCode)
 	{
 		//交換不可能な物がきてた
-        if(errorCode == ReceiveGiftID.GIFT_CANNOT_BE_RECEIVED)
+        if(errorCode == ErrorCode.Error_Not_Type_Gift)
         {
 			MessageBox.create(MessageResource.getText(MessageResource.UiCommon.NOT_RECEIVE_GIFT));
         }
         //交換する=>物理削除されているデータ
-        else if(errorCode == ReceiveGiftID.GIFT_DATA_ALREADY_DELETED)
+        else if(errorCode == ErrorCode.Error_Gift_Not_Exist)
         {
 			string body = MessageResource.getText(MessageResource.UiCommon.GIFT_RECEIVE_DELETE);
 			MessageBox.createForShop( StringUtil.getMessageText(body),this.gameObject, onClick_GiftBoxList);
         }
         //ギフト額が上限=>受け取れない
-        else if(errorCode == ReceiveGiftID.MONEY_CAPACITY_IS_FULL)
+        else if(errorCode == ErrorCode.Error_Add_Money_Failed)
         {
 			openShopMessageBox( GameEnum.Shop.COIN_SHOP, "ERR0015" );
         }
         //ギフト額が上限=>受け取れない
-        else if(errorCode == ReceiveGiftID.GEM_CAPACITY_IS_FULL)
+        else if(errorCode == ErrorCode.Error_Over_Gem_Limit)
         {
 			openShopMessageBox( GameEnum.Shop.GEM_SHOP, "ERR0016" );
         }
 		//アイテム数が満杯
-        else if(errorCode == ReceiveGiftID.ITEM_CAPACITY_IS_FULL)
+        else if(errorCode == ErrorCode.Error_Over_Gift_Count)
         { 
 			MessageBox.create(MessageResource.getText(MessageResource.UiCommon.LACK_SPACE));
         }
 		else
 		{
-			getConnectionManager().retry();
+			CommonErrorHelper.execute( errorCode, onFailedToGetGoods );
 		}
 
 	}
@@ -375,7 +383,7 @@ public class UI_GiftBox : MenuContents,
 	{
 		// The filter window closes first. Only the item type comes from the choice, while rarity
 		// and material reset to defaults.
-		GameObject targetObj = GridViewUtil.getListObject();
+		GameObject targetObj = parent;
 		if(filterWindow != null)
 		{
 			filterWindow.SetActive(false);
@@ -387,12 +395,9 @@ public class UI_GiftBox : MenuContents,
 		}
 	
 		GiftGrid glid = targetObj.GetComponent<GiftGrid>();
-		glid.FilterRarity = CommonUtil.DefaultRarityFilterType;
-		glid.FilterItemType = itemType;
-		glid.FilterMaterialType = CommonUtil.DefaultMaterialFilterType;
-		
-		glid.clearFilter();
-		glid.updateFilterDatas();
+		glid.RarityFilter = GridBase.RarityFilterType.None;
+		glid.ItemFilter = itemType;
+		glid.MaterialFilter = GridBase.MaterialFilterType.None;
 	}
 
 	private static void onFailedToGetGoods(CommonErrorHelper.Type type)
@@ -405,7 +410,7 @@ public class UI_GiftBox : MenuContents,
 	
 	private void onClick_GiftBoxList(MessageBox.Selected selected)
 	{
-		getConnectionManager().getGiftList( this, onFailedGetGiftList, Constants.Network.RETRY_DEFAULT );
+		GetGiftListRequest.send( new GetGiftListListener( this ) );
 	}
 
 	private static void onFailedGetGiftList(CommonErrorHelper.Type type)

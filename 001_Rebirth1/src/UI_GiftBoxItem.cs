@@ -71,7 +71,7 @@ public class UI_GiftBoxItem : MyMonoBehaviour, GiftGrid.IGift
 	public static void create( GameObject target, GameObject parent, Gift gift )
 	{
 		GameObject prefab = Resources.Load<GameObject>( Constants.ResourcePath.UI_GIFT_BOX_LIST_ITEM_PREFAB );
-		GameObject obj = prefab.CloneAndAddTo( parent );
+		GameObject obj = NGUITools.AddChild( parent, prefab );
 		
 		UI_GiftBoxItem node = obj.GetComponent<UI_GiftBoxItem>();
 
@@ -87,7 +87,7 @@ public class UI_GiftBoxItem : MyMonoBehaviour, GiftGrid.IGift
 	public static void create( GameObject parent, ReceivedGift gift )
 	{
 		GameObject prefab = Resources.Load<GameObject>( Constants.ResourcePath.UI_GIFT_BOX_COMPLETE_LIST_ITEM_PREFAB );
-		GameObject obj = prefab.CloneAndAddTo( parent );
+		GameObject obj = NGUITools.AddChild( parent, prefab );
 		
 		UI_GiftBoxItem node = obj.GetComponent<UI_GiftBoxItem>();
 		
@@ -99,14 +99,14 @@ public class UI_GiftBoxItem : MyMonoBehaviour, GiftGrid.IGift
 	private void setData( Gift gift )
 	{
 		setData(gift.ItemType, gift, gift.Rarity, gift.Name, gift.Message, 
-				gift.ItemCount, gift.MovedToListedOrReceivedAt, false, gift.ExpiredAt);
+				gift.Count, gift.GetTime, false, gift.LimitedTime);
 	}
 	
 	// 受取済み一覧
 	private void setData( ReceivedGift gift )
 	{
 		setData(gift.ItemType, gift, gift.Rarity, gift.Name, gift.Message, 
-				gift.ItemCount, gift.ReceivedAt, true, gift.ExpiredAt);
+				gift.Count, gift.GetTime, true, gift.LimitedTime);
 	}
 	
 	/// <summary>
@@ -141,11 +141,9 @@ public class UI_GiftBoxItem : MyMonoBehaviour, GiftGrid.IGift
 		}
 
 		TextUtil.setLabelText( this.name, giftName );
-		AssetBundleIcon ASBIcon = icon.GetComponent<AssetBundleIcon>() as AssetBundleIcon;
-		ASBIcon.setData(model, AssetBundleManager.IconType);
+		icon.GetComponent<UI_Icon>().setData(model, giftRarity);
 		
 		TextUtil.setLabelText( this.description, StringUtil.getEscapeNText(message) );
-		iconBg.spriteName = RaritySpriteUtil.getIconBgSpriteHasGlowName(giftRarity);
 		
 		//データ側から文字列に変換し、横の枚数の文字列につける
 		if(itemType != GameEnum.Item.material && itemType != GameEnum.Item.trainingInformation)
@@ -154,7 +152,7 @@ public class UI_GiftBoxItem : MyMonoBehaviour, GiftGrid.IGift
 			giftCount = giftCount == (long)GameEnum.GetItemCountLogicType.LogicNonItemCount ? 0 : giftCount;
 			// Count is shown except for material and training items. The LogicNonItemCount
 			// sentinel is shown as 0, and the value is cast to int.
-			this.count.text = CountText.getCountText( count, (int)giftCount, "枚"  );
+			this.count.text = CountText.getCountText( (int)giftCount, "枚"  );
 		}
 		
 	}
@@ -163,8 +161,8 @@ public class UI_GiftBoxItem : MyMonoBehaviour, GiftGrid.IGift
 	
 	public void onClick_ListItem()
 	{
-		// Sent to the object three levels above target, which depends on the hierarchy depth.
-		target.transform.parent.parent.parent.SendMessage("onClick_GiftBoxItem", this.giftData);
+		// Sent to the gift box screen that built this row.
+		target.SendMessage("onClick_GiftBoxItem", this.giftData);
 	}
 	#endregion
 }

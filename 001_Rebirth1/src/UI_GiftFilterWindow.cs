@@ -5,17 +5,17 @@ using UnityEngine;
 public class UI_GiftFilterWindow : MyMonoBehaviour
 {
 	/// <summary>
-	/// Rows are created in this order, AllItem first.
+	/// Rows are created in this order, None (every item) first.
 	/// </summary>
 	private readonly List<GridBase.ItemFilterType> filterList =  new List<GridBase.ItemFilterType>
 	{
-		GridBase.ItemFilterType.AllItem,
-		GridBase.ItemFilterType.Card,
-		GridBase.ItemFilterType.KeyTopicSheet,
+		GridBase.ItemFilterType.None,
+		GridBase.ItemFilterType.Gil,
+		GridBase.ItemFilterType.Crystal,
 		GridBase.ItemFilterType.Material,
-		GridBase.ItemFilterType.AdventureTeam,
-		GridBase.ItemFilterType.Song,
-        GridBase.ItemFilterType.TrainingInformation,
+		GridBase.ItemFilterType.Materia,
+		GridBase.ItemFilterType.Weapon,
+        GridBase.ItemFilterType.Bike,
 	};
 	
 	[SerializeField]

@@ -2,6 +2,7 @@ using UnityEngine;
 
 using Rebirth1.Network;
 using Rebirth1.Model;
+using Rebirth1.Sys;
 
 using System.Collections.Generic;
 using System.Linq;
@@ -50,14 +51,13 @@ public class UI_Home : MenuContents,
 		// The ad is shown on enter and hidden on leave. Purchase failure and cancel show it again.
 		ApplicationAdstirUtil.showStart();
 
-		// Any pending request is cancelled before the event list is requested.
-		getConnectionManager().cancelRequest();
-		getConnectionManager().getEventInfoList( this, onFailedGetEvent, Constants.Network.RETRY_DEFAULT);
+		// The event list and the notices are requested on every enter.
+		GetEventInfoListRequest.send( new GetEventInfoListListener( this ) );
+		GetInformationListRequest.send( new GetInformationListListener( this ) );
 	}
 
 	public override void onLeave(CompleteEventHandler handler)
 	{
-		GridViewUtil.deleteAllListObject();
 		base.onLeave(handler);
 		
 		ApplicationAdstirUtil.showEnd();
@@ -77,7 +77,7 @@ public class UI_Home : MenuContents,
 	
     public void onGetEventInfoListFailed()
 	{
-		getConnectionManager().retry();
+		GetEventInfoListRequest.send( new GetEventInfoListListener( this ) );
 	}
 	
 	private void createEventInfoList( List<EventInfo> list )
@@ -101,7 +101,7 @@ public class UI_Home : MenuContents,
 		
 
 		//改行を排除した文字列を渡す
-		string subText = StringUtil.subStringComma(TimeUtil.getSlashDataText(list.First().CreatedAt) + "" + list.First().Message);
+		string subText = StringUtil.subStringComma(TimeUtil.getSlashDataText(list.First().StartDate) + "" + list.First().Description);
 		// Only the first notice is shown, as its date text joined to its message and cut by
 		// subStringComma.
 		TextUtil.setLabelText( informationLabel,StringUtil.getEscapeNText( subText ) );
@@ -109,23 +109,21 @@ public class UI_Home : MenuContents,
 	
     public void onGetInformationListFailed()
 	{
-		getConnectionManager().retry();
+		GetInformationListRequest.send( new GetInformationListListener( this ) );
 	}
 	
 	public void onClick_GiftBox()
 	{
-		MenuContents node = MenuBase.openMenu( Constants.ResourcePath.UI_CONTENTS_PREFAB_GIFT_BOX, GameObject.Find(Constants.ResourcePath.CONTENTS_ROOT_GROUND2) ) as MenuContents;
-		onLeave(delegate(){});
+		MenuController.Instance.select( MenuController.Menu_GiftBox );
 	}
 	
 	// 条件によって次の画面を表示するのでボタンごとに用意している。コピペだらけ・・。
 	public void onClick_InformationList()
 	{
 		// お知らせ一覧
-		MenuContents node = MenuBase.openMenu( Constants.ResourcePath.UI_CONTENTS_PREFAB_INFORMATION_LIST, this.gameObject ) as MenuContents;
-		UI_HomeInformationList frInformationList = node as UI_HomeInformationList;
+		UI_InformationList frInformationList = MenuController.Instance.getMenu<UI_InformationList>( MenuController.Menu_InformationList );
 		frInformationList.InformationList = this.InformationList;
-		onLeave(delegate(){});
+		MenuController.Instance.select( MenuController.Menu_InformationList );
 	}
 	
 	public void onClick_EventBanner()
@@ -139,42 +137,31 @@ public class UI_Home : MenuContents,
 	/// </summary>
 	public void onClick_EventBannerItem(EventInfo eventInfo)
 	{
+		gv.Instance.EventInfoData = eventInfo;
 		//アクティブイベント詳細へ
-		if(eventInfo.IsActive)
+		if(eventInfo.StartDate <= System.DateTime.Now)
 		{
-			switch (eventInfo.EventType)
+			switch (eventInfo.EventMenuType)
 			{
-			 case GameEnum.EventType.Boss:
-				gameObject.transform.parent.gameObject
-					.GetComponent<MenuGround>()
-					.enter(ContentsType.Home_BossEventDetail, new TransitionData(TransitionKey.EVENT_INFO, eventInfo));
-				transitionMenu(ContentsType.Home_BossEventDetail, Transition.GoBack);
+			 case GameEnum.EventMenuType.Boss:
+				MenuController.Instance.select(MenuController.Menu_Home_BossEventDetail);
 				break;
 			default:
-				gameObject.transform.parent.gameObject
-					.GetComponent<MenuGround>()
-					.enter(ContentsType.Home_EventDetail, new TransitionData(TransitionKey.EVENT_INFO, eventInfo));
-				transitionMenu(ContentsType.Home_EventDetail, Transition.GoBack);
+				MenuController.Instance.select(MenuController.Menu_EventDetail);
 				break;
 			}
 		}
 		//近イベント詳細へ＋URLの取得
 		else
 		{
-			switch (eventInfo.EventType)
+			switch (eventInfo.EventMenuType)
 			{
-			case GameEnum.EventType.Boss:
-				gameObject.transform.parent.gameObject
-					.GetComponent<MenuGround>()
-					.enter(ContentsType.Home_BossEventDetail, new TransitionData(TransitionKey.EVENT_INFO, eventInfo));
-				transitionMenu(ContentsType.Home_BossEventDetail, Transition.GoBack);
+			case GameEnum.EventMenuType.Boss:
+				MenuController.Instance.select(MenuController.Menu_Home_BossEventDetail);
 				break;
 				
 			default:
-				gameObject.transform.parent.gameObject
-					.GetComponent<MenuGround>()
-					.enter(ContentsType.Home_EventDetail, new TransitionData(TransitionKey.EVENT_INFO, eventInfo));
-				transitionMenu(ContentsType.Home_EventDetail, Transition.GoBack);
+				MenuController.Instance.select(MenuController.Menu_EventDetail);
 				break;
 			}
 		}
@@ -183,8 +170,7 @@ public class UI_Home : MenuContents,
 	public void onGetShopItem(ShopItem result, string receipt, string purchaseInfo, string signature)
 	{
 		// Uses the bridgeTransId stored when the bridge transaction started.
-		getShopManager().startPurchase(result, bridgeTransId, receipt, purchaseInfo,
-			signature);
+		Purchase.Instance.purchase(result.ProductKey, bridgeTransId);
 	}
 
 	public void onPurchaseFailed()
@@ -221,12 +207,11 @@ public class UI_Home : MenuContents,
 	}
 
 	/// <summary>
-	/// A successful product check and an empty inventory query both continue through
-	/// onCreateSuccessBridge.
+	/// A successful product check and an empty inventory query both free the screen again.
 	/// </summary>
 	public void onCheckProductListSuccess()
 	{
-		onCreateSuccessBridge();
+		GlobalFilter.Instance.hide();
 	}
 
 	public void onCheckProductListFailed(string error)
@@ -238,36 +223,34 @@ public class UI_Home : MenuContents,
 	}
 
 	/// <summary>
-	/// An existing purchase goes to onCheckPurchase instead.
+	/// An existing purchase is finished with the server instead.
 	/// </summary>
 	public void queryInventorySucceeded(string purchaseInfo, string signature)
 	{
-		onCheckPurchase(purchaseInfo, signature);
+		FinishBridgeTransactionRequest.send(new FinishBridgeTransactionListener(this), bridgeTransId, "", "", purchaseInfo, signature);
 	}
 
 	public void queryInventorySucceededNothing()
 	{
-		onCreateSuccessBridge();
+		GlobalFilter.Instance.hide();
 	}
+
 
 	public void onStartBridgeTransaction(StartBridgeTransactionResponse response, ShopItem shopItem, string receipt, string purchaseInfo, string signature)
 	{
-		// Marks the transaction in progress on this screen and in the shop manager. The failure
-		// path removes both marks.
-		setTransactionProgress( this.gameObject );
-		getShopManager().setTransactionProgress( this.gameObject );
+		// Blocks the screen while the transaction is in progress. The failure path removes it.
+		GlobalFilter.Instance.show();
 		
-		getConnectionManager().getDeveloperPayload(response.BridgeTransId, this, onNetworkError, Constants.Network.RETRY_DEFAULT);
+		GetDeveloperPayloadRequest.send(new GetDeveloperPayloadListener(this), shopItem.ProductKey);
 		bridgeTransId = response.BridgeTransId;
 	}
 
     public void onStartBridgeTransactionFailed(int errorCode)
     {
-		removeTransactionProgress( this.gameObject );
-		getShopManager().removeTransactionProgress( this.gameObject );
+		GlobalFilter.Instance.hide();
 
-        // ALREADY_BILLED opens a shop message. Other codes retry with the START_BRIDGE parameters.
-        if (errorCode == StartBridgeTransactionID.ALREADY_BILLED)
+        // Already granted opens a shop message. Other codes go to the common error.
+        if (errorCode == ErrorCode.Error_Already_Granted)
         {
 			string body = MessageResource.getText(MessageResource.UiCommon.BILLING_ALREADY);
 			
@@ -275,13 +258,13 @@ public class UI_Home : MenuContents,
         }
         else
         {
-			getConnectionManager().retry( Constants.RetryParam.START_BRIDGE, this, onStartBridgeTransaction, "onStartBridgeTransactionFailed");
+			CommonErrorHelper.execute(errorCode, onCreateFailedBridge);
         }
     }
 
     public void onFinishBridgeTransaction(FinishBridgeTransactionResponse response)
     {
-		getShopManager().finishPurchase();
+		Purchase.Instance.complete();
 		
 		// Cleared only after finishPurchase has run.
 		bridgeTransId = null;
@@ -289,31 +272,27 @@ public class UI_Home : MenuContents,
 
     public void onFinishBridgeTransactionFailed(int errorCode)
     {
-        // ASSET_ALREADY_TRANSFERRED removes the progress marks from the parent object, not this
-        // one. Other codes retry with FINISH_BRIDGE.
-        if (errorCode == FinishBridgeTransactionID.ASSET_ALREADY_TRANSFERRED)
+        // Already granted removes the screen block. Other codes go to the common error.
+        if (errorCode == ErrorCode.Error_Already_Granted)
         {
-			removeTransactionProgress( this.gameObject.transform.parent.gameObject );
-			getShopManager().removeTransactionProgress( this.gameObject.transform.parent.gameObject );
+			GlobalFilter.Instance.hide();
 			
 			MessageBox.create(MessageResource.getText(MessageResource.UiCommon.BILLING_PURCHASE), MessageResource.getText(MessageResource.UiCommon.BILLING_FAILURE));
         }
         else
         {
-			getConnectionManager().retry( Constants.RetryParam.FINISH_BRIDGE, this, onFinishBridgeTransaction, "onFinishBridgeTransactionFailed");
+			CommonErrorHelper.execute(errorCode, onNetworkError);
         }
     }
 
     public void onGetDeveloperPayload(GetDeveloperPayloadResponse response )
     {
-			getConnectionManager().startBridgeTransaction(getShopManager().StoreName,getShopManager().ItemId, this, onCreateFailedBridge, 
-			response.Value, Constants.Network.RETRY_DEFAULT);
+			Purchase.Instance.purchase(response.ProductId, response.DeveloperPayload);
     }
 
     public void onGetDeveloperPayloadFailed(int errorCode)
     {
-		// A payload failure retries with the START_BRIDGE parameters and the start callbacks.
-		getConnectionManager().retry( Constants.RetryParam.START_BRIDGE, this, onStartBridgeTransaction, "onStartBridgeTransactionFailed");
+		CommonErrorHelper.execute(errorCode, onCreateFailedBridge);
     }
 
 	private static void onFailedGetEvent(CommonErrorHelper.Type type)
@@ -337,9 +316,9 @@ public class UI_Home : MenuContents,
 	private void closeWindow(MessageBox.Selected selected)
 	{
 		// Re-entering Home reloads the event list through onEnter.
-		getSoundManager().playWarnindSe();
+		cSe.PlayOneShot(eSeId.CANCEL);
 		
-		GroundManager.changeMenuAndRunEnter( ContentsType.Home );
+		MenuController.Instance.select( MenuController.Menu_Home, false );
 	}
 
 	private static void onFailedToGetEvent(CommonErrorHelper.Type type)

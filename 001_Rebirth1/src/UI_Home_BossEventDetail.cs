@@ -2,6 +2,7 @@ using UnityEngine;
 
 using Rebirth1.Network;
 using Rebirth1.Model;
+using Rebirth1.Sys;
 
 public class UI_Home_BossEventDetail : MenuContents 
 {
@@ -24,19 +25,19 @@ public class UI_Home_BossEventDetail : MenuContents
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
-		// Reads the EventInfo passed under EVENT_INFO by the Home banner tap.
-		setData((EventInfo)reuseTransitionData(TransitionKey.EVENT_INFO));
+		// Reads the EventInfo that the Home banner tap left in gv.
+		setData(gv.Instance.EventInfoData);
 		
-		// Defaults: reward shown, mission hidden. Only a Boss event with a current user event
+		// Defaults: reward shown, mission hidden. Only a Boss event with a reward still to earn
 		// changes them.
 		RewardButton.SetActive( true );
 		MissionButton.SetActive( false );
 		
 		//ボスイベント　＋　ミッション中
-		if ((EventInfoData.EventType == GameEnum.EventType.Boss) && (EventInfoData.CurrentUserEvent != null))
+		if ((EventInfoData.EventMenuType == GameEnum.EventMenuType.Boss) && (EventInfoData.EndDate > System.DateTime.Now))
 		{
-			// A cleared mission shows the reward button. Otherwise the mission button replaces it.
-			if(EventInfoData.CurrentUserEvent.MissionClearedAt != null)
+			// A received reward shows the reward button. Otherwise the mission button replaces it.
+			if(EventInfoData.IsReward)
 			{
 				//クリア済み
 				RewardButton.SetActive( true );
@@ -54,34 +55,21 @@ public class UI_Home_BossEventDetail : MenuContents
 	private void setData(EventInfo eventInfo)
 	{
 		this.EventInfoData = eventInfo;
-		banner.spriteName = AtlasUtil.getEventSpriteName ( eventInfo.SpriteIndex() );
-		TextUtil.setLabelText( detail, StringUtil.getEscapeNText(eventInfo.Description) );
-
-		GameObject prefab = Resources.Load<GameObject>( Constants.ResourcePath.UI_EVENT_DETAIL_ITEM_PREFAB );
-
-		// One detail row per mission, in list order.
-		foreach (EventScoreMission mission in eventInfo.Missions)
-		{
-			EventDetailItem.create(gameObject, eventItemParent, mission);
-		}
-
+		banner.spriteName = eventInfo.AssetName;
+		TextUtil.setLabelText( detail, StringUtil.getEscapeNText(RebirthUtil.getLocalizedMessage(eventInfo.Description.ToString())) );
 	}
 
 	#region callback
 
 	public void onClick_Back()
 	{
-		getSoundManager().playDcisionSe();
-		GroundManager.onClickBackButton();
+		cSe.PlayOneShot(eSeId.DECIDE);
+		MenuController.Instance.back();
 	}
 	
 	public void onClick_RewardConfirm()
 	{
-		
-		gameObject.transform.parent.gameObject
-			.GetComponent<MenuGround>()
-			.enter(ContentsType.Home_EventRewardcheck, new TransitionData(TransitionKey.EVENT_INFO, EventInfoData));
-		transitionMenu(ContentsType.Home_EventRewardcheck, Transition.GoBack);
+		MenuController.Instance.select(MenuController.Menu_EventDetailReward);
 	}
 	
 	/// <summary>
@@ -89,11 +77,9 @@ public class UI_Home_BossEventDetail : MenuContents
 	/// </summary>
 	public void onClick_Mission()
 	{
-		gameObject.transform.parent.gameObject
-			.GetComponent<MenuGround>()
-			.enter(ContentsType.Home_EventRewardcheck, new TransitionData(TransitionKey.EVENT_INFO, EventInfoData));
-		transitionMenu(ContentsType.Home_EventRewardcheck, Transition.GoBack);
+		MenuController.Instance.select(MenuController.Menu_EventDetailReward);
 	}
+
 	#endregion
 
 }

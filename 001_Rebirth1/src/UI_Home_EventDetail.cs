@@ -2,6 +2,7 @@ using UnityEngine;
 
 using Rebirth1.Network;
 using Rebirth1.Model;
+using Rebirth1.Sys;
 
 public class UI_Home_EventDetail : MenuContents 
 {
@@ -23,11 +24,11 @@ public class UI_Home_EventDetail : MenuContents
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
-		// Reads the EventInfo passed under EVENT_INFO by the Home banner tap.
-		setData((EventInfo)reuseTransitionData( TransitionKey.EVENT_INFO ));
+		// Reads the EventInfo the Home banner tap left in gv.
+		setData(gv.Instance.EventInfoData);
 		
-		// A flag of 0 hides the web detail button. Any other value leaves the prefab's state.
-		if(EventInfoData.VisibleRankingFlag == 0)
+		// An event without ranking hides the web detail button. Otherwise the prefab's state stays.
+		if(!EventInfoData.IsRanking)
 		{
 			WebDetailButton.SetActive(false);
 		}
@@ -36,24 +37,21 @@ public class UI_Home_EventDetail : MenuContents
 	private void setData(EventInfo eventInfo)
 	{
 		this.EventInfoData = eventInfo;
-		banner.spriteName = AtlasUtil.getEventSpriteName( eventInfo.SpriteIndex() );
-		TextUtil.setLabelText( detail, StringUtil.getEscapeNText(eventInfo.Description) );
+		banner.spriteName = eventInfo.AssetName;
+		TextUtil.setLabelText( detail, StringUtil.getEscapeNText(RebirthUtil.getLocalizedMessage(eventInfo.Description.ToString())) );
 	}
 
 	#region callback
 
 	public void onClick_Back()
 	{
-		getSoundManager().playDcisionSe();
-		GroundManager.onClickBackButton();
+		cSe.PlayOneShot(eSeId.DECIDE);
+		MenuController.Instance.back();
 	}
 	
 	public void onClick_RewardConfirm()
 	{
-		gameObject.transform.parent.gameObject
-			.GetComponent<MenuGround>()
-			.enter(ContentsType.Home_EventRewardcheck, new TransitionData(TransitionKey.EVENT_INFO, EventInfoData));
-		transitionMenu(ContentsType.Home_EventRewardcheck, Transition.GoBack);
+		MenuController.Instance.select(MenuController.Menu_EventDetailReward);
 	}
 	
 	/// <summary>
@@ -61,29 +59,24 @@ public class UI_Home_EventDetail : MenuContents
 	/// </summary>
 	public void onClick_Mission()
 	{
-		gameObject.transform.parent.gameObject
-			.GetComponent<MenuGround>()
-			.enter(ContentsType.Home_EventRewardcheck, new TransitionData(TransitionKey.EVENT_INFO, EventInfoData));
-		transitionMenu(ContentsType.Home_EventRewardcheck, Transition.GoBack);
+		MenuController.Instance.select(MenuController.Menu_EventDetailReward);
 	}
 	
 	public void onClick_Ranking()
 	{
-		gameObject.transform.parent.gameObject
-			.GetComponent<MenuGround>()
-			.enter(ContentsType.Home_EventRanking, new TransitionData(TransitionKey.EVENT_INFO, EventInfoData));
-		transitionMenu(ContentsType.Home_EventRanking, Transition.GoBack);
+		MenuController.Instance.select(MenuController.Menu_EventDetailRanking);
 	}
 	
 	public void onClick_WebDetailPage()
 	{
 		// Opens the browser only for a non-empty URL.
-		if(!EventInfoData.WebdetailPageUrl.isNullOrEmpty())
+		if(!string.IsNullOrEmpty(EventInfoData.Url))
 		{
 			//ウェブブラウザを立ち上げる
-			Application.OpenURL(EventInfoData.WebdetailPageUrl);
-			LogUtil.Log("url", EventInfoData.WebdetailPageUrl);
+			Application.OpenURL(EventInfoData.Url);
+			Debug.Log("url " + EventInfoData.Url);
 		}
+
 	}
 
 	#endregion

@@ -2,6 +2,7 @@ using UnityEngine;
 
 using Rebirth1.Network;
 using Rebirth1.Model;
+using Rebirth1.Sys;
 
 public class UI_Home_EventDetailRanking : MenuContents 
 {
@@ -10,8 +11,8 @@ public class UI_Home_EventDetailRanking : MenuContents
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
-		// Reads the EventInfo passed under EVENT_INFO by the detail screen's ranking button.
-		setData((EventInfo)reuseTransitionData( TransitionKey.EVENT_INFO ));
+		// Reads the EventInfo that the Home banner tap left in gv.
+		setData(gv.Instance.EventInfoData);
     }
 
 	private void setData(EventInfo eventInfo)
@@ -22,8 +23,9 @@ public class UI_Home_EventDetailRanking : MenuContents
 
 	public void onClick_Back()
 	{
-		getSoundManager().playDcisionSe();
-		GroundManager.onClickBackButton();
+		cSe.PlayOneShot(eSeId.DECIDE);
+		MenuController.Instance.back();
+
 	}
 	
 	#endregion

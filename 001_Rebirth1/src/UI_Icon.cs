@@ -17,29 +17,30 @@ public class UI_Icon : MonoBehaviour {
 	
 	public void setData(Weapon weapon)
 	{
-		setData(weapon as IAssetBundleIcon, weapon.rarity, weapon.isNew, weapon.isEquipped, weapon.isProtected);
+		setData(weapon as IAssetBundleIcon, weapon.Rarity, weapon.IsNew, weapon.Id == gv.Instance.My.EquipWeaponId, weapon.Protected);
 	}
 
 	public void setData(Bike bike)
 	{
-		// Bike and costume pass their child model as the icon source, while rarity and the badge
-		// flags come from the parent.
-		setData(bike.childBike as IAssetBundleIcon, bike.rarity, bike.isNew, bike.isEquipped, bike.isProtected);
+		setData(bike as IAssetBundleIcon, bike.Rarity, bike.IsNew, bike.Equipped, bike.Protected);
 	}
 
+	/// <summary>
+	/// A costume has no rarity or badges, so it shows on the lowest base.
+	/// </summary>
 	public void setData(Costume costume)
 	{
-		setData(costume.childCostume as IAssetBundleIcon, costume.rarity, costume.isNew, costume.isEquipped, costume.isProtected);
+		setData(costume as IAssetBundleIcon, GameEnum.Rarity.Bronze, false, costume.Id == gv.Instance.My.EquipCostumeId);
 	}
 
 	public void setData(Materia materia)
 	{
-		setData(materia as IAssetBundleIcon, materia.rarity, materia.isNew, materia.isEquipped, materia.isProtected);
+		setData(materia as IAssetBundleIcon, materia.Rarity, materia.IsNew, materia.IsEquipped, materia.Protected);
 	}
 	
 	public void setData(Rebirth1.Model.Material material)
 	{
-		setData(material as IAssetBundleIcon, material.rarity);
+		setData(material as IAssetBundleIcon, material.Rarity);
 	}
 	
 	/// <summary>
@@ -49,7 +50,7 @@ public class UI_Icon : MonoBehaviour {
 	public void setData(IAssetBundleIcon iconModel, GameEnum.Rarity rarity, bool isNew = false, bool isEquipped = false, bool isProtected = false)
 	{
 
-		var target = GameObjectUtil.Instantiate(icon);
+		var target = (GameObject)Object.Instantiate(icon);
 		target.SetActive(true);
 		target.transform.parent = gameObject.transform;
 		target.transform.localPosition = Vector3.zero;
@@ -59,13 +60,6 @@ public class UI_Icon : MonoBehaviour {
 		// DontRequireReceiver lets icon prefabs without a setData method pass without an error.
 		target.SendMessage("setData", iconModel , SendMessageOptions.DontRequireReceiver);
 
-		var uisprite = target.GetComponent<UISprite> ();
-		if(uisprite != null)
-		{
-			var getWHS = WRConvert.convertWRToWHS((int)uisprite.width, (int)uisprite.height);
-			uisprite.width = getWHS.width;
-			uisprite.height = getWHS.height;
-		}
 
         // The badge objects are optional, and unassigned ones are skipped.
         if (newIcon != null)
@@ -80,7 +74,7 @@ public class UI_Icon : MonoBehaviour {
 		// normal, rare, super rare 아이템별 밑바닥 아이콘
 		if (rarityIcon != null && rarityIcon.Length > (int)rarity)
 		{
-			var rarityIconObject = GameObjectUtil.Instantiate(rarityIcon[(int)rarity]);
+			var rarityIconObject = (GameObject)Object.Instantiate(rarityIcon[(int)rarity]);
 			rarityIconObject.SetActive(true);
 			rarityIconObject.transform.parent = gameObject.transform;
 			rarityIconObject.transform.localPosition = Vector3.zero;

@@ -30,52 +30,43 @@ public class UI_IdSearch : MenuContents, RequestFriendListener.IEventListener, S
         // An empty code sends no search request.
         if(friendCode.Equals(""))return;
 
-		APIParameter apiParameter = new APIParameter();
-		apiParameter.FriendCode = friendCode;
-		SearchUserListener.instance.Add(apiParameter.GenerateJSONString(), this);
+		SearchUserRequest.send(new SearchUserListener(this), GameEnum.SearchUserType.FriendCode, friendCode);
 	}
 
 	public void onClick_Back()
 	{
-		GameObject.Destroy(this.gameObject);
+		MenuController.Instance.back();
 	}
 
-    public void onClick_FriendRequest(gv.OtherUser user)
+    public void onClick_FriendRequest(Rebirth1.Model.OtherUser user)
     {
-        var alertWindow = MessageBox.create();
-        // The confirmation text includes the target user's limit value.
-        alertWindow.setMessage(uiText.FriendRequestConfirm() + "\n" +  uiText.FriendRequestExplanation(user.limit));
+        // The confirmation text includes the player's friend limit.
+        string message = RebirthUtil.getLocalizedMessage("FriendRequestConfirm") + "\n" + StringUtil.getMessageText(RebirthUtil.getLocalizedMessage("FriendRequestExplanation"), gv.Instance.My.LimitedFriendCount);
         
-        alertWindow.addOkButton(uiText.Ok(),
+        MessageBox.Instance.yesNo(user.Name, message, MessageBox.Default_Ok_Text, MessageBox.Default_Cancel_Text,
             delegate (MessageBox.Selected result)
             {
-                APIParameter apiParameter = new APIParameter();
-                apiParameter.FriendUserId = user.UserId;
+                MessageBox.Instance.close();
                 // The request is sent only on OK, and Cancel does nothing.
-                RequestFriendListener.instance.Add(apiParameter.GenerateJSONString(), this);
+                if (result == MessageBox.Selected.Yes)
+                {
+                    RequestFriendRequest.send(new RequestFriendListener(this), user.UserId);
+                }
             });
-
-        alertWindow.addCancelButton(uiText.Cancel(),
-            delegate (MessageBox.Selected result)
-            {
-            });
-        alertWindow.open();
 
     }
 
+    /// <summary>
+    /// Offers the request to the user found.
+    /// </summary>
     public void onSearchUser(SearchUserResponse result)
 	{
-		var window = Builder.instantiate("FriendsSearchResult");
-		// If the result window cannot be built, the search result is dropped.
-		if (window == null)
-			return;
-		var win = window.GetComponent<UI_FriendsSearchResult>();
-		win.displayFriendRequest(result.user);
+		onClick_FriendRequest(gv.Instance.OtherUserList[0]);
 	}
 
 	public void onSearchUserFailed(int errorCode)
 	{
-		CommonErrorHelper.Receive(errorCode, onSearchUserError, true);	
+		CommonErrorHelper.execute(errorCode, onSearchUserError);	
 	}
 
 	private static void onSearchUserError(CommonErrorHelper.Type type)
@@ -90,27 +81,13 @@ public class UI_IdSearch : MenuContents, RequestFriendListener.IEventListener, S
     public void onRequestFriend(RequestFriendResponse response)
     {
         // 登録
-
-        var request = response.list.requests;
-        var friend = response.list.friends;
-        // Success is judged by whether the returned list has any met, sent or friend entries. An
-        // all-empty list shows the failure message.
-        if(request.mets.Count > 0|| request.sends.Count > 0 || friend.Count > 0)
-        {
-            MessageBox.create().setMessage(uiText.FriendRequestSuccess()).addOkButton(uiText.Ok(), delegate { onClick_PageChange(MainMenu.menu_category.FriendsList); }).open();
-        }
-        else
-        {
-            MessageBox.create().setMessage(uiText.FriendRequestFailed()).open();
-        }
-
-        // This screen is destroyed on either outcome, without waiting for the message box.
-        GameObject.Destroy(gameObject);
+        // OK on the success message goes on to the friend list.
+        MessageBox.create("", RebirthUtil.getLocalizedMessage("FriendRequestSuccess"), delegate { MenuController.Instance.select(MenuController.Menu_Friend_FriendList); });
     }
 
     public void onRequestFriendFailed(int errorCode)
     {
-        CommonErrorHelper.Receive(errorCode, onRequestFriendError);
+        CommonErrorHelper.execute(errorCode, onRequestFriendError);
     }
 
     private static void onRequestFriendError(CommonErrorHelper.Type type)
@@ -120,7 +97,7 @@ public class UI_IdSearch : MenuContents, RequestFriendListener.IEventListener, S
             // Only these two error types show a message here.
             case CommonErrorHelper.Type.IllegalAccess:
             case CommonErrorHelper.Type.NotEnoughFriendInviteLimit:
-                MessageBox.create().setMessage(uiText.FriendRequestFailed()).open();
+                MessageBox.create(RebirthUtil.getLocalizedMessage("FriendRequestFailed"));
                 break;
         }
     }

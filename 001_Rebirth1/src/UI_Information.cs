@@ -11,4 +11,12 @@ public class UI_Information : MyMonoBehaviour {
     /// </summary>
     [SerializeField] internal float objectHeight;
 
+    public void setData(Information information)
+    {
+        TextUtil.setLabelText(labelTitle, information.Title);
+        TextUtil.setLabelText(labelDescription, StringUtil.getEscapeNText(information.Description));
+        TextUtil.setLabelText(labelStartDate, TimeUtil.getSlashDataText(information.StartDate));
+    }
+
+
 }

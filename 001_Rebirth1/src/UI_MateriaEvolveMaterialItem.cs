@@ -1,6 +1,5 @@
 using UnityEngine;
 using Rebirth1.Model;
-using Rebirth1.Utility;
 using Tween = DG.Tweening.Tween;
 using DG.Tweening;
 

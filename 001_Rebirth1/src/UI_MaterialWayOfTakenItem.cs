@@ -1,5 +1,4 @@
 using Rebirth1.Model;
-using Rebirth1.Utility;
 using UnityEngine;
 using Tween = DG.Tweening.Tween;
 using Ease = DG.Tweening.Ease;

@@ -3,7 +3,6 @@ using Rebirth1.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 
 /// <summary>

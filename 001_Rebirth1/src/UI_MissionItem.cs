@@ -1,7 +1,6 @@
 using UnityEngine;
 using Rebirth1.Model;
 using Holoville.HOTween;
-using Rebirth1.Utility;
 
 /// <summary>
 /// One mission row with name, time limit, clear and new marks, clear rank, gasoline and the mission

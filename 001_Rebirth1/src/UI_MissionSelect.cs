@@ -6,8 +6,6 @@ using UnityEngine;
 using LitJson;
 using Rebirth1.Network;
 using Rebirth1.Model;
-using Dialog;
-using Rebirth1.Utility;
 using System.Linq;
 using Tween = DG.Tweening.Tween;
 using Ease = DG.Tweening.Ease;

@@ -2,8 +2,6 @@ using Rebirth1;
 using UnityEngine;
 using LitJson;
 using Rebirth1.Network;
-using Dialog;
-using Rebirth1.Utility;
 using Rebirth1.Model;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using Rebirth1.Model;
 using Rebirth1.Network;
-using Rebirth1.Utility;
 using UnityEngine;
 
 /// <summary>

@@ -1,7 +1,5 @@
-using Dialog;
 using Rebirth1.Model;
 using Rebirth1.Network;
-using Rebirth1.Utility;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

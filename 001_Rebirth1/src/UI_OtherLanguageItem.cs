@@ -2,7 +2,6 @@ using UnityEngine;
 using Rebirth1.Model;
 using Rebirth1.Network;
 using CreamyNetwork;
-using Rebirth1.Utility;
 
 /// <summary>
 /// Row of the language select list showing one language name.

@@ -1,6 +1,5 @@
 using Rebirth1.Network;
 using UnityEngine;
-using Rebirth1.Utility;
 
 /// <summary>
 /// Others screen. It sets up link and Play Games buttons and opens help, credits, settings, policy

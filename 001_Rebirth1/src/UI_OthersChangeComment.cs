@@ -1,10 +1,8 @@
 using System;
-using Dialog;
 using Rebirth1.Model;
 using UnityEngine;
 using LitJson;
 using Rebirth1.Network;
-using Rebirth1.Utility;
 
 /// <summary>
 /// Profile comment edit screen.

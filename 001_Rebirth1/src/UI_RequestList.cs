@@ -1,5 +1,6 @@
 using UnityEngine;
 using Rebirth1.Network;
+using Rebirth1.Model;
 using System.Collections.Generic;
 
 /// <summary>

@@ -1,5 +1,7 @@
 using UnityEngine;
 using System;
+using System.Collections.Generic;
+using Rebirth1.Model;
 
 public class UI_ScrollBanner : MyMonoBehaviour
 {
@@ -107,7 +109,22 @@ public class UI_ScrollBanner : MyMonoBehaviour
 	}
 
 	//--------------------------------------------------------
+	/// <summary>
+	/// One banner page per event; a tap on a banner goes to the screen that holds this banner.
+	/// </summary>
+	public void setData(List<EventInfo> list)
+	{
+		GameObject target = GetComponentInParent<MenuContents>().gameObject;
+		foreach (EventInfo eventInfo in list)
+		{
+			UI_EventBannerItem.create(target, bannerPagesGrid.gameObject, eventInfo);
+		}
+		setInitPageNum(list.Count);
+	}
+
+	//--------------------------------------------------------
 	public void setInitPageNum(int pageNum)
+
 	{
 	}
 

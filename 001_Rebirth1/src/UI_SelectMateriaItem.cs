@@ -39,7 +39,7 @@ public class UI_SelectMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
     public Materia MateriaData { set {
             materiaData = value;
             SetMateriaData(value);
-        }
+        } get { return materiaData; }
     }
 	#endregion
 

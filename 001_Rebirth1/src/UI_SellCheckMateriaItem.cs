@@ -30,7 +30,7 @@ public class UI_SellCheckMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
 	public Materia MateriaData{ set {
             materiaData = value;
             SetMateriaData(value);
-        }
+        } get { return materiaData; }
     }
 	#endregion
 

@@ -42,7 +42,7 @@ public class UI_SellMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
 	public Materia MateriaData{ set {
 			materiaData = value;
 			SetMateriaData (value);
-		}
+		} get { return materiaData; }
 	}
 
 	private GameObject Target { set {

@@ -23,15 +23,15 @@ public partial class UI_Shop : MenuContents
 			usedGemCount = value;
 
 			// Reads the user on every assignment, so the check uses the current gem count.
-			UserData user = SaveData.Instance.getModel().getUser();
+			long gems = gv.Instance.My.Crystal;
 
 			//課金で足りないのか、くじ引きで足りないのかで分岐させる
-			if (user.gems + usedGemCount >= 0)
+			if (gems + usedGemCount >= 0)
 			{
 				// Switches only when gems are negative, the count is non-zero and the sum is at
 				// least zero. Example: gems -5 and count 10 give a sum of 5, so the type switches.
 				// Gems 3 or count 0 leave it unchanged.
-				if (user.gems < 0 && usedGemCount != 0)
+				if (gems < 0 && usedGemCount != 0)
 				{
 					if (shopType == GameEnum.Shop.GACHA_JEWEL)
 					{
@@ -63,7 +63,7 @@ public partial class UI_Shop : MenuContents
 	{
 		// Each button opens a new message box and sends the answer to
 		// onCompleteHandler_MessageBox. The box's ShopType identifies the purchase.
-		var messageBox = MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
+		var messageBox = ShopMessageBox.Instance;
 		messageBox.Purpose =
 				PrideTix.GStringUtil.getText ("MessageBox", "message_shop_buyJem_0");
         // Buying gems costs no gems, so the cost is zero.
@@ -75,7 +75,7 @@ public partial class UI_Shop : MenuContents
 	//マップ画面のガソリン使用～の奴を減らしてUI_MapSceneSceneのメンバ変数のガソリンとくらすとを書き換えないといけない。staticは使わず、こういう形式で良し
 	public void onClick_RecoveryGasoline()
 	{
-		var messageBox = MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
+		var messageBox = ShopMessageBox.Instance;
 		messageBox.Purpose =
 			PrideTix.GStringUtil.getText ("MessageBox", "message_shop_recoverGasoline_0");
 		// The cost comes from GameEnum.balance, so price changes belong there, not here.
@@ -87,7 +87,7 @@ public partial class UI_Shop : MenuContents
 	//武器拡張
 	public void onClick_ExtendWeapon()
 	{
-		var messageBox = MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
+		var messageBox = ShopMessageBox.Instance;
 		// The four expansion buttons share one message text and differ only in cost and ShopType.
 		messageBox.Purpose =
 			PrideTix.GStringUtil.getText ("MessageBox", "message_shop_expansion_0");
@@ -100,7 +100,7 @@ public partial class UI_Shop : MenuContents
 	//強化外拡張
 	public void onClick_ExtendMateria()
 	{
-		var messageBox = MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
+		var messageBox = ShopMessageBox.Instance;
 		messageBox.Purpose =
 			PrideTix.GStringUtil.getText ("MessageBox", "message_shop_expansion_0");
 		messageBox.Cost = GameEnum.balance.Cost_EXPAND_MATERIA;
@@ -112,7 +112,7 @@ public partial class UI_Shop : MenuContents
 	//バイク拡張
 	public void onClick_ExtendBike()
 	{
-		var messageBox = MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
+		var messageBox = ShopMessageBox.Instance;
 		messageBox.Purpose =
 			PrideTix.GStringUtil.getText ("MessageBox", "message_shop_expansion_0");
 		messageBox.Cost = GameEnum.balance.Cost_EXPAND_BIKE;
@@ -124,7 +124,7 @@ public partial class UI_Shop : MenuContents
 	//フレンド拡張
 	public void onClick_ExtendFriend()
 	{
-		var messageBox = MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
+		var messageBox = ShopMessageBox.Instance;
 		messageBox.Purpose =
 			PrideTix.GStringUtil.getText ("MessageBox", "message_shop_expansion_0");
 		messageBox.Cost = GameEnum.balance.Cost_EXPAND_FRIEND;

@@ -2,8 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using Rebirth1.Network;
 using Rebirth1.Model;
-using Rebirth1.Global;
-using Rebirth1.Publish;
 using Rebirth1.Duel;
 
 /// <summary>

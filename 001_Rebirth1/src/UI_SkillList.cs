@@ -2,7 +2,6 @@ using UnityEngine;
 using Rebirth1.Model;
 using Rebirth1.Network;
 using System.Collections.Generic;
-using Rebirth1.Global;
 
 /// <summary>
 /// スキル一覧

@@ -49,9 +49,7 @@ public class UI_StrengthenBikeItem : MyMonoBehaviour, BikeGrid.IBike
 	private Bike bikeData;
 	public Bike BikeData
     {
-        private set
-        {
-        }
+        private set { bikeData = value; } get { return bikeData; }
     }
 	
 	// ********************************************************

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Rebirth1.Global;
 
 /// <summary>
 /// Sort and favourite-only filter window for the bike list. The materia and weapon screens have

@@ -86,14 +86,11 @@ public class UI_StrengthenMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
 	
 	private Materia materiaData;                    // データ
 	/// <summary>
-	/// Public but write-only, so other code can set the data but cannot read it back through this
-	/// property.
+	/// The materia of this cell; the grid reads it back to sort and filter.
 	/// </summary>
 	public Materia MateriaData
 	{
-        set
-        {
-        }
+        set { materiaData = value; } get { return materiaData; }
     }
 
     /// <summary>

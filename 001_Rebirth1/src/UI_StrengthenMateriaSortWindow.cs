@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Rebirth1.Global;
 
 /// <summary>
 /// マテリア強化の並び替えウィンドウ

@@ -52,9 +52,7 @@ public class UI_StrengthenWeaponItem : MyMonoBehaviour, StrengthenWeaponGrid.IWe
 	private Weapon weaponData;	                    // データ
 	public Weapon WeaponData
 	{
-		private set
-        {
-        }
+		private set { weaponData = value; } get { return weaponData; }
     }
 	
 	// ********************************************************

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Rebirth1.Global;
 
 public class UI_StrengthenWeaponSortWindow : MyMonoBehaviour
 {

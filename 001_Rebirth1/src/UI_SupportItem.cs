@@ -1,6 +1,5 @@
 using UnityEngine;
 using Rebirth1.Model;
-using Rebirth1.Module;
 using Rebirth1.Network;
 using System.Collections.Generic;
 
@@ -36,13 +35,11 @@ public class UI_SupportItem : MonoBehaviour, GetSupporterSkillListListener.IEven
 
 	private Supporter supporterData;			// データ
 	/// <summary>
-	/// Read back through supporterData, since this property declares no getter.
+	/// The supporter of this cell; the grid reads it back to sort and filter.
 	/// </summary>
 	public Supporter SupporterData
 	{
-		private set
-        {
-        }
+		private set { supporterData = value; } get { return supporterData; }
     }
 	
 	private bool isUpdateTimeValue;             // タイマーを更新するか？

@@ -1,10 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Rebirth1.Global;
 using Rebirth1.Model;
 using Rebirth1.Network;
 using System;
-using Rebirth.GA;
 
 /// <summary>
 /// Supporter choice before a mission: it lists supporters, shows the chosen one's skills, and

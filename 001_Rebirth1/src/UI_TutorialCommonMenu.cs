@@ -1,6 +1,3 @@
-using Rebirth1.Main.Custom;
-using Rebirth1.Main.Home;
-using Rebirth1.Main.Mission;
 using UnityEngine;
 
 public class UI_TutorialCommonMenu : TutorialMenuContents

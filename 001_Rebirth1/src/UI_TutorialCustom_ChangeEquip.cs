@@ -1,4 +1,3 @@
-using Rebirth1.Main.Custom;
 using UnityEngine;
 
 public class UI_TutorialCustom_ChangeEquip : TutorialMenuContents

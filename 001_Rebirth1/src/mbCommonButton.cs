@@ -48,7 +48,7 @@ public class mbCommonButton : mbButtonBase, Rebirth1.Common.iCommonButtonBase {
 		// Fires on every frame that meets these conditions, not once per press, and each call gets
 		// a new button info.
 		if (m_tapCB != null && cController.DOWN && gameObject.GetComponent<Animation>().isPlaying) {
-			m_tapCB(this, new Rebirth1.Sys.cButtonInfo());
+			m_tapCB(this, new Rebirth1.Sys.cButtonInfo(gameObject));
 		}
 		
 		if (Application.isPlaying) {

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 
 using Rebirth1.Model;
 using Rebirth1.GM;
-using Rebirth1.Asset;
 using Rebirth1.Network;
 
 public class mbCommonModel2 : MonoBehaviour, GetWeaponListener.IEventListener, GetBikeListener.IEventListener, GetUserCostumeListener.IEventListener {
@@ -40,10 +39,10 @@ public class mbCommonModel2 : MonoBehaviour, GetWeaponListener.IEventListener, G
 	// Use this for initialization
 	void Start () {
 		m_nowChara	= eCharaId.NONE;
-		m_nowWeapon	= eWeapon.NONE;
+		m_nowWeapon	= eWeapon.None;
 		m_nowBike	= eBike.NONE;
 		m_nextChara	= eCharaId.NONE;
-		m_nextWeapon= eWeapon.NONE;
+		m_nextWeapon= eWeapon.None;
 		m_nextBike	= eBike.NONE;
 		m_load		= new List<string>();
 		m_remove	= new List<string>();
@@ -81,9 +80,9 @@ public class mbCommonModel2 : MonoBehaviour, GetWeaponListener.IEventListener, G
 	private void changeWeapon(){
 		if(m_mode != eCommonModel2.NONE)return;
 		
-		if(m_nextWeapon != eWeapon.NONE){
+		if(m_nextWeapon != eWeapon.None){
 			m_nowWeapon = m_nextWeapon;
-			m_nextWeapon = eWeapon.NONE;
+			m_nextWeapon = eWeapon.None;
 		}
 
 		// 武器
@@ -131,7 +130,7 @@ public class mbCommonModel2 : MonoBehaviour, GetWeaponListener.IEventListener, G
 	//progress 装備
 	public void setEquipWeapon(){
 		// Uses the player's first weapon. A null or empty value becomes an empty string, which
-		// maps to eWeapon.NONE.
+		// maps to eWeapon.None.
 		if( string.IsNullOrEmpty( PlayerDataUtil.getWeapon1() )){
 			setWeapon("");
 			return;
@@ -195,7 +194,7 @@ public class mbCommonModel2 : MonoBehaviour, GetWeaponListener.IEventListener, G
 	
 	public void setWeapon(string WeaponId){
 		if(WeaponId == ""){
-			setWeapon(eWeapon.NONE);
+			setWeapon(eWeapon.None);
 			return;
 		}
 

@@ -10,7 +10,6 @@ using Rebirth1.Common;
 using Rebirth1.GM;
 using Rebirth1.Duel;
 using Rebirth1.Sys;
-using Rebirth1.Asset;
 
 public class mbCommonModelBase : MonoBehaviour, iCommonModel2 {
 	public Camera	m_camera = null;

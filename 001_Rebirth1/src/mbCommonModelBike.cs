@@ -9,7 +9,7 @@ using Rebirth1.Common;
 using Rebirth1.GM;
 using Rebirth1.Duel;
 using Rebirth1.Sys;
-using Rebirth1.Asset;
+using Rebirth1.Custom;
 
 public class mbCommonModelBike : mbCommonModelBase {
 	public Cubemap	m_cubemap;

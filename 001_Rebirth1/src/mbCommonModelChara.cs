@@ -8,7 +8,6 @@ using Rebirth1.Common;
 using Rebirth1.GM;
 using Rebirth1.Duel;
 using Rebirth1.Sys;
-using Rebirth1.Asset;
 
 public class mbCommonModelChara : mbCommonModelBase {
 	private eCharaId m_chara;

@@ -13,7 +13,7 @@ using Rebirth1.Common;
 using Rebirth1.GM;
 using Rebirth1.Duel;
 using Rebirth1.Sys;
-using Rebirth1.Asset;
+using Rebirth1.Custom;
 
 public class mbCommonModelDiorama : mbCommonModelBase {
 	private const string ANIM_NAME = "STAND";
@@ -155,7 +155,7 @@ new ProfileScope("mbCommonModelDiorama:Update");
 		string prefab_path = "";
 		// Weapon path table. NONE and DMY use placeholder prefabs, and an id not listed leaves the
 		// path empty.
-		if(m_weapon == eWeapon.NONE)	prefab_path = "WeaponHD/dmy_none/dmy_none";
+		if(m_weapon == eWeapon.None)	prefab_path = "WeaponHD/dmy_none/dmy_none";
 		if(m_weapon == eWeapon.DMY)		prefab_path = "WeaponHD/dmy/dmy";
 		if(m_weapon == eWeapon.WP_0001)	prefab_path = "WeaponHD/WP_0001/WP_0001";
 		if(m_weapon == eWeapon.WP_0002)	prefab_path = "WeaponHD/WP_0002/WP_0002";
@@ -233,7 +233,7 @@ new ProfileScope("mbCommonModelDiorama:Update");
 		// setChara, setWeapon and setBike all call this before storing their id. Changing the
 		// character or the bike therefore also resets the weapon to NONE, and the weapon must be
 		// set again afterwards.
-		m_weapon = eWeapon.NONE;
+		m_weapon = eWeapon.None;
 	}
 	
 	private void playAnim(string name){

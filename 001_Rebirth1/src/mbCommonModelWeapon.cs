@@ -9,7 +9,7 @@ using Rebirth1.Common;
 using Rebirth1.GM;
 using Rebirth1.Duel;
 using Rebirth1.Sys;
-using Rebirth1.Asset;
+using Rebirth1.Custom;
 
 public class mbCommonModelWeapon : mbCommonModelBase {
 	private eWeapon m_weapon;
@@ -18,7 +18,7 @@ public class mbCommonModelWeapon : mbCommonModelBase {
 		string prefab_path = "";
 		// NONE and DMY use separate placeholder prefabs. Each WP id loads the prefab of the same
 		// name from its own folder, and an id not listed leaves the path empty.
-		if(m_weapon == eWeapon.NONE)	prefab_path = "WeaponHD/dmy_none/dmy_none";
+		if(m_weapon == eWeapon.None)	prefab_path = "WeaponHD/dmy_none/dmy_none";
 		if(m_weapon == eWeapon.DMY)		prefab_path = "WeaponHD/dmy/dmy";
 		if(m_weapon == eWeapon.WP_0001)	prefab_path = "WeaponHD/WP_0001/WP_0001";
 		if(m_weapon == eWeapon.WP_0002)	prefab_path = "WeaponHD/WP_0002/WP_0002";

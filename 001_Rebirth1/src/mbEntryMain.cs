@@ -9,7 +9,7 @@ using System.Collections;
 using Rebirth1.Sys;
 using Rebirth1.Network;
 
-using gv;
+using static gv;
 
 /// <summary>
 /// 入り口

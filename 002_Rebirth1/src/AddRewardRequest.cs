@@ -28,11 +28,17 @@ public class AddRewardRequest : ContainerHttpRequest
 						set {
 								itemId = value;
 						}
+						get {
+								return itemId;
+						}
 				}
 
 				public long ItemCount {
 						set {
 								itemCount = value;
+						}
+						get {
+								return itemCount;
 						}
 				}
 
@@ -40,11 +46,17 @@ public class AddRewardRequest : ContainerHttpRequest
 						set {
 								pocket = value;
 						}
+						get {
+								return pocket;
+						}
 				}
 
 				public GameEnum.Item ItemType {
 						set {
 								itemType = value;
+						}
+						get {
+								return itemType;
 						}
 				}
 				#endregion
@@ -57,6 +69,20 @@ public class AddRewardRequest : ContainerHttpRequest
 		/// </summary>
 		public static void send(DefaultHttpRequest.IEventListener target, string missionId, ArrayList rewards, ArrayList itemBonus)
 		{
+				var request = new AddRewardRequest();
+				request.addPostData("missionId", missionId);
+				request.addPostData("rewards", rewards);
+				request.addPostData("itemBonus", itemBonus);
+
+				CipherHttpRequest.send(request, target);
+		}
+
+		/// <summary>
+		/// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+		/// </summary>
+		public void send(Rebirth1.Model.Mission mission, ArrayList rewards, ArrayList itemBonus, System.Action success, System.Action<int, string, string> failed)
+		{
+			send(Rebirth1.Network.RequestHelperListener.Create(success, failed), mission.MissionData.Id, rewards, itemBonus);
 		}
 		#endregion
 }

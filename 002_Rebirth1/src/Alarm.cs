@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections;
 
 public class Alarm : MyMonoBehaviour
 {	
@@ -7,13 +8,24 @@ public class Alarm : MyMonoBehaviour
 	private const string Alarm_Prefab = "Prefabs/Utils/Alarm";
 
 	private TimeoutHandler handler = null;
-	private float timeout = 0.0f;
+	[SerializeField]private float timeout = 0.0f;
 	
 	private TimeoutHandler Handler{ set{ this.handler = value; } }
-	[SerializeField]private float Timeout{ set{ this.timeout = value; } }
+	private float Timeout{ set{ this.timeout = value; } }
 	
 	void Start ()
 	{
+		StartCoroutine(this.wait());
+	}
+	
+	// timeout 秒後にハンドラを呼んで自分を破棄する
+	private IEnumerator wait()
+	{
+		yield return new WaitForSeconds(this.timeout);
+		if (this.handler != null) {
+			this.handler();
+		}
+		this.suicide();
 	}
 	
 	void OnDestroy()

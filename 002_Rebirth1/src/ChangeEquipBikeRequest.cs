@@ -19,6 +19,18 @@ public class ChangeEquipBikeRequest : ContainerHttpRequest
 		/// </summary>
 		public static void send(DefaultHttpRequest.IEventListener target, Bike userBike)
 		{
+				var request = new ChangeEquipBikeRequest();
+				request.addPostData("userBikeId", userBike.Id);
+
+				CipherHttpRequest.send(request, target);
+		}
+
+		/// <summary>
+		/// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+		/// </summary>
+		public void send(Rebirth1.Model.Bike userBike, System.Action success, System.Action<int, string, string> failed)
+		{
+			send(Rebirth1.Network.RequestHelperListener.Create(success, failed), userBike);
 		}
 		#endregion
 }

@@ -21,6 +21,24 @@ public class ChangeEquipMateriaRequest : ContainerHttpRequest
 		public static void send(DefaultHttpRequest.IEventListener target, string weaponId,
 		                        List<Materia> equipMateriaList)
 		{
+				var request = new ChangeEquipMateriaRequest();
+				var ids = new List<string>();
+				foreach (var materia in equipMateriaList)
+				{
+					ids.Add(materia.Id);
+				}
+				request.addPostData("weaponId", weaponId);
+				request.addPostData("materiaIds", ids);
+
+				CipherHttpRequest.send(request, target);
+		}
+
+		/// <summary>
+		/// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+		/// </summary>
+		public void send(string weaponId, List<Rebirth1.Model.Materia> equipMateriaList, System.Action<Rebirth1.Model.Weapon> success, System.Action<int, string, string> failed)
+		{
+			send(Rebirth1.Network.RequestHelperListener.Create(success, failed), weaponId, equipMateriaList);
 		}
 		#endregion
 }

@@ -16,4 +16,11 @@ public class CreateBikeRequest : ContainerHttpRequest
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
 
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(Rebirth1.Model.UnlockBike bike, System.Action<Rebirth1.Model.Bike> success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), bike);
+    }
 }

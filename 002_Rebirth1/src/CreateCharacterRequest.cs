@@ -14,4 +14,12 @@ public class CreateCharacterRequest : ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(string name, System.Action<Rebirth1.Model.User> success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), name);
+    }
 }

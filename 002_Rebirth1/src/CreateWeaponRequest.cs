@@ -17,4 +17,12 @@ public class CreateWeaponRequest : ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(Rebirth1.Model.UnlockWeapon weapon, System.Action<Rebirth1.Model.Weapon> success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), weapon);
+    }
 }

@@ -14,4 +14,12 @@ public class DecomposeBikeRequest : ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(Rebirth1.Model.Bike bike, System.Action success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), bike);
+    }
 }

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections;
 
 public partial class DelayedDestroy : MonoBehaviour
 {
@@ -30,5 +31,12 @@ public partial class DelayedDestroy : MonoBehaviour
 	{
 		// The delay counts from this component's Start, not from the add call.
 		StartCoroutine(delayCoroutine());
+	}
+	
+	
+	private IEnumerator delayCoroutine()
+	{
+		yield return new WaitForSeconds(this.delayTime);
+		Destroy(this.gameObject);
 	}
 }

@@ -120,4 +120,20 @@ public class EndMissionRequest : ContainerHttpRequest
         public long BossDamage { set { this.bossDamage = value; } get { return this.bossDamage; } }
         public long Range { set { this.range = value; } get { return this.range; } }
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(Rebirth1.Model.Mission mission, long[] getItemCount, MissionResultBase result, System.Action<Rebirth1.Network.EndMissionResult> success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), mission.MissionData.Id, getItemCount, result);
+    }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(Rebirth1.Model.Mission mission, Rebirth1.Model.EventMission eventMission, long[] getItemCount, MissionResultBase result, System.Action<Rebirth1.Network.EndMissionResult> success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), mission.MissionData.Id, getItemCount, result, eventMission.Id);
+    }
 }

@@ -18,4 +18,12 @@ public class EvolveMateriaRequest : ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(Rebirth1.Model.Materia materia1, Rebirth1.Model.Materia materia2, System.Action<Rebirth1.Model.Materia> success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), materia1, materia2);
+    }
 }

@@ -23,4 +23,12 @@ public class FinishBridgeTransactionRequest : ContainerHttpRequest
         request.addPostData("params", @params);
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(string bridgeTransId, string shopId, string receipt, string purchaseInfo, string signature, System.Action<Dictionary<string, object>> success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), bridgeTransId, shopId, receipt, purchaseInfo, signature);
+    }
 }

@@ -145,9 +145,9 @@ public class GameConfig
     }
 
     /// <summary>
-    /// ゲームとの接続URL
+    /// ゲームとの接続URL(既定はこのマシンのゲームサーバー)
     /// </summary>
-    public static string Game_Server_Url;
+    public static string Game_Server_Url = "http://127.0.0.1:8080/api";
 
     /// <summary>
     /// パーティトラックのゲーム名ID

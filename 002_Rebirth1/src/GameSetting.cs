@@ -27,6 +27,7 @@ public class GameSetting
 	{
 		set
 		{
+			PlayerPrefs.SetInt("BgmVolume", value);
 		}
 	}
 
@@ -37,6 +38,7 @@ public class GameSetting
 	{
 		set
 		{
+			PlayerPrefs.SetInt("SeVolume", value);
 		}
 	}
 
@@ -47,6 +49,7 @@ public class GameSetting
 	{
 		set
 		{
+			PlayerPrefs.SetInt("VoiceVolume", value);
 		}
 	}
 
@@ -57,6 +60,7 @@ public class GameSetting
 	{
 		set
 		{
+			PlayerPrefs.SetInt("GyroSensor", value ? 1 : 0);
 		}
 	}
 
@@ -67,6 +71,7 @@ public class GameSetting
 	{
 		set
 		{
+			PlayerPrefs.SetInt("PushNotification", value ? 1 : 0);
 		}
 	}
 
@@ -77,6 +82,7 @@ public class GameSetting
 	{
 		set
 		{
+			PlayerPrefs.SetInt("PushNotificationOsSetting", value ? 1 : 0);
 		}
 	}
 
@@ -88,6 +94,7 @@ public class GameSetting
 	{
 		set
 		{
+			PlayerPrefs.SetString("LocalizationLanguage", value);
 		}
 	}
 }

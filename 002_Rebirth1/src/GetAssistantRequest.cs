@@ -15,4 +15,12 @@ public class GetAssistantRequest : ContainerHttpRequest
         var request = new GetAssistantRequest();
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(System.Action success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed));
+    }
 }

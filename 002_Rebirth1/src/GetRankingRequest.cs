@@ -17,4 +17,12 @@ public class GetRankingRequest : ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(int eventType, int limit, int offset, System.Action<List<Rebirth1.Network.RankingResult>> success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), eventType, limit, offset);
+    }
 }

@@ -15,4 +15,12 @@ public class GetSupportPageUrlRequest : UnityLibs.Network.ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(設定を取得した後に呼ばれる)
+    /// </summary>
+    public static void create(Rebirth1.Model.Config config, System.Action success, System.Action failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), "");
+    }
 }

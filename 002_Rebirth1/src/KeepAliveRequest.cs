@@ -21,4 +21,12 @@ public class KeepAliveRequest : ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信
+    /// </summary>
+    public static void create(System.Action success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed));
+    }
 }

@@ -13,4 +13,12 @@ public class LaunchRequest : UnityLibs.Network.ContainerHttpRequest
         var request = new LaunchRequest();
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(設定を取得した後に呼ばれる)
+    /// </summary>
+    public static void get(Rebirth1.Model.Config config, System.Action success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed));
+    }
 }

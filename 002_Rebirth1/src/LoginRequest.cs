@@ -18,4 +18,19 @@ public class LoginRequest : ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信。isSaveUdidは端末のUDIDが保存済みか
+    /// </summary>
+    public static void send(Rebirth1.Model.Config config, System.Action success, System.Action<int, string, string> failed, bool isSaveUdid)
+    {
+        var request = new LoginRequest();
+
+        request.addPostData("appVer", UnityLibs.Network.HttpClient.APP_VERSION);
+        request.addPostData("serverTime", "");
+        request.addPostData("langCode", (int)SaveDataManager.Instance.Setting.Language);
+        request.addPostData("isSaveUdid", isSaveUdid);
+
+        Rebirth1.Network.CipherHttpRequest.send(request, Rebirth1.Network.RequestHelperListener.Create(success, failed));
+    }
 }

@@ -25,6 +25,8 @@ public class Option
 		#region Public Properties
 		public Option(Option.Type type, object data)
 		{
+				OptionType = type;
+				Data = data;
 		}
 
 		public Option.Type OptionType {

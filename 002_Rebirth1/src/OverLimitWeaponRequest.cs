@@ -18,4 +18,12 @@ public class OverLimitWeaponRequest : ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(string overLimitWeaponId, string materialWeaponId, System.Action success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), overLimitWeaponId, materialWeaponId);
+    }
 }

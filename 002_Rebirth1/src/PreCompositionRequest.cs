@@ -19,4 +19,12 @@ public class PreCompositionRequest : ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(string id, GameEnum.CustomCategory category, GameEnum.CustomExecuteType type, Dictionary<string, object> addition, System.Action<Dictionary<string, object>> success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), id, (int)category, (int)type, addition);
+    }
 }

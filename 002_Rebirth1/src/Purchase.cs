@@ -58,6 +58,9 @@ public class Purchase : UniqueComponent<Purchase>
 		/// <param name="purchaseNotify">Purchase notify.</param>
 		public void initializePurchae(IPurchaseNotify purchaseNotify)
 		{
+				PurchaseNotify = purchaseNotify;
+				StoreObserver.initInAppPurchase(this.gameObject.name);
+				this.purchaseNotify.onInitializeSuccess();
 		}
 
 		/// <summary>
@@ -65,6 +68,8 @@ public class Purchase : UniqueComponent<Purchase>
 		/// </summary>
 		public void terminate()
 		{
+				StoreObserver.releaseInAppPurchase();
+				PurchaseNotify = null;
 		}
 
 		/// <summary>
@@ -73,6 +78,7 @@ public class Purchase : UniqueComponent<Purchase>
 		/// <param name="productKeys">Product keys.</param>
 		public void checkProductList(string[] productKeys)
 		{
+				StoreObserver.requestProductData(string.Join(",", productKeys));
 		}
 
 		/// <summary>
@@ -81,6 +87,8 @@ public class Purchase : UniqueComponent<Purchase>
 		/// <param name="productIdentifier">Product identifier.</param>
 		public void purchase(string productIdentifier, string developerPayload = "")
 		{
+				TmpProductIdentifier = productIdentifier;
+				StoreObserver.purchaseProduct(productIdentifier, 1);
 		}
 
 		/// <summary>
@@ -89,6 +97,7 @@ public class Purchase : UniqueComponent<Purchase>
 		/// <param name="successInfo">Success.</param>
 		public void didReceiveProductData(string successInfo)
 		{
+				this.purchaseNotify.onCheckProductListSuccess();
 		}
 
 		/// <summary>
@@ -97,6 +106,7 @@ public class Purchase : UniqueComponent<Purchase>
 		/// <param name="failedInfo">Failed.</param>
 		public void failedReceiveProductData(string failedInfo)
 		{
+				this.purchaseNotify.onCheckProductListFailed(failedInfo);
 		}
 
 		/// <summary>
@@ -105,6 +115,8 @@ public class Purchase : UniqueComponent<Purchase>
 		/// <param name="successInfo">Success.</param>
 		public void completePurchaseProduct(string successInfo)
 		{
+				// successInfo はストアのレシート. 付与はサーバーがレシートを確認してから
+				this.purchaseNotify.onPurchaseStoreSuccess(this.tmpProductIdentifier, successInfo, "", "");
 		}
 
 		/// <summary>
@@ -113,6 +125,7 @@ public class Purchase : UniqueComponent<Purchase>
 		/// <param name="failedInfo">Failed.</param>
 		public void failedPurchaseProduct(string failedInfo)
 		{
+				this.purchaseNotify.onPurchaseFailed();
 		}
 
 		/// <summary>
@@ -121,6 +134,7 @@ public class Purchase : UniqueComponent<Purchase>
 		/// <param name="cancelInfo">Cancel.</param>
 		public void cancelPurchaseProduct(string cancelInfo)
 		{
+				this.purchaseNotify.onPurchaseCancel();
 		}
 
 		/// <summary>
@@ -128,6 +142,8 @@ public class Purchase : UniqueComponent<Purchase>
 		/// </summary>
 		public void complete(string productId = "")
 		{
+				// サーバーで購入が記録された後に呼ぶこと
+				StoreObserver.finishTransaction();
 		}
 		#endregion
 }

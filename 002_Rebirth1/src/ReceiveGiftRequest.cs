@@ -16,4 +16,12 @@ public class ReceiveGiftRequest : ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(List<Rebirth1.Model.Gift> gifts, System.Action success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), gifts.ConvertAll(gift => gift.Id));
+    }
 }

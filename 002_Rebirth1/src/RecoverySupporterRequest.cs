@@ -15,4 +15,12 @@ public class RecoverySupporterRequest : ContainerHttpRequest
         request.addPostData("userSupporterId", userSupporterId);
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(Rebirth1.Model.Supporter supporter, System.Action success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), supporter.Id);
+    }
 }

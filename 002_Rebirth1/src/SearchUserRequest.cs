@@ -15,4 +15,12 @@ public class SearchUserRequest : ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(SearchUserType type, string userId, System.Action<List<Rebirth1.Model.OtherUser>> success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), type, userId);
+    }
 }

@@ -28,4 +28,12 @@ public class SellMateriaRequest : ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(List<Rebirth1.Model.Materia> sellMateriaList, System.Action<int> success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), sellMateriaList);
+    }
 }

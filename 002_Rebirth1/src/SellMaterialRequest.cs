@@ -40,4 +40,12 @@ public class SellMaterialRequest : ContainerHttpRequest
         public long Id { set { this.id = value; } get { return this.id; } }
         public long Count { set { this.count = value; } get { return this.count; } }
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(List<SellMaterial> sellMaterials, System.Action<int> success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), sellMaterials);
+    }
 }

@@ -18,4 +18,12 @@ public class SendReceiptRequest : ContainerHttpRequest
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(string productId, string receipt, string purchaseInfo, string signature, System.Action success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), productId, receipt, purchaseInfo, signature);
+    }
 }

@@ -41,4 +41,20 @@ public class StartMissionRequest : ContainerHttpRequest
         }
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(Rebirth1.Model.Mission mission, Rebirth1.Model.Supporter selectSupporter, System.Action success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), mission, selectSupporter);
+    }
+
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(Rebirth1.Model.Mission mission, Rebirth1.Model.EventMission eventMission, Rebirth1.Model.Supporter selectSupporter, System.Action success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), mission.MissionData.Id, eventMission.Id, selectSupporter);
+    }
 }

@@ -1,5 +1,8 @@
 using UnityEngine;
 using System.Runtime.InteropServices;
+#if !UNITY_IOS
+using static StoreKitPlugin;
+#endif
 
 /// <summary>
 /// Store observer.
@@ -11,6 +14,7 @@ using System.Runtime.InteropServices;
 /// </description>
 public class StoreObserver : MonoBehaviour
 {
+#if UNITY_IOS
 		/// <summary>
 		/// __Internal binds to native code linked into the iOS app itself, so these calls throw
 		/// outside an iOS device build, including in the editor.
@@ -40,6 +44,7 @@ public class StoreObserver : MonoBehaviour
 		/// </summary>
 		[DllImport ("__Internal")]
 		private static extern void _finishTransaction();
+#endif
 
 		/// <summary>
 		/// Store observer.
@@ -59,6 +64,23 @@ public class StoreObserver : MonoBehaviour
 		/// </description>
 		public static void initInAppPurchase(string name)
 		{
+				_initInAppPurchase(name);
+		}
+
+		/// <summary>
+		/// Requests the product data. The answer comes by message (didReceiveProductData / failedReceiveProductData).
+		/// </summary>
+		public static void requestProductData(string productIds)
+		{
+				_requestProductData(productIds);
+		}
+
+		/// <summary>
+		/// Purchases the product. The answer comes by message (completePurchaseProduct / failedPurchaseProduct / cancelPurchaseProduct).
+		/// </summary>
+		public static void purchaseProduct(string productId, int quantity)
+		{
+				_purchaseProduct(productId + "," + quantity);
 		}
 
 		/// <summary>
@@ -69,6 +91,7 @@ public class StoreObserver : MonoBehaviour
 		/// </description>
 		public static void releaseInAppPurchase()
 		{
+				_releaseInAppPurchase();
 		}
 
 		/// <summary>
@@ -79,5 +102,6 @@ public class StoreObserver : MonoBehaviour
 		/// </description>
 		public static void finishTransaction()
 		{
+				_finishTransaction();
 		}
 }

@@ -12,6 +12,14 @@ public class TextBase64Encoder
 		// Throws for an unknown encoding name, and the encoding stays fixed for this instance.
 		this.enc = System.Text.Encoding.GetEncoding(name);
 	}
+	
+	/// <summary>
+	/// 文字列をこのエンコーディングのバイト列にしてBase64で返す
+	/// </summary>
+	public string encode(string text)
+	{
+		return System.Convert.ToBase64String(this.enc.GetBytes(text));
+	}
 }
 
 public class TextBase64Decoder
@@ -21,5 +29,13 @@ public class TextBase64Decoder
 	public TextBase64Decoder(string name)
 	{
 		this.enc = System.Text.Encoding.GetEncoding(name);
+	}
+	
+	/// <summary>
+	/// Base64をバイト列に戻し、このエンコーディングの文字列で返す
+	/// </summary>
+	public string decode(string text)
+	{
+		return this.enc.GetString(System.Convert.FromBase64String(text));
 	}
 }

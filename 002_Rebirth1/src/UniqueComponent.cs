@@ -6,6 +6,10 @@ public class UniqueComponent<T> : MyMonoBehaviour where T : Component
 	
 	public static T Instance
 	{
+		get
+		{
+			return instance;
+		}
 		set
 		{
 			// A second instance trips the assert only in DEBUG builds; otherwise it replaces the

@@ -15,4 +15,25 @@ public class UseCrystalRequest : ContainerHttpRequest
 
     }
 
+    /// <summary>
+    /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
+    /// </summary>
+    public void send(GameEnum.Shop purpose, System.Action success, System.Action<int, string, string> failed)
+    {
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), purpose);
+    }
+
+    /// <summary>
+    /// RequestHelper.createDefaultTableから呼ばれる。クリスタル消費は端末にテーブルを持たないので作るものは無い
+    /// </summary>
+    public static void create()
+    {
+    }
+
+    /// <summary>
+    /// RequestHelper.truncateDefaultTableから呼ばれる。消すテーブルも無い
+    /// </summary>
+    public static void truncate()
+    {
+    }
 }

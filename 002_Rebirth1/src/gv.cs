@@ -550,6 +550,16 @@ public partial class gv : UniqueComponent<gv> {
 		}
 	}
 	#endregion
+
+	#region Get
+	/// <summary>
+	/// 現在のサーバー時刻 (受信したサーバー時刻 + 受信からの経過時間). サーバー時刻はUTC
+	/// </summary>
+	public DateTime getCurrentTimeImmediately(DateTimeKind kind) {
+		DateTime current=DateTime.SpecifyKind(now.ServerTime+now.differenceTime.Elapsed, DateTimeKind.Utc);
+		return kind==DateTimeKind.Local ? current.ToLocalTime() : current;
+	}
+	#endregion
 	#endregion
 
 	#region Inner class
@@ -1182,6 +1192,11 @@ public partial class gv : UniqueComponent<gv> {
 		/// 動いている時間
 		/// </summary>
 		public System.Diagnostics.Stopwatch differenceTime;
+
+		/// <summary>
+		/// 受信したサーバー時刻
+		/// </summary>
+		private DateTime serverTime;
 		
 		#region Constructor
 		/// <summary>
@@ -1204,7 +1219,11 @@ public partial class gv : UniqueComponent<gv> {
 		
 		#region Get Set
 		public DateTime ServerTime {
+			get {
+				return serverTime;
+			}
 			set {
+				serverTime=value;
 				// Every assignment replaces differenceTime with a new stopwatch started at zero.
 				// Code holding the previous instance keeps timing from the earlier assignment.
 				// Stopwatch measures elapsed time independently of changes to the device clock.
@@ -1238,7 +1257,7 @@ public partial class gv : UniqueComponent<gv> {
 			// point must parse as an Int32. An absent key throws KeyNotFoundException.
 			Point=Convert.ToInt32(response["point"]+"");
 			
-			DateTime sortieDate=gv.instance.getCurrentTimeImmediately(DateTimeKind.Utc);
+			DateTime sortieDate=gv.Instance.getCurrentTimeImmediately(DateTimeKind.Utc);
 			
 			// The start is today's UTC date at hour dateHH, shifted by days[0] days. For example,
 			// at 23:00 UTC on the 10th, with dateHH 21 and days 1, the start is 21:00 UTC on the

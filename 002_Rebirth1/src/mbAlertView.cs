@@ -154,6 +154,14 @@ public partial class mbAlertView : MonoBehaviour {
 		}
 	}
 	
+	/// <summary>
+	/// 大きさを変えたウィンドウを基準レイアウトの中央に置き直す
+	/// </summary>
+	void AdjustWindowRect() {
+		m_rect.x = (LAYOUT_WIDTH  - m_rect.width)  / 2;
+		m_rect.y = (LAYOUT_HEIGHT - m_rect.height) / 2;
+	}
+	
 	public string title { set { this.m_title = value; } }
 	public string message { set { this.m_message = value; } }
 }

@@ -1,5 +1,8 @@
 using UnityEngine;
 using System.Runtime.InteropServices;
+#if !UNITY_IOS
+using static WebViewPlugin;
+#endif
 
 public partial class mbWebViewObject : MonoBehaviour
 {
@@ -14,6 +17,7 @@ public partial class mbWebViewObject : MonoBehaviour
 	// 表示状況
 	private bool m_visibility;
 
+#if UNITY_IOS
 	[DllImport ("__Internal")]
 	private static extern System.IntPtr _WebViewPlugin_Init(string gameObject, string scheme);
 
@@ -31,6 +35,7 @@ public partial class mbWebViewObject : MonoBehaviour
 
 	[DllImport ("__Internal")]
 	private static extern void _WebViewPlugin_EvaluateJS(System.IntPtr instance, string url);
+#endif
 
 	/// <summary>
 	/// このクラスの初期設定

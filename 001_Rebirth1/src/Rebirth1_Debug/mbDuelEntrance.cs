@@ -1,7 +1,7 @@
 using UnityEngine;
 using Rebirth1.Sys;
 using Rebirth1.Duel;
-using Rebirth1.Debug;
+using Rebirth1_Debug;
 
 namespace Rebirth1_Debug
 {

@@ -43,15 +43,19 @@ namespace UnityLibs
 
 
 		#region PROPERTY
-		public object Data { set { this._data = value; } }
-		public string Name { set { this._Name = value; } }
-		public ConditionType Condition { set { this._Condition = value; } }
-		public ConjuctionType Conjuction { set { this._Conjuction = value; } }
+		public object Data { get { return this._data; } set { this._data = value; } }
+		public string Name { get { return this._Name; } set { this._Name = value; } }
+		public ConditionType Condition { get { return this._Condition; } set { this._Condition = value; } }
+		public ConjuctionType Conjuction { get { return this._Conjuction; } set { this._Conjuction = value; } }
 		#endregion
 
 
 		#region CONSTRUCTOR
 		public Column(string name, object data, ConditionType condition = ConditionType.None, ConjuctionType conjuction = ConjuctionType.None) {
+			this.Name = name;
+			this.Data = data;
+			this.Condition = condition;
+			this.Conjuction = conjuction;
 		}
 		#endregion
 	}

@@ -25,10 +25,14 @@ namespace UnityLibs
 				/// </description>
 				public PrimaryKey(params string[] name)
 				{
+						Names = name;
 				}
 
-				private string[] Names {
-						set {
+				public string[] Names {
+						get {
+								return names;
+						}
+						private set {
 								names = value;
 						}
 				}

@@ -58,14 +58,23 @@ namespace UnityLibs
 				/// </description>
 				public Schema(string type, string columnName, params Attribute[] attribute)
 				{
+						Type = type;
+						Name = columnName;
+						Attributes = attribute;
 				}
 
 				public string Type {
+						get {
+								return type;
+						}
 						set {
 								type = value;
 						}
 				}
 				public string Name {
+						get {
+								return name;
+						}
 						set {
 								name = value;
 						}
@@ -73,8 +82,11 @@ namespace UnityLibs
 				/// <summary>
 				/// Protected so subclasses such as PrimaryKey can set it.
 				/// </summary>
-				protected Attribute[] Attributes {
-						set {
+				public Attribute[] Attributes {
+						get {
+								return attributes;
+						}
+						protected set {
 								attributes = value;
 						}
 				}

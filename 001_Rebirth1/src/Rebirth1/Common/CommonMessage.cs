@@ -2,7 +2,7 @@
  * Declares the message bar. mbCommonMessageItem holds a material-colour animation. cCommonMessage
  * keeps one shared instance in a static field that starts as null. It stores the prefab path, a
  * root GameObject, a cTextObj, the message string and visible and open flags. Its text objects are
- * tagged with the eOriginIs.Com_Message origin. A message can be set through SetMessage, the
+ * tagged with the eOriginIs.CENTER origin. A message can be set through SetMessage, the
  * instance setMessage or the Show overload that takes a string.
  */
 using UnityEngine;
@@ -40,7 +40,7 @@ namespace Rebirth1.Common
 		const string RES_PATH = "Assets/ABResources/Old/CommonMessage/CommonMessage.prefab";
 		
 		#region テキストオブジェクトの元情報.
-		const eOriginIs ORIGIN_IS	= eOriginIs.Com_Message;
+		const eOriginIs ORIGIN_IS	= eOriginIs.CENTER;
 		#endregion
 
 		GameObject		m_obj;

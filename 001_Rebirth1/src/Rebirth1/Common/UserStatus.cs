@@ -58,13 +58,13 @@ namespace Rebirth1.Common
 		const string RES_PATH			= "Assets/ABResources/Old/UserStatus/UserStatus.prefab";
 
 		#region 名前ロゴ.
-		public const eOriginIs NAME_ORIGIN_IS	= eOriginIs.User_Status_Name;
+		public const eOriginIs NAME_ORIGIN_IS	= eOriginIs.LEFT_MIDDLE;
 		public const int NAME_W		= 280;
 		public const int NAME_H		= 29;
 		#endregion
 
 		#region 数字.
-		public const eOriginIs NUM_ORIGIN_IS	= eOriginIs.User_Status_Number;
+		public const eOriginIs NUM_ORIGIN_IS	= eOriginIs.RIGHT_MIDDLE;
 		
 		public const string TEX_PATH	= "Assets/ABResources/Home/player_st.tga";	// 数字のテクスチャ.
 

@@ -23,7 +23,7 @@ namespace Rebirth1.Common
 
 		public bool isDestroy { set { m_destroy = value;} }
 		
-		public void SetDamage(int damage, Vector3 pos, bool isFullPow, cChaseAttackInfo.eEffectType damageType = cChaseAttackInfo.eEffectType.NONE)
+		public void SetDamage(int damage, Vector3 pos, bool isFullPow, cChaseAttackInfo.eEffectType damageType = cChaseAttackInfo.eEffectType.NORMAL)
 		{
 			m_enemyDamagePanel.SetDamageWork(damage,pos,isFullPow ? "Action * SpecialActive 3" : "Action * SpecialActive 2", (int)damageType);
 		}

@@ -6,9 +6,6 @@
 using UnityEngine;
 using Rebirth1.Ui;
 using Rebirth1.GM;
-using Rebirth1.Row;
-using Rebirth1.Scratch;
-using Rebirth1.Window;
 using Rebirth1.Duel;
 
 namespace Rebirth1.Common

@@ -31,6 +31,14 @@ namespace Rebirth1.Custom
 		static public void destroy( ref GameObject obj )
 		{
 		}
+
+		static public void SetLayer( GameObject obj, int layer )
+		{
+			obj.layer = layer;
+			foreach( Transform child in obj.transform ) {
+				SetLayer( child.gameObject, layer );
+			}
+		}
 	}
 
 	/// <summary>

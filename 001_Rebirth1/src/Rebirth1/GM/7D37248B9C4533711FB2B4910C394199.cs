@@ -94,8 +94,8 @@ namespace Rebirth1.GM {
 		private System.Single m_duelBossLBT;
 		private System.Boolean m_middleBackGroundOn;
 		private System.Single[] m_duelBossHPdiv;
-		private GameEnum.ElementFlag m_duelBossWp;
-		private GameEnum.ElementFlag m_duelBossSp;
+		private Rebirth1.Sys.eElementFlag m_duelBossWp;
+		private Rebirth1.Sys.eElementFlag m_duelBossSp;
 		public cStageData(Rebirth1.GM.cMissionData mission, System.Int32 no)
 		{
 		}
@@ -162,14 +162,14 @@ namespace Rebirth1.GM {
 			private set {
 			}
 		}
-		public GameEnum.ElementFlag duelBossWp {
+		public Rebirth1.Sys.eElementFlag duelBossWp {
 			get {
 				return this.m_duelBossWp;
 			}
 			private set {
 			}
 		}
-		public GameEnum.ElementFlag duelBossSp {
+		public Rebirth1.Sys.eElementFlag duelBossSp {
 			get {
 				return this.m_duelBossSp;
 			}

@@ -13,7 +13,6 @@ using Rebirth1.Custom;
 using Rebirth1.Chase;
 using Rebirth1.Sys;
 using Rebirth1.Duel;
-using Rebirth1.Doc.R1;
 using Rebirth1.Model;
 using Rebirth1.Common;
 using Rebirth1.Network;

@@ -27,8 +27,8 @@ public class cBattlePlayerParam {
 	private string			m_name;
 	private long			m_hp;
 	private long			m_hpMax;
-	private GameEnum.ElementFlag 	m_weakPoint;
-	private GameEnum.ElementFlag	m_strongPoint;
+	private Rebirth1.Sys.eElementFlag 	m_weakPoint;
+	private Rebirth1.Sys.eElementFlag	m_strongPoint;
 	private int				m_slot;
 	private int				m_energy;
 	private int				m_itemBox;
@@ -88,12 +88,12 @@ set {
 }
 	}
 
-    public GameEnum.ElementFlag weakPoint {
+    public Rebirth1.Sys.eElementFlag weakPoint {
 set {
 }
 	}
 
-    public GameEnum.ElementFlag strongPoint {
+    public Rebirth1.Sys.eElementFlag strongPoint {
 set {
 }
 	}

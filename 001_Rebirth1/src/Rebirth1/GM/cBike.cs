@@ -6,7 +6,6 @@
 using UnityEngine;
 
 using Rebirth1.Duel;
-using Rebirth1.Doc.R1;
 using Rebirth1.Model;
 
 namespace Rebirth1.GM

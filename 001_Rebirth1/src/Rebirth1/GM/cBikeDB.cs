@@ -5,7 +5,6 @@
  */
 using UnityEngine;
 using System;
-using Rebirth1.Doc.R1;
 
 namespace Rebirth1.GM
 {

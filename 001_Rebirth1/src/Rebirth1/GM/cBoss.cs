@@ -42,15 +42,15 @@ set {
 		
 		}
 		
-		private GameEnum.ElementFlag m_wp;
-    public GameEnum.ElementFlag wp {
+		private Rebirth1.Sys.eElementFlag m_wp;
+    public Rebirth1.Sys.eElementFlag wp {
 set {
 }
 		
 		}
 		
-		private GameEnum.ElementFlag m_sp;
-    public GameEnum.ElementFlag sp {
+		private Rebirth1.Sys.eElementFlag m_sp;
+    public Rebirth1.Sys.eElementFlag sp {
 set {
 }
 		

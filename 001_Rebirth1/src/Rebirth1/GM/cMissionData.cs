@@ -11,7 +11,6 @@ using UnityEngine;
 using System.Collections.Generic;
 
 using Rebirth1.Chase;
-using Rebirth1.Doc.R1;
 using Rebirth1.Duel;
 using Rebirth1.Map;
 using Rebirth1.Model;
@@ -36,7 +35,7 @@ public class cMissionData
 			/// </summary>
 			public cAnyItem(eMateria m)
 			{
-                type = eRewardType.cMateria;
+                type = eRewardType.Materia;
                 // id keeps the enum's underlying int, so reordering the eMateria members changes
                 // what a stored id means.
                 id   = (int)m;
@@ -48,7 +47,7 @@ public class cMissionData
 			/// </summary>
 			public cAnyItem(eIngredient i, int num = 1)
 			{
-                type = eRewardType.cIngredient;
+                type = eRewardType.Ingredient;
 				id   = (int)i;
 				this.num = num;
 			}

@@ -13,5 +13,15 @@ namespace Rebirth1.GM
         /// Max is 4: None at 0 plus three supporters.
         /// </summary>
         Max,
+
+        // スキット (Rebirth1.Skit) の登場キャラクター
+        Farah,
+        Lagos,
+        Nenene,
+        Divide,
+        Leilla,
+        Algeth,
+        Liputi,
+        Ascas,
     }
 }

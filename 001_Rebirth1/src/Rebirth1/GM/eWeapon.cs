@@ -32,5 +32,20 @@ namespace Rebirth1.GM
         /// Max is 19.
         /// </summary>
         Max,
+
+        // プレビューモデル (mbCommonModel*) の武器
+        DMY,
+        WP_0001,
+        WP_0002,
+        WP_0003,
+        WP_0004,
+        WP_0005,
+        WP_0006,
+        WP_0007,
+        WP_0008,
+        WP_0009,
+        WP_0010,
+        WP_0011,
+        WP_0012,
     }
 }

@@ -10,12 +10,9 @@
 using UnityEngine;
 using Rebirth1.Common;
 using Rebirth1.Custom;
-using Rebirth1.FS;
 using Rebirth1.GM;
 using Rebirth1.Sys;
 using Rebirth1.Duel;
-using Rebirth1.Scratch;
-using Rebirth1.Row;
 
 namespace Rebirth1.Shop
 {

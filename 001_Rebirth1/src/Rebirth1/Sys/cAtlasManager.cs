@@ -32,6 +32,11 @@ namespace Rebirth1.Sys {
 
 		private mbAtlas m_script;
 
+		// アトラスの読み込みが済んでいるか.
+		public bool Update() {
+			return m_script != null;
+		}
+
 		public void initMakeMesh() {
 		}
 

@@ -265,15 +265,15 @@ namespace Rebirth1.Sys {
 		public static void RegistLoad(GM.eWeapon weapon) {
 		}
 
-		public static void RegistLoad(GM.eDuelBoss boss) {
+		public static void RegistLoad(Duel.eDuelBoss boss) {
 		}
 
-		public static void RegistLoad(GM.eChaseEnemy enemy) {
+		public static void RegistLoad(Duel.eChaseEnemy enemy) {
 		}
 
 		private void loadTable(){
    		 // One slot per eIcon value below MaxNum. Every slot starts out null.
-   		 m_table = new cIconAssetBundleObject.cIconSpec[(int)eIcon.MaxNum];
+   		 m_table = new cIconAssetBundleObject.cIconSpec[(int)eIcon.MAX];
 		}
 	}
 }

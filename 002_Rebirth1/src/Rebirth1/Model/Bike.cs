@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections;
 using UnityLibs;
@@ -103,10 +104,88 @@ namespace Rebirth1.Model
 
 
 		protected override void setSchema(List<Schema> param) {
+			param.Add(new Schema(Schema.Type_String, "id", Schema.Attribute.Primary_Key));
+			param.Add(new Schema(Schema.Type_String, "bikeId"));
+			param.Add(new Schema(Schema.Type_String, "name"));
+			param.Add(new Schema(Schema.Type_Int, "rarity"));
+			param.Add(new Schema(Schema.Type_Int, "level"));
+			param.Add(new Schema(Schema.Type_Int, "limitLevel"));
+			param.Add(new Schema(Schema.Type_Int, "overLimitLevel"));
+			param.Add(new Schema(Schema.Type_Int, "quality"));
+			param.Add(new Schema(Schema.Type_Int, "hitPoint"));
+			param.Add(new Schema(Schema.Type_Int, "handling"));
+			param.Add(new Schema(Schema.Type_Int, "acceleration"));
+			param.Add(new Schema(Schema.Type_Int, "defence"));
+			param.Add(new Schema(Schema.Type_Int, "equipped"));
+			param.Add(new Schema(Schema.Type_String, "skillName"));
+			param.Add(new Schema(Schema.Type_String, "skillDescription"));
+			param.Add(new Schema(Schema.Type_String, "skillType"));
+			param.Add(new Schema(Schema.Type_Int, "strengthenCost"));
+			param.Add(new Schema(Schema.Type_Int, "overLimitCost"));
+			param.Add(new Schema(Schema.Type_Int, "strengthenLimit"));
+			param.Add(new Schema(Schema.Type_Int, "isNew"));
+			param.Add(new Schema(Schema.Type_Int, "protected"));
+			param.Add(new Schema(Schema.Type_Int, "enableStrengthen"));
+			param.Add(new Schema(Schema.Type_String, "assetName"));
 		}
 
 		public override void deserialize(Hashtable param) {
+			Id = Convert.ToString(param["id"]);
+			BikeId = Convert.ToString(param["bikeId"]);
+			Name = Convert.ToString(param["name"]);
+			Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+			Level = Convert.ToInt64(param["level"]);
+			LimitLevel = Convert.ToInt64(param["limitLevel"]);
+			OverLimitLevel = Convert.ToInt64(param["overLimitLevel"]);
+			Quality = Convert.ToInt64(param["quality"]);
+			HitPoint = Convert.ToInt64(param["hitPoint"]);
+			Handling = Convert.ToInt64(param["handling"]);
+			Acceleration = Convert.ToInt64(param["acceleration"]);
+			Defence = Convert.ToInt64(param["defence"]);
+			Equipped = Convert.ToBoolean(param["equipped"]);
+			SkillName = Convert.ToString(param["skillName"]);
+			SkillDescription = Convert.ToString(param["skillDescription"]);
+			SkillType = Convert.ToString(param["skillType"]);
+			StrengthenCost = Convert.ToInt64(param["strengthenCost"]);
+			OverLimitCost = Convert.ToInt64(param["overLimitCost"]);
+			StrengthenLimit = Convert.ToInt64(param["strengthenLimit"]);
+			StrengthenMaterials = toList(param["strengthenMaterials"], o => new CompositionMaterial((Dictionary<string, object>)o));
+			DecompositionMaterials = toList(param["decompositionMaterials"], o => new CompositionMaterial((Dictionary<string, object>)o));
+			IsNew = Convert.ToBoolean(param["isNew"]);
+			Protected = Convert.ToBoolean(param["protected"]);
+			EnableStrengthen = Convert.ToBoolean(param["enableStrengthen"]);
+			AssetName = Convert.ToString(param["assetName"]);
 		}
+
+		public override List<Column> serialize() {
+			return new List<Column> {
+				new Column("id", this._Id),
+				new Column("bikeId", this._BikeId),
+				new Column("name", this._Name),
+				new Column("rarity", (long)this._Rarity),
+				new Column("level", this._Level),
+				new Column("limitLevel", this._LimitLevel),
+				new Column("overLimitLevel", this._OverLimitLevel),
+				new Column("quality", this._Quality),
+				new Column("hitPoint", this._HitPoint),
+				new Column("handling", this._Handling),
+				new Column("acceleration", this._Acceleration),
+				new Column("defence", this._Defence),
+				new Column("equipped", this._Equipped),
+				new Column("skillName", this._SkillName),
+				new Column("skillDescription", this._SkillDescription),
+				new Column("skillType", this._SkillType),
+				new Column("strengthenCost", this._StrengthenCost),
+				new Column("overLimitCost", this._OverLimitCost),
+				new Column("strengthenLimit", this._StrengthenLimit),
+				new Column("isNew", this._IsNew),
+				new Column("protected", this._Protected),
+				new Column("enableStrengthen", this._EnableStrengthen),
+				new Column("assetName", this._AssetName)
+			};
+		}
+
+		public override string TableName { get { return "Bike"; } }
 
 
 		/// <summary>
@@ -149,6 +228,12 @@ namespace Rebirth1.Model
 			/// Second constructor that takes the fields as a string-keyed dictionary.
 			/// </summary>
 			public CompositionMaterial(Dictionary<string, object> data) {
+				Hashtable param = new Hashtable(data);
+				ItemId = Convert.ToString(param["itemId"]);
+				Name = Convert.ToInt64(param["name"]);
+				Count = Convert.ToInt64(param["count"]);
+				Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+				AssetName = Convert.ToString(param["assetName"]);
 			}
 			#endregion
 		}

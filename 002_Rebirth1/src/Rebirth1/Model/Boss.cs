@@ -216,12 +216,112 @@ namespace Rebirth1.Model
     	
 		protected override void setSchema(List<Schema> param)
 		{
+			param.Add(new Schema(Schema.Type_String, "id"));
+			param.Add(new Schema(Schema.Type_String, "missionId"));
+			param.Add(new Schema(Schema.Type_String, "name"));
+			param.Add(new Schema(Schema.Type_Int, "rarity"));
+			param.Add(new Schema(Schema.Type_Int, "level"));
+			param.Add(new Schema(Schema.Type_Int, "speed"));
+			param.Add(new Schema(Schema.Type_Int, "hp"));
+			param.Add(new Schema(Schema.Type_Int, "defencePower"));
+			param.Add(new Schema(Schema.Type_Int, "category"));
+			param.Add(new Schema(Schema.Type_Int, "energy"));
+			param.Add(new Schema(Schema.Type_Int, "energyEffect"));
+			param.Add(new Schema(Schema.Type_Int, "escapeDistance"));
+			param.Add(new Schema(Schema.Type_Int, "maxEscapeDistance"));
+			param.Add(new Schema(Schema.Type_Int, "rangeBorderDistance"));
+			param.Add(new Schema(Schema.Type_Int, "limitBreakTime"));
+			param.Add(new Schema(Schema.Type_String, "assetName"));
+			param.Add(new Schema(Schema.Type_String, "entryId"));
+			param.Add(new Schema(Schema.Type_Int, "unitStart"));
+			param.Add(new Schema(Schema.Type_Int, "unitEnd"));
+			param.Add(new Schema(Schema.Type_Int, "group"));
+			param.Add(new Schema(Schema.Type_Int, "lane"));
+			param.Add(new Schema(Schema.Type_Int, "place"));
+			param.Add(new Schema(Schema.Type_Int, "delay"));
+			param.Add(new Schema(Schema.Type_Int, "behavior"));
+			param.Add(new Schema(Schema.Type_Int, "argument"));
+			param.Add(new Schema(Schema.Type_Int, "refFlag"));
+			param.Add(new Schema(Schema.Type_Int, "refExFlag"));
+			param.Add(new Schema(Schema.Type_Int, "onFlag"));
+			param.Add(new Schema(Schema.Type_Int, "priority"));
+			param.Add(new PrimaryKey("missionId", "entryId"));
 		}
     	
 		// デシリアライズ
 		public override void deserialize(Hashtable param)
 		{
+			Id = Convert.ToString(param["id"]);
+			MissionId = Convert.ToString(param["missionId"]);
+			Name = Convert.ToString(param["name"]);
+			Rarity = Convert.ToInt64(param["rarity"]);
+			Level = Convert.ToInt64(param["level"]);
+			Speed = Convert.ToInt64(param["speed"]);
+			Hp = Convert.ToInt64(param["hp"]);
+			BossAttackGroup = toList(param["bossAttackGroup"], o => new BossAttack((Dictionary<string, object>)o));
+			BossAttackPatternGroup = toList(param["bossAttackPatternGroup"], o => new BossAttackPattern((Dictionary<string, object>)o));
+			DefencePower = Convert.ToInt64(param["defencePower"]);
+			Category = (GameEnum.EnemyCategory)Convert.ToInt32(param["category"]);
+			Energy = Convert.ToInt64(param["energy"]);
+			EnergyEffect = Convert.ToInt64(param["energyEffect"]);
+			EscapeDistance = Convert.ToInt64(param["escapeDistance"]);
+			MaxEscapeDistance = Convert.ToInt64(param["maxEscapeDistance"]);
+			RangeBorderDistance = Convert.ToInt64(param["rangeBorderDistance"]);
+			LimitBreakTime = Convert.ToInt64(param["limitBreakTime"]);
+			WeakAttribute = toList(param["weakAttribute"], o => (GameEnum.Element)Convert.ToInt32(o)).ToArray();
+			StrongAttribute = toList(param["strongAttribute"], o => (GameEnum.Element)Convert.ToInt32(o)).ToArray();
+			AssetName = Convert.ToString(param["assetName"]);
+			EntryId = Convert.ToString(param["entryId"]);
+			UnitStart = Convert.ToInt64(param["unitStart"]);
+			UnitEnd = Convert.ToInt64(param["unitEnd"]);
+			Group = Convert.ToInt64(param["group"]);
+			Lane = Convert.ToInt64(param["lane"]);
+			Place = Convert.ToInt64(param["place"]);
+			Delay = Convert.ToInt64(param["delay"]);
+			Behavior = Convert.ToInt64(param["behavior"]);
+			Argument = Convert.ToInt64(param["argument"]);
+			RefFlag = Convert.ToBoolean(param["refFlag"]);
+			RefExFlag = Convert.ToBoolean(param["refExFlag"]);
+			OnFlag = Convert.ToBoolean(param["onFlag"]);
+			Priority = Convert.ToInt64(param["priority"]);
 		}
+
+		public override List<Column> serialize()
+		{
+			return new List<Column> {
+				new Column("id", m_id),
+				new Column("missionId", m_missionId),
+				new Column("name", m_name),
+				new Column("rarity", m_rarity),
+				new Column("level", m_level),
+				new Column("speed", m_speed),
+				new Column("hp", m_hp),
+				new Column("defencePower", m_defencePower),
+				new Column("category", (long)m_category),
+				new Column("energy", m_energy),
+				new Column("energyEffect", m_energyEffect),
+				new Column("escapeDistance", m_escapeDistance),
+				new Column("maxEscapeDistance", m_maxEscapeDistance),
+				new Column("rangeBorderDistance", m_rangeBorderDistance),
+				new Column("limitBreakTime", m_limitBreakTime),
+				new Column("assetName", m_assetName),
+				new Column("entryId", m_entryId),
+				new Column("unitStart", m_unitStart),
+				new Column("unitEnd", m_unitEnd),
+				new Column("group", m_group),
+				new Column("lane", m_lane),
+				new Column("place", m_place),
+				new Column("delay", m_delay),
+				new Column("behavior", m_behavior),
+				new Column("argument", m_argument),
+				new Column("refFlag", m_refFlag),
+				new Column("refExFlag", m_refExFlag),
+				new Column("onFlag", m_onFlag),
+				new Column("priority", m_priority)
+			};
+		}
+
+		public override string TableName { get { return "Boss"; } }
 		
 		/// <summary>
 		/// Implements IAssetBundleIcon on its own, so a drop carries an icon name separate from the
@@ -235,6 +335,10 @@ namespace Rebirth1.Model
 			
 			public DropItem(Dictionary<string, object> data)
 			{
+				Hashtable param = new Hashtable(data);
+				Name = Convert.ToInt64(param["name"]);
+				Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+				AssetName = Convert.ToString(param["assetName"]);
 			}
 
 			public long Name
@@ -264,6 +368,12 @@ namespace Rebirth1.Model
 			
 			public BossAttack(Dictionary<string, object> data)
 			{
+				Hashtable param = new Hashtable(data);
+				Index = Convert.ToInt64(param["index"]);
+				AttackCategory = (GameEnum.AttackCategoryType)Convert.ToInt32(param["attackCategory"]);
+				AttackId = Convert.ToString(param["attackId"]);
+				AttackPower = Convert.ToInt64(param["attackPower"]);
+				SlowdownPower = Convert.ToInt64(param["slowdownPower"]);
 			}
 			
 	        public long Index
@@ -311,6 +421,16 @@ namespace Rebirth1.Model
 			
 			public BossAttackPattern(Dictionary<string, object> data)
 			{
+				Hashtable param = new Hashtable(data);
+				Index = Convert.ToInt64(param["index"]);
+				HpRate = Convert.ToInt64(param["hpRate"]);
+				EscapeDemoFlag = Convert.ToBoolean(param["escapeDemoFlag"]);
+				FarAttackOrderGroup = toList(param["farAttackOrderGroup"], o => new BossAttackOrder((Dictionary<string, object>)o));
+				FarAttackInterval = Convert.ToInt64(param["farAttackInterval"]);
+				FarSpan = Convert.ToInt64(param["farSpan"]);
+				NearAttackOrderGroup = toList(param["nearAttackOrderGroup"], o => new BossAttackOrder((Dictionary<string, object>)o));
+				NearAttackInterval = Convert.ToInt64(param["nearAttackInterval"]);
+				NearSpan = Convert.ToInt64(param["nearSpan"]);
 			}
 			
 	        public long Index
@@ -363,6 +483,10 @@ namespace Rebirth1.Model
 			
 			public BossAttackOrder(Dictionary<string, object> data)
 			{
+				Hashtable param = new Hashtable(data);
+				Index = Convert.ToInt64(param["index"]);
+				AttackIndex = Convert.ToInt64(param["attackIndex"]);
+				Rate = Convert.ToInt64(param["rate"]);
 			}
 			
 	        public long Index

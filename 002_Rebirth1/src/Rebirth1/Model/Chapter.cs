@@ -52,11 +52,38 @@ namespace Rebirth1.Model
 		
         protected override void setSchema(List<Schema> param)
         {
+            param.Add(new Schema(Schema.Type_String, "missionCategory"));
+            param.Add(new Schema(Schema.Type_String, "chapterId"));
+            param.Add(new Schema(Schema.Type_String, "name"));
+            param.Add(new Schema(Schema.Type_String, "limitTime"));
+            param.Add(new Schema(Schema.Type_Int, "isNew"));
+            param.Add(new Schema(Schema.Type_Int, "isClear"));
+            param.Add(new PrimaryKey("missionCategory", "chapterId"));
         }
 
         // デシリアライズ
         public override void deserialize(Hashtable param)
         {
+            MissionCategory = Convert.ToString(param["missionCategory"]);
+            ChapterId = Convert.ToString(param["chapterId"]);
+            Name = Convert.ToString(param["name"]);
+            LimitTime = Convert.ToDateTime(param["limitTime"]);
+            IsNew = Convert.ToBoolean(param["isNew"]);
+            IsClear = Convert.ToBoolean(param["isClear"]);
         }
+
+        public override List<Column> serialize()
+        {
+            return new List<Column> {
+                new Column("missionCategory", m_missionCategory),
+                new Column("chapterId", m_chapterId),
+                new Column("name", m_name),
+                new Column("limitTime", m_limitTime.ToString("o")),
+                new Column("isNew", m_isNew),
+                new Column("isClear", m_isClear)
+            };
+        }
+
+        public override string TableName { get { return "Chapter"; } }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections;
 using UnityLibs;
@@ -58,11 +59,40 @@ namespace Rebirth1.Model
 
         protected override void setSchema(List<Schema> param)
         {
+            param.Add(new Schema(Schema.Type_String, "id", Schema.Attribute.Primary_Key));
+            param.Add(new Schema(Schema.Type_String, "missionId"));
+            param.Add(new Schema(Schema.Type_Int, "conditionType"));
+            param.Add(new Schema(Schema.Type_String, "targetId"));
+            param.Add(new Schema(Schema.Type_String, "targetName"));
+            param.Add(new Schema(Schema.Type_Int, "needValue"));
+            param.Add(new Schema(Schema.Type_String, "assetName"));
         }
 
         // デシリアライズ
         public override void deserialize(Hashtable param)
         {
+            Id = Convert.ToString(param["id"]);
+            MissionId = Convert.ToString(param["missionId"]);
+            ConditionType = (GameEnum.MissionConditionType)Convert.ToInt32(param["conditionType"]);
+            TargetId = Convert.ToString(param["targetId"]);
+            TargetName = Convert.ToString(param["targetName"]);
+            NeedValue = Convert.ToInt64(param["needValue"]);
+            AssetName = Convert.ToString(param["assetName"]);
         }
+
+        public override List<Column> serialize()
+        {
+            return new List<Column> {
+                new Column("id", m_id),
+                new Column("missionId", m_missionId),
+                new Column("conditionType", (long)m_conditionType),
+                new Column("targetId", m_targetId),
+                new Column("targetName", m_targetName),
+                new Column("needValue", m_needValue),
+                new Column("assetName", m_assetName)
+            };
+        }
+
+        public override string TableName { get { return "ClearCondition"; } }
     }
 }

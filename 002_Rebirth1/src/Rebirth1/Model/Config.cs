@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections;
 using UnityLibs;
@@ -31,11 +32,25 @@ namespace Rebirth1.Model
 		
         protected override void setSchema(List<Schema> param)
         {
+            param.Add(new Schema(Schema.Type_String, "key", Schema.Attribute.Primary_Key));
+            param.Add(new Schema(Schema.Type_String, "value"));
         }
         
         // デシリアライズ
         public override void deserialize(Hashtable param)
         {
+            Key = Convert.ToString(param["key"]);
+            Value = Convert.ToString(param["value"]);
         }
+
+        public override List<Column> serialize()
+        {
+            return new List<Column> {
+                new Column("key", m_key),
+                new Column("value", m_value)
+            };
+        }
+
+        public override string TableName { get { return "Config"; } }
     }
 }

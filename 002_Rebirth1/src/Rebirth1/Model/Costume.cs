@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections;
 using UnityLibs;
@@ -41,11 +42,31 @@ namespace Rebirth1.Model
 		
         protected override void setSchema(List<Schema> param)
         {
+            param.Add(new Schema(Schema.Type_String, "id", Schema.Attribute.Primary_Key));
+            param.Add(new Schema(Schema.Type_String, "costumeId"));
+            param.Add(new Schema(Schema.Type_String, "name"));
+            param.Add(new Schema(Schema.Type_String, "assetName"));
         }
 
         // デシリアライズ
         public override void deserialize(Hashtable param)
         {
+            Id = Convert.ToString(param["id"]);
+            CostumeId = Convert.ToString(param["costumeId"]);
+            Name = Convert.ToString(param["name"]);
+            AssetName = Convert.ToString(param["assetName"]);
         }
+
+        public override List<Column> serialize()
+        {
+            return new List<Column> {
+                new Column("id", m_id),
+                new Column("costumeId", m_costumeId),
+                new Column("name", m_name),
+                new Column("assetName", m_assetName)
+            };
+        }
+
+        public override string TableName { get { return "Costume"; } }
     }
 }

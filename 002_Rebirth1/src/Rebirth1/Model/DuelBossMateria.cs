@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections;
 using UnityLibs;
@@ -59,11 +60,37 @@ namespace Rebirth1.Model
 
         protected override void setSchema(List<Schema> param)
         {
+            param.Add(new Schema(Schema.Type_Int, "slotNo", Schema.Attribute.Primary_Key));
+            param.Add(new Schema(Schema.Type_String, "materiaId"));
+            param.Add(new Schema(Schema.Type_String, "materiaName"));
+            param.Add(new Schema(Schema.Type_Int, "rarity"));
+            param.Add(new Schema(Schema.Type_Int, "attack"));
+            param.Add(new Schema(Schema.Type_Int, "skillRate"));
         }
         
         // デシリアライズ
         public override void deserialize(Hashtable param)
         {
+            SlotNo = Convert.ToInt64(param["slotNo"]);
+            MateriaId = Convert.ToString(param["materiaId"]);
+            MateriaName = Convert.ToString(param["materiaName"]);
+            Rarity = Convert.ToInt64(param["rarity"]);
+            Attack = Convert.ToInt64(param["attack"]);
+            SkillRate = Convert.ToInt64(param["skillRate"]);
         }
+
+        public override List<Column> serialize()
+        {
+            return new List<Column> {
+                new Column("slotNo", m_slotNo),
+                new Column("materiaId", m_materiaId),
+                new Column("materiaName", m_materiaName),
+                new Column("rarity", m_rarity),
+                new Column("attack", m_attack),
+                new Column("skillRate", m_skillRate)
+            };
+        }
+
+        public override string TableName { get { return "DuelBossMateria"; } }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections;
 using UnityLibs;
@@ -191,11 +192,101 @@ namespace Rebirth1.Model
     	
 		protected override void setSchema(List<Schema> param)
 		{
+			param.Add(new Schema(Schema.Type_String, "id"));
+			param.Add(new Schema(Schema.Type_String, "missionId"));
+			param.Add(new Schema(Schema.Type_String, "name"));
+			param.Add(new Schema(Schema.Type_Int, "rarity"));
+			param.Add(new Schema(Schema.Type_Int, "hp"));
+			param.Add(new Schema(Schema.Type_Int, "level"));
+			param.Add(new Schema(Schema.Type_Int, "attackPower"));
+			param.Add(new Schema(Schema.Type_Int, "defencePower"));
+			param.Add(new Schema(Schema.Type_Int, "category"));
+			param.Add(new Schema(Schema.Type_Int, "energy"));
+			param.Add(new Schema(Schema.Type_Int, "energyEffect"));
+			param.Add(new Schema(Schema.Type_Int, "entryRate"));
+			param.Add(new Schema(Schema.Type_String, "assetName"));
+			param.Add(new Schema(Schema.Type_String, "entryId"));
+			param.Add(new Schema(Schema.Type_Int, "unitStart"));
+			param.Add(new Schema(Schema.Type_Int, "unitEnd"));
+			param.Add(new Schema(Schema.Type_Int, "group"));
+			param.Add(new Schema(Schema.Type_Int, "lane"));
+			param.Add(new Schema(Schema.Type_Int, "place"));
+			param.Add(new Schema(Schema.Type_Int, "delay"));
+			param.Add(new Schema(Schema.Type_Int, "behavior"));
+			param.Add(new Schema(Schema.Type_Int, "argument"));
+			param.Add(new Schema(Schema.Type_Int, "refFlag"));
+			param.Add(new Schema(Schema.Type_Int, "refExFlag"));
+			param.Add(new Schema(Schema.Type_Int, "onFlag"));
+			param.Add(new Schema(Schema.Type_Int, "priority"));
+			param.Add(new PrimaryKey("missionId", "entryId"));
 		}
     	
     	// デシリアライズ
         public override void deserialize(Hashtable param)
         {
-        }		
+			Id = Convert.ToString(param["id"]);
+			MissionId = Convert.ToString(param["missionId"]);
+			Name = Convert.ToString(param["name"]);
+			Rarity = Convert.ToInt64(param["rarity"]);
+			Hp = Convert.ToInt64(param["hp"]);
+			Level = Convert.ToInt64(param["level"]);
+			AttackPower = Convert.ToInt64(param["attackPower"]);
+			DefencePower = Convert.ToInt64(param["defencePower"]);
+			WeakAttribute = toList(param["weakAttribute"], o => (GameEnum.Element)Convert.ToInt32(o)).ToArray();
+			StrongAttribute = toList(param["strongAttribute"], o => (GameEnum.Element)Convert.ToInt32(o)).ToArray();
+			Category = Convert.ToInt64(param["category"]);
+			Energy = Convert.ToInt64(param["energy"]);
+			EnergyEffect = Convert.ToInt64(param["energyEffect"]);
+			EntryRate = Convert.ToInt64(param["entryRate"]);
+			Param = toList(param["param"], o => Convert.ToInt64(o)).ToArray();
+			AssetName = Convert.ToString(param["assetName"]);
+			EntryId = Convert.ToString(param["entryId"]);
+			UnitStart = Convert.ToInt64(param["unitStart"]);
+			UnitEnd = Convert.ToInt64(param["unitEnd"]);
+			Group = Convert.ToInt64(param["group"]);
+			Lane = Convert.ToInt64(param["lane"]);
+			Place = Convert.ToInt64(param["place"]);
+			Delay = Convert.ToInt64(param["delay"]);
+			Behavior = Convert.ToInt64(param["behavior"]);
+			Argument = Convert.ToInt64(param["argument"]);
+			RefFlag = Convert.ToBoolean(param["refFlag"]);
+			RefExFlag = Convert.ToBoolean(param["refExFlag"]);
+			OnFlag = Convert.ToBoolean(param["onFlag"]);
+			Priority = Convert.ToInt64(param["priority"]);
+		}
+
+		public override List<Column> serialize()
+		{
+			return new List<Column> {
+				new Column("id", m_id),
+				new Column("missionId", m_missionId),
+				new Column("name", m_name),
+				new Column("rarity", m_rarity),
+				new Column("hp", m_hp),
+				new Column("level", m_level),
+				new Column("attackPower", m_attackPower),
+				new Column("defencePower", m_defencePower),
+				new Column("category", m_category),
+				new Column("energy", m_energy),
+				new Column("energyEffect", m_energyEffect),
+				new Column("entryRate", m_entryRate),
+				new Column("assetName", m_assetName),
+				new Column("entryId", m_entryId),
+				new Column("unitStart", m_unitStart),
+				new Column("unitEnd", m_unitEnd),
+				new Column("group", m_group),
+				new Column("lane", m_lane),
+				new Column("place", m_place),
+				new Column("delay", m_delay),
+				new Column("behavior", m_behavior),
+				new Column("argument", m_argument),
+				new Column("refFlag", m_refFlag),
+				new Column("refExFlag", m_refExFlag),
+				new Column("onFlag", m_onFlag),
+				new Column("priority", m_priority)
+			};
+		}
+
+		public override string TableName { get { return "Enemy"; } }		
     }
 }

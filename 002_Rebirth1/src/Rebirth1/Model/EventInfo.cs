@@ -100,11 +100,55 @@ namespace Rebirth1.Model
         
         protected override void setSchema(List<Schema> param)
         {
+            param.Add(new Schema(Schema.Type_String, "id", Schema.Attribute.Primary_Key));
+            param.Add(new Schema(Schema.Type_Int, "name"));
+            param.Add(new Schema(Schema.Type_Int, "description"));
+            param.Add(new Schema(Schema.Type_Int, "isReward"));
+            param.Add(new Schema(Schema.Type_Int, "isRanking"));
+            param.Add(new Schema(Schema.Type_Int, "missionCategory"));
+            param.Add(new Schema(Schema.Type_Int, "eventMenuType"));
+            param.Add(new Schema(Schema.Type_String, "assetName"));
+            param.Add(new Schema(Schema.Type_String, "startDate"));
+            param.Add(new Schema(Schema.Type_String, "endDate"));
+            param.Add(new Schema(Schema.Type_String, "url"));
+            param.Add(new Schema(Schema.Type_String, "campaignAssetName"));
         }
         
         // デシリアライズ
         public override void deserialize(Hashtable param)
         {
+            Id = Convert.ToString(param["id"]);
+            Name = Convert.ToInt64(param["name"]);
+            Description = Convert.ToInt64(param["description"]);
+            IsReward = Convert.ToBoolean(param["isReward"]);
+            IsRanking = Convert.ToBoolean(param["isRanking"]);
+            MissionCategory = (GameEnum.MissionCategory)Convert.ToInt32(param["missionCategory"]);
+            EventMenuType = (GameEnum.EventMenuType)Convert.ToInt32(param["eventMenuType"]);
+            AssetName = Convert.ToString(param["assetName"]);
+            StartDate = Convert.ToDateTime(param["startDate"]);
+            EndDate = Convert.ToDateTime(param["endDate"]);
+            Url = Convert.ToString(param["url"]);
+            CampaignAssetName = Convert.ToString(param["campaignAssetName"]);
         }
+
+        public override List<Column> serialize()
+        {
+            return new List<Column> {
+                new Column("id", m_id),
+                new Column("name", m_name),
+                new Column("description", m_description),
+                new Column("isReward", m_isReward),
+                new Column("isRanking", m_isRanking),
+                new Column("missionCategory", (long)m_missionCategory),
+                new Column("eventMenuType", (long)m_eventMenuType),
+                new Column("assetName", m_assetName),
+                new Column("startDate", m_startDate.ToString("o")),
+                new Column("endDate", m_endDate.ToString("o")),
+                new Column("url", m_url),
+                new Column("campaignAssetName", m_campaignAssetName)
+            };
+        }
+
+        public override string TableName { get { return "EventInfo"; } }
     }
 }

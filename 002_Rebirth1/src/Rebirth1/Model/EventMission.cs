@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -83,11 +84,41 @@ namespace Rebirth1.Model
 		
 			protected override void setSchema (List<UnityLibs.Schema> param)
 			{
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "eventMissionId", UnityLibs.Schema.Attribute.Primary_Key));
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "eventMissionName"));
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "eventId"));
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "eventTargetId"));
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "achieveRewardMessage"));
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "count"));
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "nextRewardCount"));
 			}
 
 			public override void deserialize (Hashtable param)
 			{
+				EventMissionId = Convert.ToString(param["eventMissionId"]);
+				EventMissionName = Convert.ToInt64(param["eventMissionName"]);
+				EventId = Convert.ToString(param["eventId"]);
+				EventTargetId = Convert.ToString(param["eventTargetId"]);
+				EventQuota = toList(param["eventQuota"], o => new Quota((Dictionary<string, object>)o));
+				AchieveRewardMessage = Convert.ToString(param["achieveRewardMessage"]);
+				Count = Convert.ToInt64(param["count"]);
+				NextRewardCount = Convert.ToInt64(param["nextRewardCount"]);
 			}
+
+			public override List<UnityLibs.Column> serialize()
+			{
+				return new List<UnityLibs.Column> {
+					new UnityLibs.Column("eventMissionId", this.eventMissionId),
+					new UnityLibs.Column("eventMissionName", this.eventMissionName),
+					new UnityLibs.Column("eventId", this.eventId),
+					new UnityLibs.Column("eventTargetId", this.eventTargetId),
+					new UnityLibs.Column("achieveRewardMessage", this.achieveRewardMessage),
+					new UnityLibs.Column("count", this.count),
+					new UnityLibs.Column("nextRewardCount", this.nextRewardCount)
+				};
+			}
+
+			public override string TableName { get { return "EventMission"; } }
 
 			/// <summary>
 			/// One reward tier of a mission. The dictionary constructor fills it at once through
@@ -135,6 +166,11 @@ namespace Rebirth1.Model
 
 				public void deserialize (Dictionary<string, object> param)
 				{
+					Hashtable table = new Hashtable(param);
+					QuotaId = Convert.ToString(table["quotaId"]);
+					QuotaCount = Convert.ToInt64(table["quotaCount"]);
+					Items = toList(table["items"], o => new QuotaItem((Dictionary<string, object>)o));
+					IsAchieved = Convert.ToBoolean(table["isAchieved"]);
 				}
 			}
 
@@ -198,6 +234,13 @@ namespace Rebirth1.Model
 
 				public void deserialize (Dictionary<string, object> param)
 				{
+					Hashtable table = new Hashtable(param);
+					ItemId = Convert.ToString(table["itemId"]);
+					ItemType = (GameEnum.Item)Convert.ToInt32(table["itemType"]);
+					ItemName = Convert.ToString(table["itemName"]);
+					ItemAssetBundleName = Convert.ToString(table["itemAssetBundleName"]);
+					ItemRarity = Convert.ToInt64(table["itemRarity"]);
+					ItemCount = Convert.ToInt64(table["itemCount"]);
 				}
 			}
 		}

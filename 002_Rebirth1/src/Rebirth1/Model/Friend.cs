@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -22,10 +23,23 @@ namespace Rebirth1.Model
 		
 			protected override void setSchema(List<UnityLibs.Schema> param)
 			{
+				base.setSchema(param);
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));
 			}
 
 			public override void deserialize(Hashtable param)
 			{
+				base.deserialize(param);
+				Id = Convert.ToString(param["id"]);
 			}
+
+			public override List<UnityLibs.Column> serialize()
+			{
+				List<UnityLibs.Column> columns = base.serialize();
+				columns.Add(new UnityLibs.Column("id", this.id));
+				return columns;
+			}
+
+			public override string TableName { get { return "Friend"; } }
 		}
 }

@@ -25,7 +25,7 @@ namespace Rebirth1.Model
 		/// </summary>
 		public Gift(Dictionary<string, object> dic)
 		{
-			deserialize(dic);
+			deserialize(new Hashtable(dic));
 		}
 
 		public string Id {
@@ -103,10 +103,48 @@ namespace Rebirth1.Model
 		
 		protected override void setSchema(List<UnityLibs.Schema> param)
 		{
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "itemId"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "name"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "rarity"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "count"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "itemType"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "message"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "getTime"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isReceived"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "assetName"));
 		}
 
 		public override void deserialize(Hashtable param)
 		{
+			Id = Convert.ToString(param["id"]);
+			ItemId = Convert.ToString(param["itemId"]);
+			Name = Convert.ToString(param["name"]);
+			Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+			Count = Convert.ToInt64(param["count"]);
+			ItemType = (GameEnum.Item)Convert.ToInt32(param["itemType"]);
+			Message = Convert.ToString(param["message"]);
+			GetTime = Convert.ToDateTime(param["getTime"]);
+			IsReceived = Convert.ToBoolean(param["isReceived"]);
+			AssetName = Convert.ToString(param["assetName"]);
 		}
+
+		public override List<UnityLibs.Column> serialize()
+		{
+			return new List<UnityLibs.Column> {
+				new UnityLibs.Column("id", this.id),
+				new UnityLibs.Column("itemId", this.itemId),
+				new UnityLibs.Column("name", this.name),
+				new UnityLibs.Column("rarity", (long)this.rarity),
+				new UnityLibs.Column("count", this.count),
+				new UnityLibs.Column("itemType", (long)this.itemType),
+				new UnityLibs.Column("message", this.message),
+				new UnityLibs.Column("getTime", getDate("GetTime")),
+				new UnityLibs.Column("isReceived", this.isReceived),
+				new UnityLibs.Column("assetName", this.assetName)
+			};
+		}
+
+		public override string TableName { get { return "Gift"; } }
 	}
 }

@@ -146,10 +146,68 @@ namespace Rebirth1.Model
 		
 				protected override void setSchema(List<UnityLibs.Schema> param)
 				{
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "missionId"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "type"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "entryId"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "unitStart"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "unitEnd"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "group"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "lane"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "place"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "delay"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "behavior"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "argument"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "refFlag"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "refExFlag"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "onFlag"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "priority"));
+					param.Add(new UnityLibs.PrimaryKey("missionId", "entryId"));
 				}
 
 				public override void deserialize(Hashtable param)
 				{
+					Id = Convert.ToString(param["id"]);
+					MissionId = Convert.ToString(param["missionId"]);
+					Type = Convert.ToInt64(param["type"]);
+					Param = toList(param["param"], o => Convert.ToInt64(o)).ToArray();
+					EntryId = Convert.ToString(param["entryId"]);
+					UnitStart = Convert.ToInt64(param["unitStart"]);
+					UnitEnd = Convert.ToInt64(param["unitEnd"]);
+					Group = Convert.ToInt64(param["group"]);
+					Lane = Convert.ToInt64(param["lane"]);
+					Place = Convert.ToInt64(param["place"]);
+					Delay = Convert.ToInt64(param["delay"]);
+					Behavior = Convert.ToInt64(param["behavior"]);
+					Argument = Convert.ToInt64(param["argument"]);
+					RefFlag = Convert.ToBoolean(param["refFlag"]);
+					RefExFlag = Convert.ToBoolean(param["refExFlag"]);
+					OnFlag = Convert.ToBoolean(param["onFlag"]);
+					Priority = Convert.ToInt64(param["priority"]);
 				}
+
+				public override List<UnityLibs.Column> serialize()
+				{
+					return new List<UnityLibs.Column> {
+						new UnityLibs.Column("id", this.id),
+						new UnityLibs.Column("missionId", this.missionId),
+						new UnityLibs.Column("type", this.type),
+						new UnityLibs.Column("entryId", this.entryId),
+						new UnityLibs.Column("unitStart", this.unitStart),
+						new UnityLibs.Column("unitEnd", this.unitEnd),
+						new UnityLibs.Column("group", this.group),
+						new UnityLibs.Column("lane", this.lane),
+						new UnityLibs.Column("place", this.place),
+						new UnityLibs.Column("delay", this.delay),
+						new UnityLibs.Column("behavior", this.behavior),
+						new UnityLibs.Column("argument", this.argument),
+						new UnityLibs.Column("refFlag", this.refFlag),
+						new UnityLibs.Column("refExFlag", this.refExFlag),
+						new UnityLibs.Column("onFlag", this.onFlag),
+						new UnityLibs.Column("priority", this.priority)
+					};
+				}
+
+				public override string TableName { get { return "Gimmick"; } }
 			}
 }

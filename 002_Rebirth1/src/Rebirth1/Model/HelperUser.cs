@@ -15,10 +15,15 @@ namespace Rebirth1.Model
 
 			protected override void setSchema(List<UnityLibs.Schema> param)
 			{
+				base.setSchema(param);
+				param.Add(new UnityLibs.PrimaryKey("userId"));
 			}
 
 			public override void deserialize(Hashtable param)
 			{
+				base.deserialize(param);
 			}
+
+			public override string TableName { get { return "HelperUser"; } }
 		}
 }

@@ -57,10 +57,33 @@ namespace Rebirth1.Model
 		
 			protected override void setSchema(List<UnityLibs.Schema> param)
 			{
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "title"));
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "description"));
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "priority"));
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "endDate"));
 			}
 
 			public override void deserialize(Hashtable param)
 			{
+				Id = Convert.ToString(param["id"]);
+				Title = Convert.ToString(param["title"]);
+				Description = Convert.ToString(param["description"]);
+				Priority = Convert.ToInt64(param["priority"]);
+				EndDate = Convert.ToDateTime(param["endDate"]);
 			}
+
+			public override List<UnityLibs.Column> serialize()
+			{
+				return new List<UnityLibs.Column> {
+					new UnityLibs.Column("id", this.id),
+					new UnityLibs.Column("title", this.title),
+					new UnityLibs.Column("description", this.description),
+					new UnityLibs.Column("priority", this.priority),
+					new UnityLibs.Column("endDate", getDate("EndDate"))
+				};
+			}
+
+			public override string TableName { get { return "Information"; } }
 		}
 }

@@ -97,10 +97,51 @@ namespace Rebirth1.Model
 		
 		protected override void setSchema(List<UnityLibs.Schema> param)
 		{
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "itemId"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "name"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "description"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "useType"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "type"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "rarity"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "price"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "count"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isNew"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "assetName"));
 		}
 
 		public override void deserialize(Hashtable param)
 		{
+			Id = Convert.ToString(param["id"]);
+			ItemId = Convert.ToString(param["itemId"]);
+			Name = Convert.ToString(param["name"]);
+			Description = Convert.ToString(param["description"]);
+			UseType = (GameEnum.ItemUseType)Convert.ToInt32(param["useType"]);
+			Type = (GameEnum.MaterialType)Convert.ToInt32(param["type"]);
+			Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+			Price = Convert.ToInt64(param["price"]);
+			Count = Convert.ToInt64(param["count"]);
+			IsNew = Convert.ToBoolean(param["isNew"]);
+			AssetName = Convert.ToString(param["assetName"]);
 		}
+
+		public override List<UnityLibs.Column> serialize()
+		{
+			return new List<UnityLibs.Column> {
+				new UnityLibs.Column("id", this.id),
+				new UnityLibs.Column("itemId", this.itemId),
+				new UnityLibs.Column("name", this.name),
+				new UnityLibs.Column("description", this.description),
+				new UnityLibs.Column("useType", (long)this.useType),
+				new UnityLibs.Column("type", (long)this.type),
+				new UnityLibs.Column("rarity", (long)this.rarity),
+				new UnityLibs.Column("price", this.price),
+				new UnityLibs.Column("count", this.count),
+				new UnityLibs.Column("isNew", this.isNew),
+				new UnityLibs.Column("assetName", this.assetName)
+			};
+		}
+
+		public override string TableName { get { return "Item"; } }
 	}
 }

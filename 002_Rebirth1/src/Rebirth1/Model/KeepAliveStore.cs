@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -40,10 +41,24 @@ namespace Rebirth1.Model
 		
 			protected override void setSchema(List<UnityLibs.Schema> param)
 			{
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "key", UnityLibs.Schema.Attribute.Primary_Key));
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "value"));
 			}
 
 			public override void deserialize(Hashtable param)
 			{
+				Key = Convert.ToString(param["key"]);
+				Value = Convert.ToString(param["value"]);
 			}
+
+			public override List<UnityLibs.Column> serialize()
+			{
+				return new List<UnityLibs.Column> {
+					new UnityLibs.Column("key", this.key),
+					new UnityLibs.Column("value", this.value)
+				};
+			}
+
+			public override string TableName { get { return "KeepAliveStore"; } }
 		}
 }

@@ -230,10 +230,102 @@ namespace Rebirth1.Model
 		
 		protected override void setSchema(List<UnityLibs.Schema> param)
 		{
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "userId"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "materiaId"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "name"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "element"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "exp"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "nextExp"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "level"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "maxLevel"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "rank"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "rarity"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "effectValue"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "effectType"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "effectDescription"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "recoveryTime"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "assetBundleName"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "protected"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isEquipped"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isNew"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isSell"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "sellPrice"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "strengthenAddExp"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "strengthenAddExpSameElement"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "strengthenCost"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isEvolve"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "evolveCost"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "assetName"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "creationDate"));
 		}
 
 		public override void deserialize(Hashtable param)
 		{
+			Id = Convert.ToString(param["id"]);
+			UserId = Convert.ToString(param["userId"]);
+			MateriaId = Convert.ToString(param["materiaId"]);
+			Name = Convert.ToString(param["name"]);
+			Element = (GameEnum.Element)Convert.ToInt32(param["element"]);
+			Exp = Convert.ToInt64(param["exp"]);
+			NextExp = Convert.ToInt64(param["nextExp"]);
+			Level = Convert.ToInt64(param["level"]);
+			MaxLevel = Convert.ToInt64(param["maxLevel"]);
+			Rank = Convert.ToInt64(param["rank"]);
+			Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+			EffectValue = Convert.ToInt64(param["effectValue"]);
+			EffectType = (GameEnum.MateriaEffectType)Convert.ToInt32(param["effectType"]);
+			EffectDescription = Convert.ToInt64(param["effectDescription"]);
+			RecoveryTime = Convert.ToInt64(param["recoveryTime"]);
+			AssetBundleName = Convert.ToString(param["assetBundleName"]);
+			Protected = Convert.ToBoolean(param["protected"]);
+			IsEquipped = Convert.ToBoolean(param["isEquipped"]);
+			IsNew = Convert.ToBoolean(param["isNew"]);
+			IsSell = Convert.ToBoolean(param["isSell"]);
+			SellPrice = Convert.ToInt64(param["sellPrice"]);
+			StrengthenAddExp = Convert.ToInt64(param["strengthenAddExp"]);
+			StrengthenAddExpSameElement = Convert.ToInt64(param["strengthenAddExpSameElement"]);
+			StrengthenCost = Convert.ToInt64(param["strengthenCost"]);
+			IsEvolve = Convert.ToBoolean(param["isEvolve"]);
+			EvolveCost = Convert.ToInt64(param["evolveCost"]);
+			AssetName = Convert.ToString(param["assetName"]);
+			CreationDate = Convert.ToDateTime(param["creationDate"]);
 		}
+
+		public override List<UnityLibs.Column> serialize()
+		{
+			return new List<UnityLibs.Column> {
+				new UnityLibs.Column("id", this.id),
+				new UnityLibs.Column("userId", this.userId),
+				new UnityLibs.Column("materiaId", this.materiaId),
+				new UnityLibs.Column("name", this.name),
+				new UnityLibs.Column("element", (long)this.element),
+				new UnityLibs.Column("exp", this.exp),
+				new UnityLibs.Column("nextExp", this.nextExp),
+				new UnityLibs.Column("level", this.level),
+				new UnityLibs.Column("maxLevel", this.maxLevel),
+				new UnityLibs.Column("rank", this.rank),
+				new UnityLibs.Column("rarity", (long)this.rarity),
+				new UnityLibs.Column("effectValue", this.effectValue),
+				new UnityLibs.Column("effectType", (long)this.effectType),
+				new UnityLibs.Column("effectDescription", this.effectDescription),
+				new UnityLibs.Column("recoveryTime", this.recoveryTime),
+				new UnityLibs.Column("assetBundleName", this.assetBundleName),
+				new UnityLibs.Column("protected", this.isProtected),
+				new UnityLibs.Column("isEquipped", this.isEquipped),
+				new UnityLibs.Column("isNew", this.isNew),
+				new UnityLibs.Column("isSell", this.isSell),
+				new UnityLibs.Column("sellPrice", this.sellPrice),
+				new UnityLibs.Column("strengthenAddExp", this.strengthenAddExp),
+				new UnityLibs.Column("strengthenAddExpSameElement", this.strengthenAddExpSameElement),
+				new UnityLibs.Column("strengthenCost", this.strengthenCost),
+				new UnityLibs.Column("isEvolve", this.isEvolve),
+				new UnityLibs.Column("evolveCost", this.evolveCost),
+				new UnityLibs.Column("assetName", this.assetName),
+				new UnityLibs.Column("creationDate", getDate("CreationDate"))
+			};
+		}
+
+		public override string TableName { get { return "Materia"; } }
 	}
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
 
 namespace Rebirth1.Model
@@ -84,6 +86,12 @@ namespace Rebirth1.Model
         {
             private long index;
             private long unit;
+            public Course(Dictionary<string, object> data) {
+                Hashtable param = new Hashtable(data);
+                Index = Convert.ToInt64(param["index"]);
+                Unit = Convert.ToInt64(param["unit"]);
+            }
+
             public long Index { set { index = value; } }
             public long Unit { set { unit = value; } }
         }
@@ -98,6 +106,14 @@ namespace Rebirth1.Model
             private GameEnum.Rarity rarity;
             private string assetName;
             public CreatableEquipment() {}
+            public CreatableEquipment(Dictionary<string, object> data) {
+                Hashtable param = new Hashtable(data);
+                MaterialName = Convert.ToInt64(param["materialName"]);
+                Name = Convert.ToInt64(param["name"]);
+                Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+                AssetName = Convert.ToString(param["assetName"]);
+            }
+
             public long MaterialName { set { materialName = value; } }
             public long Name { set { name = value; } }
             public GameEnum.Rarity Rarity { set { rarity = value; } }
@@ -115,6 +131,15 @@ namespace Rebirth1.Model
             private string assetName;
             private long count;
             public RecommendItem() {}
+            public RecommendItem(Dictionary<string, object> data) {
+                Hashtable param = new Hashtable(data);
+                Name = Convert.ToInt64(param["name"]);
+                ItemType = (GameEnum.Item)Convert.ToInt32(param["itemType"]);
+                Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+                AssetName = Convert.ToString(param["assetName"]);
+                Count = Convert.ToInt64(param["count"]);
+            }
+
             public long Name { set { name = value; } }
             public GameEnum.Item ItemType { set { itemType = value; } }
             public GameEnum.Rarity Rarity { set { rarity = value; } }
@@ -130,8 +155,93 @@ namespace Rebirth1.Model
         {
             private string id;
             private long weight;
+            public LotteryReward(Dictionary<string, object> data) {
+                Hashtable param = new Hashtable(data);
+                Id = Convert.ToString(param["id"]);
+                Weight = Convert.ToInt64(param["weight"]);
+            }
+
             public string Id { set { id = value; } }
             public long Weight { set { weight = value; } }
         }
+
+        protected override void setSchema(List<UnityLibs.Schema> param) {
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "category"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "chapterId"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "theme"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "name"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "description"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "gasoline"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "clearCount"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "playCount"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "clearRank"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "missionPoint"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "missionThresholdPoint"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "assetName"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "demoOnStart"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "demoOnClear"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "eventMissionId"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "gil"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "experience"));
+            param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "materiaExperience"));
+        }
+
+        public override void deserialize(Hashtable param) {
+            Id = Convert.ToString(param["id"]);
+            Category = (GameEnum.MissionCategory)Convert.ToInt32(param["category"]);
+            ChapterId = Convert.ToString(param["chapterId"]);
+            Theme = (GameEnum.MissionTheme)Convert.ToInt32(param["theme"]);
+            Name = Convert.ToString(param["name"]);
+            Description = Convert.ToString(param["description"]);
+            Gasoline = Convert.ToInt64(param["gasoline"]);
+            ClearCount = Convert.ToInt64(param["clearCount"]);
+            PlayCount = Convert.ToInt64(param["playCount"]);
+            ClearRank = (GameEnum.ClearRank)Convert.ToInt32(param["clearRank"]);
+            MissionPoint = Convert.ToInt64(param["missionPoint"]);
+            MissionThresholdPoint = Convert.ToInt64(param["missionThresholdPoint"]);
+            AssetName = Convert.ToString(param["assetName"]);
+            DemoOnStart = Convert.ToInt64(param["demoOnStart"]);
+            DemoOnClear = Convert.ToInt64(param["demoOnClear"]);
+            CourseGroup = toList(param["courseGroup"], o => new Course((Dictionary<string, object>)o));
+            EventMissionId = Convert.ToString(param["eventMissionId"]);
+            CreatableFromFirstReward = param["creatableFromFirstReward"] == null ? null : new CreatableEquipment((Dictionary<string, object>)param["creatableFromFirstReward"]);
+            CreatableFromClearReward = param["creatableFromClearReward"] == null ? null : new CreatableEquipment((Dictionary<string, object>)param["creatableFromClearReward"]);
+            CreatableFromItemBonus = param["creatableFromItemBonus"] == null ? null : new CreatableEquipment((Dictionary<string, object>)param["creatableFromItemBonus"]);
+            RecommendFromFirstReward = param["recommendFromFirstReward"] == null ? null : new RecommendItem((Dictionary<string, object>)param["recommendFromFirstReward"]);
+            RecommendFromClearReward = param["recommendFromClearReward"] == null ? null : new RecommendItem((Dictionary<string, object>)param["recommendFromClearReward"]);
+            Gil = Convert.ToInt64(param["gil"]);
+            Experience = Convert.ToInt64(param["experience"]);
+            MateriaExperience = Convert.ToInt64(param["materiaExperience"]);
+            BossList = toList(param["bossList"], o => Convert.ToString(o));
+            LotteryRewards = toList(param["lotteryRewards"], o => new LotteryReward((Dictionary<string, object>)o));
+            ClearRewards = toList(param["clearRewards"], o => Convert.ToString(o));
+        }
+
+        public override List<UnityLibs.Column> serialize() {
+            return new List<UnityLibs.Column> {
+                new UnityLibs.Column("id", id),
+                new UnityLibs.Column("category", (long)category),
+                new UnityLibs.Column("chapterId", chapterId),
+                new UnityLibs.Column("theme", (long)theme),
+                new UnityLibs.Column("name", name),
+                new UnityLibs.Column("description", description),
+                new UnityLibs.Column("gasoline", gasoline),
+                new UnityLibs.Column("clearCount", clearCount),
+                new UnityLibs.Column("playCount", playCount),
+                new UnityLibs.Column("clearRank", (long)clearRank),
+                new UnityLibs.Column("missionPoint", missionPoint),
+                new UnityLibs.Column("missionThresholdPoint", missionThresholdPoint),
+                new UnityLibs.Column("assetName", assetName),
+                new UnityLibs.Column("demoOnStart", demoOnStart),
+                new UnityLibs.Column("demoOnClear", demoOnClear),
+                new UnityLibs.Column("eventMissionId", eventMissionId),
+                new UnityLibs.Column("gil", gil),
+                new UnityLibs.Column("experience", experience),
+                new UnityLibs.Column("materiaExperience", materiaExperience)
+            };
+        }
+
+        public override string TableName { get { return "Mission"; } }
     }
 }

@@ -24,6 +24,9 @@ namespace Rebirth1.Model
 		/// non-static schema for orm
 		private List<Schema> schemas;
 
+		/// dates kept by name through setDate, as round-trip text
+		private Dictionary<string, string> dates = new Dictionary<string, string>();
+
 		private string updateDate;
 
 		protected ModelBase() {}
@@ -33,5 +36,42 @@ namespace Rebirth1.Model
 		/// with the device's culture settings.
 		/// </summary>
 		public DateTime UpdateDate { set { updateDate = value.ToString(); } }
+
+		/// <summary>
+		/// The table's columns, filled by setSchema on first use.
+		/// </summary>
+		public List<Schema> Schemas {
+			get {
+				if (schemas == null) {
+					schemas = new List<Schema>();
+					setSchema(schemas);
+				}
+				return schemas;
+			}
+		}
+
+		protected void setDate(string key, DateTime value) { dates[key] = value.ToString("o"); }
+
+		protected void setDate(string key, string value) { dates[key] = value; }
+
+		protected string getDate(string key) {
+			string value;
+			dates.TryGetValue(key, out value);
+			return value;
+		}
+
+		/// <summary>
+		/// Builds a list from a value of a row: a JSON list from the server, or none (a database
+		/// row holds no lists).
+		/// </summary>
+		protected static List<T> toList<T>(object value, Func<object, T> create) {
+			List<T> list = new List<T>();
+			if (value is IList) {
+				foreach (object item in (IList)value) {
+					list.Add(create(item));
+				}
+			}
+			return list;
+		}
 	}
 }

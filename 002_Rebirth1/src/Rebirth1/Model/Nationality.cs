@@ -1,3 +1,6 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
 namespace Rebirth1.Model
 {
 	/// <summary>
@@ -10,5 +13,24 @@ namespace Rebirth1.Model
 		public Nationality() {}
 		public string Id { set { id = value; } }
 		public string Name { set { name = value; } }
+
+		protected override void setSchema(List<UnityLibs.Schema> param) {
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "name"));
+		}
+
+		public override void deserialize(Hashtable param) {
+			Id = Convert.ToString(param["id"]);
+			Name = Convert.ToString(param["name"]);
+		}
+
+		public override List<UnityLibs.Column> serialize() {
+			return new List<UnityLibs.Column> {
+				new UnityLibs.Column("id", id),
+				new UnityLibs.Column("name", name)
+			};
+		}
+
+		public override string TableName { get { return "Nationality"; } }
 	}
 }

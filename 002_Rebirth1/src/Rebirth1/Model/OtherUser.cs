@@ -1,4 +1,7 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityLibs;
 
 namespace Rebirth1.Model
 {
@@ -20,5 +23,34 @@ namespace Rebirth1.Model
 		/// </summary>
 		public string creationDate { set { creationDateString = value; } }
 		public DateTime CreationDate { set { creationDateString = value.ToString(); } }
+
+		protected override void setSchema(List<Schema> param)
+		{
+			param.Add(new Schema(Schema.Type_String, "userId"));
+			param.Add(new Schema(Schema.Type_String, "name"));
+			param.Add(new Schema(Schema.Type_Int, "level"));
+			param.Add(new Schema(Schema.Type_String, "introduction"));
+			param.Add(new Schema(Schema.Type_String, "creationDate"));
+		}
+
+		public override void deserialize(Hashtable param)
+		{
+			UserId = Convert.ToString(param["userId"]);
+			Name = Convert.ToString(param["name"]);
+			Level = Convert.ToInt64(param["level"]);
+			Introduction = Convert.ToString(param["introduction"]);
+			creationDate = Convert.ToString(param["creationDate"]);
+		}
+
+		public override List<Column> serialize()
+		{
+			return new List<Column> {
+				new Column("userId", userId),
+				new Column("name", name),
+				new Column("level", level),
+				new Column("introduction", introduction),
+				new Column("creationDate", creationDateString)
+			};
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using System.Collections;
+using System.Collections.Generic;
 using System;
 
 namespace Rebirth1.Model
@@ -29,5 +31,51 @@ namespace Rebirth1.Model
 		public DateTime GetTime { set{ getTime = value.ToLocalTime(); } }
 		public bool IsReceived { set { isReceived = value; } }
 		public string AssetName { set{ assetName = value; } }
+
+		protected override void setSchema(List<UnityLibs.Schema> param) {
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "itemId"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "name"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "rarity"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "count"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "itemType"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "message"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "limitedTime"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "getTime"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isReceived"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "assetName"));
+		}
+
+		public override void deserialize(Hashtable param) {
+			Id = Convert.ToString(param["id"]);
+			ItemId = Convert.ToString(param["itemId"]);
+			Name = Convert.ToString(param["name"]);
+			Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+			Count = Convert.ToInt64(param["count"]);
+			ItemType = (GameEnum.Item)Convert.ToInt32(param["itemType"]);
+			Message = Convert.ToString(param["message"]);
+			LimitedTime = Convert.ToDateTime(param["limitedTime"]);
+			GetTime = Convert.ToDateTime(param["getTime"]);
+			IsReceived = Convert.ToBoolean(param["isReceived"]);
+			AssetName = Convert.ToString(param["assetName"]);
+		}
+
+		public override List<UnityLibs.Column> serialize() {
+			return new List<UnityLibs.Column> {
+				new UnityLibs.Column("id", id),
+				new UnityLibs.Column("itemId", itemId),
+				new UnityLibs.Column("name", name),
+				new UnityLibs.Column("rarity", (long)rarity),
+				new UnityLibs.Column("count", count),
+				new UnityLibs.Column("itemType", (long)itemType),
+				new UnityLibs.Column("message", message),
+				new UnityLibs.Column("limitedTime", limitedTime.ToString("o")),
+				new UnityLibs.Column("getTime", getTime.ToString("o")),
+				new UnityLibs.Column("isReceived", isReceived),
+				new UnityLibs.Column("assetName", assetName)
+			};
+		}
+
+		public override string TableName { get { return "ReceivedGift"; } }
 	}
 }

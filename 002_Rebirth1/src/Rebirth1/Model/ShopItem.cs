@@ -1,3 +1,5 @@
+using System.Collections;
+using System.Collections.Generic;
 using System;
 
 namespace Rebirth1.Model
@@ -39,5 +41,57 @@ namespace Rebirth1.Model
 		public bool IsDiscount { set{ isDiscount = value; } }
 		public string AssetName { set{ assetName = value; } }
 		public long ItemType { set{ itemType = value; } }
+
+		protected override void setSchema(List<UnityLibs.Schema> param) {
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "name"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "description"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "price"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "discountPrice"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "count"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "extraCount"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "productKey"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "startDate"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "endDate"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isDiscount"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "assetName"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "itemType"));
+		}
+
+		public override void deserialize(Hashtable param) {
+			Id = Convert.ToString(param["id"]);
+			Name = Convert.ToString(param["name"]);
+			Description = Convert.ToString(param["description"]);
+			Price = Convert.ToInt64(param["price"]);
+			DiscountPrice = Convert.ToInt64(param["discountPrice"]);
+			Count = Convert.ToInt64(param["count"]);
+			ExtraCount = Convert.ToInt64(param["extraCount"]);
+			ProductKey = Convert.ToString(param["productKey"]);
+			StartDate = Convert.ToDateTime(param["startDate"]);
+			EndDate = Convert.ToDateTime(param["endDate"]);
+			IsDiscount = Convert.ToBoolean(param["isDiscount"]);
+			AssetName = Convert.ToString(param["assetName"]);
+			ItemType = Convert.ToInt64(param["itemType"]);
+		}
+
+		public override List<UnityLibs.Column> serialize() {
+			return new List<UnityLibs.Column> {
+				new UnityLibs.Column("id", id),
+				new UnityLibs.Column("name", name),
+				new UnityLibs.Column("description", description),
+				new UnityLibs.Column("price", price),
+				new UnityLibs.Column("discountPrice", discountPrice),
+				new UnityLibs.Column("count", count),
+				new UnityLibs.Column("extraCount", extraCount),
+				new UnityLibs.Column("productKey", productKey),
+				new UnityLibs.Column("startDate", startDate.ToString("o")),
+				new UnityLibs.Column("endDate", endDate.ToString("o")),
+				new UnityLibs.Column("isDiscount", isDiscount),
+				new UnityLibs.Column("assetName", assetName),
+				new UnityLibs.Column("itemType", itemType)
+			};
+		}
+
+		public override string TableName { get { return "ShopItem"; } }
 	}
 }

@@ -1,3 +1,5 @@
+using System.Collections;
+using System.Collections.Generic;
 using System;
 
 namespace Rebirth1.Model
@@ -49,5 +51,75 @@ namespace Rebirth1.Model
 		public TimeSpan TalkRecoverySpan { set { talkRecoverySpan = value; } }
 		public long TalkAP { set { talkAP = value; } }
 		public long TalkCountUntilLevelUp { set { talkCountUntilLevelUp = value; } }
+
+		protected override void setSchema(List<UnityLibs.Schema> param) {
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "supporterId"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "name"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "description"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "level"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "rarity"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "exp"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "nextExp"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "skill1"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "skill2"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "count"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "assetName"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "assetName2D"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "sortieTime"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "sortieRecoverySpan"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "talkTime"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "talkRecoverySpan"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "talkAP"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "talkCountUntilLevelUp"));
+		}
+
+		public override void deserialize(Hashtable param) {
+			Id = Convert.ToString(param["id"]);
+			SupporterId = Convert.ToString(param["supporterId"]);
+			Name = Convert.ToString(param["name"]);
+			Description = Convert.ToString(param["description"]);
+			Level = Convert.ToInt64(param["level"]);
+			Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+			Exp = Convert.ToInt64(param["exp"]);
+			NextExp = Convert.ToInt64(param["nextExp"]);
+			Skill1 = Convert.ToString(param["skill1"]);
+			Skill2 = Convert.ToString(param["skill2"]);
+			Count = Convert.ToInt64(param["count"]);
+			AssetName = Convert.ToString(param["assetName"]);
+			AssetName2D = Convert.ToString(param["assetName2D"]);
+			SortieTime = Convert.ToDateTime(param["sortieTime"]);
+			SortieRecoverySpan = TimeSpan.FromSeconds(Convert.ToDouble(param["sortieRecoverySpan"]));
+			TalkTime = Convert.ToDateTime(param["talkTime"]);
+			TalkRecoverySpan = TimeSpan.FromSeconds(Convert.ToDouble(param["talkRecoverySpan"]));
+			TalkAP = Convert.ToInt64(param["talkAP"]);
+			TalkCountUntilLevelUp = Convert.ToInt64(param["talkCountUntilLevelUp"]);
+		}
+
+		public override List<UnityLibs.Column> serialize() {
+			return new List<UnityLibs.Column> {
+				new UnityLibs.Column("id", id),
+				new UnityLibs.Column("supporterId", supporterId),
+				new UnityLibs.Column("name", name),
+				new UnityLibs.Column("description", description),
+				new UnityLibs.Column("level", level),
+				new UnityLibs.Column("rarity", (long)rarity),
+				new UnityLibs.Column("exp", exp),
+				new UnityLibs.Column("nextExp", nextExp),
+				new UnityLibs.Column("skill1", skill1),
+				new UnityLibs.Column("skill2", skill2),
+				new UnityLibs.Column("count", count),
+				new UnityLibs.Column("assetName", assetName),
+				new UnityLibs.Column("assetName2D", assetName2D),
+				new UnityLibs.Column("sortieTime", sortieTime.ToString("o")),
+				new UnityLibs.Column("sortieRecoverySpan", (long)sortieRecoverySpan.TotalSeconds),
+				new UnityLibs.Column("talkTime", talkTime.ToString("o")),
+				new UnityLibs.Column("talkRecoverySpan", (long)talkRecoverySpan.TotalSeconds),
+				new UnityLibs.Column("talkAP", talkAP),
+				new UnityLibs.Column("talkCountUntilLevelUp", talkCountUntilLevelUp)
+			};
+		}
+
+		public override string TableName { get { return "Supporter"; } }
 	}
 }

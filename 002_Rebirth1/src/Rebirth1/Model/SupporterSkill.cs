@@ -1,3 +1,6 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
 namespace Rebirth1.Model
 {
 	/// <summary>
@@ -40,5 +43,57 @@ namespace Rebirth1.Model
 		/// </summary>
 		public bool IsLearned { set { isLearned = value; } }
 		public bool IsNowUse { set { isNowUse = value; } }
+
+		protected override void setSchema(List<UnityLibs.Schema> param) {
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "supporterSkillId"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "supporterId"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "name"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "description"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "rarity"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "skillType"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "effectValue"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "level"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "assetName"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "needFriendlyLevel"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isLearned"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isNowUse"));
+		}
+
+		public override void deserialize(Hashtable param) {
+			Id = Convert.ToString(param["id"]);
+			SupporterSkillId = Convert.ToString(param["supporterSkillId"]);
+			SupporterId = Convert.ToString(param["supporterId"]);
+			Name = Convert.ToString(param["name"]);
+			Description = Convert.ToString(param["description"]);
+			Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+			SkillType = (GameEnum.SupporterSkillType)Convert.ToInt32(param["skillType"]);
+			EffectValue = Convert.ToInt64(param["effectValue"]);
+			Level = Convert.ToInt64(param["level"]);
+			AssetName = Convert.ToString(param["assetName"]);
+			NeedFriendlyLevel = Convert.ToInt64(param["needFriendlyLevel"]);
+			IsLearned = Convert.ToBoolean(param["isLearned"]);
+			IsNowUse = Convert.ToBoolean(param["isNowUse"]);
+		}
+
+		public override List<UnityLibs.Column> serialize() {
+			return new List<UnityLibs.Column> {
+				new UnityLibs.Column("id", id),
+				new UnityLibs.Column("supporterSkillId", supporterSkillId),
+				new UnityLibs.Column("supporterId", supporterId),
+				new UnityLibs.Column("name", name),
+				new UnityLibs.Column("description", description),
+				new UnityLibs.Column("rarity", (long)rarity),
+				new UnityLibs.Column("skillType", (long)skillType),
+				new UnityLibs.Column("effectValue", effectValue),
+				new UnityLibs.Column("level", level),
+				new UnityLibs.Column("assetName", assetName),
+				new UnityLibs.Column("needFriendlyLevel", needFriendlyLevel),
+				new UnityLibs.Column("isLearned", isLearned),
+				new UnityLibs.Column("isNowUse", isNowUse)
+			};
+		}
+
+		public override string TableName { get { return "SupporterSkill"; } }
 	}
 }

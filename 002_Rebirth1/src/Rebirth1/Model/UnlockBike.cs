@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using UnityLibs;
 
@@ -17,10 +19,18 @@ namespace Rebirth1.Model {
             private GameEnum.Rarity _rarity;
             private long _count;
 
-            public string MaterialId { set { } }
-            public string AssetName { set { } }
-            public GameEnum.Rarity Rarity { set { } }
-            public long Count { set { } }
+            public CreateMaterial(Dictionary<string, object> data) {
+                Hashtable param = new Hashtable(data);
+                MaterialId = Convert.ToString(param["materialId"]);
+                AssetName = Convert.ToString(param["assetName"]);
+                Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+                Count = Convert.ToInt64(param["count"]);
+            }
+
+            public string MaterialId { set { _materialId = value; } }
+            public string AssetName { set { _assetName = value; } }
+            public GameEnum.Rarity Rarity { set { _rarity = value; } }
+            public long Count { set { _count = value; } }
         }
 
         /// <summary>
@@ -57,36 +67,99 @@ namespace Rebirth1.Model {
         /// deserialize.
         /// </summary>
         public UnlockBike(Dictionary<string, object> dic) {
+            deserialize(new Hashtable(dic));
         }
 
-        public string Id { set { } }
-        public string BikeId { set { } }
-        public string Name { set { } }
-        public GameEnum.Rarity Rarity { set { } }
-        public long Level { set { } }
-        public long MaxLevel { set { } }
-        public long Quality { set { } }
-        public long HitPoint { set { } }
-        public long Handling { set { } }
-        public long Acceleration { set { } }
-        public long Defence { set { } }
-        public bool Equipped { set { } }
-        public string SkillName { set { } }
-        public string SkillDescription { set { } }
-        public string SkillType { set { } }
-        public long CreateCost { set { } }
-        public bool IsCreate { set { } }
-        public string AssetName { set { } }
+        public string Id { set { _id = value; } }
+        public string BikeId { set { _bikeId = value; } }
+        public string Name { set { _name = value; } }
+        public GameEnum.Rarity Rarity { set { _rarity = value; } }
+        public long Level { set { _level = value; } }
+        public long MaxLevel { set { _maxLevel = value; } }
+        public long Quality { set { _quality = value; } }
+        public long HitPoint { set { _hitPoint = value; } }
+        public long Handling { set { _handling = value; } }
+        public long Acceleration { set { _acceleration = value; } }
+        public long Defence { set { _defence = value; } }
+        public bool Equipped { set { _equipped = value; } }
+        public string SkillName { set { _skillName = value; } }
+        public string SkillDescription { set { _skillDescription = value; } }
+        public string SkillType { set { _skillType = value; } }
+        public long CreateCost { set { _createCost = value; } }
+        public bool IsCreate { set { _isCreate = value; } }
+        public string AssetName { set { _assetName = value; } }
         /// <summary>
         /// Write-only, like the other properties here: values can be assigned but not read back
         /// through them.
         /// </summary>
-        public CreateMaterial[] Materials { set { } }
+        public CreateMaterial[] Materials { set { _materials = value; } }
 
         protected override void setSchema(List<Schema> param) {
+            param.Add(new Schema(Schema.Type_String, "id", Schema.Attribute.Primary_Key));
+            param.Add(new Schema(Schema.Type_String, "bikeId"));
+            param.Add(new Schema(Schema.Type_String, "name"));
+            param.Add(new Schema(Schema.Type_Int, "rarity"));
+            param.Add(new Schema(Schema.Type_Int, "level"));
+            param.Add(new Schema(Schema.Type_Int, "maxLevel"));
+            param.Add(new Schema(Schema.Type_Int, "quality"));
+            param.Add(new Schema(Schema.Type_Int, "hitPoint"));
+            param.Add(new Schema(Schema.Type_Int, "handling"));
+            param.Add(new Schema(Schema.Type_Int, "acceleration"));
+            param.Add(new Schema(Schema.Type_Int, "defence"));
+            param.Add(new Schema(Schema.Type_Int, "equipped"));
+            param.Add(new Schema(Schema.Type_String, "skillName"));
+            param.Add(new Schema(Schema.Type_String, "skillDescription"));
+            param.Add(new Schema(Schema.Type_String, "skillType"));
+            param.Add(new Schema(Schema.Type_Int, "createCost"));
+            param.Add(new Schema(Schema.Type_Int, "isCreate"));
+            param.Add(new Schema(Schema.Type_String, "assetName"));
         }
 
         public override void deserialize(System.Collections.Hashtable param) {
+            Id = Convert.ToString(param["id"]);
+            BikeId = Convert.ToString(param["bikeId"]);
+            Name = Convert.ToString(param["name"]);
+            Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+            Level = Convert.ToInt64(param["level"]);
+            MaxLevel = Convert.ToInt64(param["maxLevel"]);
+            Quality = Convert.ToInt64(param["quality"]);
+            HitPoint = Convert.ToInt64(param["hitPoint"]);
+            Handling = Convert.ToInt64(param["handling"]);
+            Acceleration = Convert.ToInt64(param["acceleration"]);
+            Defence = Convert.ToInt64(param["defence"]);
+            Equipped = Convert.ToBoolean(param["equipped"]);
+            SkillName = Convert.ToString(param["skillName"]);
+            SkillDescription = Convert.ToString(param["skillDescription"]);
+            SkillType = Convert.ToString(param["skillType"]);
+            CreateCost = Convert.ToInt64(param["createCost"]);
+            IsCreate = Convert.ToBoolean(param["isCreate"]);
+            AssetName = Convert.ToString(param["assetName"]);
+            Materials = toList(param["materials"], o => new CreateMaterial((Dictionary<string, object>)o)).ToArray();
         }
+
+        public override List<Column> serialize() {
+            return new List<Column> {
+                new Column("id", _id),
+                new Column("bikeId", _bikeId),
+                new Column("name", _name),
+                new Column("rarity", (long)_rarity),
+                new Column("level", _level),
+                new Column("maxLevel", _maxLevel),
+                new Column("quality", _quality),
+                new Column("hitPoint", _hitPoint),
+                new Column("handling", _handling),
+                new Column("acceleration", _acceleration),
+                new Column("defence", _defence),
+                new Column("equipped", _equipped),
+                new Column("skillName", _skillName),
+                new Column("skillDescription", _skillDescription),
+                new Column("skillType", _skillType),
+                new Column("createCost", _createCost),
+                new Column("isCreate", _isCreate),
+                new Column("assetName", _assetName)
+            };
+        }
+
+        public override string TableName { get { return "UnlockBike"; } }
     }
 }

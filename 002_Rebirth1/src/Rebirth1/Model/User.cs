@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using UnityLibs;
 
@@ -12,13 +14,26 @@ namespace Rebirth1.Model {
         public User() {
         }
 
-        public string Id { set { } }
-        public string Name { set { } }
+        public string Id { set { _id = value; } }
+        public string Name { set { _name = value; } }
 
         protected override void setSchema(List<Schema> param) {
+            param.Add(new Schema(Schema.Type_String, "id", Schema.Attribute.Primary_Key));
+            param.Add(new Schema(Schema.Type_String, "name"));
         }
 
         public override void deserialize(System.Collections.Hashtable param) {
+            Id = Convert.ToString(param["id"]);
+            Name = Convert.ToString(param["name"]);
         }
+
+        public override List<Column> serialize() {
+            return new List<Column> {
+                new Column("id", _id),
+                new Column("name", _name)
+            };
+        }
+
+        public override string TableName { get { return "User"; } }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using UnityLibs;
 
@@ -15,15 +17,34 @@ namespace Rebirth1.Model {
         public UserIcon() {
         }
 
-        public string Id { set { } }
-        public string IconId { set { } }
-        public string Name { set { } }
-        public string AssetName { set { } }
+        public string Id { set { _id = value; } }
+        public string IconId { set { _iconId = value; } }
+        public string Name { set { _name = value; } }
+        public string AssetName { set { _assetName = value; } }
 
         protected override void setSchema(List<Schema> param) {
+            param.Add(new Schema(Schema.Type_String, "id", Schema.Attribute.Primary_Key));
+            param.Add(new Schema(Schema.Type_String, "iconId"));
+            param.Add(new Schema(Schema.Type_String, "name"));
+            param.Add(new Schema(Schema.Type_String, "assetName"));
         }
 
         public override void deserialize(System.Collections.Hashtable param) {
+            Id = Convert.ToString(param["id"]);
+            IconId = Convert.ToString(param["iconId"]);
+            Name = Convert.ToString(param["name"]);
+            AssetName = Convert.ToString(param["assetName"]);
         }
+
+        public override List<Column> serialize() {
+            return new List<Column> {
+                new Column("id", _id),
+                new Column("iconId", _iconId),
+                new Column("name", _name),
+                new Column("assetName", _assetName)
+            };
+        }
+
+        public override string TableName { get { return "UserIcon"; } }
     }
 }

@@ -121,6 +121,12 @@ namespace Rebirth1.Model
 
 						public CompositionMaterial(Dictionary<string, object> data)
 						{
+							Hashtable param = new Hashtable(data);
+							ItemId = Convert.ToString(param["itemId"]);
+							Name = Convert.ToInt64(param["name"]);
+							Count = Convert.ToInt64(param["count"]);
+							Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+							AssetName = Convert.ToString(param["assetName"]);
 						}
 
 						#region Public Properties
@@ -184,6 +190,16 @@ namespace Rebirth1.Model
 
 						public WeaponSkill(Dictionary<string, object> data)
 						{
+							Hashtable param = new Hashtable(data);
+							Id = Convert.ToString(param["id"]);
+							Name = Convert.ToInt64(param["name"]);
+							Description = Convert.ToInt64(param["description"]);
+							Type = Convert.ToInt64(param["type"]);
+							BaseSkillValue = Convert.ToInt64(param["baseSkillValue"]);
+							AddSkillValue = Convert.ToInt64(param["addSkillValue"]);
+							SkillValue = Convert.ToInt64(param["skillValue"]);
+							ReleaseSkillLevel = Convert.ToInt64(param["releaseSkillLevel"]);
+							IsRelease = Convert.ToBoolean(param["isRelease"]);
 						}
 
 						#region Public Properties
@@ -588,6 +604,56 @@ namespace Rebirth1.Model
 				/// </summary>
 				protected override void setSchema(List<UnityLibs.Schema> param)
 				{
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "weaponId"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "name"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "description"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "rarity"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "level"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "limitLevel"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "overLimitLevel"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "strengthenLimit"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "compositionCount"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "attackPower"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "attackingCount"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "attackingSpeed"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "limitBreakName"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "limitBreakLevel1"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "limitBreakLevel2"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "limitBreakLevel3"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "equippedMateriaId1"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "equippedMateriaId2"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "equippedMateriaId3"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "equippedMateriaId4"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "materiaPerformance1"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "materiaPerformance2"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "materiaPerformance3"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "materiaPerformance4"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "materiaAssetBundleName1"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "materiaAssetBundleName2"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "materiaAssetBundleName3"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "materiaAssetBundleName4"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "materiaReleaseLevel1"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "materiaReleaseLevel2"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "materiaReleaseLevel3"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "materiaReleaseLevel4"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "unlockMateriaSlotNum"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isJoin1"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isJoin2"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "antiEnemyCategory"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "antiEnemyCategoryValue"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "antiEnemyType"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "antiEnemyId"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "antiEnemyIdValue"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "antiEnemyIdStartDate"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "antiEnemyIdEndDate"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isNew"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "protected"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "enableStrengthen"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "overLimitCost"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "deleted"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "strengthenCost"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "assetName"));
 				}
 
 				/// <summary>
@@ -596,7 +662,118 @@ namespace Rebirth1.Model
 				/// </summary>
 				public override void deserialize(Hashtable param)
 				{
+					Id = Convert.ToString(param["id"]);
+					WeaponId = Convert.ToString(param["weaponId"]);
+					Name = Convert.ToString(param["name"]);
+					Description = Convert.ToInt64(param["description"]);
+					Rarity = (GameEnum.Rarity)Convert.ToInt32(param["rarity"]);
+					Level = Convert.ToInt64(param["level"]);
+					LimitLevel = Convert.ToInt64(param["limitLevel"]);
+					OverLimitLevel = Convert.ToInt64(param["overLimitLevel"]);
+					StrengthenLimit = Convert.ToInt64(param["strengthenLimit"]);
+					CompositionCount = Convert.ToInt64(param["compositionCount"]);
+					AttackPower = Convert.ToInt64(param["attackPower"]);
+					AttackingCount = Convert.ToInt64(param["attackingCount"]);
+					AttackingSpeed = Convert.ToInt64(param["attackingSpeed"]);
+					LimitBreakName = Convert.ToString(param["limitBreakName"]);
+					LimitBreakLevel1 = Convert.ToInt64(param["limitBreakLevel1"]);
+					LimitBreakLevel2 = Convert.ToInt64(param["limitBreakLevel2"]);
+					LimitBreakLevel3 = Convert.ToInt64(param["limitBreakLevel3"]);
+					EquippedMateriaId1 = Convert.ToString(param["equippedMateriaId1"]);
+					EquippedMateriaId2 = Convert.ToString(param["equippedMateriaId2"]);
+					EquippedMateriaId3 = Convert.ToString(param["equippedMateriaId3"]);
+					EquippedMateriaId4 = Convert.ToString(param["equippedMateriaId4"]);
+					MateriaPerformance1 = Convert.ToInt64(param["materiaPerformance1"]);
+					MateriaPerformance2 = Convert.ToInt64(param["materiaPerformance2"]);
+					MateriaPerformance3 = Convert.ToInt64(param["materiaPerformance3"]);
+					MateriaPerformance4 = Convert.ToInt64(param["materiaPerformance4"]);
+					MateriaAssetBundleName1 = Convert.ToString(param["materiaAssetBundleName1"]);
+					MateriaAssetBundleName2 = Convert.ToString(param["materiaAssetBundleName2"]);
+					MateriaAssetBundleName3 = Convert.ToString(param["materiaAssetBundleName3"]);
+					MateriaAssetBundleName4 = Convert.ToString(param["materiaAssetBundleName4"]);
+					MateriaReleaseLevel1 = Convert.ToInt64(param["materiaReleaseLevel1"]);
+					MateriaReleaseLevel2 = Convert.ToInt64(param["materiaReleaseLevel2"]);
+					MateriaReleaseLevel3 = Convert.ToInt64(param["materiaReleaseLevel3"]);
+					MateriaReleaseLevel4 = Convert.ToInt64(param["materiaReleaseLevel4"]);
+					UnlockMateriaSlotNum = Convert.ToInt64(param["unlockMateriaSlotNum"]);
+					IsJoin1 = Convert.ToBoolean(param["isJoin1"]);
+					IsJoin2 = Convert.ToBoolean(param["isJoin2"]);
+					AntiEnemyCategory = Convert.ToInt64(param["antiEnemyCategory"]);
+					AntiEnemyCategoryValue = Convert.ToInt64(param["antiEnemyCategoryValue"]);
+					AntiEnemyType = Convert.ToInt64(param["antiEnemyType"]);
+					AntiEnemyId = Convert.ToString(param["antiEnemyId"]);
+					AntiEnemyIdValue = Convert.ToInt64(param["antiEnemyIdValue"]);
+					AntiEnemyIdStartDate = Convert.ToDateTime(param["antiEnemyIdStartDate"]);
+					AntiEnemyIdEndDate = Convert.ToDateTime(param["antiEnemyIdEndDate"]);
+					IsNew = Convert.ToBoolean(param["isNew"]);
+					Protected = Convert.ToBoolean(param["protected"]);
+					EnableStrengthen = Convert.ToBoolean(param["enableStrengthen"]);
+					OverLimitCost = Convert.ToInt64(param["overLimitCost"]);
+					Deleted = Convert.ToBoolean(param["deleted"]);
+					StrengthenCost = Convert.ToInt64(param["strengthenCost"]);
+					StrengthenMaterials = toList(param["strengthenMaterials"], o => new CompositionMaterial((Dictionary<string, object>)o));
+					DecomposeMaterials = toList(param["decomposeMaterials"], o => new CompositionMaterial((Dictionary<string, object>)o));
+					WeaponSkills = toList(param["weaponSkills"], o => new WeaponSkill((Dictionary<string, object>)o));
+					AssetName = Convert.ToString(param["assetName"]);
 				}
+
+				public override List<UnityLibs.Column> serialize()
+				{
+					return new List<UnityLibs.Column> {
+						new UnityLibs.Column("id", id),
+						new UnityLibs.Column("weaponId", weaponId),
+						new UnityLibs.Column("name", name),
+						new UnityLibs.Column("description", description),
+						new UnityLibs.Column("rarity", (long)rarity),
+						new UnityLibs.Column("level", level),
+						new UnityLibs.Column("limitLevel", limitLevel),
+						new UnityLibs.Column("overLimitLevel", overLimitLevel),
+						new UnityLibs.Column("strengthenLimit", strengthenLimit),
+						new UnityLibs.Column("compositionCount", compositionCount),
+						new UnityLibs.Column("attackPower", attackPower),
+						new UnityLibs.Column("attackingCount", attackingCount),
+						new UnityLibs.Column("attackingSpeed", attackingSpeed),
+						new UnityLibs.Column("limitBreakName", limitBreakName),
+						new UnityLibs.Column("limitBreakLevel1", limitBreakLevel1),
+						new UnityLibs.Column("limitBreakLevel2", limitBreakLevel2),
+						new UnityLibs.Column("limitBreakLevel3", limitBreakLevel3),
+						new UnityLibs.Column("equippedMateriaId1", equippedMateriaId1),
+						new UnityLibs.Column("equippedMateriaId2", equippedMateriaId2),
+						new UnityLibs.Column("equippedMateriaId3", equippedMateriaId3),
+						new UnityLibs.Column("equippedMateriaId4", equippedMateriaId4),
+						new UnityLibs.Column("materiaPerformance1", materiaPerformance1),
+						new UnityLibs.Column("materiaPerformance2", materiaPerformance2),
+						new UnityLibs.Column("materiaPerformance3", materiaPerformance3),
+						new UnityLibs.Column("materiaPerformance4", materiaPerformance4),
+						new UnityLibs.Column("materiaAssetBundleName1", materiaAssetBundleName1),
+						new UnityLibs.Column("materiaAssetBundleName2", materiaAssetBundleName2),
+						new UnityLibs.Column("materiaAssetBundleName3", materiaAssetBundleName3),
+						new UnityLibs.Column("materiaAssetBundleName4", materiaAssetBundleName4),
+						new UnityLibs.Column("materiaReleaseLevel1", materiaReleaseLevel1),
+						new UnityLibs.Column("materiaReleaseLevel2", materiaReleaseLevel2),
+						new UnityLibs.Column("materiaReleaseLevel3", materiaReleaseLevel3),
+						new UnityLibs.Column("materiaReleaseLevel4", materiaReleaseLevel4),
+						new UnityLibs.Column("unlockMateriaSlotNum", unlockMateriaSlotNum),
+						new UnityLibs.Column("isJoin1", isJoin1),
+						new UnityLibs.Column("isJoin2", isJoin2),
+						new UnityLibs.Column("antiEnemyCategory", antiEnemyCategory),
+						new UnityLibs.Column("antiEnemyCategoryValue", antiEnemyCategoryValue),
+						new UnityLibs.Column("antiEnemyType", antiEnemyType),
+						new UnityLibs.Column("antiEnemyId", antiEnemyId),
+						new UnityLibs.Column("antiEnemyIdValue", antiEnemyIdValue),
+						new UnityLibs.Column("antiEnemyIdStartDate", antiEnemyIdStartDate.ToString("o")),
+						new UnityLibs.Column("antiEnemyIdEndDate", antiEnemyIdEndDate.ToString("o")),
+						new UnityLibs.Column("isNew", isNew),
+						new UnityLibs.Column("protected", isProtected),
+						new UnityLibs.Column("enableStrengthen", enableStrengthen),
+						new UnityLibs.Column("overLimitCost", overLimitCost),
+						new UnityLibs.Column("deleted", deleted),
+						new UnityLibs.Column("strengthenCost", strengthenCost),
+						new UnityLibs.Column("assetName", assetBundleName)
+					};
+				}
+
+				public override string TableName { get { return "Weapon"; } }
 				#endregion
 		}
 
@@ -646,11 +823,31 @@ namespace Rebirth1.Model
 				#region Public Funtion
 				protected override void setSchema(List<UnityLibs.Schema> param)
 				{
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "weaponId"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "materiaId"));
+					param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "slotNumber"));
 				}
 
 				public override void deserialize(Hashtable param)
 				{
+					Id = Convert.ToString(param["id"]);
+					WeaponId = Convert.ToString(param["weaponId"]);
+					MateriaId = Convert.ToString(param["materiaId"]);
+					SlotNumber = Convert.ToInt64(param["slotNumber"]);
 				}
+
+				public override List<UnityLibs.Column> serialize()
+				{
+					return new List<UnityLibs.Column> {
+						new UnityLibs.Column("id", id),
+						new UnityLibs.Column("weaponId", weaponId),
+						new UnityLibs.Column("materiaId", materiaId),
+						new UnityLibs.Column("slotNumber", slotNumber)
+					};
+				}
+
+				public override string TableName { get { return "WeaponMateria"; } }
 				#endregion
 		}
 }

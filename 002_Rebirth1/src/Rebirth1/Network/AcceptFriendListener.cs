@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public AcceptFriendListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onAcceptFriend( Response as AcceptFriendResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onAcceptFriendFailed( errorCode );
 		}
 		
 		/// <summary>

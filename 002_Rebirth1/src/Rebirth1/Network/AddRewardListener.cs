@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public AddRewardListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onAddReward( Response as AddRewardResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onAddRewardFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public ChangeEquipBikeListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onChangeEquipBike( Response as ChangeEquipBikeResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onChangeEquipBikeFailed( errorCode );
 		}
 		
 		/// <summary>

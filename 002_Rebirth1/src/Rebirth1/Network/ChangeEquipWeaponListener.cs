@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public ChangeEquipWeaponListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onChangeEquipWeapon( Response as ChangeEquipWeaponResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onChangeEquipWeaponFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public ChangeFavoriteBikeListener( IEventListener listener, Bike targetBike ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onChangeFavoriteBike( Response as ChangeFavoriteBikeResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onChangeFavoriteBikeFailed( errorCode );
 		}
 		
 		/// <summary>

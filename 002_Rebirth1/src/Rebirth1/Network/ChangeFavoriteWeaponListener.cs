@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public ChangeFavoriteWeaponListener( IEventListener listener, Weapon targetWeapon ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onChangeFavoriteWeapon( Response as ChangeFavoriteWeaponResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onChangeFavoriteWeaponFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public ChangeNameListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 
 		protected override void success()
 		{
+			listener.onChangeName( Response as ChangeNameResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onChangeNameFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public ChangeNationalityListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onChangeNationality( Response as ChangeNationalityResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onChangeNationalityFailed( errorCode );
 		}
 		
 		/// <summary>

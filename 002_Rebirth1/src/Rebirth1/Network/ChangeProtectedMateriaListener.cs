@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public ChangeProtectedMateriaListener( IEventListener listener, Materia targetMateria ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onChangeProtectedMateria( Response as ChangeProtectedMateriaResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onChangeProtectedMateriaFailed( errorCode );
 		}
 		
 		/// <summary>

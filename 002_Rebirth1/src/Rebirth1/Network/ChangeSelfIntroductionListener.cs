@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public ChangeSelfIntroductionListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onChangeSelfIntroduction( Response as ChangeSelfIntroductionResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onChangeSelfIntroductionFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public ChangeUserIconListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onChangeUserIcon( Response as ChangeUserIconResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onChangeUserIconFailed( errorCode );
 		}
 		
 		/// <summary>

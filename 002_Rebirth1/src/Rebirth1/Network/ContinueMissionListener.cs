@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public ContinueMissionListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onContinueMission();
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onContinueMissionFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public CreateBikeListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onCreateBike( Response as CreateBikeResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onCreateBikeFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public CreateWeaponListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onCreateWeapon( Response as CreateWeaponResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onCreateWeaponFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public DecomposeBikeListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onDecomposeBike( Response as DecomposeBikeResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onDecomposeBikeFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public DecomposeWeaponListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onDecomposeWeapon( Response as DecomposeWeaponResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onDecomposeWeaponFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -70,6 +70,16 @@ namespace Rebirth1.Network
         }
 
         /// <summary>
+        /// 受信データ読み込み
+        /// Base64の暗号文をバイト配列にして復号し、JSONを辞書に変換する
+        /// </summary>
+        private Dictionary<string, object> load(string body)
+        {
+            var json = Cipher.Instance.Crypt.decrypt(System.Convert.FromBase64String(body));
+            return Json.Deserialize(json) as Dictionary<string, object>;
+        }
+
+        /// <summary>
         /// 通信エラー通知
         /// </summary>
         public void onError(HttpClient http, HttpResponse response)
@@ -85,7 +95,7 @@ namespace Rebirth1.Network
         {
             // Sends the request as is, without encryption; CipherHttpRequest overrides this to
             // encrypt first.
-            HttpClient.Instance.send(this.request, this);
+            HttpClient.send(this.request, this);
         }
 
         /// <summary>
@@ -127,6 +137,13 @@ namespace Rebirth1.Network
             /// レスポンス値
             /// </summary>
             public string Time { private set; get; }
+
+            /// <summary>
+            /// メインの流れ・ミッション選択画面からの通信の結果(UseCrystalResponseが比べる)
+            /// このゲームにはその流れが無いので設定されない
+            /// </summary>
+            public static DefaultField MainFlow { private set; get; }
+            public static DefaultField SelectMission { private set; get; }
 
             /// <summary>
             /// Needs the "version", "code" and "time" keys, and a missing key throws

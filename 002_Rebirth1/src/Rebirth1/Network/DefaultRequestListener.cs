@@ -41,7 +41,7 @@ namespace Rebirth1.Network
         {
         }
 
-        public void onProgress(float progress)
+        public virtual void onProgress(float progress)
         {
             UnityEngine.Debug.LogWarning("「progress：」" + progress);
         }
@@ -53,7 +53,7 @@ namespace Rebirth1.Network
         public virtual void onSuccess(DefaultHttpRequest.DefaultField field, Dictionary<string, object> result)
         {
             // レスポンスからビューモデル生成
-            var data = ResponseBase.Create(field.Time, result);
+            var data = ResponseBase.Create(this, field.Time, result);
 
             // クライアントバージョンに誤りが無い場合はデータ加工へ
             if (data.Client.Version == field.Version)
@@ -61,8 +61,15 @@ namespace Rebirth1.Network
                 // ビューモデルをレスポンスに変換
                 this.response = ResponseBase.Instance;
 
-                // 成功メソッドへ
-                success();
+                // 正常(200)はレスポンスの正常時処理、それ以外はエラー処理を経て成功・エラーメソッドへ
+                if (field.Code == 200)
+                {
+                    this.response.success(onComplete, field, result);
+                }
+                else
+                {
+                    this.response.error(onComplete, field.Code);
+                }
                 // おわり
                 return;
             }
@@ -122,6 +129,27 @@ namespace Rebirth1.Network
 
         private void onCheck()
         {
+        }
+
+        /// <summary>
+        /// レスポンス処理の完了通知(messageはnullなら正常、それ以外はエラーコード)
+        /// メンテナンス(503)とアップデート(380)はプレイヤーに知らせてからエラーメソッドへ
+        /// </summary>
+        private void onComplete(string message)
+        {
+            if (message == null)
+            {
+                success();
+                return;
+            }
+            int errorCode = int.Parse(message);
+            if (errorCode == 503 || errorCode == 380)
+            {
+                ErrorDialog.createSimple((errorCode == 503) ? "ただいまメンテナンス中です" : "新しいバージョンのアプリをダウンロードしてください", () =>
+                {
+                });
+            }
+            error(errorCode);
         }
     }
 }

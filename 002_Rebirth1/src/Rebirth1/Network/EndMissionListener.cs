@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public EndMissionListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onEndMission( Response as EndMissionResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onEndMissionFailed( errorCode );
 		}
 		
 		/// <summary>

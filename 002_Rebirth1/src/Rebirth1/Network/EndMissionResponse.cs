@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Rebirth1.Manager;
 using Rebirth1.Model;
 
 namespace Rebirth1.Network
@@ -64,6 +65,7 @@ namespace Rebirth1.Network
 			/// </summary>
 			public RoulettePocket (Dictionary<string, object> dic)
 			{
+				bind(this, dic);
 			}
 		}
 
@@ -104,6 +106,7 @@ namespace Rebirth1.Network
 			/// </param>
 			public EvaluationParameter(Dictionary<string, object> dic)
 			{
+				bind(this, dic);
 			}
 		}
 
@@ -192,6 +195,7 @@ namespace Rebirth1.Network
 			/// </param>
 			public MateriaGrowthParameter (Dictionary<string, object> dic)
 			{
+				bind(this, dic);
 			}
 		}
 
@@ -231,6 +235,7 @@ namespace Rebirth1.Network
 			/// </param>
 			public UserLevelUpHistory (Dictionary<string, object> dic)
 			{
+				bind(this, dic);
 			}
 		}
 
@@ -259,6 +264,7 @@ namespace Rebirth1.Network
 			/// </param>
 			public MateriaLevelUpHistory (Dictionary<string, object> dic)
 			{
+				bind(this, dic);
 			}
 		}
 
@@ -315,6 +321,7 @@ namespace Rebirth1.Network
 			/// </summary>
 			public RecommendEquipment (Dictionary<string, object> data)
 			{
+				bind(this, data);
 			}
 		}
 
@@ -363,6 +370,7 @@ namespace Rebirth1.Network
 			/// </summary>
 			public RecommendEquipmentMaterial (Dictionary<string, object> data)
 			{
+				bind(this, data);
 			}
 		}
 
@@ -531,6 +539,18 @@ namespace Rebirth1.Network
 		public override void success (
 			HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
 		{
+			// ミッション終了(クリア)
+			ServerData.Instance.missionStart(null);
+			MissionStatus.completeMission(true);
+
+			// 同行したサポーターの状態を更新
+			if (this.supporter != null) {
+				foreach (var item in this.supporter) {
+					ServerData.Instance.updateSupporter(item);
+				}
+			}
+
+			complete(null);
 		}
 	}
 }

@@ -300,6 +300,10 @@ namespace Rebirth1.Network
 		public const int Error_Gift_Arleady_Received = 214; //すでに受け取っています。
 		
 		public const int Error_Current_App_Version_Need_Update = 215;
+		/// <summary>
+		/// クライアントのバージョン不正(アップデートが必要)
+		/// </summary>
+		public const int INVALID_CLIENT_VERSION = Error_Current_App_Version_Need_Update;
 		
 		/// <summary>
 		/// 216 and 217 concern receiving achievements, 219 and 220 serial codes, and 221 invite

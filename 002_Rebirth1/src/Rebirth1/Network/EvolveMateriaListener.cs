@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public EvolveMateriaListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onEvolveMateria( Response as EvolveMateriaResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onEvolveMateriaFailed( errorCode );
 		}
 		
 		/// <summary>

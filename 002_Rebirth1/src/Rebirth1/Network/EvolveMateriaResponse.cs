@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Rebirth1.Manager;
 using Rebirth1.Model;
 
 namespace Rebirth1.Network
@@ -27,6 +28,8 @@ namespace Rebirth1.Network
         }
 
 		private void createFeverInfoData(Dictionary<string, object> feverInfo){
+			FeverCampaign feverCampaign = new FeverCampaign(feverInfo);
+			FeverManager.Instance.createServerRecvData(feverCampaign);
 		}
 		
 		/// <summary>
@@ -35,6 +38,13 @@ namespace Rebirth1.Network
 		public override void success (
 			HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
 		{
+			ServerData.Instance.updateMateria(this.evolveMateria);
+
+			//FEVERLISTを作成
+			Dictionary<string, object> feverInfo = Commonlib.getResponseParamName<Dictionary<string, object>>(response, JsonKey.FEVER_INFO);
+			createFeverInfoData(feverInfo);
+
+			complete(null);
 		}
     }
 }

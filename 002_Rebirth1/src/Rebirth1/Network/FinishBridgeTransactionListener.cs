@@ -30,10 +30,12 @@ namespace Rebirth1.Network
 		
 		protected override void success()
 		{
+			_listener.onFinishBridgeTransaction(Response as FinishBridgeTransactionResponse);
 		}
 
 		protected override void error(int errorCode)
 		{
+			_listener.onFinishBridgeTransactionFailed(errorCode);
 		}
 	}
 }

@@ -63,6 +63,7 @@ namespace Rebirth1.Network
 		public override void success (
 			HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
 		{
+			complete(null);
 		}
 	}
 }

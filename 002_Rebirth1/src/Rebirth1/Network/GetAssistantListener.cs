@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public GetAssistantListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onGetAssistant( Response as GetAssistantResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onGetAssistantFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -35,6 +35,7 @@ namespace Rebirth1.Network
 			/// </summary>
 			public Assistant (Dictionary<string, object> otherUser)
 			{
+				bind(this, otherUser);
 			}
 		}
 		
@@ -59,6 +60,7 @@ namespace Rebirth1.Network
 		/// </summary>
 		public override void success (HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
 		{
+			complete(null);
 		}
 	}
 }

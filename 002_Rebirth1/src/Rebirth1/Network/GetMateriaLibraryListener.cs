@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public GetMateriaLibraryListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onGetMateriaLibrary( Response as GetMateriaLibraryResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onGetMateriaLibraryFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -68,6 +68,7 @@ namespace Rebirth1.Network
 			/// </summary>
 			public MateriaLibrary (Dictionary<string, object> dic)
 			{
+				bind(this, dic);
 			}
 		}
 
@@ -91,6 +92,7 @@ namespace Rebirth1.Network
 		/// </summary>
 		public override void success (HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
 		{
+			complete(null);
 		}
 	}
 }

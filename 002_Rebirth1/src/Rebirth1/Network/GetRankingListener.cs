@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public GetRankingListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onGetRanking( Response as GetRankingResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onGetRankingFailed( errorCode );
 		}
 		
 		/// <summary>

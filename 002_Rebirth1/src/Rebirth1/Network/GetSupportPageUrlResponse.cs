@@ -22,6 +22,8 @@ namespace Rebirth1.Network
 		public override void success (
 			HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
 		{
+			gv.Instance.SupportUrl = this.supportPageUrl;
+			complete(null);
 		}
 	}
 }

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public GetWeaponLibraryListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onGetWeaponLibrary( Response as GetWeaponLibraryResponse );
 		}
 			
 		protected override void error( int errorCode )
 		{
+			listener.onGetWeaponLibraryFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -30,10 +30,12 @@ namespace Rebirth1.Network
 		
 		protected override void success()
 		{
+			_listener.onInputInviteCode(Response as InputInviteCodeResponse);
 		}
 		
 		protected override void error(int errorCode)
 		{
+			_listener.onInputInviteCodeFailed(errorCode);
 		}
 	}
 }

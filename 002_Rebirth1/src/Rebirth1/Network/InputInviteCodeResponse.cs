@@ -19,6 +19,7 @@ namespace Rebirth1.Network
 		/// </summary>
 		public override void success (HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
 		{
+			complete(null);
 		}
 	}
 }

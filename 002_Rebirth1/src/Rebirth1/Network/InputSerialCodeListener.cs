@@ -30,10 +30,12 @@ namespace Rebirth1.Network
 		
 		protected override void success()
 		{
+			_listener.onInputSerialCode(Response as InputSerialCodeResponse);
 		}
 		
 		protected override void error(int errorCode)
 		{
+			_listener.onInputSerialCodeFailed(errorCode);
 		}
 	}
 }

@@ -31,6 +31,7 @@ namespace Rebirth1.Network
 		/// </summary>
 		public override void success (HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
 		{
+			complete(null);
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Rebirth1.Manager;
 using Rebirth1.Model;
 
 namespace Rebirth1.Network
@@ -20,6 +21,8 @@ namespace Rebirth1.Network
 		/// EvolveMateriaResponse and LoginResponse.
 		/// </summary>
 		private void createFeverInfoData(Dictionary<string, object> feverInfo){
+			FeverCampaign feverCampaign = new FeverCampaign(feverInfo);
+			FeverManager.Instance.createServerRecvData(feverCampaign);
 		}
 		
 		/// <summary>
@@ -28,6 +31,11 @@ namespace Rebirth1.Network
 		public override void success (
 			HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
 		{
+			//FEVERLISTを作成
+			Dictionary<string, object> feverInfo = Commonlib.getResponseParamName<Dictionary<string, object>>(response, JsonKey.FEVER_INFO);
+			createFeverInfoData(feverInfo);
+
+			complete(null);
 		}
 	}
 }

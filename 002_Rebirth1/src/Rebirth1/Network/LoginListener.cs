@@ -37,10 +37,9 @@ namespace Rebirth1.Network
         }
 
         /// <summary>
-        /// Declared with new, not override, so this runs only when called through a LoginListener
-        /// reference; it passes progress on and then also logs it.
+        /// Passes progress on to the screen and then also logs it.
         /// </summary>
-        public new void onProgress(float progress)
+        public override void onProgress(float progress)
         {
             Listener.onLoginProgress(progress);
             base.onProgress(progress);

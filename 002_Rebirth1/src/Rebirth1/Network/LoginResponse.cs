@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 
+using Rebirth1.Manager;
+
 
 namespace Rebirth1.Network
 {
@@ -44,6 +46,9 @@ namespace Rebirth1.Network
 			set {
 				this.state = value;
 			}
+			get {
+				return this.state;
+			}
 		}
 
 		/// <summary>
@@ -57,12 +62,40 @@ namespace Rebirth1.Network
 		/// Same signature as in KeepAliveResponse and EvolveMateriaResponse.
 		/// </summary>
 		private void createFeverInfoData(Dictionary<string, object> feverInfo){
+			FeverCampaign feverCampaign = new FeverCampaign(feverInfo);
+			FeverManager.Instance.createServerRecvData(feverCampaign);
 		}
 
+		/// <summary>
+		/// 所持数拡張の情報(キーはgvのプロパティ名)
+		/// </summary>
 		private void setExtendInfo(Dictionary<string, object> response){
+			gv.Instance.ExtendWeaponGem = (long)response["ExtendWeaponGem"];
+			gv.Instance.ExtendBikeGem = (long)response["ExtendBikeGem"];
+			gv.Instance.ExtendMateriaGem = (long)response["ExtendMateriaGem"];
+			gv.Instance.ExtendFriendGem = (long)response["ExtendFriendGem"];
+			gv.Instance.ExtendWeaponCount = (long)response["ExtendWeaponCount"];
+			gv.Instance.ExtendBikeCount = (long)response["ExtendBikeCount"];
+			gv.Instance.ExtendMateriaCount = (long)response["ExtendMateriaCount"];
+			gv.Instance.ExtendFriendCount = (long)response["ExtendFriendCount"];
+			gv.Instance.ExtendWeaponLimit = (long)response["ExtendWeaponLimit"];
+			gv.Instance.ExtendBikeLimit = (long)response["ExtendBikeLimit"];
+			gv.Instance.ExtendMateriaLimit = (long)response["ExtendMateriaLimit"];
 		}
 
+		/// <summary>
+		/// ルーレットの使用ジェム数(キーはgvのプロパティ名)
+		/// </summary>
 		private void setRouletteUseGemInfo(Dictionary<string, object> response){
+			gv.Instance.RouletteUseGem1 = (long)response["RouletteUseGem1"];
+			gv.Instance.RouletteUseGem2 = (long)response["RouletteUseGem2"];
+			gv.Instance.RouletteUseGem3 = (long)response["RouletteUseGem3"];
+			gv.Instance.RouletteUseGem4 = (long)response["RouletteUseGem4"];
+			gv.Instance.RouletteUseGem5 = (long)response["RouletteUseGem5"];
+			gv.Instance.RouletteUseGem6 = (long)response["RouletteUseGem6"];
+			gv.Instance.RouletteUseGem7 = (long)response["RouletteUseGem7"];
+			gv.Instance.RouletteUseGem8 = (long)response["RouletteUseGem8"];
+			gv.Instance.RouletteUseGem9 = (long)response["RouletteUseGem9"];
 		}
 
         /// <summary>
@@ -71,6 +104,14 @@ namespace Rebirth1.Network
 		public override void success (
 			HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
 		{
+			//FEVERLISTを作成
+			Dictionary<string, object> feverInfo = Commonlib.getResponseParamName<Dictionary<string, object>>(response, JsonKey.FEVER_INFO);
+			createFeverInfoData(feverInfo);
+
+			setExtendInfo(response);
+			setRouletteUseGemInfo(response);
+
+			complete(null);
 		}
 	}
 }

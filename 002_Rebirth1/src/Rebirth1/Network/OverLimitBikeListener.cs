@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 	
 		public OverLimitBikeListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 	
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 	
 		protected override void success()
 		{
+			listener.onOverLimitBike( Response as OverLimitBikeResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onOverLimitBikeFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 	
 		public OverLimitWeaponListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 	
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 	
 		protected override void success()
 		{
+			listener.onOverLimitWeapon( Response as OverLimitWeaponResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onOverLimitWeaponFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public PreCompositionListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onPreComposition( Response as PreCompositionResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onPreCompositionFailed( errorCode );
 		}
 		
 		/// <summary>

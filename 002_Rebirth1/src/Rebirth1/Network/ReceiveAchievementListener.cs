@@ -30,10 +30,12 @@ namespace Rebirth1.Network
 		
 		protected override void success()
 		{
+			_listener.onReceiveAchievement(Response as ReceiveAchievementResponse);
 		}
 		
 		protected override void error(int errorCode)
 		{
+			_listener.onReceiveAchievementFailed(errorCode);
 		}
 	}
 }

@@ -19,12 +19,15 @@ namespace Rebirth1.Network
 		
 		public ReceiveGiftListener( IEventListener listener, List<Gift> gifts ) : base()
 		{
+			Listener = listener;
+			Gifts = gifts;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}	
 		}
 		
@@ -32,15 +35,18 @@ namespace Rebirth1.Network
 		{
 			set
 			{
+				this.gifts = value;
 			}  
 		}
 		
 		protected override void success()
 		{
+			listener.onReceiveGift( Response as ReceiveGiftResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onReceiveGiftFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 	
 		public RecoverySupporterListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onRecoverySupporter( Response as RecoverySupporterResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onRecoverySupporterFailed( errorCode );
 		}
 		
 		/// <summary>

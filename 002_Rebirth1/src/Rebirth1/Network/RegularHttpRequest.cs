@@ -104,7 +104,7 @@ namespace Rebirth1.Network
 			}
 			
 			KeepAliveListener listener = new KeepAliveListener(this);
-			BridgeHttpRequest.getKeepAlive("RegularHttpRequest", listener);
+			KeepAliveRequest.send(listener);
 			
 			_requesting = true;
 			// After a ping the timer sleeps. Both callbacks zero the elapsed time but do not wake

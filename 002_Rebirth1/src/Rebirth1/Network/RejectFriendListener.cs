@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 	
 		public RejectFriendListener( IEventListener listener, Friend rejectFriend ) : base()
 		{
+			Listener = listener;
 		}
 	
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 	
 		protected override void success()
 		{
+			listener.onRejectFriend( Response as RejectFriendResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onRejectFriendFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public RequestCancelFriendListener( IEventListener listener, FriendRequest cancelRequest ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onRequestCancelFriend( Response as RequestCancelFriendResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onRequestCancelFriendFailed( errorCode );
 		}
 		
 		/// <summary>

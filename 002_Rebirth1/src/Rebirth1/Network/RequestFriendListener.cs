@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public RequestFriendListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onRequestFriend( Response as RequestFriendResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onRequestFriendFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -187,7 +187,7 @@ namespace Rebirth1.Network
 
 			// On success the returned User is stored in UserManager before the listener is told,
 			// so the listener can read it from there.
-			CreateUserRequest request = new CreateUserRequest ();
+			CreateCharacterRequest request = new CreateCharacterRequest ();
 			request.send (name ,
 				delegate(User result) {
 					UserManager.getInstance().setUser(result);
@@ -377,7 +377,7 @@ namespace Rebirth1.Network
 		{
 			// Sends the icon itself. changeUserIcon below uses a different request type for icon
 			// changes.
-			ChangeEquipUserIconRequest request = new ChangeEquipUserIconRequest ();
+			ChangeUserIconRequest request = new ChangeUserIconRequest ();
 			request.send (icon,
 				delegate() {
 					listener.onSuccess ();
@@ -437,7 +437,7 @@ namespace Rebirth1.Network
 		static public void changeUserIcon (GetUserDataListener.IEventListener listener,
                                            UserIcon userIcon)
 		{
-			ChangeEquipIconRequest request = new ChangeEquipIconRequest ();
+			ChangeUserIconRequest request = new ChangeUserIconRequest ();
 			request.send (userIcon,
 				delegate() {
 					listener.onSuccess ();
@@ -452,7 +452,7 @@ namespace Rebirth1.Network
 		{
 			// With a ChangeUserIconListener the same request reports success through
 			// onChangeSuccess instead of onSuccess.
-			ChangeEquipIconRequest request = new ChangeEquipIconRequest ();
+			ChangeUserIconRequest request = new ChangeUserIconRequest ();
 			request.send (userIcon,
 				delegate() {
 					listener.onChangeSuccess ();
@@ -464,7 +464,7 @@ namespace Rebirth1.Network
 		//ユーザーネームの変更
 		static public void changeName (ChangeNameListener.IEventListener listener, string name)
 		{
-			ChangeUserNameRequest request = new ChangeUserNameRequest ();
+			ChangeNameRequest request = new ChangeNameRequest ();
 			request.send (name,
 				delegate() {
 					listener.onSuccess ();
@@ -476,7 +476,7 @@ namespace Rebirth1.Network
 
 		static public void changeSelfIntroduction (ChangeSelfIntroductionListener.IEventListener listener, string introduction)
 		{
-			ChangeUserSelfIntroductionRequest request = new ChangeUserSelfIntroductionRequest();
+			ChangeSelfIntroductionRequest request = new ChangeSelfIntroductionRequest();
 			// The text is passed as given. No length or content check is made here.
 			request.send(introduction, delegate() {
 				listener.onSuccess ();
@@ -488,7 +488,7 @@ namespace Rebirth1.Network
 
 		static public void changeNationality(ChangeNationalityListener.IEventListener listener, string nationalityId)
 		{
-			ChangeUserNationalityRequest request = new ChangeUserNationalityRequest();
+			ChangeNationalityRequest request = new ChangeNationalityRequest();
 			// nationalityId is passed as given. getNationalityList supplies the available entries.
 			request.send(nationalityId, delegate() {
 				listener.onSuccess ();
@@ -557,7 +557,7 @@ namespace Rebirth1.Network
 		 */
 		static public void getProductList (IGetProductListListener listener)
 		{
-			GetProductListRequest request = new GetProductListRequest ();
+			GetShopItemListRequest request = new GetShopItemListRequest ();
 			request.send (
 				delegate(List<ShopItem> result) {
 					listener.onSuccess (result);
@@ -1127,7 +1127,7 @@ namespace Rebirth1.Network
 		// フレンド申請取消
 		static public void requestCancelFriend(RequestCancelFriendListener.IEventListener listener, FriendRequest cancelRequest)
 		{
-			CancelFriendRequestRequest request = new CancelFriendRequestRequest();
+			RequestCancelFriendRequest request = new RequestCancelFriendRequest();
 			request.send(cancelRequest,
                 delegate() {
                     listener.onSuccess ();
@@ -1155,7 +1155,7 @@ namespace Rebirth1.Network
 		// フレンド申請拒否
 		static public void requestRejectFriend(RequestRejectFriendListener.IEventListener listener, FriendRequest rejectRequest)
 		{
-			RejectFriendRequestRequest request = new RejectFriendRequestRequest();
+			RequestRejectFriendRequest request = new RequestRejectFriendRequest();
 			request.send(rejectRequest,
                 delegate() {
                     listener.onSuccess ();

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public RequestRejectFriendListener( IEventListener listener, FriendRequest rejectRequest ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onRequestRejectFriend( Response as RequestRejectFriendResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onRequestRejectFriendFailed( errorCode );
 		}
 		
 		/// <summary>

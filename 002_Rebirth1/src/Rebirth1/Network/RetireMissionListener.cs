@@ -30,10 +30,12 @@ namespace Rebirth1.Network
 		
 		protected override void success()
 		{
+			_listener.onRetireMission(Response as RetireMissionResponse);
 		}
 		
 		protected override void error(int errorCode)
 		{
+			_listener.onRetireMissionFailed(errorCode);
 		}
 	}
 }

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public SearchUserListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onSearchUser( Response as SearchUserResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onSearchUserFailed( errorCode );
 		}
 		
 		/// <summary>

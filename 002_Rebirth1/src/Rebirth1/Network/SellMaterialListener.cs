@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public SellMaterialListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onSellMaterial( Response as SellMaterialResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onSellMaterialFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -60,10 +60,12 @@ namespace Rebirth1.Network
 		
 		protected override void success()
 		{
+			_listener.onStartBridgeTransaction(Response as StartBridgeTransactionResponse, _tmpShopItem, _receipt, _purchaseInfo, _signature);
 		}
 
 		protected override void error(int errorCode)
 		{
+			_listener.onStartBridgeTransactionFailed(errorCode);
 		}
 	}
 }

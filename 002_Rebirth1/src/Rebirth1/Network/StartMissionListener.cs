@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public StartMissionListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onStartMission( Response as StartMissionResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onStartMissionFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public StrengthenBikeListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 			
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onStrengthenBike( Response as StrengthenBikeResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onStrengthenBikeFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -24,6 +24,10 @@ namespace Rebirth1.Network
             {
                 _strengthenedBike = value;
             }
+            get
+            {
+                return _strengthenedBike;
+            }
         }
         
         /// <summary>

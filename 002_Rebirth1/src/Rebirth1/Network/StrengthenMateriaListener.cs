@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public StrengthenMateriaListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}  
 		}
 		
 		protected override void success()
 		{
+			listener.onStrengthenMateria( Response as StrengthenMateriaResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onStrengthenMateriaFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -23,6 +23,10 @@ namespace Rebirth1.Network
             {
                 _strengthenedMateria = value;
             }
+            get
+            {
+                return _strengthenedMateria;
+            }
         }
 
         /// <summary>

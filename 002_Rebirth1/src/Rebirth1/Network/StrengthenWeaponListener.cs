@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public StrengthenWeaponListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onStrengthenWeapon( Response as StrengthenWeaponResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onStrengthenWeaponFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -16,21 +16,25 @@ namespace Rebirth1.Network
 		
 		public TalkSupporterListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 		
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 		
 		protected override void success()
 		{
+			listener.onTalkSupporter( Response as TalkSupporterResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onTalkSupporterFailed( errorCode );
 		}
 		
 		/// <summary>

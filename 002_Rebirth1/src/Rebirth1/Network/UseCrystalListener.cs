@@ -12,25 +12,34 @@ namespace Rebirth1.Network
 	/// </summary>
 	public class UseCrystalListener : DefaultRequestListener
 	{
+		/// <summary>
+		/// クリスタル不足のエラーコード
+		/// </summary>
+		public const int NOT_ENOUGH_WALLET = ErrorCode.Error_Crystal_Not_Enough;
+		
 		private IEventListener listener;
 	
 		public UseCrystalListener( IEventListener listener ) : base()
 		{
+			Listener = listener;
 		}
 	
 		private IEventListener Listener
 		{
 			set
 			{
+				this.listener = value;
 			}
 		}
 	
 		protected override void success()
 		{
+			listener.onUseCrystal( Response as UseCrystalResponse );
 		}
 		
 		protected override void error( int errorCode )
 		{
+			listener.onUseCrystalFailed( errorCode );
 		}
 		
 		/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using GameDataEnum;
 using GameDataUtil;
-using Network;
 using Newtonsoft.Json.Linq;
 
 namespace Rebirth1.Network
@@ -59,6 +58,7 @@ namespace Rebirth1.Network
 			if(response == null || response.ContainsKey(ServerManager.RetourClassKey.Result) == false || ((bool)response[ServerManager.RetourClassKey.Result]) == false){
 				// A missing response, a missing result key or a false result ends here, and
 				// neither fever data nor gacha state is touched.
+				complete();
 				return;
 			}
 			
@@ -118,7 +118,8 @@ namespace Rebirth1.Network
           // oldな値の参照を参照しないように、ゴリ押しでメッセージを暗殺
           if (PopupWindowBase.sharedManager.WindowStatus != PopupWindowBase.STATUS.CLOSED) PopupWindowBase.sharedManager.closeWindow();
           
-          // Fields other than MainFlow and SelectMission never call complete.
+          complete();
+        } else {
           complete();
         }
       }

@@ -23,12 +23,33 @@ namespace UnityLibs.Cryptography
             Encrypt.Key = Encoding.ASCII.GetBytes(enc);
             Encrypt.Mode = CipherMode.CBC;
             Encrypt.Padding = PaddingMode.Zeros;
+            Encrypt.IV = Encoding.ASCII.GetBytes(CipherConstant.iv);
 
             // 復号化のためにキーとIVを設定
             Decrypt = new RijndaelManaged();
             Decrypt.Key = Encoding.ASCII.GetBytes(dec);
             Decrypt.Mode = CipherMode.CBC;
             Decrypt.Padding = PaddingMode.Zeros;
+            Decrypt.IV = Encoding.ASCII.GetBytes(CipherConstant.iv);
+        }
+
+        /// <summary>
+        /// UTF-8の文字列を暗号化し、Base64の文字列で返す
+        /// </summary>
+        public string encrypt(string source)
+        {
+            byte[] data = Encoding.UTF8.GetBytes(source);
+            byte[] crypted = Encrypt.CreateEncryptor().TransformFinalBlock(data, 0, data.Length);
+            return System.Convert.ToBase64String(crypted);
+        }
+
+        /// <summary>
+        /// 受信したバイト配列を復号し、ゼロパディングを除いたUTF-8の文字列で返す
+        /// </summary>
+        public string decrypt(byte[] source)
+        {
+            byte[] plain = Decrypt.CreateDecryptor().TransformFinalBlock(source, 0, source.Length);
+            return Encoding.UTF8.GetString(plain).TrimEnd('\0');
         }
     }
 }

@@ -19,6 +19,18 @@ namespace UnityLibs.Network
 		}
 
 		private const float Listener_Limit_Time = 30f;
+
+		/// <summary>
+		/// アプリのバージョン(送信データの"appVer"、サーバーは"version"で返す)
+		/// </summary>
+		public const string APP_VERSION = "1.0.0";
+
+		/// <summary>
+		/// Cipherと同じ常駐オブジェクトにあるHttpClient
+		/// </summary>
+		public static HttpClient Instance {
+			get { return Cipher.Instance.GetComponent<HttpClient>(); }
+		}
 		
 		
 		private HttpRequest _request;
@@ -49,6 +61,21 @@ namespace UnityLibs.Network
 
 			IEnumerator coroutine = http.sendCoroutine(request, target);
             http.StartCoroutine(coroutine);
+		}
+
+		/// <summary>
+		/// 文字列データを一つのポストデータとして送る。送信は通信ごとのHttpClientが行う。
+		/// </summary>
+		/// <param name="name">ポストデータ名</param>
+		/// <param name="data">送るデータ</param>
+		/// <param name="header">追加のポストデータ(nullなら無し)</param>
+		public void send(string url, string name, string data, Hashtable header, IEventListener target)
+		{
+			HttpRequest request = new HttpRequest(url);
+			request.Header = (header != null) ? header : new Hashtable();
+			request.Body = new Hashtable();
+			request.Body[name] = data;
+			send(request, target);
 		}
 
 		/**

@@ -33,5 +33,12 @@ namespace UnityLibs.Network
 			get { return _headers; }
 			private set { _headers = value; }
 		}
+
+		/// <summary>
+		/// 表示用のエラーメッセージ
+		/// </summary>
+		public string getMessage() {
+			return Error;
+		}
 	}
 }

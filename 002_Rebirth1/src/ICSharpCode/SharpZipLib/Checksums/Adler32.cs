@@ -20,6 +20,15 @@ namespace ICSharpCode.SharpZipLib.Checksums
 		private uint checksum;
 		
 		/// <summary>
+		/// Returns the Adler32 data checksum computed so far.
+		/// </summary>
+		public long Value {
+			get {
+				return checksum;
+			}
+		}
+		
+		/// <summary>
 		/// Creates a new instance of the Adler32 class.
 		/// </summary>
 		public Adler32()

@@ -77,6 +77,9 @@ namespace ICSharpCode.SharpZipLib.Checksums
 		/// The crc data checksum so far.
 		/// </summary>
 		public long Value {
+			get {
+				return (long)crc;
+			}
 			// Only the low 32 bits are kept, so setting 0x100000001 stores 1. The value is taken
 			// as the stored form, already XORed with CrcSeed.
 			set {
@@ -95,7 +98,7 @@ namespace ICSharpCode.SharpZipLib.Checksums
 		/// </summary>
 		public void Reset()
 		{
-			crc = CrcSeed;
+			crc = 0;
 		}
 		
 		/// <summary>

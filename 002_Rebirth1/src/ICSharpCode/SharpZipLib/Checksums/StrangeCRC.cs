@@ -66,6 +66,15 @@ namespace ICSharpCode.SharpZipLib.Checksums
 		#region IChecksum Members
 		
 		/// <summary>
+		/// Returns the CRC data checksum computed so far.
+		/// </summary>
+		public long Value {
+			get {
+				return (uint)globalCrc;
+			}
+		}
+		
+		/// <summary>
 		/// Reset the checksum to its initial value.
 		/// </summary>
 		public void Reset()

@@ -1,0 +1,30 @@
+using UnityEngine;
+using Rebirth1.Model;
+
+public partial class GiftGrid
+{
+	protected override int customSort(Transform lhs, Transform rhs)
+	{
+		Gift l = lhs.GetComponent<IGift>().GiftData;
+		Gift r = rhs.GetComponent<IGift>().GiftData;
+		switch (Type)
+		{
+		case SortType.Rarity:		return compareDesc((long)l.Rarity, (long)r.Rarity);
+		case SortType.Count:		return compareDesc(l.Count, r.Count);
+		case SortType.ItemType:		return ((int)l.ItemType).CompareTo((int)r.ItemType);
+		case SortType.LimitedTime:	return l.LimitedTime.CompareTo(r.LimitedTime);
+		case SortType.GetTiming:	return r.GetTime.CompareTo(l.GetTime);
+		default:					return 0;
+		}
+	}
+
+	/// <summary>
+	/// An item filter keeps the gifts whose item kind has its name.
+	/// </summary>
+	protected override bool customFilter(Transform obj)
+	{
+		Gift gift = obj.GetComponent<IGift>().GiftData;
+		return isRarityMatch(gift.Rarity) && (ItemFilter == ItemFilterType.None || string.Compare(ItemFilter.ToString(), gift.ItemType.ToString(), true) == 0);
+	}
+
+}

@@ -1,0 +1,7 @@
+namespace Rebirth1.Common
+{
+	// ボタンのテクスチャアニメ.
+	public class cAnimButtonTex
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Rebirth1.Common
+{
+	// 共通ダイアログ.
+	public class cCommonDialog
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Rebirth1.Ui
+{
+	// パネル表示の基底.
+	public class cPanelBase
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Rebirth1.Common
+{
+	// テキストオブジェクトの生成パラメータ.
+	public class cTextObjParam
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace Rebirth1.Common
+{
+	// 共通メニューのキャプション.
+	public enum eCaption
+	{
+		NONE = 0,
+	}
+}

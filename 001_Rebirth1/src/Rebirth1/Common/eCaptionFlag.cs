@@ -1,0 +1,11 @@
+using System;
+
+namespace Rebirth1.Common
+{
+	// キャプションのフラグ (eCaption のビット).
+	[Flags]
+	public enum eCaptionFlag
+	{
+		NONE = 0,
+	}
+}

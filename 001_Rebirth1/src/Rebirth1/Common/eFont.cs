@@ -1,0 +1,8 @@
+namespace Rebirth1.Common
+{
+	// フォント.
+	public enum eFont
+	{
+		NONE = 0,
+	}
+}

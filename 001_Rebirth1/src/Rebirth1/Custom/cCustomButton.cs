@@ -1,0 +1,7 @@
+namespace Rebirth1.Custom
+{
+	// カスタム画面のボタン.
+	public class cCustomButton
+	{
+	}
+}

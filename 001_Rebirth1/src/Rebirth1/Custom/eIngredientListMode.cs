@@ -1,0 +1,8 @@
+namespace Rebirth1.Custom
+{
+	// 素材リストのモード.
+	public enum eIngredientListMode
+	{
+		None = 0,
+	}
+}

@@ -1,0 +1,8 @@
+namespace Rebirth1.Custom
+{
+	// マテリアリストのモード.
+	public enum eMateriaListMode
+	{
+		None = 0,
+	}
+}

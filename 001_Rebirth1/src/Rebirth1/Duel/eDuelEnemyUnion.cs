@@ -1,0 +1,10 @@
+namespace Rebirth1.Duel
+{
+    /// <summary>
+    /// デュエルの敵構成
+    /// </summary>
+    public enum eDuelEnemyUnion
+    {
+        None = 0,
+    }
+}

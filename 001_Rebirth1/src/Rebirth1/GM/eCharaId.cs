@@ -1,0 +1,12 @@
+namespace Rebirth1.GM
+{
+    /// <summary>
+    /// キャラクター
+    /// </summary>
+    public enum eCharaId
+    {
+        NONE = 0,
+        KURO,
+        POLYM,
+    }
+}

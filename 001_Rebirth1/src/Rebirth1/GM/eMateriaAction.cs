@@ -1,0 +1,10 @@
+namespace Rebirth1.GM
+{
+    /// <summary>
+    /// マテリアアクション
+    /// </summary>
+    public enum eMateriaAction
+    {
+        None = 0,
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Rebirth1.Sys
+{
+	// GUI のスクロールバー.
+	public class mbGuiScrollBar : MonoBehaviour
+	{
+	}
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using UnityLibs.Network;
+using Rebirth1.Model;
+
+/// <summary>
+/// RequestHelperから送るリクエスト(結果はレスポンスの"Result")
+/// </summary>
+public class GetAssetBundlesRequest : ContainerHttpRequest
+{
+    public void send(System.Action success, System.Action failed)
+    {
+        Rebirth1.Network.CipherHttpRequest.send(this, Rebirth1.Network.RequestHelperListener.Create(success, failed));
+    }
+}

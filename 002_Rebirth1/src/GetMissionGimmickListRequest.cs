@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using UnityLibs.Network;
+using Rebirth1.Model;
+
+/// <summary>
+/// RequestHelperから送るリクエスト(結果はレスポンスの"Result")
+/// </summary>
+public class GetMissionGimmickListRequest : ContainerHttpRequest
+{
+    public void send(string missionId, System.Action<List<Gimmick>> success, System.Action<int, string, string> failed)
+    {
+        addPostData("missionId", missionId);
+        Rebirth1.Network.CipherHttpRequest.send(this, Rebirth1.Network.RequestHelperListener.Create(success, failed));
+    }
+}

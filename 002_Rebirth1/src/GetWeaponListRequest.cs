@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using UnityLibs.Network;
+using Rebirth1.Model;
+
+/// <summary>
+/// RequestHelperから送るリクエスト(結果はレスポンスの"Result")
+/// </summary>
+public class GetWeaponListRequest : ContainerHttpRequest
+{
+    public void send(System.Action<List<Weapon>> success, System.Action<int, string, string> failed)
+    {
+        Rebirth1.Network.CipherHttpRequest.send(this, Rebirth1.Network.RequestHelperListener.Create(success, failed));
+    }
+
+    public void send(string weaponId, System.Action<List<Weapon>> success, System.Action<int, string, string> failed)
+    {
+        addPostData("userWeaponId", weaponId);
+        Rebirth1.Network.CipherHttpRequest.send(this, Rebirth1.Network.RequestHelperListener.Create(success, failed));
+    }
+}

@@ -1,0 +1,7 @@
+
+/// <summary>
+/// 表示物 (通信中表示など) のインターフェース
+/// </summary>
+public interface IViewer
+{
+}

@@ -1,0 +1,16 @@
+namespace Rebirth1.Network
+{
+	using System.Collections.Generic;
+	
+	using Rebirth1.Model;
+	
+	/// <summary>
+	/// RequestHelperからの結果の通知先
+	/// </summary>
+	public interface IGetUnEquipMateriaListListener
+	{
+		void onSuccess( List<Materia> result );
+		
+		void onFailed( int errorType, string message, string errors );
+	}
+}

@@ -1,0 +1,27 @@
+// Stand-in for NGUI (UITweener, the base of the Tween* components): see README.md, "Stand-ins".
+using UnityEngine;
+
+// A tween that is enabled jumps to its end state at the next frame and turns itself off.
+public abstract class UITweener : MonoBehaviour
+{
+	void Update()
+	{
+		Sample(1f);
+		enabled = false;
+	}
+
+	// Puts the tween back to its start state.
+	public void ResetToBeginning()
+	{
+		Sample(0f);
+	}
+
+	// Plays the tween from where it is to its end (reached at the next frame).
+	public void PlayForward()
+	{
+		enabled = true;
+	}
+
+	// Applies the state at factor 0 (start) to 1 (end).
+	protected abstract void Sample(float factor);
+}

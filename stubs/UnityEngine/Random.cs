@@ -1,0 +1,25 @@
+// Stand-in for the Unity engine (Random): see README.md, "Stand-ins".
+namespace UnityEngine
+{
+	public static class Random
+	{
+		// A fixed seed, so that runs repeat.
+		private static readonly System.Random s_Random = new System.Random(0);
+
+		// Integers: min inclusive, max exclusive (min when max <= min).
+		public static int Range(int min, int max)
+		{
+			if (max <= min)
+			{
+				return min;
+			}
+			return s_Random.Next(min, max);
+		}
+
+		// Floats: min and max both inclusive.
+		public static float Range(float min, float max)
+		{
+			return min + (float)s_Random.NextDouble() * (max - min);
+		}
+	}
+}
