@@ -11,6 +11,11 @@ public class SQLiteDB {
 
 	private System.Collections.Generic.List<SQLiteQuery> queries = new System.Collections.Generic.List<SQLiteQuery>();
 
+	/// <summary>
+	/// The open handle, which a SQLiteQuery is made on.
+	/// </summary>
+	public Community.CsharpSqlite.Sqlite3.sqlite3 Connection { get { return this.db; } }
+
 	public void RegisterQuery(SQLiteQuery qr){ this.queries.Add(qr); }
 	public void UnregisterQuery(SQLiteQuery qr){ this.queries.Remove(qr); }
 

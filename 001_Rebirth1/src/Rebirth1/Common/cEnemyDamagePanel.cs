@@ -26,5 +26,23 @@ namespace Rebirth1.Common
 		static float[] scaleTable = null;
 		static int[] colorIndexTable;
 
+		// ダメージ値を pos に出して animName のアニメを再生する. damageType は効果の種類 (cChaseAttackInfo.eEffectType).
+		public void SetDamageWork(int damage, Vector3 pos, string animName, int damageType)
+		{
+			if (m_prefab == null) {
+				return;
+			}
+			GameObject obj = (GameObject)Object.Instantiate(m_prefab);
+			obj.transform.parent = m_prefab.transform.parent;
+			obj.transform.position = pos;
+			TextMesh text = obj.GetComponentInChildren<TextMesh>();
+			if (text != null) {
+				text.text = damage.ToString();
+			}
+			Animation anim = obj.GetComponent<Animation>();
+			if (anim != null) {
+				anim.Play(animName);
+			}
+		}
 	}
 }

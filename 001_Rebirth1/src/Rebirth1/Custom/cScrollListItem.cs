@@ -20,7 +20,7 @@ namespace Rebirth1.Custom
 		/// Subclasses create this object in createView, as cScrollSelectContainer does.
 		/// </summary>
 		protected GameObject m_Parent;
-		protected OriginalData m_Data;
+		public OriginalData m_Data;
 		protected int m_Layer;
 		protected eLayout m_Layout;
 		protected dCallBack m_TapCallBack;

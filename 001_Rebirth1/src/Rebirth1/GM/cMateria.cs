@@ -40,6 +40,7 @@ public class cMateria
     
 	private	Rebirth1.Model.Materia	m_materia;
 	private	string					m_name;
+	public	Custom.cMateriaMountWindow	MountData;	// 装着先のウィンドウ
 	
 public void setFlag(eMateriaFlag flag, bool sw)
 {

@@ -29,6 +29,15 @@ namespace Rebirth1.Model
 		{
 		    set { m_value = value; }
 		}
+
+        /// <summary>
+        /// The login gate: Value holds the lowest app version the server accepts, and this app
+        /// passes when its own version is not below it.
+        /// </summary>
+        public bool isValidAppVersion()
+        {
+            return new Version(UnityLibs.Network.HttpClient.APP_VERSION) >= new Version(m_value);
+        }
 		
         protected override void setSchema(List<Schema> param)
         {

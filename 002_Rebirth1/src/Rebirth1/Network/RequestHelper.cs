@@ -347,12 +347,12 @@ namespace Rebirth1.Network
 			request.send (
               delegate(List<object> result) {
                   // The result list must hold at least two entries: index 0 is read as
-                  // List<UserWeapon> and index 1 as List<UserBike>. Because of "as", an entry of
+                  // List<Weapon> and index 1 as List<Bike>. Because of "as", an entry of
                   // another type arrives as null. The user base is read from UserManager, not from
                   // this response.
                   listener.onSuccess (UserManager.getInstance().getUserBase(),
-                                      result[0] as List<UserWeapon>,
-                                      result[1] as List<UserBike>);
+                                      result[0] as List<Weapon>,
+                                      result[1] as List<Bike>);
               } ,
               delegate(int errorType, string message, string errors) {
                   listener.onFailed (errorType, message, errors);
@@ -1636,7 +1636,7 @@ namespace Rebirth1.Network
 			// the server.
 			request.send (
 				eventType,limit,offset,
-				delegate(List<RankingResult> result) {
+				delegate(List<GetRankingResponse.Ranking> result) {
 					listener.onSuccess (result);
 				} ,
 				delegate(int errorType, string message, string errors) {
