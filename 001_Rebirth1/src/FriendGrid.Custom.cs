@@ -10,7 +10,7 @@ public partial class FriendGrid
 		switch (Type)
 		{
 		case SortType.Level:	return compareDesc(l.Level, r.Level);
-		case SortType.Login:	return r.LastLogin.CompareTo(l.LastLogin);
+		case SortType.Login:	return r.UpdateDate.CompareTo(l.UpdateDate);
 		case SortType.Name:		return string.Compare(l.Name, r.Name);
 		default:				return 0;
 		}

@@ -232,8 +232,9 @@ public class LoginBonus : UniqueComponent<LoginBonus>
 	{
 		foreach (UITweener tween in obj.GetComponents<UITweener>())
 		{
+			tween.enabled = false;
 			tween.ResetToBeginning();
-			tween.PlayForward();
+			tween.enabled = true;
 		}
 	}
 }

@@ -6,6 +6,9 @@ using UnityEngine;
 
 public class UI_Common : UniqueComponent<UI_Common> {
 
+    [SerializeField]
+    private GameObject mChild;
+
     #region MonoBehaviour function
 
     /// <summary>

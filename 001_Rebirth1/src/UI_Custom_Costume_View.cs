@@ -5,6 +5,7 @@ using UnityEngine;
 
 using Rebirth1;
 using Rebirth1.Model;
+using Rebirth1.Sys;
 
 public class UI_Custom_Costume_View : MenuContents
 {
@@ -15,6 +16,6 @@ public class UI_Custom_Costume_View : MenuContents
 
     public override void onEnter(CompleteEventHandler handler)
     {
-        SoundSystem.play(0, Ch.SE_SETTING_NORMAL);
+        cSe.PlayOneShot(eSeId.DECIDE);
     }
 }

@@ -34,12 +34,11 @@ public partial class UI_Fever
 	}
 
 	/// <summary>
-	/// The fever runs from its start for its span.
+	/// The fever runs from its start for the fever time span, in minutes.
 	/// </summary>
 	private DateTime getFeverModeEndAt()
 	{
-		gv.FeverTime info = gv.Instance.MyFeverInfo;
-		return info.StartDate + info.FeverSpan;
+		return gv.Instance.MyFeverInfo.StartDate.AddMinutes(gv.Instance.FeverTimeSpan);
 	}
 
 	private void startCountDown()

@@ -43,7 +43,7 @@ public class UI_FriendData : MonoBehaviour
 		
 		TextUtil.setLabelText( node.name, friendData.Name );
 		TextUtil.setLabelText( node.level, friendData.Level.ToString() );
-		TextUtil.setLabelText( node.LastLogin, DateUtil.transLastPlayDate(friendData.LastLogin) );
+		TextUtil.setLabelText( node.LastLogin, DateUtil.transLastPlayDate(friendData.UpdateDate) );
 		// The description always shows the LOAD_FRIEND_COMMENT text, whatever the friend data
 		// holds.
 		TextUtil.setLabelText( node.description, CommonErrorHelper.getText(CommonErrorHelper.Common.LOAD_FRIEND_COMMENT) );

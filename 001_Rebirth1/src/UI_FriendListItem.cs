@@ -53,7 +53,7 @@ public class UI_FriendListItem : MonoBehaviour, FriendGrid.IFriend
 		
 		TextUtil.setLabelText( this.name, friend.Name );
 		TextUtil.setLabelText( this.level, friend.Level.ToString() );
-		TextUtil.setLabelText( this.LastLogin, DateUtil.transLastPlayDate(friend.LastLogin) );
+		TextUtil.setLabelText( this.LastLogin, DateUtil.transLastPlayDate(friend.UpdateDate) );
 	}
 	
 	public void onClick_FriendReject()

@@ -52,7 +52,7 @@ public class UI_FriendReceiveUser : MonoBehaviour
 
 		TextUtil.setLabelText( node.name, friendRequestUser.Name );
 		TextUtil.setLabelText( node.level, friendRequestUser.Level.ToString() );
-		TextUtil.setLabelText( node.lastLogin, DateUtil.transLastPlayDate(friendRequestUser.LastLogin) );
+		TextUtil.setLabelText( node.lastLogin, DateUtil.transLastPlayDate(friendRequestUser.UpdateDate) );
 		TextUtil.setLabelText( node.description, CommonErrorHelper.getText(CommonErrorHelper.Common.LOAD_FRIEND_COMMENT) );
 	}
 	

@@ -23,7 +23,7 @@ public class UI_FriendSearch : MenuContents, Rebirth1.Network.RequestFriendListe
 			string title = MessageResource.getText(MessageResource.UiCommon.NOT_SEND_REQUEST);
 			string body = MessageResource.getText(MessageResource.UiCommon.NOT_SEND_REQUEST_BODY);
 			
-			MessageBox.create(title,body, this.gameObject, onClickError);
+			MessageBox.create(title,body, this.gameObject, delegate { MenuController.Instance.back(); });
 			return;
 		}
 		
@@ -50,13 +50,13 @@ public class UI_FriendSearch : MenuContents, Rebirth1.Network.RequestFriendListe
 	/// </summary>
 	public void onSearchUser(SearchUserResponse result)
 	{
-		OtherUser user = gv.Instance.OtherUserList[0];
-		MessageBox.Instance.yesNo( user.Name, user.Introduction, handler: delegate( MessageBox.Selected selected )
+		gv.OtherUser user = gv.Instance.OtherUserList[0];
+		MessageBox.Instance.yesNo( user.Name, user.Description, handler: delegate( MessageBox.Selected selected )
 		{
 			MessageBox.Instance.close();
 			if( selected == MessageBox.Selected.Yes )
 			{
-				onClick_FriendRequest( user );
+				RequestFriendRequest.send( new RequestFriendListener( this ), user.UserId );
 			}
 		});
 	}

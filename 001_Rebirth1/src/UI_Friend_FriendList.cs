@@ -125,7 +125,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 			MessageBox.Instance.close();
 			if( selected == MessageBox.Selected.Yes )
 			{
-				RejectFriendRequest.send( new RejectFriendListener( this ), friend.Id );
+				RejectFriendRequest.send( new RejectFriendListener( this, friend ), friend.Id );
 			}
 		});
 	}

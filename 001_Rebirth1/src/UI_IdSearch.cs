@@ -38,7 +38,7 @@ public class UI_IdSearch : MenuContents, RequestFriendListener.IEventListener, S
 		MenuController.Instance.back();
 	}
 
-    public void onClick_FriendRequest(Rebirth1.Model.OtherUser user)
+    public void onClick_FriendRequest(gv.OtherUser user)
     {
         // The confirmation text includes the player's friend limit.
         string message = RebirthUtil.getLocalizedMessage("FriendRequestConfirm") + "\n" + StringUtil.getMessageText(RebirthUtil.getLocalizedMessage("FriendRequestExplanation"), gv.Instance.My.LimitedFriendCount);

@@ -1,5 +1,6 @@
 using DG.Tweening;
 using Rebirth1.Model;
+using Rebirth1.Network;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,6 +27,23 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
     /// </summary>
     private const int tabsListSize = 3;
 
+    /// <summary>
+    /// The kinds of mission list the tabs offer, in tab order.
+    /// </summary>
+    public enum MissionMenuTab
+    {
+        NormalMission,
+        DailyMission,
+        EventMission,
+    }
+
+    private static readonly List<MissionMenuTab> currentTabList = new List<MissionMenuTab> { MissionMenuTab.NormalMission, MissionMenuTab.DailyMission, MissionMenuTab.EventMission };
+
+    /// <summary>
+    /// The tab last chosen; it is kept while the menu is away.
+    /// </summary>
+    private static MissionMenuTab selectTabsContents = MissionMenuTab.DailyMission;
+
     [SerializeField] List<GameObject> tabsList;
     [SerializeField] GameObject tabs;
     [SerializeField] GameObject chapterTitle;
@@ -34,13 +52,13 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
     [SerializeField] GameObject parent;
 
     /// <summary>
-    /// Write-only: the setter ignores the assigned value and only requests the chapter list.
+    /// Write-only: the setter requests the chapter list of the assigned category.
     /// </summary>
     private GameEnum.MissionCategory selectMissionCategory
     {
         set 
         {
-            user.getChapterList(this);
+            RequestHelper.getChapterList(this, value.ToString());
         }
     }
     private Chapter SelectChapter;
@@ -64,9 +82,9 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
     private void changeTabs()
     {
         var newTabsList = new List<GameObject>();
-        // One tab object is made per entry in Mission.getCurrentTabList, so tabsList needs at
+        // One tab object is made per entry in currentTabList, so tabsList needs at
         // least that many prefabs.
-        for(var i = 0; i < Mission.getCurrentTabList.Count; i++)
+        for(var i = 0; i < currentTabList.Count; i++)
         {
             // Copied per iteration so each delegate captures its own index.
             var index = i;
@@ -75,7 +93,7 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
             Action initializeTab = delegate {
             }; // 初期化を先にしてから入れる
 
-            var move = GameObjectUtil.Instantiate(tabsList[index], tabs);
+            var move = NGUITools.AddChild(tabs, tabsList[index]);
             move.SetActive(true);
             newTabsList.Add(move);
 
@@ -88,30 +106,25 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
                 changeButtonColor(selectTabsIndex);
             }
 
-            switch (Mission.getCurrentTabList[i])
+            switch (currentTabList[i])
             {
                 // Unknown tab kinds fall through to the normal mission handling.
                 default:
-                case Mission.MissionMenuTab.NormalMission:
-                    // chapterがない場合は読み込まない
-                    if (!user.ServerDependency.getValue(Config.MAX_CHAPTER))
-                        continue;
-                    // Without MAX_CHAPTER the continue above skips initializeTab, so the normal
-                    // tab is created but gets no click target.
+                case MissionMenuTab.NormalMission:
                     initializeTab = delegate
                     {
                         newTabsList[index].GetComponent<UIButtonMessage>().target = gameObject;
                         newTabsList[index].GetComponent<UIButtonMessage>().functionName = "onClick_TabsNormalItem";
                     };
                     break;
-                case Mission.MissionMenuTab.DailyMission:
+                case MissionMenuTab.DailyMission:
                     initializeTab = delegate
                     {
                         newTabsList[index].GetComponent<UIButtonMessage>().target = gameObject;
                         newTabsList[index].GetComponent<UIButtonMessage>().functionName = "onClick_TabsDailyItem";
                     };
                     break;
-                case Mission.MissionMenuTab.EventMission:
+                case MissionMenuTab.EventMission:
                     initializeTab = delegate
                     {
                         newTabsList[index].GetComponent<UIButtonMessage>().target = gameObject;
@@ -123,13 +136,13 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
             initializeTab();
         }
 
-        if (!Mission.getCurrentTabList.Contains(Mission.selectTabsContents))
+        if (!currentTabList.Contains(selectTabsContents))
         {
             // If the remembered tab is not offered, the enum value halfway between the first and
             // last offered tabs is used. For example, 0 and 2 give 1, and 0 and 1 give 0 because
             // integer division rounds down.
-            var selectNodeTmp = (Mission.MissionMenuTab)(((int)Mission.getCurrentTabList.First() + (int)Mission.getCurrentTabList.Last()) / 2);
-            Mission.selectTabsContents = selectNodeTmp;
+            var selectNodeTmp = (MissionMenuTab)(((int)currentTabList.First() + (int)currentTabList.Last()) / 2);
+            selectTabsContents = selectNodeTmp;
         }
 
         changeTabsNodeList();
@@ -186,21 +199,21 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
             getIndex = -1;
         }
 
-        // After subtracting Config.MIN_TABS_ICON_LIST, values of 3 or more select the event tab,
-        // below 0 the normal tab, and the rest the daily tab.
-        int selectTabsListIndex = getIndex - Config.MIN_TABS_ICON_LIST;
+        // Values of 3 or more select the event tab, below 0 the normal tab, and the rest the daily
+        // tab.
+        int selectTabsListIndex = getIndex;
 
         if (selectTabsListIndex >= tabsListSize) // Right
         {
-            Mission.selectTabsContents = Mission.MissionMenuTab.EventMission;
+            selectTabsContents = MissionMenuTab.EventMission;
         }
         else if (selectTabsListIndex < 0) // Left
         {
-            Mission.selectTabsContents = Mission.MissionMenuTab.NormalMission;
+            selectTabsContents = MissionMenuTab.NormalMission;
         }
         else // Center
         {
-            Mission.selectTabsContents = Mission.MissionMenuTab.DailyMission;
+            selectTabsContents = MissionMenuTab.DailyMission;
         }
 
         // The highlight uses the remapped carousel index, not selectTabsListIndex.
@@ -222,7 +235,7 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
             getIndex = -1;
         }
 
-        Mission.selectTabsContents = Mission.MissionMenuTab.NormalMission;
+        selectTabsContents = MissionMenuTab.NormalMission;
 
         changeButtonColor(getIndex);
 
@@ -241,7 +254,7 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
             getIndex = -1;
         }
 
-        Mission.selectTabsContents = Mission.MissionMenuTab.DailyMission;
+        selectTabsContents = MissionMenuTab.DailyMission;
 
         changeButtonColor(getIndex);
 
@@ -286,7 +299,7 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
     {
         // This failure callback carries no error code, so it is reported as NowNotAvalieble, which
         // goes back a page.
-        CommonErrorHelper.Receive(CommonErrorHelper.Type.NowNotAvalieble, onEventInfoListError);
+        onEventInfoListError(CommonErrorHelper.Type.NowNotAvalieble);
     }
 
     private static void onEventInfoListError(CommonErrorHelper.Type type)
@@ -294,7 +307,7 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
         switch (type)
         {
             case CommonErrorHelper.Type.NowNotAvalieble:
-                onClick_PageBack();
+                MenuController.Instance.back();
                 break;
         }
     }
@@ -304,31 +317,22 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
     {
 
         // Clears the rows currently in the scroll view.
-        UIManager.initializeScrollViewContents(scrollView);
+        destroyAllChilds(parent);
 
 
     }
 
     public void onClick_MissionItem(Mission mission)
     {
-        // Only missions with a non-zero clearRank open the clear info window.
-        if (mission.clearRank != 0)
+        // Missions with a non-zero clearRank open the clear info window, the others the mission
+        // select; both read the mission left in gv.
+        gv.Instance.MissionData = mission;
+        if ((int)mission.ClearRank != 0)
         {
-
-            var window = Builder.instantiate(Builder.Path.UI_MissionClearInfo, gameObject);
-            if (window == null)
-            {
-                return;
-            }
-            var component = window.GetComponent<UI_MissionClearInfo>();
-            // DataがActive前の場合があるため
-            if (component != null)
-            {
-                // チュートリアル時
-                component.enter(delegate { MainMenu.floatMainMenu(); UIManager.Initialized = false; });
-            }
+            MenuController.Instance.select(MenuController.Menu_Mission_ClearInfo);
             return;
         }
+        MenuController.Instance.select(MenuController.Menu_MissionSelect);
     }
 
     public void onClick_ChapterItem(Chapter chapter)
@@ -336,11 +340,11 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
         // The chapter header is shown and the chapter is remembered before its missions are
         // requested.
         chapterTitle.SetActive(true);
-        chapterTitleLabel.text = chapter.name;
+        chapterTitleLabel.text = chapter.Name;
         this.SelectChapter = chapter;
 
         // 表示しているチャプターでミッションリストを更新
-        user.getMissionList(this);
+        RequestHelper.getMissionCategoryList(this, chapter.MissionCategory, chapter.ChapterId);
     }
 
     /// <summary>
@@ -353,20 +357,17 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
         SelectChapter = null;
 
         // 表示しているチャプターでミッションリストを更新
-        user.getMissionList(this);
+        RequestHelper.getMissionList(this);
     }
 
     public void onClick_EventItem(EventInfo eventInfo)
     {
-        // The event mission list goes under parent, and this whole menu is destroyed when that
-        // list completes.
-        var window = GameObjectUtil.Instantiate(Builder.getPrefab(Builder.Path.UI_Mission_EventMissionList), parent);
-        window.SetActive(true);
-        var component = window.GetComponent<UI_Mission_EventMissionList>();
+        // The event mission list gets the event before it opens.
+        var component = MenuController.Instance.getMenu<UI_Mission_EventMissionList>(MenuController.Menu_Mission_EventMissionList);
         if (component != null)
         {
             component.SelectedEventInfo = eventInfo;
-            component.enter(delegate { GameObject.Destroy(gameObject); });
+            MenuController.Instance.select(MenuController.Menu_Mission_EventMissionList);
         }
         else Debug.LogError("UI_Mission_EventMissionListの取得に失敗しました。");
     }

@@ -69,8 +69,9 @@ public class UI_MissionClearInfo : MenuContents,  Rebirth1.Network.GetBikeListLi
 
     public void onGetItem(Item item)
     {
-        // An item is added only while a reward fetch is in progress and the current row has reward
-        // data. GetRewardIndex must stay within RewardObjectList or the indexer throws.
+        // An item counts only while a reward fetch is in progress and the current row has reward
+        // data; the next item then belongs to the next row. GetRewardIndex must stay within
+        // RewardObjectList or the indexer throws.
         if (IsRewardDataGetting == true)
         {
             if (RewardObjectList[GetRewardIndex] != null)
@@ -78,7 +79,7 @@ public class UI_MissionClearInfo : MenuContents,  Rebirth1.Network.GetBikeListLi
                 var reward = RewardObjectList[GetRewardIndex].GetComponent<UI_MissionClearInfoItem>().RewardData;
                 if (reward != null)
                 {
-                    user.addData(item);
+                    GetRewardIndex++;
                 }
             }
         }
@@ -107,8 +108,8 @@ public class UI_MissionClearInfo : MenuContents,  Rebirth1.Network.GetBikeListLi
     public void onClick_Back()
     {
         Debug.Log("onClick_Back");
-        // Closes through closeMenuContents rather than destroying the object directly.
-        closeMenuContents();
+        // Goes back through the menu switcher rather than destroying the object directly.
+        MenuController.Instance.back();
     }
 
     #endregion

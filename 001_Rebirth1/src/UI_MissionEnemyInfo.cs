@@ -49,8 +49,8 @@ public class UI_MissionEnemyInfo : MenuContents, IGetMissionBossListListener,
     public void onClick_Back()
     {
         Debug.Log("onClick_Back");
-        // Back closes through closeMenuContents, like the other mission windows.
-        closeMenuContents();
+        // Back goes through the menu switcher, like the other mission windows.
+        MenuController.Instance.back();
     }
 
     #endregion

@@ -76,29 +76,8 @@ public partial class UI_MissionSelect : MenuContents, IGetClearConditionListener
     /// </summary>
     public void onClick_ChangeWeapon()
     {
-        var parts = recommendWeapon.parts;
-        // Holds one nullable weapon id per part slot and must have at least Weapon.Parts.END
-        // entries.
-        var getNumPart = (int?[])parts.getNumPart;
-
-        // 未入手と重複はおすすめ装備に含まれないため除去
-        List<Weapon> changeWeaponList = new List<Weapon>();
-        // A weapon is added only if the user owns it, it is not equipped, and it is not already in
-        // the list. Empty slots are skipped.
-        for (var i = 0; i < (int)Weapon.Parts.END; i++)
-        {
-            // 重複個別武器の除去及び 同じ装備が含まれていたら除外する
-            if (getNumPart[i] != null)
-                if (user.getWeapon(getNumPart[i].Value) != null && !user.getWeapon(getNumPart[i].Value).getIsEquipped &&
-                    !changeWeaponList.Contains(user.getWeapon(getNumPart[i].Value)))
-                    changeWeaponList.Add(user.getWeapon(getNumPart[i].Value));
-        }
-        user.changeWeapon(changeWeaponList, delegate(Weapon weapon)
-        {
-            // After the change, the recommendation is recomputed from the updated user data.
-            recommendWeapon = UserDataAnalyzer.Instance().analyze_userData(recommendWeapon, user);
-        print("ChangeWeaponList Complete");
-        });
+        // The weapon is changed on the change equipment screen.
+        MenuController.Instance.select(MenuController.Menu_Custom_ChangeEquip_Weapon);
     }
 
     /// <summary>
@@ -113,18 +92,8 @@ public partial class UI_MissionSelect : MenuContents, IGetClearConditionListener
     /// </summary>
     public void onClick_EnemyInfomation()
     {
-        // Enemy info is built without a parent, and its complete handler does nothing.
-        var window = Builder.instantiate(Builder.Path.UI_MissionEnemyInfo);
-        if (window == null)
-        {
-            return;
-        }
-        var component = window.GetComponent<UI_MissionEnemyInfo>();
-        if (component != null)
-        {
-            component.enter(delegate {
-            });
-        }
+        // Enemy info is for the same mission, left in gv.
+        MenuController.Instance.select(MenuController.Menu_Mission_EnemyInfo);
     }
 
     /// <summary>
@@ -132,7 +101,7 @@ public partial class UI_MissionSelect : MenuContents, IGetClearConditionListener
     /// </summary>
     public void onClick_Back()
     {
-        closeMenuContents();
+        MenuController.Instance.back();
     }
 
     #endregion

@@ -18,8 +18,8 @@ public class UI_Mission_EventMissionList : MenuContents, IGetEventMissionListLis
     {
         base.onEnter(handler);
 
-        // SelectedEventInfo must be set before enter. UI_Mission sets it before calling enter.
-        user.getEventMissionList(SelectedEventInfo, this);
+        // SelectedEventInfo must be set before enter. UI_Mission sets it before selecting this.
+        RequestHelper.getEventMissionListFromEventId(this, SelectedEventInfo);
 
         return;
     }
@@ -31,31 +31,21 @@ public class UI_Mission_EventMissionList : MenuContents, IGetEventMissionListLis
 
     private void createEventMissionList(List<EventMission> list)
     {
-        var scrollContents = new ScrollContents(listParent);
-
-        scrollContents.setContents(list, 8);
-
-        for (var i = 0; i < scrollContents.ElementsCount; i++)
+        // One row per event mission, in list order.
+        destroyAllChilds(listParent);
+        foreach (EventMission eventMission in list)
         {
-            var _list = scrollContents.GetElements(i);
-            var window = scrollContents.prepareArrangement(i, Builder.Path.UI_Mission_EventMissionList_EventMissionItem, gameObject);
-
-            window.GetComponent<UI_Mission_EventMissionList_EventMissionItem>().setEventMissionData(_list);
+            UI_EventMissionItem.create(gameObject, listParent, eventMission, SelectedEventInfo);
         }
-        // Layout runs once, after every row has been prepared.
-        scrollContents.arrangement(scrollView);
     }
 
     public void onClick_EventMissionItem(EventMission eventMission)
     {
-        var window = GameObjectUtil.Instantiate(Builder.getPrefab(Builder.Path.UI_Mission_EventMissionReward), eventParent);
-        window.SetActive(true);
-        var component = window.GetComponent<UI_Mission_EventMissionReward>();
+        var component = MenuController.Instance.getMenu<UI_Mission_EventMissionReward>(MenuController.Menu_Mission_EventMissionReward);
         if (component != null)
         {
             component.SelectedEventInfo = SelectedEventInfo;
-            // This list is destroyed when the reward window completes.
-            component.enter(delegate { GameObject.Destroy(gameObject); });
+            MenuController.Instance.select(MenuController.Menu_Mission_EventMissionReward);
         }
     }
 }

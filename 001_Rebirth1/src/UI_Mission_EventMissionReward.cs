@@ -27,7 +27,7 @@ public class UI_Mission_EventMissionReward : MenuContents, IGetEventMissionListL
     public override void onEnter(MenuContents.CompleteEventHandler handler)
     {
         base.onEnter(handler);
-        user.getEventMissionList(SelectedEventInfo, this);
+        RequestHelper.getEventMissionListFromEventId(this, SelectedEventInfo);
 
         return;
     }
@@ -52,8 +52,8 @@ public class UI_Mission_EventMissionReward : MenuContents, IGetEventMissionListL
     }
     public void onGetEventMissionList(List<EventMission> list)
     {
-        // Ascending by sortorder, before the pull-down items are built in that order.
-        list.Sort((a, b) => a.sortorder - b.sortorder);
+        // Ascending by event mission id, before the pull-down items are built in that order.
+        list.Sort((a, b) => string.CompareOrdinal(a.EventMissionId, b.EventMissionId));
         EventMissionList = list;
 
         int popupListCount = EventMissionList.Count;
@@ -61,7 +61,7 @@ public class UI_Mission_EventMissionReward : MenuContents, IGetEventMissionListL
         pullDownList.items.Clear();
         for (int i = 0; i < popupListCount; i++)
         {
-            pullDownList.items.Add(EventMissionList[i].name + " " + EventMissionList[i].message);
+            pullDownList.items.Add(RebirthUtil.getLocalizedMessage(EventMissionList[i].EventMissionName.ToString()) + " " + EventMissionList[i].AchieveRewardMessage);
         }
 
         // Starts on the last mission in sort order, so the list needs at least one entry.
@@ -72,43 +72,46 @@ public class UI_Mission_EventMissionReward : MenuContents, IGetEventMissionListL
     {
         var firstEventMission = EventMissionList[index];
 
-        // The first mission at or after index that has no clear rewards.
+        // The first mission at or after index that has no reward quotas.
         var nowMission = EventMissionList
                         .Where((data, i) => index <= i)
-                        .FirstOrDefault(eventMission => eventMission.clearRewardList == null || eventMission.clearRewardList.Count == 0);
+                        .FirstOrDefault(eventMission => eventMission.EventQuota == null || eventMission.EventQuota.Count == 0);
         
-        // A selected mission without clear rewards shows only its current count and hides the next
+        // A selected mission without reward quotas shows only its current count and hides the next
         // count.
-        if (firstEventMission == null || firstEventMission.clearRewardList == null || firstEventMission.clearRewardList.Count == 0)
+        if (firstEventMission == null || firstEventMission.EventQuota == null || firstEventMission.EventQuota.Count == 0)
         {
-            nowCount.text = "x " + firstEventMission.currentCount;
+            nowCount.text = "x " + firstEventMission.Count;
             nextCountLabel.enabled = false;
             nextCount.text = "";
         }
         else if (nowMission != null)
         {
-            nowCount.text = "x " + Mathf.Min(nowMission.currentCount, nowMission.clearCount);
+            nowCount.text = "x " + System.Math.Min(nowMission.Count, nowMission.NextRewardCount);
             nextCountLabel.enabled = true;
-            nextCount.text = "x " + Mathf.Min(nowMission.currentCount, nowMission.clearCount);
+            nextCount.text = "x " + System.Math.Min(nowMission.Count, nowMission.NextRewardCount);
         }
         else
         {
-            nowCount.text = "x " + EventMissionList[EventMissionList.Count - 1].count;
+            nowCount.text = "x " + EventMissionList[EventMissionList.Count - 1].Count;
             nextCountLabel.enabled = false;
             nextCount.text = "";
         }
 
-        // Achieved rows are the missions up to index that have clear rewards.
-        var EventAchieveRewardList = EventMissionList.Where((data, i) => i <= index && data.clearRewardList != null && data.clearRewardList.Count > 0);
+        // Achieved rows are the reward items of the missions up to index that have reward quotas.
+        var EventAchieveRewardList = EventMissionList.Where((data, i) => i <= index && data.EventQuota != null && data.EventQuota.Count > 0);
         // Reset before the reward rows are rebuilt.
-        RankExplanator.Instance().pureReset();
-        new Builder.ScrollViewHelper<EventMission>(scrollView, eventAchieveRewardListParent)
-        .setTemplate(Builder.Path.UI_Mission_EventMissionReward_AchieveRewardScrollViewObject, gameObject)
-        .setSource(EventAchieveRewardList)
-        .setComponentType<UI_Mission_EventMissionReward_AchieveRewardScrollViewObject>()
-        .setObjectHeight<UI_Mission_EventMissionReward_AchieveRewardScrollViewObject>(achieveRewardHeight => achieveRewardHeight.objectHeight)
-        .setObjectArrangeCss(Builder.ScrollViewHelper<EventMission>.ObjectArrangeCss.Top)
-        .generate();
+        destroyAllChilds(eventAchieveRewardListParent);
+        foreach (EventMission eventMission in EventAchieveRewardList)
+        {
+            foreach (EventMission.Quota quota in eventMission.EventQuota)
+            {
+                foreach (EventMission.QuotaItem quotaItem in quota.Items)
+                {
+                    UI_EventMissionRewardItem.create(gameObject, eventAchieveRewardListParent, SelectedEventInfo, quota, quotaItem);
+                }
+            }
+        }
     }
 
     public void changeSelectedInfo()

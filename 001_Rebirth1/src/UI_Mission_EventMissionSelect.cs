@@ -35,13 +35,9 @@ public class UI_Mission_EventMissionSelect : MenuContents, IGetMissionListListen
     {
         base.onEnter(handler);
 
-        user.getMissionList(this);
+        RequestHelper.getMissionList(this);
 
         displayEventMissionReward();
-
-        // Reward display on the reality screen is turned on before the event is passed to it.
-        MenuContents.realityScreen.GetComponent<UI_RealityScreen>().onEnableEventReward();
-        MenuContents.realityScreen.GetComponent<UI_RealityScreen>().setEnableEventReward(SelectedEventInfo);
 
         return;
     }
@@ -52,52 +48,43 @@ public class UI_Mission_EventMissionSelect : MenuContents, IGetMissionListListen
     }
 
     /// <summary>
-    /// Static so one delegate is shared. It sorts ascending by sortorder.
+    /// Static so one delegate is shared. It sorts ascending by index.
     /// </summary>
-    private static Comparison<Mission> missionSortComparison = (a, b) => a.sortorder - b.sortorder;
+    private static Comparison<Mission> missionSortComparison = (a, b) => a.Index.CompareTo(b.Index);
 
     private void createMissionList(List<Mission> list)
     {
-        // Keeps only event missions tied to this event id.
-        var missionList = list.FindAll(m => m.normalMissionCategory == Mission.MissionCategory.Event
-                                     && m.missionEvent == SelectedEventInfo.id);
+        // Keeps only the event missions of this event's mission category.
+        var missionList = list.FindAll(m => m.EventMissionId != Mission.Not_Event_Mission_Id
+                                     && m.Category == SelectedEventInfo.MissionCategory);
         missionList.Sort(missionSortComparison);
         // Existing rows are cleared before the new ones are built.
-        UIManager.initializeScrollViewContents(scrollView, listParent);
-        var scrollContents = new ScrollContents(scrollView);
+        destroyAllChilds(listParent);
 
-        scrollContents.setContents(missionList, 7);
-
-        for (var i = 0; i < scrollContents.ElementsCount; i++)
+        foreach (Mission mission in missionList)
         {
-            var _list = scrollContents.GetElements(i);
-            var window = scrollContents.prepareArrangement(i, Builder.getPrefab(Builder.Path.UI_MissionItem), gameObject);
-
-            window.GetComponent<UI_MissionItem>().setMissionData(_list);
+            UI_MissionItem.create(gameObject, listParent, mission);
         }
-
-        scrollContents.arrangement(scrollView);
     }
 
     private void displayEventMissionReward()
     {
-        // missionRewardDetail needs at least two entries: index 1 is the title and index 0 the
-        // item message.
-        achieveTitleMessage.text = SelectedEventInfo.missionRewardDetail[1];
-        getItemMessage.text = SelectedEventInfo.missionRewardDetail[0];
+        // The event's name is the title and its description the item message.
+        achieveTitleMessage.text = RebirthUtil.getLocalizedMessage(SelectedEventInfo.Name.ToString());
+        getItemMessage.text = RebirthUtil.getLocalizedMessage(SelectedEventInfo.Description.ToString());
 
         // The reward is shown through the background sprite only, and the icon object is hidden.
         icon.SetActive(false);
         iconBg.atlas = iconAtlas;
-        iconBg.spriteName = SelectedEventInfo.missionRewardThumPath;
+        iconBg.spriteName = SelectedEventInfo.CampaignAssetName;
 
-        // One clone per rarity step, taken from the end of the array. With rarity 2 and four
-        // prefabs, rarity[3] and rarity[2] are used. The rarity must not exceed rarity.Length.
-        var getNum = (int)SelectedEventInfo.missionRewardRarity;
+        // One clone per rarity step, taken from the end of the array. An event has no reward
+        // rarity of its own, so none is added.
+        var getNum = 0;
         var end = rarity.Length - 1;
         for (var index = 0; index < getNum; index++)
         {
-            var clone = GameObjectUtil.Instantiate(rarity[end - index]);
+            var clone = (GameObject)UnityEngine.Object.Instantiate(rarity[end - index]);
             clone.SetActive(true);
             clone.transform.parent = gameObject.transform;
             clone.transform.localPosition = Vector3.zero;
@@ -108,12 +95,9 @@ public class UI_Mission_EventMissionSelect : MenuContents, IGetMissionListListen
 
     public void onClick_MissionItem(Mission mission)
     {
-        var window = GameObjectUtil.Instantiate(Builder.getPrefab(Builder.Path.UI_MissionSelect), eventParent);
-        window.SetActive(true);
-        var component = window.GetComponent<UI_MissionSelect>();
-        // MissionData is set only if the component is found.
-        if (component != null)
-            component.MissionData = mission;
+        // The mission select reads the mission left in gv.
+        gv.Instance.MissionData = mission;
+        MenuController.Instance.select(MenuController.Menu_MissionSelect);
     }
 
     public void onClick_RewardWindow()

@@ -29,11 +29,11 @@ public class UI_MultiSellMaterialItem : MyMonoBehaviour, MaterialGrid.IMaterial
         var itemModel = item;
 
         GameObject iconPrefab;
-        // Materials with the Item badge type get no icon prefab. Other types instantiate one and
-        // pass it the model.
-        if (itemModel.assetBundle.badgeType != (int)GameEnum.BadgeType.Item)
+        // Materials without an asset get no icon prefab. Others instantiate one and pass it the
+        // model.
+        if (!string.IsNullOrEmpty(itemModel.AssetName))
         {
-            iconPrefab = GameObjectUtil.Instantiate(icon);
+            iconPrefab = (GameObject)Object.Instantiate(icon);
             iconPrefab.transform.parent = gameObject.transform;
             iconPrefab.transform.localPosition = Vector3.zero;
             iconPrefab.transform.localScale = Vector3.one;
@@ -42,14 +42,15 @@ public class UI_MultiSellMaterialItem : MyMonoBehaviour, MaterialGrid.IMaterial
         }
 
         if (isNew != null)
-            isNew.SetActive(itemModel.isNew);
+            isNew.SetActive(itemModel.IsNew);
 
         // 素材に稀少度が付いた為
-        getRarityItemIcon(itemModel.assetBundle, -1);
+        for (int i = 0; i < rarity.Length; i++)
+            rarity[i].SetActive(i == (int)itemModel.Rarity);
 
-        name.text = itemModel.name;
+        name.text = itemModel.Name;
 
-        haveCount.text = "LIST_HAVE".Loc2() + " " + itemModel.haveCount;
+        haveCount.text = RebirthUtil.getLocalizedMessage("LIST_HAVE") + " " + itemModel.Count;
     }
 
     /// <summary>
@@ -69,7 +70,7 @@ public class UI_MultiSellMaterialItem : MyMonoBehaviour, MaterialGrid.IMaterial
         }
 
         // 売却価値
-        sellPrice.text = "@Config/material_for_sell_gil".LocNotNull() + "Gil";
+        sellPrice.text = (MaterialData.Price * SetSellCount) + "Gil";
     }
 
 

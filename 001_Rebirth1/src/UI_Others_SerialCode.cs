@@ -23,7 +23,7 @@ public class UI_Others_SerialCode : MenuContents, InputSerialCodeListener.IEvent
 
 		// Logs the server time twice for debugging: once as received and once after conversion to
 		// local time.
-		var currentServerDatetime = SaveData.Instance.getModel ().getCurrentServerDatetime ();
+		var currentServerDatetime = gv.Instance.getCurrentTimeImmediately (System.DateTimeKind.Utc);
 		PrideTix.LogUtil.debugLog (currentServerDatetime.ToString ());
 		currentServerDatetime = currentServerDatetime.ToLocalTime ();
 		PrideTix.LogUtil.debugLog (currentServerDatetime.ToString ());
@@ -31,9 +31,9 @@ public class UI_Others_SerialCode : MenuContents, InputSerialCodeListener.IEvent
 
 	public override void onLeave (CompleteEventHandler handler)
 	{
-		// Removes the serial code result menu along with this screen so it is not left open after
+		// Hides the serial code result along with this screen so it is not left open after
 		// leaving.
-		MenuManager.Instance.deleteMenu (MenuDefine.Prefab.UI_OTHERS_SERIALCODERESULT);
+		result.SetActive (false);
 	}
 
     #region Callback Method

@@ -1,4 +1,5 @@
 using UnityEngine;
+using Rebirth1.Sys;
 
 public class UI_Others_SerialCodeResult : MenuContents
 {
@@ -7,8 +8,8 @@ public class UI_Others_SerialCodeResult : MenuContents
 	#endregion
 	public override void onEnter (CompleteEventHandler handler)
 	{
-		// Plays a sound effect at this object's position every time the result is shown.
-		AudioManager.Instance.playSe(GameEnum.AUDIO_SE_ID.ONETAP_SE_011,transform.position);
+		// Plays a sound effect every time the result is shown.
+		cSe.PlayOneShot(eSeId.DECIDE);
 	}
 
 	public void onClick_ReEnter()

@@ -4,6 +4,11 @@ using PrideTix;
 
 public class UI_SelectMateriaSortWindow : MyMonoBehaviour
 {
+    /// <summary>
+    /// The saved setting of whether favourites come first.
+    /// </summary>
+    const string Favorite_Prefs_Key = "MateriaSortFavorite";
+
     #region Instespector Field
     [SerializeField] private GameObject sortParent;//sortを生成する
 	[SerializeField] private GameObject sortTarget;//sortをオンにする
@@ -28,11 +33,9 @@ public class UI_SelectMateriaSortWindow : MyMonoBehaviour
 
     public void setFavoriteLabel()
     {
-        var view = SaveData.Instance.getViewMeteria();
-
         // True maps to key sort_favorite_bool_0 and false to sort_favorite_bool_1. Keep this
         // pairing if the keys change.
-        if (view.FavoriteValue)
+        if (PlayerPrefs.GetInt(Favorite_Prefs_Key, 0) != 0)
         {
             this.favoriteValue.text = GStringUtil.getText("Textsystem", "sort_favorite_bool_0");
         }

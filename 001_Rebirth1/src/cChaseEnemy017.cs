@@ -7,6 +7,10 @@ using Rebirth1.Chase;
 /// </summary>
 public class cChaseEnemy017 : cChaseEnemy
 {
+	public cChaseEnemy017(GameObject obj) : base(obj)
+	{
+	}
+
 	public const string EFFPATH					= "Assets/ABResources/Chase/Effect/Enemy/NormalEnemy/ne006_001/";
 
 	const int TURN_MASK				= 100;

@@ -6,6 +6,10 @@ using Rebirth1.Chase;
 /// </summary>
 public class cChaseEnemy024 : cChaseEnemy
 {
+	public cChaseEnemy024(GameObject obj) : base(obj)
+	{
+	}
+
 	const float	  TireRadius	= 0.6f;
 
 	/// <summary>

@@ -11,6 +11,10 @@ using UnityEngine;
 /// </summary>
 public class cChaseEnemy025 : Rebirth1.Chase.cChaseEnemy
 {
+	public cChaseEnemy025(GameObject obj) : base(obj)
+	{
+	}
+
 
 	public enum eEAI
 	{

@@ -171,7 +171,7 @@ public class mbCommonModel2 : MonoBehaviour, GetWeaponListener.IEventListener, G
 	// progress　装備
 	public void onGetBike(Bike data)
 	{
-		string prefab_path36 = string.Format("BikeHD/{0}/{0}", data.id);
+		string prefab_path36 = string.Format("BikeHD/{0}/{0}", data.Id);
 		string prefab_path36dl = string.Format("duel/{0}", prefab_path36.Substring( DuelAssetBundlePrefixLength ));
 	}
 	

@@ -82,7 +82,7 @@ public class AddRewardRequest : ContainerHttpRequest
 		/// </summary>
 		public void send(Rebirth1.Model.Mission mission, ArrayList rewards, ArrayList itemBonus, System.Action success, System.Action<int, string, string> failed)
 		{
-			send(Rebirth1.Network.RequestHelperListener.Create(success, failed), mission.MissionData.Id, rewards, itemBonus);
+			send(Rebirth1.Network.RequestHelperListener.Create(success, failed), mission.Id, rewards, itemBonus);
 		}
 		#endregion
 }

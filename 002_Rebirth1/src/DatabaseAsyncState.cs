@@ -42,6 +42,10 @@ public class DatabaseAsyncState
 	public int NowQuery { set { this._NowQuery = value; } }
 	public int Index { set { this._Index = value; } }
 	public int Complete { set { this._Complate = value; } }
+	/// <summary>
+	/// QueryStack.IQuery's flag, read from what Complete writes: done once it is not 0.
+	/// </summary>
+	public bool IsComplete { get { return this._Complate != 0; } }
 	public List<string> Sql { set { this._sql = value; } }
 	object LastState { set { this._LastState = value; } }
 	#endregion

@@ -5,6 +5,11 @@ using GameEnum;
 
 public class EndMissionRequest : ContainerHttpRequest
 {
+    /// <summary>
+    /// ミッション結果の種類: 終了、やり直し(やり直しは送信しない)
+    /// </summary>
+    public const int RESULT_CLEAR = 0;
+    public const int RESULT_RETRY = 1;
 
     /// <summary>
     /// Reports a finished run. result must not be null, since every stat is read from it;
@@ -93,6 +98,7 @@ public class EndMissionRequest : ContainerHttpRequest
         private long chain = 0;
         private long bossDamage = 0;
         private long range = 0;
+        private int resultType = RESULT_CLEAR;
 
         public float ClearTime { set { this.clearTime = value; } get { return this.clearTime; } }
         public float DamagedRate { set { this.damagedRate = value; } get { return this.damagedRate; } }
@@ -119,6 +125,15 @@ public class EndMissionRequest : ContainerHttpRequest
         public long Chain { set { this.chain = value; } get { return this.chain; } }
         public long BossDamage { set { this.bossDamage = value; } get { return this.bossDamage; } }
         public long Range { set { this.range = value; } get { return this.range; } }
+        public int ResultType { set { this.resultType = value; } }
+
+        /// <summary>
+        /// 結果の種類(RESULT_CLEAR、やり直しはRESULT_RETRY)
+        /// </summary>
+        public int getResultType()
+        {
+            return this.resultType;
+        }
     }
 
     /// <summary>
@@ -126,7 +141,7 @@ public class EndMissionRequest : ContainerHttpRequest
     /// </summary>
     public void send(Rebirth1.Model.Mission mission, long[] getItemCount, MissionResultBase result, System.Action<Rebirth1.Network.EndMissionResult> success, System.Action<int, string, string> failed)
     {
-        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), mission.MissionData.Id, getItemCount, result);
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), mission.Id, getItemCount, result);
     }
 
     /// <summary>
@@ -134,6 +149,6 @@ public class EndMissionRequest : ContainerHttpRequest
     /// </summary>
     public void send(Rebirth1.Model.Mission mission, Rebirth1.Model.EventMission eventMission, long[] getItemCount, MissionResultBase result, System.Action<Rebirth1.Network.EndMissionResult> success, System.Action<int, string, string> failed)
     {
-        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), mission.MissionData.Id, getItemCount, result, eventMission.Id);
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), mission.Id, getItemCount, result, eventMission.EventMissionId);
     }
 }

@@ -21,7 +21,7 @@ public class GetRankingRequest : ContainerHttpRequest
     /// <summary>
     /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
     /// </summary>
-    public void send(int eventType, int limit, int offset, System.Action<List<Rebirth1.Network.GetRankingResponse.Ranking>> success, System.Action<int, string, string> failed)
+    public void send(int eventType, int limit, int offset, System.Action<System.Collections.Generic.List<Rebirth1.Network.GetRankingResponse.Ranking>> success, System.Action<int, string, string> failed)
     {
         send(Rebirth1.Network.RequestHelperListener.Create(success, failed), eventType, limit, offset);
     }

@@ -31,6 +31,12 @@ public class LoginRequest : ContainerHttpRequest
         request.addPostData("langCode", (int)SaveDataManager.Instance.Setting.Language);
         request.addPostData("isSaveUdid", isSaveUdid);
 
-        Rebirth1.Network.CipherHttpRequest.send(request, Rebirth1.Network.RequestHelperListener.Create(success, failed));
+        // UDIDを保存していなかった場合はログインの成功で保存する
+        Rebirth1.Network.CipherHttpRequest.send(request, Rebirth1.Network.RequestHelperListener.Create(delegate() {
+            if (!isSaveUdid) {
+                Rebirth1.Network.UdidManager.saveUdid();
+            }
+            success();
+        }, failed));
     }
 }

@@ -20,6 +20,6 @@ public class RequestFriendRequest : ContainerHttpRequest
     /// </summary>
     public void send(Rebirth1.Model.OtherUser requestUser, System.Action success, System.Action<int, string, string> failed)
     {
-        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), requestUser.Id);
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), requestUser.UserId);
     }
 }

@@ -19,7 +19,7 @@ public class SearchUserRequest : ContainerHttpRequest
     /// <summary>
     /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
     /// </summary>
-    public void send(SearchUserType type, string userId, System.Action<List<Rebirth1.Model.OtherUser>> success, System.Action<int, string, string> failed)
+    public void send(SearchUserType type, string userId, System.Action<System.Collections.Generic.List<Rebirth1.Model.OtherUser>> success, System.Action<int, string, string> failed)
     {
         send(Rebirth1.Network.RequestHelperListener.Create(success, failed), type, userId);
     }

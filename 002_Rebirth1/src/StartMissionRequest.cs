@@ -55,6 +55,6 @@ public class StartMissionRequest : ContainerHttpRequest
     /// </summary>
     public void send(Rebirth1.Model.Mission mission, Rebirth1.Model.EventMission eventMission, Rebirth1.Model.Supporter selectSupporter, System.Action success, System.Action<int, string, string> failed)
     {
-        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), mission.MissionData.Id, eventMission.Id, selectSupporter);
+        send(Rebirth1.Network.RequestHelperListener.Create(success, failed), mission.Id, eventMission.EventMissionId, selectSupporter);
     }
 }

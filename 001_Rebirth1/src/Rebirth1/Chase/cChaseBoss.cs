@@ -7,6 +7,9 @@ namespace Rebirth1.Chase
 	/// loaded flag stays set.
 	/// </summary>
 	public class cChaseBoss : cChaseEnemy {
+		public cChaseBoss(GameObject obj) : base(obj) {
+		}
+
 
 		// 定数定義
 		private const	float JUMP_WAIT_TIME = 0.5f; // ジャンプごとの待ち時間

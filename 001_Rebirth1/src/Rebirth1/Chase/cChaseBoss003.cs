@@ -3,6 +3,9 @@ using UnityEngine;
 namespace Rebirth1.Chase
 {
 	public class cChaseBoss003 : cChaseEnemy {
+		public cChaseBoss003(GameObject obj) : base(obj) {
+		}
+
 
 		// 定数定義
 		private const float TireRadius = 0.6f;

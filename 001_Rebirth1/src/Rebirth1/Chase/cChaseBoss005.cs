@@ -3,6 +3,9 @@ using UnityEngine;
 namespace Rebirth1.Chase
 {
 	public class cChaseBoss005 : cChaseEnemy {
+		public cChaseBoss005(GameObject obj) : base(obj) {
+		}
+
 
 		// 定数定義
 		private const	float BOSS_MASS = 10.0f ;

@@ -3,6 +3,9 @@ using UnityEngine;
 namespace Rebirth1.Chase
 {
 	public class cChaseBoss008 : cChaseEnemy {
+		public cChaseBoss008(GameObject obj) : base(obj) {
+		}
+
 
 		// 定数定義
 		private const	float BOSS_MASS						= 3.0f ;

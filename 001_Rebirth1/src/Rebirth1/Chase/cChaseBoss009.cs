@@ -3,6 +3,9 @@ using UnityEngine;
 namespace Rebirth1.Chase
 {
 	public class cChaseBoss009 : cChaseEnemy {
+		public cChaseBoss009(GameObject obj) : base(obj) {
+		}
+
 
 		// 定数定義
 		private const	float BOSS_MASS = 10.0f ;

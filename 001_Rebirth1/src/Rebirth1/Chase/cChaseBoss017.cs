@@ -3,6 +3,9 @@ using UnityEngine;
 namespace Rebirth1.Chase
 {
 	public class cChaseBoss017 : cChaseEnemy {
+		public cChaseBoss017(GameObject obj) : base(obj) {
+		}
+
 
 		private const	float BOSS_MASS = 10.0f ;
 		private const float DISTANCE_OFFSET = 2f;

@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBoss019 : cChaseEnemy
 	{
+		public cChaseBoss019(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// BOSS_MASS, JUMP_WAIT_TIME and SLIDE_WAIT_TIME1 have the same values as in cChaseBoss021.
 		/// </summary>

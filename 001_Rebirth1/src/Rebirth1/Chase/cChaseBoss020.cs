@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBoss020 : cChaseEnemy
 	{
+		public cChaseBoss020(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Five times the mass of 2 used by cChaseBoss019 and cChaseBoss021.
 		/// </summary>

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBoss021 : cChaseEnemy
 	{
+		public cChaseBoss021(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// One full turn of a tire this size covers 2π × 0.6 ≈ 3.77 units.
 		/// </summary>

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0000 : cChaseEnemy
 	{
+		public cChaseBullet0000(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Instance fields despite the upper-case names, so each bullet holds its own copy and can
 		/// change it at run time.

@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0011 : cChaseEnemy
 	{
+		public cChaseBullet0011(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = 1f;
 
 		private const float BULLET_SCALE_WAIT = 1f;

@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0012 : cChaseEnemy
 	{
+		public cChaseBullet0012(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = 1.2f;
 
 		private const float BULLET_WAIT = 1.5f;

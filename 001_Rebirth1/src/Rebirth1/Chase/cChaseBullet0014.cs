@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0014 : cChaseEnemy
 	{
+		public cChaseBullet0014(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 10f;
 
 		/// <summary>

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0021 : cChaseEnemy
 	{
+		public cChaseBullet0021(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float WALL_LIMIT = 2.7f;
 
 		private const float BULLET_RADIUS = 0.4f;

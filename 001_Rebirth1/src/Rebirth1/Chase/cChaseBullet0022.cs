@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0022 : cChaseEnemy
 	{
+		public cChaseBullet0022(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = 1.2f;
 
 		private const float BULLET_WAIT = 1.5f;

@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0023 : cChaseEnemy
 	{
+		public cChaseBullet0023(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 2.1f;
 
 		private static GameObject m_Eff_00Org = null;

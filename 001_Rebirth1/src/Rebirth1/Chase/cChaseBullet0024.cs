@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0024 : cChaseEnemy
 	{
+		public cChaseBullet0024(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float WALL_LIMIT = 2.7f;
 
 		/// <summary>

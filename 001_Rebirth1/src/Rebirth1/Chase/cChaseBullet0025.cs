@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0025 : cChaseEnemy
 	{
+		public cChaseBullet0025(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 10f;
 
 		public float BULLET_SPEED = 0.4f;

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0031 : cChaseEnemy
 	{
+		public cChaseBullet0031(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float HORMING_RATE = 0.7f;
 
 		private const float BULLET_SCALE_WAIT = 1f;

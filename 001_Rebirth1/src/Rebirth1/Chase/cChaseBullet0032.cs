@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0032 : cChaseEnemy
 	{
+		public cChaseBullet0032(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = 0.8f;
 
 		private const float BULLET_WAIT = 1.5f;

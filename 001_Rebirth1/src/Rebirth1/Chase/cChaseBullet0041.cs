@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0041 : cChaseEnemy
 	{
+		public cChaseBullet0041(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float HORMING_RATE = 0.7f;
 
 		private const float BULLET_SCALE_WAIT = 1f;

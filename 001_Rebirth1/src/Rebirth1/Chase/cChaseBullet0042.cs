@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0042 : cChaseEnemy
 	{
+		public cChaseBullet0042(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = 0.8f;
 
 		private const float BULLET_WAIT = 1.5f;

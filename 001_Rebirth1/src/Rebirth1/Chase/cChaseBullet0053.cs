@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0053 : cChaseEnemy
 	{
+		public cChaseBullet0053(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float WALL_LIMIT = 2.7f;
 
 		/// <summary>

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0054 : cChaseEnemy
 	{
+		public cChaseBullet0054(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Public instance fields, not constants: each bullet has its own copy, and other code may
 		/// overwrite it.

@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0055 : cChaseEnemy
 	{
+		public cChaseBullet0055(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float WALL_LIMIT = 2.7f;
 
 		private const float BULLET_RADIUS = 0.4f;

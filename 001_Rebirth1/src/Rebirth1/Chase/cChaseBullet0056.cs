@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0056 : cChaseEnemy
 	{
+		public cChaseBullet0056(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = 40f;
 
 		private const float LIFE_SPAN = 10.5f;

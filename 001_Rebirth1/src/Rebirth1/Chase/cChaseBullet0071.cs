@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0071 : cChaseEnemy
 	{
+		public cChaseBullet0071(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = -50f;
 
 		private const float WALL_LIMIT = 5.7f;

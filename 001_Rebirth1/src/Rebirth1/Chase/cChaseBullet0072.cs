@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0072 : cChaseEnemy
 	{
+		public cChaseBullet0072(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 6f;
 
 		private static GameObject m_Eff_00Org = null;

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0073 : cChaseEnemy
 	{
+		public cChaseBullet0073(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = 6f;
 
 		/// <summary>

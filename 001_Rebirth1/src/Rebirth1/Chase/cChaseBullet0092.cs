@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0092 : cChaseEnemy
 	{
+		public cChaseBullet0092(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LAND_Y = 0.8f;
 
 		private const float LIFE_SPAN = 5.1f;

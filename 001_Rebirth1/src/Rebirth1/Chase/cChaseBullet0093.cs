@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0093 : cChaseEnemy
 	{
+		public cChaseBullet0093(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SCALE = 50f;
 
 		private const float WALL_LIMIT = 2.7f;

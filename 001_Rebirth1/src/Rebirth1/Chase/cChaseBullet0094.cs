@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0094 : cChaseEnemy
 	{
+		public cChaseBullet0094(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = -90f;
 
 		private const float WALL_LIMIT = 5.7f;

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0122 : cChaseEnemy
 	{
+		public cChaseBullet0122(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = 0.8f;
 
 		private const float BULLET_SCALE_WAIT = 1f;

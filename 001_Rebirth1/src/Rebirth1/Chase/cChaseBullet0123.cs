@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0123 : cChaseEnemy
 	{
+		public cChaseBullet0123(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 2.1f;
 
 		private static GameObject m_Eff_00Org = null;

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0130 : cChaseEnemy
 	{
+		public cChaseBullet0130(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 6f;
 
 		private const float TOP_Y = 2f;

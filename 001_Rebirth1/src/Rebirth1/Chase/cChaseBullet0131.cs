@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 {
 	public class cChaseBullet0131 : cChaseEnemy
 	{
+		public cChaseBullet0131(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 2.1f;
 
 		private static GameObject m_Eff_00Org = null;

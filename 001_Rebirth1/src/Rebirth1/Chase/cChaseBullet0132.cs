@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0132 : cChaseEnemy
 	{
+		public cChaseBullet0132(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = 0.7f;
 
 		private const float BULLET_SCALE_WAIT = 1f;

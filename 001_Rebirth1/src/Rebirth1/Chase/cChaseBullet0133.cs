@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0133 : cChaseEnemy
 	{
+		public cChaseBullet0133(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = 3f;
 
 		/// <summary>

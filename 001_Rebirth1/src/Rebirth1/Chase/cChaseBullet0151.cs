@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0151 : cChaseEnemy
 	{
+		public cChaseBullet0151(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = 1.5f;
 
 		private const float BULLET_SCALE_WAIT = 1f;

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0152 : cChaseEnemy
 	{
+		public cChaseBullet0152(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 5.1f;
 
 		private const float LIMIT_Z = 10f;

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0153 : cChaseEnemy
 	{
+		public cChaseBullet0153(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = 15f;
 
 		private const float LIFE_SPAN = 5f;

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0154 : cChaseEnemy
 	{
+		public cChaseBullet0154(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BOMB_Y = 0.5f;
 
 		private const float LIMIT_Y = -0.5f;

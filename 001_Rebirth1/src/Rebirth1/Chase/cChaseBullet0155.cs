@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0155 : cChaseEnemy
 	{
+		public cChaseBullet0155(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 5.1f;
 
 		private const float LIFE_SE = 1.8f;

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0156 : cChaseEnemy
 	{
+		public cChaseBullet0156(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 5f;
 
 		private static GameObject m_Eff_00Org = null;

@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0157 : cChaseEnemy
 	{
+		public cChaseBullet0157(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float HORMING_RATE = 1f;
 		private const float BULLET_SCALE_X = 5f;
 		/// <summary>

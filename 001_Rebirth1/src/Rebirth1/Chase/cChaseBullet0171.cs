@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBullet0171 : cChaseEnemy
 	{
+		public cChaseBullet0171(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 3f;
 		private static GameObject m_Eff_00Org;
 		private static bool m_Loaded;

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0172 : cChaseEnemy
 	{
+		public cChaseBullet0172(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// The staged limits rise 2.85, 3, 3.3, with gaps of 0.15 and then 0.3.
 		/// </summary>

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0173 : cChaseEnemy
 	{
+		public cChaseBullet0173(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 2f;
 		/// <summary>
 		/// This is a public instance field despite its constant-style name, so each shot can carry

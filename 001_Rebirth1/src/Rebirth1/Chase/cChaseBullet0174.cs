@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0174 : cChaseEnemy
 	{
+		public cChaseBullet0174(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Public static, not const: one write changes the limit for every instance of this type at
 		/// once.

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0175 : cChaseEnemy
 	{
+		public cChaseBullet0175(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_LIMIT1 = 5f;
 		/// <summary>
 		/// Public static, not const, so a new value applies to every instance of this type,

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0176 : cChaseEnemy
 	{
+		public cChaseBullet0176(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// The limits come in pairs, 2.5 with 0.3 and 1 with 1.2; LIFE_LIMIT2A is 0.2 above
 		/// LIFE_LIMIT2.

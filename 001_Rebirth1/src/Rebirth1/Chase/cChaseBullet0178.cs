@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0178 : cChaseEnemy
 	{
+		public cChaseBullet0178(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// LIFE_LIMIT0 (0.01) sits just above zero, far below LIFE_LIMIT1 (1.8).
 		/// </summary>

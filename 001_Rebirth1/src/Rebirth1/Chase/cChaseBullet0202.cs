@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0202 : cChaseEnemy
 	{
+		public cChaseBullet0202(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LAND_Y = 0.8f;
 		private const float LIFE_SPAN = 5.1f;
 		private const float BULLET_SCALE_X = 5f;

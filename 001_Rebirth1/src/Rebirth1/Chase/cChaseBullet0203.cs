@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0203 : cChaseEnemy
 	{
+		public cChaseBullet0203(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// BULLET_SCALE is the fixed 50, while m_BulletScale below is held separately for each
 		/// instance.

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0204 : cChaseEnemy
 	{
+		public cChaseBullet0204(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// This is negative (-90), so adding it decreases a value; WALL_LIMIT_Z is likewise
 		/// negative at -7.

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0211 : cChaseEnemy
 	{
+		public cChaseBullet0211(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// The speed (1.2) and the wait (1.5) are separate fixed constants.
 		/// </summary>

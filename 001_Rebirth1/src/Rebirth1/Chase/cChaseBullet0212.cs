@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0212 : cChaseEnemy
 	{
+		public cChaseBullet0212(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float WALL_LIMIT = 2.7f;
 		/// <summary>
 		/// TOP_Y, both life spans and BULLET_SPEED are public instance fields, set per shot despite

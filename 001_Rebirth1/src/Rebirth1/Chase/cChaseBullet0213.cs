@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0213 : cChaseEnemy
 	{
+		public cChaseBullet0213(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 10f;
 		/// <summary>
 		/// This is a public instance field despite its constant-style name, so each shot can carry

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0214 : cChaseEnemy
 	{
+		public cChaseBullet0214(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 10f;
 		private static GameObject m_Eff_00Org;
 		private static bool m_Loaded;

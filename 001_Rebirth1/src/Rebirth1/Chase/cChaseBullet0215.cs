@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0215 : cChaseEnemy
 	{
+		public cChaseBullet0215(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float WALL_LIMIT = 2.7f;
 		/// <summary>
 		/// TOP_Y, both life spans, BULLET_SPEED and BULLET_Z are public instance fields, set per

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBullet0216 : cChaseEnemy
 	{
+		public cChaseBullet0216(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 10f;
 		/// <summary>
 		/// This is a public instance field despite its constant-style name, so each shot can carry

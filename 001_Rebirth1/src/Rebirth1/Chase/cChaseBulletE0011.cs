@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletE0011 : cChaseEnemy
 	{
+		public cChaseBulletE0011(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// This type uses 0.7 here, below the 1 set for the same name in cChaseBullet0157.
 		/// </summary>

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBulletE0041 : cChaseEnemy
 	{
+		public cChaseBulletE0041(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 5f;
 		private static GameObject m_Eff_00Org;
 		private static bool m_Loaded;

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletE0042 : cChaseEnemy
 	{
+		public cChaseBulletE0042(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 5f;
 		/// <summary>
 		/// This public field is set per instance, unlike the const LIFE_SPAN.

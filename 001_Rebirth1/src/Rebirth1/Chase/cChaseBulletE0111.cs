@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletE0111 : cChaseEnemy
 	{
+		public cChaseBulletE0111(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 6f;
 		private const float TOP_Y = 1.1f;
 		private const float SPEED_Y = 10f;

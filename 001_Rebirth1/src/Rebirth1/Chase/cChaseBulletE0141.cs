@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletE0141 : cChaseEnemy
 	{
+		public cChaseBulletE0141(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 4f;
 		private const float SPEED_Y = 10f;
 		private const float BULLET_SPEEDY = 2f;

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletE0143 : cChaseEnemy
 	{
+		public cChaseBulletE0143(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 6f;
 		private const float TOP_Y = 1.1f;
 		private const float SPEED_Y = 10f;

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletE0145 : cChaseEnemy
 	{
+		public cChaseBulletE0145(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 4f;
 		private const float TOP_Y = 1.1f;
 		private const float SPEED_Y = 10f;

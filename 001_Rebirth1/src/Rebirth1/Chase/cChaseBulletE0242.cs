@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletE0242 : cChaseEnemy
 	{
+		public cChaseBulletE0242(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 2f;
 		/// <summary>
 		/// The effect original and loaded flag are static, so all instances of this type share

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletE0244 : cChaseEnemy
 	{
+		public cChaseBulletE0244(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_WAIT = 1.5f;
 		/// <summary>
 		/// This is a public instance field despite its constant-style name; BULLET_WAIT stays a

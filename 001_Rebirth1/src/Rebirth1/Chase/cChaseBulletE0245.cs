@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletE0245 : cChaseEnemy
 	{
+		public cChaseBulletE0245(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 2f;
 		private static GameObject m_Eff_Org;
 		private static bool m_Loaded;

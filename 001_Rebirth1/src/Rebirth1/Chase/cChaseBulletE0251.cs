@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletE0251 : cChaseEnemy
 	{
+		public cChaseBulletE0251(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float REFLECT_TOP_Y = 3f;
 		private const int SUVDIVISIONS = 40;
 		/// <summary>

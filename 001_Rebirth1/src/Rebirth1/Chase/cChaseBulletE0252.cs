@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletE0252 : cChaseEnemy
 	{
+		public cChaseBulletE0252(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 2f;
 		/// <summary>
 		/// The effect original and loaded flag are static, so all instances of this type share

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletH001 : cChaseEnemy
 	{
+		public cChaseBulletH001(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 2.1f;
 
 		/// <summary>

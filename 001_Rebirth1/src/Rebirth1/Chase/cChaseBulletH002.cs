@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletH002 : cChaseEnemy
 	{
+		public cChaseBulletH002(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_SPAN = 2.1f;
 
 		/// <summary>

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseBulletM001 : cChaseEnemy
 	{
+		public cChaseBulletM001(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// 1f * 50 folds to the float constant 50 at compile time; the lines below give 60, 6, 11
 		/// and 60 the same way.

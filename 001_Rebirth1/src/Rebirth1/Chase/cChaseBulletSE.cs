@@ -5,6 +5,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseBulletSE : cChaseEnemy
 	{
+		public cChaseBulletSE(UnityEngine.GameObject obj) : base(obj)
+		{
+		}
+
 		public override void UpdateEnemy(float px, float pz)
         {
         }

@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
     /// </summary>
     public class cChaseEnemy012 : cChaseEnemy
     {
+	    public cChaseEnemy012(GameObject obj) : base(obj)
+	    {
+	    }
+
 	    public const string EFFPATH					= "Assets/ABResources/Chase/Effect/Enemy/NormalEnemy/ne004_001/";
 	
 	    private string FLASH_CAMERA_ATTACH			= "FlashAttach";

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
     /// </summary>
     public class cChaseEnemy014 : cChaseEnemy
     {
+	    public cChaseEnemy014(GameObject obj) : base(obj)
+	    {
+	    }
+
 	    /// <summary>
 	    /// This is the same effect folder as cChaseEnemy015 and cChaseEnemy016, so a change to
 	    /// these assets affects all three.

@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
     /// </summary>
     public class cChaseEnemy015 : cChaseEnemy
     {
+	    public cChaseEnemy015(GameObject obj) : base(obj)
+	    {
+	    }
+
 	    /// <summary>
 	    /// This is the same effect folder as cChaseEnemy014 and cChaseEnemy016.
 	    /// </summary>

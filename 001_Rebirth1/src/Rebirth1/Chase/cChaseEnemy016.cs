@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
     /// </summary>
     public class cChaseEnemy016 : cChaseEnemy
     {
+	    public cChaseEnemy016(GameObject obj) : base(obj)
+	    {
+	    }
+
 	    /// <summary>
 	    /// This is the same effect folder as cChaseEnemy014 and cChaseEnemy015.
 	    /// </summary>

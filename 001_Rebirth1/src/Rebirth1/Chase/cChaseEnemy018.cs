@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
     /// </summary>
     public class cChaseEnemy018 : cChaseEnemy
     {
+	    public cChaseEnemy018(GameObject obj) : base(obj)
+	    {
+	    }
+
 	    public const string EFFPATH					= "Assets/ABResources/Chase/Effect/Enemy/NormalEnemy/ne006_001/";
 
 	    const int TURN_MASK				= 100;

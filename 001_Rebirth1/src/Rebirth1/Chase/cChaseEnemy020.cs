@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 /// </summary>
 public class cChaseEnemy020 : cChaseEnemy
 {
+	public cChaseEnemy020(GameObject obj) : base(obj)
+	{
+	}
+
 	private const string ANIM_DEATH			    = "death";
     private const string ANIM_DAMAGE			= "damage";
     private const string ANIM_ATTACK1			= "attack001";

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
     /// </summary>
     public class cChaseEnemy021 : cChaseEnemy
     {
+	    public cChaseEnemy021(GameObject obj) : base(obj)
+	    {
+	    }
+
 	    // 攻撃力低下/オブジェ撃破(ビーム用)
         const float ATTACK_D_APPEAR_WAIT			= 1.0f;
         const float ATTACK_D_SPEED_Z				= 0.8f;

@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
     /// </summary>
     public class cChaseEnemy022 : cChaseEnemy
     {
+	    public cChaseEnemy022(GameObject obj) : base(obj)
+	    {
+	    }
+
 	    public const string EFFPATH					= "Assets/ABResources/Chase/Effect/Enemy/NormalEnemy/ne008_001/";
 	    public const string COMPATH					= "Assets/ABResources/Chase/Effect/Enemy/Boss/Common000/";
 	

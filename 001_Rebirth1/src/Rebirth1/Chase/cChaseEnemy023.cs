@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
     /// </summary>
     public class cChaseEnemy023 : cChaseEnemy
     {
+        public cChaseEnemy023(GameObject obj) : base(obj)
+        {
+        }
+
         /// <summary>
         /// This is the same effect folder as cChaseEnemy022.
         /// </summary>

@@ -13,6 +13,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseEnemy026 : cChaseEnemy
 	{
+		public cChaseEnemy026(GameObject obj) : base(obj)
+		{
+		}
+
 		const float ATTACK_D_APPEAR_WAIT	= 1.0f;	// 出現演出をして、最接近する微妙な間時間
 		const float ATTACK_D_SPEED_Z		= 0.8f;		// プレイヤーへのZ軸の速度
 		/// <summary>

@@ -12,6 +12,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseEscort001 : cChaseEnemy
 	{
+		public cChaseEscort001(GameObject obj) : base(obj)
+		{
+		}
+
 		const float TireRadius = 0.6f;
 		/// <summary>
 		/// Converts radians to degrees; π/2 × 57.2958 gives 90.

@@ -12,6 +12,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseEscort002 : cChaseEnemy
 	{
+		public cChaseEscort002(GameObject obj) : base(obj)
+		{
+		}
+
 		const float TireRadius = 0.6f;
 		const float RADIAN2DEGREE = 180.0f / Mathf.PI;
 		const float BOSS_MASS = 2;

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseKamaitachi : cChaseEnemy
 	{
+		public cChaseKamaitachi(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float BULLET_SPEED = 1f;
 		private const float BULLET_SCALE_WAIT = 1f;
 

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 
 	public class cChaseLightningStroke : cChaseEnemy
 	{
+		public cChaseLightningStroke(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// The speed (0.8) and the wait (1.5) are fixed constants; the m_Add fields are set per
 		/// instance.

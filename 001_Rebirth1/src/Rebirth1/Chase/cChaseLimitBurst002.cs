@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 {
 	public class cChaseLimitBurst002 : cChaseEnemy
 	{
+		public cChaseLimitBurst002(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Lifetime of the burst; all three limit-burst classes use the same 2.1.
 		/// </summary>

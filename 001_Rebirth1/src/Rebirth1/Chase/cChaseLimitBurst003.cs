@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 {
 	public class cChaseLimitBurst003 : cChaseEnemy
 	{
+		public cChaseLimitBurst003(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Same 2.1 lifetime as the other two limit bursts; this one holds no audio clip.
 		/// </summary>

@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseMateria0001010 : cChaseEnemy
 	{
+		public cChaseMateria0001010(GameObject obj) : base(obj)
+		{
+		}
+
 		private const string MATERIA_BOMB = "materia_bomb";
 		
 		private const float FADE_TIME = 1;

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 {
 	public class cChaseMateria0001011 : cChaseEnemy
 	{
+		public cChaseMateria0001011(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// The 10 lifetime and 2.7 wall limit match the 0002011, 0004011 and 0005011 variants.
 		/// </summary>

@@ -7,6 +7,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseMateria0001012 : cChaseEnemy
 	{
+		public cChaseMateria0001012(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_TIME = 10;
 		
 		private const float WALL_LIMIT = 2.7f;

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 {
 	public class cChaseMateria0001013 : cChaseEnemy
 	{
+		public cChaseMateria0001013(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Shorter lifetime than the 011 and 012 variants: 5 against 10.
 		/// </summary>

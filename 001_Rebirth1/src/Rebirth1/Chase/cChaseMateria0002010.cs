@@ -6,6 +6,10 @@ namespace Rebirth1.Chase
 {
 	public class cChaseMateria0002010 : cChaseEnemy
 	{
+		public cChaseMateria0002010(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Private enum with a single member, so SE_FIRE has the value 0.
 		/// </summary>

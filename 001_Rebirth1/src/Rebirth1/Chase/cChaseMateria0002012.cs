@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 {
 	public class cChaseMateria0002012 : cChaseEnemy
 	{
+		public cChaseMateria0002012(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Same constants as 0002011; this variant also holds an audio clip.
 		/// </summary>

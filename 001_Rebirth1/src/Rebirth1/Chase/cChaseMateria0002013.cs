@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 {
 	public class cChaseMateria0002013 : cChaseEnemy
 	{
+		public cChaseMateria0002013(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Lifetime matches 0002011 and 0002012, but this variant has no wall limit.
 		/// </summary>

@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseMateria0003020 : cChaseEnemy
 	{
+		public cChaseMateria0003020(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_TIME = 5;
 		
 		private const float HORMING_RATE = 1;

@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseMateria0004010 : cChaseEnemy
 	{
+		public cChaseMateria0004010(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float HORMING_RATE = 1;
 		
 		private const float BULLET_SPEED1 = 30;

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 {
 	public class cChaseMateria0004012 : cChaseEnemy
 	{
+		public cChaseMateria0004012(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// At 3.5, this is the shortest lifetime among the 012 variants, which otherwise use 10.
 		/// </summary>

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 {
 	public class cChaseMateria0004013 : cChaseEnemy
 	{
+		public cChaseMateria0004013(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Lifetime 5, half the 10 of the 0004011 variant.
 		/// </summary>

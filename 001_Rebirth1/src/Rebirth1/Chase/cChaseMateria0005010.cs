@@ -8,6 +8,10 @@ namespace Rebirth1.Chase
 	/// </summary>
 	public class cChaseMateria0005010 : cChaseEnemy
 	{
+		public cChaseMateria0005010(GameObject obj) : base(obj)
+		{
+		}
+
 		private const float LIFE_TIME = 3;
 		
 		private const float HORMING_RATE = 1;

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 {
 	public class cChaseMateria0005011 : cChaseEnemy
 	{
+		public cChaseMateria0005011(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Same 10 lifetime and 2.7 wall limit as the other 011 variants.
 		/// </summary>

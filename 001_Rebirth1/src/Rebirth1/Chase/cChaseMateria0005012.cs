@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 {
 	public class cChaseMateria0005012 : cChaseEnemy
 	{
+		public cChaseMateria0005012(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Same constants as 0005011, plus a per-instance attribute effect value.
 		/// </summary>

@@ -4,6 +4,10 @@ namespace Rebirth1.Chase
 {
 	public class cChaseMateria0005013 : cChaseEnemy
 	{
+		public cChaseMateria0005013(GameObject obj) : base(obj)
+		{
+		}
+
 		/// <summary>
 		/// Same 10 lifetime and 2.7 wall limit as 0005011 and 0005012.
 		/// </summary>

@@ -11,6 +11,9 @@ using Rebirth1.Duel;
 
 namespace Rebirth1.Chase{
 	public class cChaseMateria0006010:cChaseEnemy{
+		public cChaseMateria0006010(GameObject obj) : base(obj) {
+		}
+
 		private const float ERASE_TIME=1.5f;
 		private const float HORMING_RATE=1f;
 		private const float BULLET_SPEED1=30f;

@@ -6,6 +6,9 @@ using UnityEngine;
 
 namespace Rebirth1.Chase{
 	public class cChaseMateria0006011:cChaseEnemy{
+		public cChaseMateria0006011(GameObject obj) : base(obj) {
+		}
+
 		private const float LIFE_TIME=3f;
 		private const float WALL_LIMIT=2.7f;
 

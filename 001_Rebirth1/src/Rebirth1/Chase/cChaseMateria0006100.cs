@@ -6,6 +6,9 @@ using UnityEngine;
 
 namespace Rebirth1.Chase{
 	public class cChaseMateria0006100:cChaseEnemy{
+		public cChaseMateria0006100(GameObject obj) : base(obj) {
+		}
+
 		private const float LIFE_TIME=2.7f;
 		private const float ERASE_TIME=1.5f;
 

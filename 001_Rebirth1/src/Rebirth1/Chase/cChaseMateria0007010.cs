@@ -8,6 +8,9 @@ using UnityEngine;
 
 namespace Rebirth1.Chase{
 	public class cChaseMateria0007010:cChaseEnemy{
+		public cChaseMateria0007010(GameObject obj) : base(obj) {
+		}
+
 		private const float LIFE_TIME=5f;
 		private const float HORMING_RATE=1f;
 		private const float BULLET_SPEED1=30f;

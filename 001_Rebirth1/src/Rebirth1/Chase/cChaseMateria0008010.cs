@@ -6,6 +6,9 @@ using UnityEngine;
 
 namespace Rebirth1.Chase{
 	public class cChaseMateria0008010:cChaseEnemy{
+		public cChaseMateria0008010(GameObject obj) : base(obj) {
+		}
+
 		private const float LIFE_TIME=5f;
 
 		private static bool m_Loaded;

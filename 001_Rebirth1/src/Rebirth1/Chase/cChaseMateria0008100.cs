@@ -6,6 +6,9 @@ using UnityEngine;
 
 namespace Rebirth1.Chase{
 	public class cChaseMateria0008100:cChaseEnemy{
+		public cChaseMateria0008100(GameObject obj) : base(obj) {
+		}
+
 		private const float LIFE_TIME=5f;
 
 		private static bool m_Loaded;

@@ -11,6 +11,9 @@ using Rebirth1.Duel;
 
 namespace Rebirth1.Chase{
 	public class cChaseMateria0009010:cChaseEnemy{
+		public cChaseMateria0009010(GameObject obj) : base(obj) {
+		}
+
 		private const float LIFE_TIME=7f;
 		private const float ERASE_TIME=1.5f;
 		private const float SPEED_DECELERATION=50f;

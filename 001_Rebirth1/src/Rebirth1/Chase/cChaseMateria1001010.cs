@@ -9,6 +9,9 @@ using Rebirth1.GM;
 
 namespace Rebirth1.Chase{
 	public class cChaseMateria1001010:cChaseEnemy{
+		public cChaseMateria1001010(GameObject obj) : base(obj) {
+		}
+
 		private const float LIFE_TIME=5f;
 		private const float HORMING_RATE=1f;
 		private const float BULLET_SPEED1=30f;

@@ -9,6 +9,9 @@ using Rebirth1.GM;
 
 namespace Rebirth1.Chase{
 	public class cChaseMateriaBase:cChaseEnemy{
+		public cChaseMateriaBase(GameObject obj) : base(obj) {
+		}
+
 		private const float COMET_Z=30f;
 		private const float COMET_MOVE_Z=0f;
 

@@ -8,6 +8,9 @@ using Rebirth1.GM;
 
 namespace Rebirth1.Chase{
 	public class cChaseMateriaHitEffect:cChaseEnemy{
+		public cChaseMateriaHitEffect(GameObject obj) : base(obj) {
+		}
+
 		private eMateriaAction m_MateriaAction;
 		private GameObject m_MainPrefab;
 		private float m_EndTime;

@@ -1,4 +1,3 @@
-using Rebirth1.Assets;
 
 namespace Rebirth1.Duel
 {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Rebirth1.GM;
 using Rebirth1.Sys;
-using Rebirth1.Dat;
 using Rebirth1.Common;
 
 namespace Rebirth1.Duel

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Rebirth1.GM;
-using Rebirth1.Dat;
 using Rebirth1.Sys;
 using Rebirth1.Common;
 

@@ -4,7 +4,6 @@ using Rebirth1.Network;
 
 using Rebirth1.Chase;
 using Rebirth1.Sys;
-using Rebirth1.Dat;
 using Rebirth1.GM;
 
 namespace Rebirth1.Duel

@@ -2,7 +2,6 @@ using UnityEngine;
 using Rebirth1.Sys;
 using Rebirth1.GM;
 using Rebirth1.Common;
-using Rebirth1.Dat;
 
 namespace Rebirth1.Duel
 {

@@ -8,9 +8,7 @@ using UnityEngine;
 using Rebirth1.GM;
 using Rebirth1.Sys;
 using Rebirth1.Map;
-using Rebirth1.Aurora;
 using Rebirth1.Custom;
-using Rebirth1.Doc.R1;
 using Rebirth1.Network;
 using Rebirth1.Common;
 

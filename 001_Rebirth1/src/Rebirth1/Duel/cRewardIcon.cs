@@ -4,8 +4,6 @@ using SP2D;
 using Rebirth1.Sys;
 using Rebirth1.GM;
 
-using MR = Rebirth1.Metadata.cMasterDataForRoulette;
-using MDS = Rebirth1.GM.cDialogStore;
 
 using Rebirth1.Duel;
 

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 using Rebirth1.Sys;
+using Rebirth1.Common;
 
 using U = UtilityForUnity;
 using Rebirth1.Duel;

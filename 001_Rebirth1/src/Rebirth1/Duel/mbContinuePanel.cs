@@ -1,5 +1,6 @@
 using UnityEngine;
 using Rebirth1.Sys;
+using Rebirth1.Common;
 
 namespace Rebirth1.Duel {
 	public class mbContinuePanel : MonoBehaviour {

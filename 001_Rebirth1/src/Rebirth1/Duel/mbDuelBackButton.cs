@@ -25,11 +25,11 @@ namespace Rebirth1.Duel {
 		}
 
 		/// <summary>
-		/// The stored delegate gets this button's own object, not obj. If setCallBack was never
-		/// called, this throws a NullReferenceException.
+		/// The stored delegate takes no arguments (CommonInformation.ClickBackHandler). If
+		/// setCallBack was never called, this throws a NullReferenceException.
 		/// </summary>
 		void onButtonBack( GameObject obj ){
-			m_CallBack (this.gameObject);
+			m_CallBack ();
 		}
 
 		// Update is called once per frame

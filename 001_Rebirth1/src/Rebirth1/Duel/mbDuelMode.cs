@@ -1,12 +1,8 @@
 using UnityEngine;
 using Rebirth1.Sys;
 using Rebirth1.Map;
-using Rebirth1.SaveData;
-using Rebirth1.Growth;
 using Rebirth1.GM;
-using Rebirth1.Sound;
 using Rebirth1.Duel;
-using Rebirth1.Cutin;
 using Rebirth1.Chase;
 
 namespace Rebirth1.Duel{

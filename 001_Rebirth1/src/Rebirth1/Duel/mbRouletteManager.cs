@@ -4,7 +4,6 @@ using U = UtilityForUnity;
 using Rebirth1.Sys;
 using Rebirth1.Common;
 using Rebirth1.GM;
-using Rebirth1.Database;
 
 using Sys = Rebirth1.Sys;
 

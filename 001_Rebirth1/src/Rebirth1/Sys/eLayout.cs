@@ -11,5 +11,9 @@ namespace Rebirth1.Sys
         LEFT = 0,
         CENTER,
         RIGHT,
+        TOP_CENTER,                 // 上中央
+        LAYOUT_FULL_TOUYOKO,        // 画面全体 (縦横とも)
+        LAYOUT_NATIVE_TOUYOKO,      // 端末の画面そのまま (縦横とも)
+        Undefined = -1,             // 未設定
     }
 }

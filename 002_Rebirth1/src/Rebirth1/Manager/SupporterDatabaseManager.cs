@@ -1,5 +1,3 @@
-using System.Globalization;
-
 namespace Rebirth1.Manager
 {
     /// <summary>
@@ -8,14 +6,12 @@ namespace Rebirth1.Manager
     public class SupporterDatabaseManager
     {
         /// <summary>
-        /// サポーターの経験値・HP・回復時間の更新SQL
-        /// (値は long のみで、数値として書き込む)
+        /// サポーターの経験値・HP・回復時間の更新SQL。
+        /// 値は SupporterData の各値を @id, @exp, @currentHitPoint, @recoveryTime に渡して実行する
         /// </summary>
         public static string GetUpdateExpAndHitPointAndRecoveryTimeSupporterQuery(SupporterData data)
         {
-            return string.Format(CultureInfo.InvariantCulture,
-                "UPDATE Supporter SET exp = {0}, currentHitPoint = {1}, recoveryTime = {2} WHERE id = '{3}'",
-                data.Exp, data.CurrentHitPoint, data.RecoveryTime, data.SupporterId);
+            return "UPDATE Supporter SET exp = @exp, currentHitPoint = @currentHitPoint, recoveryTime = @recoveryTime WHERE id = @id";
         }
 
         /// <summary>

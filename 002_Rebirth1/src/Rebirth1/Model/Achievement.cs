@@ -24,7 +24,7 @@ namespace Rebirth1.Model
 
 
 		#region PROPERTY
-		public string Id { set { this._Id = value; } }
+		public string Id { get { return this._Id; } set { this._Id = value; } }
 		public GameEnum.AchievementType Type { set { this._type = value; } }
 		public long ConditionCount { set { this._ConditionCount = value; } }
 		public long Point { set { this._Point = value; } }

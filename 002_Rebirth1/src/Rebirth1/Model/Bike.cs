@@ -66,19 +66,19 @@ namespace Rebirth1.Model
 		/// Every property here is write-only, so other code can set bike fields but never read
 		/// them.
 		/// </summary>
-		public string Id { set { this._Id = value; } }
+		public string Id { get { return this._Id; } set { this._Id = value; } }
 		public string BikeId { set { this._BikeId = value; } }
 		public string Name { set { this._Name = value; } }
 		public GameEnum.Rarity Rarity { set { this._Rarity = value; } }
-		public long Level { set { this._Level = value; } }
+		public long Level { get { return this._Level; } set { this._Level = value; } }
 		public long LimitLevel { set { this._LimitLevel = value; } }
 		public long OverLimitLevel { set { this._OverLimitLevel = value; } }
 		public long Quality { set { this._Quality = value; } }
-		public long HitPoint { set { this._HitPoint = value; } }
-		public long Handling { set { this._Handling = value; } }
-		public long Acceleration { set { this._Acceleration = value; } }
-		public long Defence { set { this._Defence = value; } }
-		public bool Equipped { set { this._Equipped = value; } }
+		public long HitPoint { get { return this._HitPoint; } set { this._HitPoint = value; } }
+		public long Handling { get { return this._Handling; } set { this._Handling = value; } }
+		public long Acceleration { get { return this._Acceleration; } set { this._Acceleration = value; } }
+		public long Defence { get { return this._Defence; } set { this._Defence = value; } }
+		public bool Equipped { get { return this._Equipped; } set { this._Equipped = value; } }
 		public string SkillName { set { this._SkillName = value; } }
 		public string SkillDescription { set { this._SkillDescription = value; } }
 		public string SkillType { set { this._SkillType = value; } }
@@ -87,9 +87,9 @@ namespace Rebirth1.Model
 		public long StrengthenLimit { set { this._StrengthenLimit = value; } }
 		public List<CompositionMaterial> StrengthenMaterials { set { this._StrengthenMaterials = value; } }
 		public List<CompositionMaterial> DecompositionMaterials { set { this._DecompositionMaterials = value; } }
-		public bool IsNew { set { this._IsNew = value; } }
+		public bool IsNew { get { return this._IsNew; } set { this._IsNew = value; } }
 		public bool Protected { set { this._Protected = value; } }
-		public bool EnableStrengthen { set { this._EnableStrengthen = value; } }
+		public bool EnableStrengthen { get { return this._EnableStrengthen; } set { this._EnableStrengthen = value; } }
 		/// <summary>
 		/// Asset name required by the IAssetBundleIcon side of this class.
 		/// </summary>

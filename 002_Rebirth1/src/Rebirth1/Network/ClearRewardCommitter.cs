@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using Rebirth1.Model;
+
 namespace Rebirth1.Network
 {
 	/// <summary>
@@ -21,6 +24,25 @@ namespace Rebirth1.Network
 
 		#region CONSTRUCTOR
 		public ClearRewardCommitter(string missionId) {
+			this.MissionId = missionId;
+		}
+		#endregion
+
+
+		#region PUBLIC FUNCTION
+		/// <summary>
+		/// The rows are this mission's clear rewards, kept in the Reward table.
+		/// </summary>
+		public override List<string> createDeleteSql(Dictionary<string, object> data) {
+			data["missionId"] = this._missionId;
+			data["isFirst"] = false;
+			return createDeleteSql(new Reward(), "missionId", "itemId", "isFirst");
+		}
+
+		public override List<string> createUpdateSql(Dictionary<string, object> data) {
+			data["missionId"] = this._missionId;
+			data["isFirst"] = false;
+			return createUpdateSql(new Reward(), data);
 		}
 		#endregion
 	}

@@ -39,12 +39,25 @@ namespace Rebirth1.Network
 		/// Static entry point. It takes the committers and the callback for when they finish.
 		/// </summary>
 		public static void execute(List<ICommitter> committers, CompleteCallback callback) {
+			CommitBarrier barrier = new UnityEngine.GameObject("CommitBarrier").AddComponent<CommitBarrier>();
+			barrier.Committers = committers;
+			barrier.Callback = callback;
+			barrier.execute();
 		}
 		#endregion
 
 
 		#region PRIVATE FUNCTION
+		/// <summary>
+		/// Each commit runs to its end before the next starts, so the callback comes once all of
+		/// them are written; the barrier then removes itself.
+		/// </summary>
 		private void execute() {
+			foreach (ICommitter committer in this._committers) {
+				committer.commit();
+			}
+			this._callback();
+			this.suicide();
 		}
 		#endregion
 	}

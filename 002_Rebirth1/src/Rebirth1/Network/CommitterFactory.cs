@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace Rebirth1.Network
@@ -14,6 +15,21 @@ namespace Rebirth1.Network
 
 		#region CONSTRUCTOR
 		public CommitterFactory() {
+		}
+		#endregion
+
+
+		#region PUBLIC FUNCTION
+		/// <summary>
+		/// テーブル名(モデルのTableName)のコミッター(テーブル名 + "Committer")を作る。
+		/// ミッションIDを取るコミッターには、行が持つので渡さない
+		/// </summary>
+		public static ICommitter create(string tableName) {
+			Type type = Type.GetType(typeof(CommitterFactory).Namespace + "." + tableName + "Committer");
+			if (type.GetConstructor(Type.EmptyTypes) != null) {
+				return (ICommitter)Activator.CreateInstance(type);
+			}
+			return (ICommitter)Activator.CreateInstance(type, new object[] { null });
 		}
 		#endregion
 	}

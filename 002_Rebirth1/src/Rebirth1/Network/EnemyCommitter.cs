@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using Rebirth1.Model;
+
 namespace Rebirth1.Network
 {
 	/// <summary>
@@ -8,6 +11,14 @@ namespace Rebirth1.Network
 	{
 		public EnemyCommitter()
 			: base() {
+		}
+
+		public override List<string> createDeleteSql(Dictionary<string, object> data) {
+			return createDeleteSql(new Enemy(), "missionId", "entryId");
+		}
+
+		public override List<string> createUpdateSql(Dictionary<string, object> data) {
+			return createUpdateSql(new Enemy(), data);
 		}
 	}
 }

@@ -19,5 +19,19 @@ namespace Rebirth1.Network
 			
 			void onGetItemListFailed();
 		}
+		
+		/// <summary>
+		/// シリアルコード入力後のアイテム一覧の取り直し(一覧は開いた画面が読み直すので受け取るだけ)
+		/// </summary>
+		public class beginInputSerialCodeListener : IEventListener
+		{
+			public void onGetItemList( List<Item> result )
+			{
+			}
+			
+			public void onGetItemListFailed()
+			{
+			}
+		}
 	}
 }

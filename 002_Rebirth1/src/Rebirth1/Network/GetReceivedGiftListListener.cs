@@ -20,5 +20,23 @@ namespace Rebirth1.Network
 		
 			void onGetReceivedGiftListFailed();
 	    }
+		
+		/// <summary>
+		/// シリアルコード・招待コード入力後の受け取り済みプレゼント一覧の取り直し(一覧は開いた画面が読み直すので受け取るだけ)
+		/// </summary>
+		public class beginInputSerialCodeListener : IEventListener
+		{
+			public void onGetReceivedGiftList( List<ReceivedGift> result )
+			{
+			}
+			
+			public void onGetReceivedGiftListFailed()
+			{
+			}
+		}
+		
+		public class beginInputInviteCodeListener : beginInputSerialCodeListener
+		{
+		}
 	}
 }

@@ -17,5 +17,24 @@ namespace Rebirth1.Network
             void onGetUserData(gv.User result);
             void onGetUserDataFailed();
         }
+
+        /// <summary>
+        /// シリアルコード・招待コード入力後のユーザー情報の取り直し(受け取ったユーザー情報を持つ)
+        /// </summary>
+        public class beginInputSerialCodeListener : IEventListener
+        {
+            public void onGetUserData(gv.User result)
+            {
+                gv.Instance.My = result;
+            }
+
+            public void onGetUserDataFailed()
+            {
+            }
+        }
+
+        public class beginInputInviteCodeListener : beginInputSerialCodeListener
+        {
+        }
     }
 }

@@ -7,7 +7,6 @@ namespace Rebirth1.Network
 	/// </summary>
 	public interface ICommitter
 	{
-		bool Completed { get; }
 		void stage(List<object> data);
 		void commit();
 	}

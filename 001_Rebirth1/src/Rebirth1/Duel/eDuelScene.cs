@@ -1,0 +1,10 @@
+namespace Rebirth1.Duel
+{
+	/// <summary>
+	/// デュエルのシーン
+	/// </summary>
+	public enum eDuelScene
+	{
+		None = 0,
+	}
+}

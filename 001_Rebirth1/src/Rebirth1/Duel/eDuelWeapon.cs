@@ -1,0 +1,10 @@
+namespace Rebirth1.Duel
+{
+	/// <summary>
+	/// デュエルの武器 (cDuelWeaponDB の ID)
+	/// </summary>
+	public enum eDuelWeapon
+	{
+		None = 0,
+	}
+}
