@@ -358,11 +358,11 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     
     /// <summary>
     /// Every failed item lookup is reported as Abort, because this callback gets no error code to
-    /// tell causes apart. end() runs before the error is shown.
+    /// tell causes apart. The screen filter is lifted before the error is shown.
     /// </summary>
     public void onGetItemFailed ()
     {
-        end ();
+        GlobalFilter.Instance.hide ();
         CommonErrorHelper.showError (CommonErrorHelper.Type.Abort);
     }
 

@@ -85,12 +85,12 @@ public class UI_DecomposeMaterialItem : MyMonoBehaviour, GetItemListener.IEventL
     }
 
     /// <summary>
-    /// Static so it can sit in the shared handler without tying it to one row. POP.end() runs
-    /// before the error is shown.
+    /// Static so it can sit in the shared handler without tying it to one row. The screen filter
+    /// is lifted before the error is shown.
     /// </summary>
     private static void onFailed (CommonErrorHelper.Type type)
     {
-        POP.end ();
+        GlobalFilter.Instance.hide ();
         CommonErrorHelper.showError (type);
     }
 }

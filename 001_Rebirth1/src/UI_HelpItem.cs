@@ -31,6 +31,6 @@ public class UI_HelpItem : MyMonoBehaviour
 	{
 		// Hides the parent list before the chosen content is set.
 		this.gameObject.transform.parent.gameObject.SetActive( false );
-		HelpListHoldUtil.setContent(helpIndex, this.targets);
+		this.targets.GetComponent<UI_HelpWindow>().setHelpWindowInfo(helpIndex);
 	}
 }

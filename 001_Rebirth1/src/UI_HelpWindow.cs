@@ -18,9 +18,9 @@ public class UI_HelpWindow : MyMonoBehaviour
 	public void setHelpWindowInfo( int index ) 
 	{
 
-		// The index maps to a text key through CommonOwner.getKey, and the text goes through
+		// The index maps to the text key Help_Message_<index>, and the text goes through
 		// getEscapeNText before display.
-		string key = CommonOwner.getKey(index);
+		string key = "Help_Message_" + index;
 		string helpStr = CommonErrorHelper.getText(key);
 
 		TextUtil.setLabelText( this.label, StringUtil.getEscapeNText(helpStr) );

@@ -1,10 +1,11 @@
 using UnityEngine;
+using Rebirth1.Network;
 
 public class UI_MainMenu : MyMonoBehaviour {
     private void Awake()
 	{
         // 右下のユーザー情報にデータを反映させる
-        user.refleshUserInfo();
+        RequestHelper.getUserData(new GetUserDataListener.beginInputSerialCodeListener());
     }
 
     private void OnDestroy()

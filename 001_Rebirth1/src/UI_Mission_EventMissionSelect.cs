@@ -48,9 +48,9 @@ public class UI_Mission_EventMissionSelect : MenuContents, IGetMissionListListen
     }
 
     /// <summary>
-    /// Static so one delegate is shared. It sorts ascending by index.
+    /// Static so one delegate is shared. It sorts ascending by mission id.
     /// </summary>
-    private static Comparison<Mission> missionSortComparison = (a, b) => a.Index.CompareTo(b.Index);
+    private static Comparison<Mission> missionSortComparison = (a, b) => string.CompareOrdinal(a.Id, b.Id);
 
     private void createMissionList(List<Mission> list)
     {

@@ -2,6 +2,7 @@ using Rebirth1.Model;
 using Rebirth1.Network;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -19,7 +20,7 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
     private void OnEnable()
     {
         // The list is fetched again every time the window is enabled.
-        user.getNationalityList(this);
+        RequestHelper.getNationalityList(this);
     }
 
     public void onClick_ChangeNationality()
@@ -31,40 +32,36 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
     {
         var msg = "";
         // A missing choice, or the current nationality, shows a prompt instead of sending.
-        if (selectedNationality == null || selectedNationality.Equals(user.nationality))
+        if (selectedNationality == null || selectedNationality.Equals(gv.Instance.My.Nationality))
         {
-            msg = uiText.ChooseOtherNationality();
-            MessageBox.create().setMessage(msg).open();
+            msg = RebirthUtil.getLocalizedMessage("ChooseOtherNationality");
+            MessageBox.create(msg);
         }
         else
         {
-            msg = uiText.NationalityChangeConfirm();
-            var window = MessageBox.create();
-            window.setMessage(msg);
-            window.addOkButton(uiText.Ok(), onChangeNationalityConfirmed);
-            window.addCancelButton(uiText.Cancel(), delegate { });
-            window.open();
+            msg = RebirthUtil.getLocalizedMessage("NationalityChangeConfirm");
+            MessageBox.Instance.yesNo("", msg, MessageBox.Default_Ok_Text, MessageBox.Default_Cancel_Text, onChangeNationalityConfirmed);
         }
     }
 
     public void onClick_CancelNationality()
     {
-        // Both lookups need nationalityList loaded and holding the key, or a KeyNotFoundException
-        // is thrown.
-        if (user.nationality == null)
+        // Both lookups need nationalityList loaded, the second holding the key, or a
+        // KeyNotFoundException is thrown. Without a nationality the first of the list is shown.
+        if (gv.Instance.My.Nationality == null)
         {
-            NationalityLabel.text = nationalityList[MasterConfig.DEFAULT_NATIONALITY_CODE];
+            NationalityLabel.text = nationalityList.Values.First();
         }
         else
         {
-            NationalityLabel.text = nationalityList[user.nationality];
+            NationalityLabel.text = nationalityList[gv.Instance.My.Nationality];
         }
     }
 
     public void onChange_Nationality()
     {
         // Stores the code whose localized label matches the popup text.
-        selectedNationality = getLabelKey(nationalityList, NationalityPopup.value);
+        selectedNationality = nationalityList.FirstOrDefault(pair => pair.Value == NationalityPopup.value).Key;
     }
 
     public void onGetNationalityList(List<Nationality> list)
@@ -74,25 +71,26 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
         nationalityList = new Dictionary<string, string>();
         // A duplicate code keeps the last entry's label.
         foreach (var nationality in list)
-            nationalityList[nationality.code] = nationality.descriptions.Loc();
+            nationalityList[nationality.Id] = RebirthUtil.getLocalizedMessage(nationality.Name);
 
         var contains = false;
         foreach (var nationality in list)
         {
-            if (nationality.code.Equals(user.nationality))
+            if (nationality.Id.Equals(gv.Instance.My.Nationality))
             {
                 contains = true;
-                NationalityLabel.text = nationality.descriptions.Loc();
+                NationalityLabel.text = RebirthUtil.getLocalizedMessage(nationality.Name);
                 break;
             }
 
 
         }
 
-        // A user code not in the list falls back to the default code, which must be in the list.
+        // A user code not in the list falls back to the first of the list, which must not be
+        // empty.
         if (!contains)
         {
-            NationalityLabel.text = nationalityList[MasterConfig.DEFAULT_NATIONALITY_CODE];
+            NationalityLabel.text = nationalityList.Values.First();
         }
     }
 
@@ -104,7 +102,7 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
     public void onChangeNationality(ChangeNationalityResponse response)
     {
         // The local nationality changes only after the server reports success.
-        user.nationality = selectedNationality;
+        gv.Instance.My.Nationality = selectedNationality;
     }
 
     private static void onIllegalAccessError(CommonErrorHelper.Type type)
@@ -113,25 +111,27 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
         {
             case CommonErrorHelper.Type.IllegalAccess:
                 // 不正なパラメータ(exception) or マスターデータエラー
-                MessageBox.create().setMessage(uiText.IllegalAccessError()).open();
+                MessageBox.create(RebirthUtil.getLocalizedMessage("IllegalAccessError"));
                 break;
         }
     }
 
     public void onChangeNationalityFailed(int errorCode)
     {
-        // Only emptyNationalityInfo produces a snack here. Other types show nothing.
-        CommonErrorHelper.Receive(errorCode, onChangeNationalityError);
+        // Only emptyNationalityInfo produces a message here. Other types show nothing.
+        CommonErrorHelper.execute(errorCode, onChangeNationalityError);
 
     }
 
     private void onChangeNationalityConfirmed(MessageBox.Selected selected)
     {
-        var apiParameter = new APIParameter();
+        MessageBox.Instance.close();
+        if (selected != MessageBox.Selected.Yes)
+        {
+            return;
+        }
         // Not null here, because ChangeNationality checked it before showing the confirm button.
-        apiParameter.Code = selectedNationality;
-
-        ChangeNationalityListener.instance.Add(apiParameter.GenerateJSONString(), this);
+        ChangeNationalityRequest.send(new ChangeNationalityListener(this), selectedNationality);
     }
 
     private void onChangeNationalityError(CommonErrorHelper.Type type)
@@ -140,7 +140,7 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
         switch (type)
         {
             case CommonErrorHelper.Type.emptyNationalityInfo:
-                uiText.NationalityNotChanged().Snack();
+                MessageBox.create(RebirthUtil.getLocalizedMessage("NationalityNotChanged"));
                 break;
         }
     }

@@ -1,4 +1,5 @@
 using Rebirth1.Network;
+using GooglePlayGames;
 using UnityEngine;
 
 /// <summary>
@@ -24,31 +25,17 @@ public class UI_Others : MenuContents
         base.onEnter(handler);
 
         //@@ 未インストールのアプリは表示しない
-
-        // offするオブジェクトリスト作成
-        var offObjectList = new AppKindHelper(AppKindHelper.AppKindAssigned.Approximately,
-                                                    AppKindHelper.AppName.Line,
-                                                    AppKindHelper.AppName.Wechat,
-                                                    AppKindHelper.AppName.Kakaotalk);
-
-        // Hides the cooperation buttons for the apps that AppKindHelper lists as disabled.
-        callHideMethod(offObjectList.getDisableObjectList, CooperationButtons);
-
-        //@@ Amazonアプリ限定か判定(GooglePlayGameが組み込まれているときでも、Amazonアプリであること)
-        // GooglePlayGames上にユーザーが登録済みか判定
-        if (!PlayGamesManager.Instance().isRegister)
+        // No cooperation app is installed with this build, so every cooperation button is hidden.
+        foreach (GameObject button in CooperationButtons)
         {
-            // GooglePlayGames上にユーザーが登録できるか判定
-            if (PlayGamesManager.Instance().isRegisterable)
-            {
-                // ボタンをアタッチ
-                var AddCallPlayGamesBegin = new AttachPlayGamesButton(gpgsButton);
-                AddCallPlayGamesBegin.setCallPlayGamesAchieversMethod(gameObject, "onClick_PlayGames");
-                // The label text differs for the Amazon app kind.
-                gpgsButtonMessage.GetComponent<UILabel>().text = MasterConfig.APP_KIND_AMAZON ? "GPGS_TITLE_AE".Loc2() : "GPGS_TITLE".Loc2();
-                gpgsButton.SetActive(true);
-            }
-            // フレンド画面をデータ引継ぎ画面に置き換え。
+            button.SetActive(false);
+        }
+
+        // GooglePlayGames上にユーザーが登録済みか判定
+        if (!PlayGamesPlatform.Instance.localUser.authenticated)
+        {
+            gpgsButtonMessage.GetComponent<UILabel>().text = RebirthUtil.getLocalizedMessage("GPGS_TITLE");
+            gpgsButton.SetActive(true);
         }
         else
         {
@@ -59,52 +46,11 @@ public class UI_Others : MenuContents
 
     public void onClick_Help()
     {
-        // Help and Credit open the same Information4Help prefab and differ only in name and
-        // category.
-        var window = Builder.instantiate("Information4Help", _completeHandler: delegate (GameObject win) { }, name: "Information4Help");
-        window.GetComponent<MenuAgent>().CategoryType = TitleCategory.InformationCategory.Help;
-        // The other-click handler closes this window and opens the main menu in the same category.
-        window.GetComponent<Information4HelpMenuAgent>().AddOtherClick((sender) =>
-        {
-            MyMonoBehaviour.closeMenu(window);
-
-            var wnd = Builder.instantiate(Builder.Path.mainMenu, _name: "LeftMenuContent");
-            var info = wnd.GetComponent<MainMenu>();
-            // Without a MainMenu component the new object is left as it is and not entered.
-            if (info == null)
-            {
-                Debug.LogError("UI_OthersHelp#onClick() null");
-                return;
-            }
-
-            wnd.GetComponent<MenuAgent>().CategoryType = TitleCategory.InformationCategory.Help;
-            info.enter(delegate (GameObject window2)
-            {
-
-            });
-        }, "その他_ヘルプ");
+        MenuController.Instance.select(MenuController.Menu_Others_Help);
     }
     public void onClick_Credit()
     {
-        var window = Builder.instantiate("Information4Help", _completeHandler: delegate (GameObject win) { }, name: "Information4Others");
-        window.GetComponent<MenuAgent>().CategoryType = TitleCategory.InformationCategory.Credit;
-        window.GetComponent<Information4HelpMenuAgent>().AddOtherClick((sender) =>
-        {
-            MyMonoBehaviour.closeMenu(window);
-
-            var wnd = Builder.instantiate(Builder.Path.mainMenu, _name: "LeftMenuContent");
-            var info = wnd.GetComponent<MainMenu>();
-            if (info == null)
-            {
-                Debug.LogError("UI_OthersCredit#onClick() null");
-                return;
-            }
-
-            wnd.GetComponent<MenuAgent>().CategoryType = TitleCategory.InformationCategory.Credit;
-            info.enter(delegate (GameObject window2)
-            {
-            });
-        }, "その他_クレジット");
+        MenuController.Instance.select(MenuController.Menu_Others_Credit);
     }
 
     /// <summary>
@@ -112,7 +58,7 @@ public class UI_Others : MenuContents
     /// </summary>
     public void onClick_UserSetting()
     {
-        var window = Builder.instantiate(Builder.Path.UI_OthersUserSetting, gameObject);
+        MenuController.Instance.select(MenuController.Menu_Others_UserSetting);
     }
 
     /// <summary>
@@ -130,7 +76,7 @@ public class UI_Others : MenuContents
     /// </summary>
     public void onClick_SerialCode()
     {
-        Builder.instantiate(Builder.Path.UI_OthersSerialCodeInput);
+        MenuController.Instance.select(MenuController.Menu_Others_SerialCode);
     }
 
     /// <summary>
@@ -138,14 +84,12 @@ public class UI_Others : MenuContents
     /// </summary>
     public void onClick_SelectLanguage()
     {
-        // The snack is shown before the language window is built.
-        uiText.SelectLanguageMessage().Snack();
-        Builder.instantiate(Builder.Path.UI_OthersLanguageSelect);
+        MenuController.Instance.select(MenuController.Menu_Others_Language);
     }
 
     public void onClick_GameSetting()
     {
-        Builder.instantiate(Builder.Path.UI_OthersGameSetting);
+        MenuController.Instance.select(MenuController.Menu_Others_GameSetting);
     }
 
     /// <summary>
@@ -162,12 +106,7 @@ public class UI_Others : MenuContents
     /// 
     public void onClick_Achievement()
     {
-        // The achievements UI opens only after the user confirms.
-        MessageBox.create().setMessage("GPGS_NOTICE".Loc2()).addOkButton(uiText.Ok(), delegate
-        {
-            PlayGamesManager.Instance().ShowAchievementUI();
-        }).addCancelButton(uiText.Cancel(), delegate { }).open();
-
+        MenuController.Instance.select(MenuController.Menu_Others_AchievementList);
     }
 
     /// <summary>
@@ -179,12 +118,7 @@ public class UI_Others : MenuContents
         var msg = "";
         // EMark
         msg = "EMark";
-        var window = MessageBox.create();
-        window.setTitle("Confirmation");
-        window.setMessage(msg);
-        window.addOkButton(uiText.Ok(), delegate { });
-        window.addCancelButton(uiText.Cancel(), delegate { });
-        window.open();
+        MessageBox.Instance.yesNo("Confirmation", msg, MessageBox.Default_Ok_Text, MessageBox.Default_Cancel_Text, delegate { MessageBox.Instance.close(); });
     }
 
     /// <summary>
@@ -192,7 +126,7 @@ public class UI_Others : MenuContents
     /// </summary>
     public void onClick_License()
     {
-        var window = Builder.instantiate(Builder.Path.UI_LicenseWindow, gameObject);
+        MenuController.Instance.select(MenuController.Menu_Others_License);
     }
 
     /// <summary>
@@ -200,7 +134,7 @@ public class UI_Others : MenuContents
     /// </summary>
     public void onClick_Support()
     {
-        Builder.instantiate(Builder.Path.UI_OthersSupport);
+        Application.OpenURL(gv.Instance.SupportUrl);
     }
 
     /// <summary>
@@ -208,49 +142,24 @@ public class UI_Others : MenuContents
     /// </summary>
     public void onClick_loginGpgs()
     {
-        // Collects device details into APIParameter, and the resulting JSON is shown in a message
-        // box rather than passed to a listener.
-        var device = SystemInformation.CreateInstance();
+        // Collects the device details, and the text is shown in a message box.
+        string device = "OS: " + System.Environment.OSVersion + "\nCPU: " + System.Environment.ProcessorCount;
 
-        APIParameter apiParameter = new APIParameter();
-        apiParameter.UnityVersion = device.getUnityVersion();
-
-        apiParameter.ModelName = device.getModelName();
-
-        apiParameter.MaxTextureSize = device.getMaxTextureSize().ToString();
-
-        apiParameter.MemorySize = device.getSystemMemorySize().ToString();
-
-        apiParameter.OS = device.getCurrentOS();
-        apiParameter.OSVersion = device.getOSVersion();
-
-        apiParameter.GPUDeviceName = device.getDeviceName();
-
-        apiParameter.GPUDriverVersion = device.getDriverVersion();
-
-        apiParameter.CPU = device.getProcessorType();
-
-        apiParameter.RefreshRate = device.getScreenRefreshRate();
-
-        MessageBox.create().setMessage(apiParameter.GenerateJSONString()).addOkButton(uiText.Ok(), delegate 
-        {
-        }).addCancelButton(uiText.Cancel(),delegate
-        {
-        }).open();
+        MessageBox.create("", device);
     }
 
     public void onClick_DataBackup()
     {
-        var window = Builder.instantiate(Builder.Path.PlayGamesDataBackup, gameObject);
+        MenuController.Instance.select(MenuController.Menu_Others_DataBackup);
     }
 
     public void onClick_FriendCode()
     {
-        // When FriendCode is null, the fixed string below is shown after the label.
-        if (user.FriendCode != null)
-            MessageBox.create().setMessage(uiText.FriendCodeDisplay() + "\n" + user.FriendCode).open();
+        // When the user id is null, the fixed string below is shown after the label.
+        if (gv.Instance.My.UserId != null)
+            MessageBox.create(RebirthUtil.getLocalizedMessage("FriendCodeDisplay") + "\n" + gv.Instance.My.UserId);
         else
-            MessageBox.create().setMessage(uiText.FriendCodeDisplay() + "\n" + "A1B2C3D4E5").open();
+            MessageBox.create(RebirthUtil.getLocalizedMessage("FriendCodeDisplay") + "\n" + "A1B2C3D4E5");
 
     }
 }

@@ -21,64 +21,62 @@ public class UI_OthersChangeComment : MenuContents, ChangeSelfIntroductionListen
 
     public void onSubmit_InputComment()
     {
-        // Input over maxCommentLength is not previewed. onClick_Decide sends comment.value without
-        // this check.
-        if (comment.value.Length > maxCommentLength) return;
-        preview(comment.value);
+        // Input over maxCommentLength is cut back to it. onClick_Decide sends comment.value
+        // without this check.
+        if (comment.value.Length > maxCommentLength) comment.value = comment.value.Substring(0, maxCommentLength);
     }
 
     public void onClick_Decide()
     {
-        var window = MessageBox.create();
         // OK
-        var title = uiText.Confirmation();
-        var msg = uiText.UserCommentConfirm();
-        window.addOkButton(uiText.Ok(), completeEvent => { changeSelfIntroduction(); });
-
-        window.setTitle(title);
-        window.setMessage(msg);
-        window.addCancelButton(uiText.Cancel(), delegate { });
-        window.open();
+        var title = RebirthUtil.getLocalizedMessage("Confirmation");
+        var msg = RebirthUtil.getLocalizedMessage("UserCommentConfirm");
+        MessageBox.Instance.yesNo(title, msg, MessageBox.Default_Ok_Text, MessageBox.Default_Cancel_Text, completeEvent =>
+        {
+            MessageBox.Instance.close();
+            if (completeEvent == MessageBox.Selected.Yes)
+            {
+                changeSelfIntroduction();
+            }
+        });
     }
 
     private void changeSelfIntroduction()
     {
-        var apiParameter = new APIParameter();
         // The local value is set before the request, and a success response overwrites it with the
         // server value.
-        apiParameter.SelfIntroduction = user.SelfIntroduction = comment.value;
+        gv.Instance.My.Introduction = comment.value;
 
-        ChangeSelfIntroductionListener.instance.Add(apiParameter.GenerateJSONString(), this);
+        ChangeSelfIntroductionRequest.send(new ChangeSelfIntroductionListener(this), comment.value);
     }
 
     public void onClick_Restore()
     {
-        // user.SelfIntroduction already holds any value sent by changeSelfIntroduction, even
+        // The user's introduction already holds any value sent by changeSelfIntroduction, even
         // before the server replies.
-        preview(user.SelfIntroduction);
+        comment.value = gv.Instance.My.Introduction;
     }
 
     public void onClick_Back()
     {
-        GameObject.Destroy(this.gameObject);
+        MenuController.Instance.back();
     }
 
     public void onChangeSelfIntroduction(ChangeSelfIntroductionResponse response)
     {
-        user.SelfIntroduction = response.user.selfIntroduction;
-        refleshWindow();
-        var msg2 = uiText.SelfIntroductionChanged();
-        MessageBox.create().setMessage(msg2).addOkButton(uiText.Ok(), delegate
+        comment.value = gv.Instance.My.Introduction;
+        var msg2 = RebirthUtil.getLocalizedMessage("SelfIntroductionChanged");
+        MessageBox.create("", msg2, delegate
         {
             // The screen closes only after OK is pressed.
             onClick_Back();
-        }).open();
+        });
     }
 
 
     public void onChangeSelfIntroductionFailed(int errorCode)
     {
-        CommonErrorHelper.Receive(errorCode, onChangeSelfIntroductionError);
+        CommonErrorHelper.execute(errorCode, onChangeSelfIntroductionError);
 
     }
 
@@ -89,7 +87,7 @@ public class UI_OthersChangeComment : MenuContents, ChangeSelfIntroductionListen
             // Only IllegalAccess shows a message here.
             case CommonErrorHelper.Type.IllegalAccess:
                 // 不正なパラメータ(exception) or マスターデータエラー
-                MessageBox.create().setMessage(uiText.IllegalAccessError()).open();
+                MessageBox.create(RebirthUtil.getLocalizedMessage("IllegalAccessError"));
                 break;
         }
     }

@@ -15,6 +15,7 @@ namespace Rebirth1.Chase {
         /// Every subclass passes its GameObject straight through to this constructor.
         /// </summary>
         public cChaseEnemy(GameObject obj) {
+            gameObject = obj;
         }
 
         /// <summary>
@@ -208,6 +209,41 @@ namespace Rebirth1.Chase {
         private AudioSource m_WallAttackAS;
         private bool m_ForceEnd;
         private cChaseAttackInfo.eEffectType m_DamageType;
+
+        /// <summary>
+        /// The GameObject handed to the constructor.
+        /// </summary>
+        public GameObject gameObject;
+        /// <summary>
+        /// Counts UpdateEnemy calls; the subclasses step at m_Manager.PauseFrame and reset it.
+        /// </summary>
+        protected int AnimeCount;
+        protected cChaseManager m_Manager;
+        protected mbChaseBossAI BossMgr;
+        public bool m_IsBarrie;
+
+        /// <summary>
+        /// The 2D collision mover whose hit state ResetCollision2D clears.
+        /// </summary>
+        protected cChaseMove2D CollisionImpact {
+            get { return m_Move2D; }
+        }
+
+        public long HPMax {
+            get { return m_MaxHP; }
+        }
+
+        public void BarrierHit() {
+        }
+
+        /// <summary>
+        /// Erases an effect entered through cChaseDamage.entry.
+        /// </summary>
+        public static void selfErase(cChaseDamage obj) {
+            if (obj != null) {
+                Object.Destroy(obj.gameObject);
+            }
+        }
 
         public void AddWallAttackEffect(GameObject objOrg, bool doDamage, bool first) {
         }

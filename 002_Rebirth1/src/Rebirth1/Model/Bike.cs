@@ -68,8 +68,8 @@ namespace Rebirth1.Model
 		/// </summary>
 		public string Id { get { return this._Id; } set { this._Id = value; } }
 		public string BikeId { set { this._BikeId = value; } }
-		public string Name { set { this._Name = value; } }
-		public GameEnum.Rarity Rarity { set { this._Rarity = value; } }
+		public string Name { get { return this._Name; } set { this._Name = value; } }
+		public GameEnum.Rarity Rarity { get { return this._Rarity; } set { this._Rarity = value; } }
 		public long Level { get { return this._Level; } set { this._Level = value; } }
 		public long LimitLevel { set { this._LimitLevel = value; } }
 		public long OverLimitLevel { set { this._OverLimitLevel = value; } }
@@ -88,7 +88,7 @@ namespace Rebirth1.Model
 		public List<CompositionMaterial> StrengthenMaterials { set { this._StrengthenMaterials = value; } }
 		public List<CompositionMaterial> DecompositionMaterials { set { this._DecompositionMaterials = value; } }
 		public bool IsNew { get { return this._IsNew; } set { this._IsNew = value; } }
-		public bool Protected { set { this._Protected = value; } }
+		public bool Protected { get { return this._Protected; } set { this._Protected = value; } }
 		public bool EnableStrengthen { get { return this._EnableStrengthen; } set { this._EnableStrengthen = value; } }
 		/// <summary>
 		/// Asset name required by the IAssetBundleIcon side of this class.

@@ -27,15 +27,15 @@ namespace Rebirth1.Model
 
         public string MissionCategory
         {
-            set { m_missionCategory = value; }
+            get { return m_missionCategory; } set { m_missionCategory = value; }
         }
         public string ChapterId
         {
-            set { m_chapterId = value; }
+            get { return m_chapterId; } set { m_chapterId = value; }
         }
         public string Name
         {
-            set { m_name = value; }
+            get { return m_name; } set { m_name = value; }
         }
         public DateTime LimitTime
         {

@@ -25,7 +25,7 @@ namespace Rebirth1.Model
 
         public string Id
         {
-            set { m_id = value; }
+            get { return m_id; } set { m_id = value; }
 		}
         public string CostumeId
         {

@@ -40,7 +40,7 @@ namespace Rebirth1.Model
 
         public string Id
         {
-            set { m_id = value; }
+            get { return m_id; } set { m_id = value; }
         }
 
         public long Name
@@ -50,17 +50,17 @@ namespace Rebirth1.Model
 
         public long Description
         {
-            set { m_description = value; }
+            get { return m_description; } set { m_description = value; }
         }
 
         public bool IsReward
         {
-            set { m_isReward = value; }
+            get { return m_isReward; } set { m_isReward = value; }
         }
 
         public bool IsRanking
         {
-            set { m_isRanking = value; }
+            get { return m_isRanking; } set { m_isRanking = value; }
         }
 
         public GameEnum.MissionCategory MissionCategory
@@ -70,27 +70,27 @@ namespace Rebirth1.Model
 
         public GameEnum.EventMenuType EventMenuType
         {
-            set { m_eventMenuType = value; }
+            get { return m_eventMenuType; } set { m_eventMenuType = value; }
         }
 
         public string AssetName
         {
-            set { m_assetName = value; }
+            get { return m_assetName; } set { m_assetName = value; }
         }
 
         public DateTime StartDate
         {
-            set { m_startDate = value; }
+            get { return m_startDate; } set { m_startDate = value; }
         }
 
         public DateTime EndDate
         {
-            set { m_endDate = value; }
+            get { return m_endDate; } set { m_endDate = value; }
         }
 
         public string Url
         {
-            set { m_url = value; }
+            get { return m_url; } set { m_url = value; }
         }
         
         public string CampaignAssetName

@@ -35,6 +35,9 @@ namespace Rebirth1.Model
 			}
 
 			public string EventMissionId {
+				get {
+					return this.eventMissionId;
+				}
 				set {
 					this.eventMissionId = value;
 				}

@@ -29,6 +29,9 @@ namespace Rebirth1.Model
 		}
 
 		public string Id {
+			get {
+				return this.id;
+			}
 			set {
 				this.id = value;
 			}
@@ -41,30 +44,45 @@ namespace Rebirth1.Model
 		}
 
 		public string Name {
+			get {
+				return this.name;
+			}
 			set {
 				this.name = value;
 			}
 		}
 
 		public GameEnum.Rarity Rarity {
+			get {
+				return this.rarity;
+			}
 			set {
 				this.rarity = value;
 			}
 		}
 
 		public long Count {
+			get {
+				return this.count;
+			}
 			set {
 				this.count = value;
 			}
 		}
 
 		public GameEnum.Item ItemType {
+			get {
+				return this.itemType;
+			}
 			set {
 				this.itemType = value;
 			}
 		}
 
 		public string Message {
+			get {
+				return this.message;
+			}
 			set {
 				this.message = value;
 			}
@@ -84,6 +102,9 @@ namespace Rebirth1.Model
 		/// Stored the same way under "GetTime".
 		/// </summary>
 		public DateTime GetTime {
+			get {
+				return Convert.ToDateTime(getDate("GetTime"));
+			}
 			set {
 				this.setDate("GetTime", value);
 			}

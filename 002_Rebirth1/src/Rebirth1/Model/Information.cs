@@ -16,18 +16,27 @@ namespace Rebirth1.Model
 			}
 
 			public string Id {
+				get {
+					return this.id;
+				}
 				set {
 					this.id = value;
 				}
 			}
 
 			public string Title {
+				get {
+					return this.title;
+				}
 				set {
 					this.title = value;
 				}
 			}
 
 			public string Description {
+				get {
+					return this.description;
+				}
 				set {
 					this.description = value;
 				}

@@ -38,6 +38,9 @@ namespace Rebirth1.Model
 		}
 
 		public string Name {
+			get {
+				return this.name;
+			}
 			set {
 				this.name = value;
 			}
@@ -60,36 +63,54 @@ namespace Rebirth1.Model
 		/// separate GameEnum.ItemUseType.
 		/// </summary>
 		public GameEnum.MaterialType Type {
+			get {
+				return this.type;
+			}
 			set {
 				this.type = value;
 			}
 		}
 
 		public GameEnum.Rarity Rarity {
+			get {
+				return this.rarity;
+			}
 			set {
 				this.rarity = value;
 			}
 		}
 
 		public long Price {
+			get {
+				return this.price;
+			}
 			set {
 				this.price = value;
 			}
 		}
 
 		public long Count {
+			get {
+				return this.count;
+			}
 			set {
 				this.count = value;
 			}
 		}
 
 		public bool IsNew {
+			get {
+				return this.isNew;
+			}
 			set {
 				this.isNew = value;
 			}
 		}
 
 		public string AssetName {
+			get {
+				return this.assetName;
+			}
 			set {
 				this.assetName = value;
 			}

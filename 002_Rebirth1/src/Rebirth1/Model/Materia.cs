@@ -48,6 +48,9 @@ namespace Rebirth1.Model
 		}
 		
 		public string Id {
+			get {
+				return this.id;
+			}
 			set {
 				this.id = value;
 			}
@@ -66,12 +69,18 @@ namespace Rebirth1.Model
 		}
 
 		public string Name {
+			get {
+				return this.name;
+			}
 			set {
 				this.name = value;
 			}
 		}
 
 		public GameEnum.Element Element {
+			get {
+				return this.element;
+			}
 			set {
 				this.element = value;
 			}
@@ -90,6 +99,9 @@ namespace Rebirth1.Model
 		}
 
 		public long Level {
+			get {
+				return this.level;
+			}
 			set {
 				this.level = value;
 			}
@@ -108,12 +120,18 @@ namespace Rebirth1.Model
 		}
 
 		public GameEnum.Rarity Rarity {
+			get {
+				return this.rarity;
+			}
 			set {
 				this.rarity = value;
 			}
 		}
 
 		public long EffectValue {
+			get {
+				return this.effectValue;
+			}
 			set {
 				this.effectValue = value;
 			}
@@ -132,6 +150,9 @@ namespace Rebirth1.Model
 		}
 
 		public long RecoveryTime {
+			get {
+				return this.recoveryTime;
+			}
 			set {
 				this.recoveryTime = value;
 			}
@@ -147,18 +168,27 @@ namespace Rebirth1.Model
 		/// Named Protected rather than IsProtected, but it backs the isProtected field.
 		/// </summary>
 		public bool Protected {
+			get {
+				return this.isProtected;
+			}
 			set {
 				this.isProtected = value;
 			}
 		}
 
 		public bool IsEquipped {
+			get {
+				return this.isEquipped;
+			}
 			set {
 				this.isEquipped = value;
 			}
 		}
 
 		public bool IsNew {
+			get {
+				return this.isNew;
+			}
 			set {
 				this.isNew = value;
 			}
@@ -171,6 +201,9 @@ namespace Rebirth1.Model
 		}
 
 		public long SellPrice {
+			get {
+				return this.sellPrice;
+			}
 			set {
 				this.sellPrice = value;
 			}
@@ -195,6 +228,9 @@ namespace Rebirth1.Model
 		}
 
 		public bool IsEvolve {
+			get {
+				return this.isEvolve;
+			}
 			set {
 				this.isEvolve = value;
 			}
@@ -223,6 +259,9 @@ namespace Rebirth1.Model
 		}
 
 		public DateTime CreationDate {
+			get {
+				return Convert.ToDateTime(getDate("CreationDate"));
+			}
 			set {
 				this.setDate("CreationDate", value);
 			}

@@ -49,6 +49,9 @@ namespace Rebirth1.Model
 		}
 
 		public GameEnum.Rarity Rarity {
+			get {
+				return this.rarity;
+			}
 			set {
 				this.rarity = value;
 			}

@@ -47,18 +47,18 @@ namespace Rebirth1.Model
         private List<LotteryReward> lotteryRewards;
         private List<string> clearRewards;
         public Mission() {}
-        public string Id { set { id = value; } }
+        public string Id { get { return id; } set { id = value; } }
         public GameEnum.MissionCategory Category { set { category = value; } }
         public string ChapterId { set { chapterId = value; } }
         public GameEnum.MissionTheme Theme { set { theme = value; } }
-        public string Name { set { name = value; } }
-        public string Description { set { description = value; } }
-        public long Gasoline { set { gasoline = value; } }
+        public string Name { get { return name; } set { name = value; } }
+        public string Description { get { return description; } set { description = value; } }
+        public long Gasoline { get { return gasoline; } set { gasoline = value; } }
         public long ClearCount { set { clearCount = value; } }
         public long PlayCount { set { playCount = value; } }
-        public GameEnum.ClearRank ClearRank { set { clearRank = value; } }
-        public long MissionPoint { set { missionPoint = value; } }
-        public long MissionThresholdPoint { set { missionThresholdPoint = value; } }
+        public GameEnum.ClearRank ClearRank { get { return clearRank; } set { clearRank = value; } }
+        public long MissionPoint { get { return missionPoint; } set { missionPoint = value; } }
+        public long MissionThresholdPoint { get { return missionThresholdPoint; } set { missionThresholdPoint = value; } }
         public string AssetName { set { assetName = value; } }
         public long DemoOnStart { set { demoOnStart = value; } }
         public long DemoOnClear { set { demoOnClear = value; } }
@@ -68,10 +68,10 @@ namespace Rebirth1.Model
         /// </summary>
         public List<Course> CourseGroup { set { courseGroup = value; } }
         public string EventMissionId { set { eventMissionId = value; } }
-        public CreatableEquipment CreatableFromFirstReward { set { creatableFromFirstReward = value; } }
+        public CreatableEquipment CreatableFromFirstReward { get { return creatableFromFirstReward; } set { creatableFromFirstReward = value; } }
         public CreatableEquipment CreatableFromClearReward { set { creatableFromClearReward = value; } }
         public CreatableEquipment CreatableFromItemBonus { set { creatableFromItemBonus = value; } }
-        public RecommendItem RecommendFromFirstReward { set { recommendFromFirstReward = value; } }
+        public RecommendItem RecommendFromFirstReward { get { return recommendFromFirstReward; } set { recommendFromFirstReward = value; } }
         public RecommendItem RecommendFromClearReward { set { recommendFromClearReward = value; } }
         public long Gil { set { gil = value; } }
         public long Experience { set { experience = value; } }

@@ -13,10 +13,10 @@ namespace Rebirth1.Model
 		private string introduction;
 		private string creationDateString;
 		protected OtherUser() {}
-		public string UserId { set { userId = value; } }
-		public string Name { set { name = value; } }
-		public long Level { set { level = value; } }
-		public string Introduction { set { introduction = value; } }
+		public string UserId { get { return userId; } set { userId = value; } }
+		public string Name { get { return name; } set { name = value; } }
+		public long Level { get { return level; } set { level = value; } }
+		public string Introduction { get { return introduction; } set { introduction = value; } }
 		/// <summary>
 		/// This and CreationDate write the same field, so the last setter called wins. CreationDate
 		/// formats by current culture.

@@ -18,17 +18,17 @@ namespace Rebirth1.Model
 		public ReceivedGift() {}
 		public string Id { set{ id = value; } }
 		public string ItemId { set{ itemId = value; } }
-		public string Name { set { name = value; } }
-		public GameEnum.Rarity Rarity { set { rarity = value; } }
-		public long Count { set{ count = value; } }
-		public GameEnum.Item ItemType { set{ itemType = value; } }
-		public string Message { set{ message = value; } }
+		public string Name { get { return name; } set { name = value; } }
+		public GameEnum.Rarity Rarity { get { return rarity; } set { rarity = value; } }
+		public long Count { get { return count; } set{ count = value; } }
+		public GameEnum.Item ItemType { get { return itemType; } set{ itemType = value; } }
+		public string Message { get { return message; } set{ message = value; } }
 		/// <summary>
 		/// ToLocalTime treats an Unspecified kind as UTC and leaves Local unchanged. Both gift
 		/// times therefore must arrive as UTC or be marked Local.
 		/// </summary>
-		public DateTime LimitedTime { set{ limitedTime = value.ToLocalTime(); } }
-		public DateTime GetTime { set{ getTime = value.ToLocalTime(); } }
+		public DateTime LimitedTime { get { return limitedTime; } set{ limitedTime = value.ToLocalTime(); } }
+		public DateTime GetTime { get { return getTime; } set{ getTime = value.ToLocalTime(); } }
 		public bool IsReceived { set { isReceived = value; } }
 		public string AssetName { set{ assetName = value; } }
 

@@ -26,9 +26,9 @@ namespace Rebirth1.Model
 		/// </summary>
 		public GameEnum.Item Type { set{ itemType = value; } }
 		public string Name { set{ name = value; } }
-		public long Count { set{ count = value; } }
+		public long Count { get { return count; } set{ count = value; } }
 		public long Rank { set{ rank = value; } }
-		public GameEnum.Rarity Rarity { set{ rarity = value; } }
+		public GameEnum.Rarity Rarity { get { return rarity; } set{ rarity = value; } }
 		public string MissionId { set{ missionId = value; } }
 		public bool IsFirst { set{ isFirst = value; } }
 		public bool IsAchieved { set{ isAchieved = value; } }

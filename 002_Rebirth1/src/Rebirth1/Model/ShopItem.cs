@@ -32,7 +32,7 @@ namespace Rebirth1.Model
 		public long DiscountPrice { set{ discountPrice = value; } }
 		public long Count { set{ count = value; } }
 		public long ExtraCount { set{ extraCount = value; } }
-		public string ProductKey { set{ productKey = value; } }
+		public string ProductKey { get { return productKey; } set{ productKey = value; } }
 		/// <summary>
 		/// Converted to device local time. An Unspecified kind is taken as UTC.
 		/// </summary>

@@ -25,12 +25,12 @@ namespace Rebirth1.Model
 		/// <summary>
 		/// Id and SupporterId are separate fields, each set on its own.
 		/// </summary>
-		public string Id { set { id = value; } }
+		public string Id { get { return id; } set { id = value; } }
 		public string SupporterId { set { supporterId = value; } }
-		public string Name { set { name = value; } }
+		public string Name { get { return name; } set { name = value; } }
 		public string Description { set { description = value; } }
-		public long Level { set { level = value; } }
-		public GameEnum.Rarity Rarity { set { rarity = value; } }
+		public long Level { get { return level; } set { level = value; } }
+		public GameEnum.Rarity Rarity { get { return rarity; } set { rarity = value; } }
 		public long Exp { set { exp = value; } }
 		public long NextExp { set { nextExp = value; } }
 		public string Skill1 { set { skill1 = value; } }

@@ -70,23 +70,23 @@ namespace Rebirth1.Model {
             deserialize(new Hashtable(dic));
         }
 
-        public string Id { set { _id = value; } }
+        public string Id { get { return _id; } set { _id = value; } }
         public string BikeId { set { _bikeId = value; } }
-        public string Name { set { _name = value; } }
-        public GameEnum.Rarity Rarity { set { _rarity = value; } }
+        public string Name { get { return _name; } set { _name = value; } }
+        public GameEnum.Rarity Rarity { get { return _rarity; } set { _rarity = value; } }
         public long Level { set { _level = value; } }
         public long MaxLevel { set { _maxLevel = value; } }
         public long Quality { set { _quality = value; } }
-        public long HitPoint { set { _hitPoint = value; } }
-        public long Handling { set { _handling = value; } }
-        public long Acceleration { set { _acceleration = value; } }
-        public long Defence { set { _defence = value; } }
+        public long HitPoint { get { return _hitPoint; } set { _hitPoint = value; } }
+        public long Handling { get { return _handling; } set { _handling = value; } }
+        public long Acceleration { get { return _acceleration; } set { _acceleration = value; } }
+        public long Defence { get { return _defence; } set { _defence = value; } }
         public bool Equipped { set { _equipped = value; } }
         public string SkillName { set { _skillName = value; } }
         public string SkillDescription { set { _skillDescription = value; } }
         public string SkillType { set { _skillType = value; } }
-        public long CreateCost { set { _createCost = value; } }
-        public bool IsCreate { set { _isCreate = value; } }
+        public long CreateCost { get { return _createCost; } set { _createCost = value; } }
+        public bool IsCreate { get { return _isCreate; } set { _isCreate = value; } }
         public string AssetName { set { _assetName = value; } }
         /// <summary>
         /// Write-only, like the other properties here: values can be assigned but not read back

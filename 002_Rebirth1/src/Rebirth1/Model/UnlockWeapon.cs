@@ -112,18 +112,18 @@ namespace Rebirth1.Model {
             deserialize(new Hashtable(dic));
         }
 
-        public string Id { set { _id = value; } }
+        public string Id { get { return _id; } set { _id = value; } }
         public string WeaponId { set { _weaponId = value; } }
-        public string Name { set { _name = value; } }
-        public long Level { set { _level = value; } }
+        public string Name { get { return _name; } set { _name = value; } }
+        public long Level { get { return _level; } set { _level = value; } }
         public long LimitLevel { set { _limitLevel = value; } }
-        public long AttackPower { set { _attackPower = value; } }
+        public long AttackPower { get { return _attackPower; } set { _attackPower = value; } }
         public long AttackingCount { set { _attackingCount = value; } }
-        public long AttackingSpeed { set { _attackingSpeed = value; } }
-        public GameEnum.Rarity Rarity { set { _rarity = value; } }
+        public long AttackingSpeed { get { return _attackingSpeed; } set { _attackingSpeed = value; } }
+        public GameEnum.Rarity Rarity { get { return _rarity; } set { _rarity = value; } }
         public bool IsJoin1 { set { _isJoin1 = value; } }
         public bool IsJoin2 { set { _isJoin2 = value; } }
-        public long CreateCost { set { _createCost = value; } }
+        public long CreateCost { get { return _createCost; } set { _createCost = value; } }
         public long MateriaStrengthenCorrect1 { set { _materiaStrengtheCorrect1 = value; } }
         public long MateriaStrengthenCorrect2 { set { _materiaStrengtheCorrect2 = value; } }
         public long MateriaStrengthenCorrect3 { set { _materiaStrengtheCorrect3 = value; } }
@@ -145,7 +145,7 @@ namespace Rebirth1.Model {
         public long MateriaReleaseLevel2 { set { _materiaReleaseLevel2 = value; } }
         public long MateriaReleaseLevel3 { set { _materiaReleaseLevel3 = value; } }
         public long MateriaReleaseLevel4 { set { _materiaReleaseLevel4 = value; } }
-        public long UnlockMateriaSlotNum { set { _unlockMateriaSlotNum = value; } }
+        public long UnlockMateriaSlotNum { get { return _unlockMateriaSlotNum; } set { _unlockMateriaSlotNum = value; } }
 
         public CreateMaterial[] Materials { set { _materials = value; } }
         public WeaponSkill[] Skills { set { _skills = value; } }

@@ -17,7 +17,7 @@ namespace Rebirth1.Model {
         public UserIcon() {
         }
 
-        public string Id { set { _id = value; } }
+        public string Id { get { return _id; } set { _id = value; } }
         public string IconId { set { _iconId = value; } }
         public string Name { set { _name = value; } }
         public string AssetName { set { _assetName = value; } }

@@ -591,6 +591,9 @@ namespace Rebirth1.Model
 				/// the value kept.
 				/// </summary>
 				public string AssetName {
+						get {
+								return assetBundleName;
+						}
 						set {
 								assetBundleName = value;
 						}
