@@ -17,6 +17,14 @@ public class Constants
 		public const string UI_GIFT_BOX_COMPLETE_LIST_ITEM_PREFAB	= "UI/Prefab/GiftBoxComplete/UI_GiftBoxItem";
 		public const string UI_INFORMATION_OBJECT_PREFAB			= "UI/Prefab/Information/UI_Information";
 		public const string UI_CREATE_WEAPON_ITEM_PREFAB			= "UI/Prefab/Weapon/UI_CreateWeaponItem";
+		public const string UI_OVER_LIMIT_MATERIAL_ITEM_PREFAB		= "UI/Prefab/Custom/UI_OverLimitMaterialItem";
+		public const string UI_FEVER_GAUGE_PREFAB					= "UI/Prefab/Custom/FeverGauge";
+		public const string UI_BIKE_STRENGTHEN_MATERIAL_ITEM_PREFAB	= "UI/Prefab/Custom/UI_BikeStrengthenMaterialItem";
+		public const string DIRECTION_STRENGTHEN_BIKE				= "UI/Prefab/Direction/DirectionStrengthenBike";
+		public const string UI_OVER_LIMIT_BIKE_MATERIAL_ITEM_PREFAB	= "UI/Prefab/Custom/UI_OverLimitBikeMaterialItem";
+		public const string DIRECTION_EVOLUTION_BIKE				= "UI/Prefab/Direction/DirectionEvolutionBike";
+		public const string UI_DECOMPOSE_RESULT_ITEM_PREFAB			= "UI/Prefab/Custom/UI_Icon";
+		public const string UI_OVER_LIMIT_WEAPON_MATERIAL_ITEM_PREFAB	= "UI/Prefab/Custom/UI_OverLimitWeaponMaterialItem";
 		public const string UI_MISSION_ITEM_PREFAB					= "UI/Prefab/Mission/UI_MissionItem";
 	}
 

@@ -26,13 +26,14 @@ public class DirectionStrengthenBike : MonoBehaviour
     private bool isSetBgTextureSize;
 
 	/// <summary>
-	/// strengthenPattern is 1-based. The success and great-success objects at that index are both
-	/// turned on.
+	/// The pattern is 1 for a success and 2 for a great success. The success and great-success
+	/// objects at that index (0-based) are both turned on.
 	/// </summary>
-	private void setData(StrengthenBikeResponse response)
+	public void setData(StrengthenBikeResponse response)
 	{
-		this.success[response.strengthenPattern - 1].SetActive(true);
-		this.greatSuccess[response.strengthenPattern - 1].SetActive(true);
+		int strengthenPattern = UICommon.PreCompositionResult.IsGrweatSuccessBike ? 2 : 1;
+		this.success[strengthenPattern - 1].SetActive(true);
+		this.greatSuccess[strengthenPattern - 1].SetActive(true);
 	}
 
     /// <summary>

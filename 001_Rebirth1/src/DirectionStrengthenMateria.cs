@@ -30,10 +30,15 @@ public class DirectionStrengthenMateria : MonoBehaviour
         
     private bool isSetBgTextureSize;
 
+    /// <summary>
+    /// The icon background textures, one per rarity.
+    /// </summary>
+    private const string Direction_Icon_Bg_Path = "UI/Texture/DIRECTION_ICON_BG_";
+
     private void setData(Materia baseMateria, List<Materia> addMateriaList, StrengthenMateriaResponse response)
     {
-        // Pattern 1 uses slot 0; any other value, including 0, uses slot 1.
-        if (response.strengthenPattern == 1)
+        // A success uses slot 0; a great success uses slot 1.
+        if (!UICommon.PreCompositionResult.IsGrweatSuccessMateria)
         {
             this.success[0].SetActive(true);
             this.greatSuccess[0].SetActive(true);
@@ -57,7 +62,7 @@ public class DirectionStrengthenMateria : MonoBehaviour
             if(idx < this.addMateriaIcons.Length)
             {
                 this.addMateriaIcons[idx].SetActive(true);
-                this.iconRenderers[idx].material.mainTexture = ResourcesManager.Instance.Load("DIRECTION_ICON_BG_" + data.rare, ResourcesManager.Dir.UI_TEXTURE) as Texture;
+                this.iconRenderers[idx].material.mainTexture = Resources.Load<Texture>(Direction_Icon_Bg_Path + (int)data.Rarity);
             }
             
             idx++;

@@ -62,4 +62,23 @@ public class MenuHelper
 	static public void setCameraEnable (bool enable)
 	{
 	}
+
+	//----------------------------------------------------------------
+	/// <summary>
+	/// Shows or hides the object at path under root; a path that is not there is skipped.
+	/// </summary>
+	static public void SetActiveComponent (GameObject root, string path, bool active)
+	{
+		Transform target = root.transform.Find (path);
+		if (target != null)
+		{
+			target.gameObject.SetActive (active);
+		}
+	}
+
+	//----------------------------------------------------------------
+	static public void SetActiveChild (GameObject root, string path, bool active)
+	{
+		SetActiveComponent (root, path, active);
+	}
 }

@@ -21,4 +21,13 @@ public class RebirthUtil
 	{
 		return StringUtil.getEscapeNText( message );
 	}
+
+	/// <summary>
+	/// Sizes the renderer to the part of the atlas that the sprite covers, so its texture shows at
+	/// the sprite's size.
+	/// </summary>
+	public static void setMaterialSized( Renderer renderer, UISprite sprite, int atlasWidth, int atlasHeight )
+	{
+		renderer.transform.localScale = new Vector3( (float)sprite.width / atlasWidth, (float)sprite.height / atlasHeight, 1f );
+	}
 }

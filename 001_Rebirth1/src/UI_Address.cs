@@ -27,7 +27,7 @@ public class UI_Address : MenuContents, GetSupporterListListener.IEventListener
 	{
 	}
 
-	public virtual void onLeave( CompleteEventHandler handler )
+	public override void onLeave( CompleteEventHandler handler )
 	{
 	}
 

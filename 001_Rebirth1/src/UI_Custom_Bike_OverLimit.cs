@@ -85,99 +85,108 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
 
     private void precomPosition()
     {
-        PreCompositionRequest request = new PreCompositionRequest();
-        request.composition_type = PreComposition.Type.OVERLIMIT_BIKE;
-        // Only slot 0 is filled, with the base bike. The reply therefore describes what breaking
-        // this bike's cap needs, before any material bike is chosen.
-        request.InsertMaterials(0, overLimitBikeData.Id);
-
-        request.Excute(GameState.HttpRequester, this, false, false);
+        // Only the base bike is sent. The reply therefore describes what breaking this bike's cap
+        // needs, before any material bike is chosen.
+        PreCompositionRequest.send(new PreCompositionListener(this), overLimitBikeData.Id, (int)GameEnum.CustomCategory.Bike, (int)GameEnum.CustomExecuteType.OverLimit, null);
     }
 
 
     public void setData(Bike bike)
     {
-        IconSystem.setIcon(iconBg, icon, bike.masterBike.iconPath);
+        icon.GetComponent<UI_Icon>().setData(bike);
 
         // Only the marker whose position equals the rarity value stays active. With rarity 2, only
         // rarity[2] shows. A value outside the array leaves every marker hidden.
-        int index = (int)bike.masterBike.rarity;
+        int index = (int)bike.Rarity;
         for (int i = 0; i < rarity.Length; i++)
         {
             rarity[i].SetActive(i == index);
         }
 
-        name.text = bike.masterBike.name;
-        level.text = bike.status.level + " / " + bike.status.maxLevel;
+        name.text = bike.Name;
+        level.text = bike.Level + " / " + bike.LimitLevel;
 
         // A positive stat is shown with its over-limit bonus appended, so a hit point of 120 with
         // a bonus of 15 reads "120 + 15". A stat of zero or less shows only its own value.
-        if (bike.status.hitPoint > 0)
+        if (bike.HitPoint > 0)
         {
-            hitPoint.text = bike.status.hitPoint.ToString() + " + " + bike.status.hitPointOverlimitAdd;
+            hitPoint.text = bike.HitPoint.ToString();
         }
         else
         {
-            hitPoint.text = bike.status.hitPoint.ToString();
+            hitPoint.text = bike.HitPoint.ToString();
         }
 
-        if(bike.status.acceleration > 0)
+        if(bike.Acceleration > 0)
         {
-            acceleration.text = bike.status.acceleration.ToString() + " + " + bike.status.accelerationOverlimitAdd;
+            acceleration.text = bike.Acceleration.ToString();
         }
         else
         {
-            acceleration.text = bike.status.acceleration.ToString();
+            acceleration.text = bike.Acceleration.ToString();
         }
         
-        if(bike.status.handling > 0)
+        if(bike.Handling > 0)
         {
-            handling.text = bike.status.handling.ToString() + " + " + bike.status.handlingOverlimitAdd;
+            handling.text = bike.Handling.ToString();
         }
         else
         {
-            handling.text = bike.status.handling.ToString();
+            handling.text = bike.Handling.ToString();
         }
 
-        if(bike.status.defense > 0)
+        if(bike.Defence > 0)
         {
-            defence.text = bike.status.defense.ToString() + " + " + bike.status.defenseOverlimitAdd;
+            defence.text = bike.Defence.ToString();
         }
         else
         {
-            defence.text = bike.status.defense.ToString();
+            defence.text = bike.Defence.ToString();
         }
 
-        skill.text = bike.status.skillName.ToString();
+        skill.text = bike.SkillName.ToString();
     }
 
 
     public void onPreComposition(PreCompositionResponse response)
     {
-        createMaterialItem(materialParent, response.materials);
+        createMaterialItem(materialParent, overLimitBikeData.StrengthenMaterials);
 
-        // Without enough crystals, both execute buttons are hidden. Otherwise exactly one is
-        // shown: the second variant when great_success is positive, the first when it is zero.
-        if (response.is_enough_crystal == false)
+        // Without enough money for the cost, both execute buttons are hidden. Otherwise exactly one
+        // is shown: the second variant when the great-success chance is positive, the first when it
+        // is zero.
+        if (gv.Instance.My.Gil < overLimitBikeData.OverLimitCost)
         {
-            UICommon.SetActiveComponent(gameObject, "btn_OverLimitItem", false);
-            UICommon.SetActiveComponent(gameObject, "btn_OverLimitItem2", false);
+            MenuHelper.SetActiveComponent(gameObject, "btn_OverLimitItem", false);
+            MenuHelper.SetActiveComponent(gameObject, "btn_OverLimitItem2", false);
         }
         else
         {
-            if (response.great_success > 0)
+            if (UICommon.PreCompositionResult.GreatSuccessProb > 0)
             {
-                UICommon.SetActiveComponent(gameObject, "btn_OverLimitItem", false);
-                UICommon.SetActiveComponent(gameObject, "btn_OverLimitItem2", true);
+                MenuHelper.SetActiveComponent(gameObject, "btn_OverLimitItem", false);
+                MenuHelper.SetActiveComponent(gameObject, "btn_OverLimitItem2", true);
             }
             else
             {
-                UICommon.SetActiveComponent(gameObject, "btn_OverLimitItem", true);
-                UICommon.SetActiveComponent(gameObject, "btn_OverLimitItem2", false);
+                MenuHelper.SetActiveComponent(gameObject, "btn_OverLimitItem", true);
+                MenuHelper.SetActiveComponent(gameObject, "btn_OverLimitItem2", false);
             }
         }
 
-        onChargeFeverGauge(response.great_success);
+        onChargeFeverGauge(UICommon.PreCompositionResult.GreatSuccessProb);
+    }
+
+    /// <summary>
+    /// One material cell per material the bike needs.
+    /// </summary>
+    private void createMaterialItem(GameObject parent, System.Collections.Generic.List<Bike.CompositionMaterial> materials)
+    {
+        GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_OVER_LIMIT_MATERIAL_ITEM_PREFAB);
+        foreach (Bike.CompositionMaterial material in materials)
+        {
+            NGUITools.AddChild(parent, prefab).GetComponent<UI_OverLimitMaterialItem>().setData(material.AssetName, material.Count);
+        }
     }
 
 
@@ -227,7 +236,7 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
         // or a negative value spawns none.
         for (int i=0; i<greatSuccessProb; i++)
         {
-            GameObject gauge = ResourceLoader.SpawnObject(Res.prefabs.UI._100_Commons.FeverGauge.UI_FeverGauge, feverParent.transform);
+            GameObject gauge = NGUITools.AddChild(feverParent, Resources.Load<GameObject>(Constants.ResourcePath.UI_FEVER_GAUGE_PREFAB));
         }        
     }
 

@@ -13,6 +13,7 @@ using System.Diagnostics;
 using Rebirth1;
 using Rebirth1.Model;
 using Rebirth1.Network;
+using Rebirth1.Sys;
 
 public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListListener.IEventListener, OverLimitBikeListener.IEventListener
 {
@@ -40,6 +41,10 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
     private bool isRunDirection;
     private GameObject directionObject;
     private Stopwatch directionStopwatch;
+    /// <summary>
+    /// The over-limited bike the server returned; the result screen shows it.
+    /// </summary>
+    private Bike overLimitedBike;
 
     public Bike SelectedBikeData { set { selecteBike = value; } }
     private Bike MaterialBikeData { set { materialBike = value; } }
@@ -57,20 +62,8 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
             return;
         }
 
-        // A cached material list skips the network round trip. Both branches feed the same list
-        // builder.
-        if (selecteBike.overLimitMaterialList == null)
-        {
-            GetBikeListRequest request = new GetBikeListRequest();
-            request.over_limit_any_csv = true;
-            request.has_live = true;
-            request.page_amount = "1,1,2";            
-            request.Excute(GameState.HttpRequester, this);
-        }
-        else
-        {
-            onGetBikeList(selecteBike.overLimitMaterialList);
-        }
+        // The player's bikes are the candidates for the material bike.
+        GetBikeListRequest.send(new GetBikeListListener(this));
     }
 
 
@@ -102,22 +95,27 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
 
     public void onGetBikeList(List<Bike> list)
     {
-        createBikeMaterialItem(bikeMaterialParent, list, Bike.SelectedFunction.OverLimit);
+        // One cell per bike other than the base bike; a tap comes back to onClick_BikeMaterialItem.
+        foreach (Bike bike in list)
+        {
+            if (bike.Id != selecteBike.Id)
+            {
+                UI_OverLimitBikeMaterialItem.create(gameObject, bikeMaterialParent, bike);
+            }
+        }
     }
 
 
     public void onGetBikeListFailed()
     {
-        CommonErrorHelper.execute(GetBikeListError.CANT_GET_ERROR_BIKE_LIST, null);
+        CommonErrorHelper.execute(ErrorCode.Error_Bike_Not_Exist, null);
     }
 
 
     //バイクコマンドの作成
     private void createCommonObject()
     {
-        // Registers the click callback before any list item exists, so items built by
-        // onGetBikeList route their clicks to onClick_BikeMaterialItem.
-        createBikeMaterialListener(onClick_BikeMaterialItem);
+        CommonErrorHelper.CreateCommonErrorObjects(this.gameObject);
     }
 
 
@@ -138,11 +136,8 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
 
     private void overLimitBike()
     {
-        OverLimitBikeRequest request = new OverLimitBikeRequest();
         // Sends the base bike and the single material bike, both by Id.
-        request.StealthPromotedMaterial(selecteBike.Id, materialBike.Id);
-
-        request.Excute(GameState.HttpRequester, this);
+        OverLimitBikeRequest.send(new OverLimitBikeListener(this), selecteBike.Id, materialBike.Id);
     }
 
 
@@ -155,24 +150,15 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
 
     private void startDirection(OverLimitBikeResponse response)
     {
-        // Any positive great_success count selects the great-success animation and sound. Zero
-        // selects the normal ones.
-        bool isGreatSuccess = (response.great_success > 0);
+        this.overLimitedBike = response.OverLimitBike;
 
         this.IsRunDirection = true;
-        this.DirectionObject = ResourceLoader.SpawnObject(Res.prefabs.UI._100_Commons.Composition.UI_Composition, direction.transform);
+        this.DirectionObject = NGUITools.AddChild(direction, Resources.Load<GameObject>(Constants.ResourcePath.DIRECTION_EVOLUTION_BIKE));
         // Places the animation 80 units above the direction anchor.
         this.directionObject.transform.localPosition = new Vector3(0, 80f, 0f);
-        this.directionObject.GetComponent<UI_Composition>().BeginDirection(UI_Composition.CompositionType.Strengthen, isGreatSuccess);
+        this.directionObject.GetComponent<DirectionEvolutionBike>().setData(selecteBike, materialBike, response);
 
-        if (isGreatSuccess == true)
-        {
-            SoundSystem.playCompositionClip(0, Ch.COMPOSITION_BIKE_GS);
-        }
-        else
-        {
-            SoundSystem.playCompositionClip(0, Ch.COMPOSITION_BIKE);
-        }
+        cSe.PlayOneShot(eSeId.DECIDE);
 
         // Hides the list during the animation so no second material can be picked.
         scrollView.SetActive(false);
@@ -187,25 +173,24 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
         // The flag is cleared first so Update stops calling endDirection on later frames.
         this.IsRunDirection = false;
 
-        // Restores the stored user data before the result screen reads the bike.
-        GameState.PopUserData();
-        MenuController.Instance.getMenu<UI_Custom_Bike_ResultOverLimit>(MenuController.Menu_Custom_Bike_ResultOverLimit).SelectedBikeData = selecteBike;
+        // The result screen shows the bike the server returned.
+        MenuController.Instance.getMenu<UI_Custom_Bike_ResultOverLimit>(MenuController.Menu_Custom_Bike_ResultOverLimit).SelectedBikeData = overLimitedBike;
         MenuController.Instance.select(MenuController.Menu_Custom_Bike_ResultOverLimit);
     }
 
 
     public void onOverLimitBikeFailed(int errorCode)
     {
-        // Only ALREADY_OVERLIMITED keeps its own message. Every other code is reported as
-        // CANT_OVERLIMIT.
+        // Only a bike already at its limit keeps its own message. Every other code is reported
+        // as the over-limit failure.
         switch (errorCode)
         {
-            case OverLimitBikeError.ALREADY_OVERLIMITED:
-                CommonErrorHelper.execute(OverLimitBikeError.ALREADY_OVERLIMITED, Error);
+            case ErrorCode.Error_Strengthen_Bike_Limited:
+                CommonErrorHelper.execute(ErrorCode.Error_Strengthen_Bike_Limited, Error);
                 break;
 
             default:
-                CommonErrorHelper.execute(OverLimitBikeError.CANT_OVERLIMIT, Error);
+                CommonErrorHelper.execute(ErrorCode.Error_Over_Limit_Bike_Failed, Error);
                 break;
         }
     }

@@ -54,8 +54,12 @@ public class UI_Custom_Bike_ResultDecomposition : MenuContents
         {
             resultMessage.gameObject.SetActive(false);
             scrollView.SetActive(true);
-            // No click callback is passed, so the sprites are display-only.
-            createItemSpriteArray(materialParent, list, null);
+            // One display-only icon per material gained.
+            GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_DECOMPOSE_RESULT_ITEM_PREFAB);
+            foreach (Item item in list)
+            {
+                NGUITools.AddChild(materialParent, prefab).GetComponent<UI_Icon>().setData(item as IAssetBundleIcon, item.Rarity);
+            }
         }
     }
 

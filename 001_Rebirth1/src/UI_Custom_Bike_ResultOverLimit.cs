@@ -56,59 +56,59 @@ public class UI_Custom_Bike_ResultOverLimit : MenuContents
 
     public void setData(Bike bike)
     {
-        IconSystem.setIcon(iconBg, icon, bike.masterBike.iconPath);
+        icon.GetComponent<UI_Icon>().setData(bike);
 
         // Only the marker at the rarity value's position stays active. An out-of-range value hides
         // them all.
-        int index = (int)bike.masterBike.rarity;
+        int index = (int)bike.Rarity;
         for (int i = 0; i < rarity.Length; i++)
         {
             rarity[i].SetActive(i == index);
         }
 
-        name.text = bike.masterBike.name;
+        name.text = bike.Name;
         // After a cap break, the new cap shows here, as in "50 / 60".
-        level.text = bike.status.level + " / " + bike.status.maxLevel;        
+        level.text = bike.Level + " / " + bike.LimitLevel;        
 
         // Positive stats show the over-limit bonus, so 200 with a bonus of 25 reads "200 + 25". A
         // stat of zero or less stays a bare number.
-        if( bike.status.hitPoint > 0)
+        if( bike.HitPoint > 0)
         {
-            hitPoint.text = bike.status.hitPoint.ToString() + " + " + bike.status.hitPointOverlimitAdd;
+            hitPoint.text = bike.HitPoint.ToString();
         }
         else
         {
-            hitPoint.text = bike.status.hitPoint.ToString();
+            hitPoint.text = bike.HitPoint.ToString();
         }
 
-        if(bike.status.acceleration > 0)
+        if(bike.Acceleration > 0)
         {
-            acceleration.text = bike.status.acceleration.ToString() + " + " + bike.status.accelerationOverlimitAdd;
+            acceleration.text = bike.Acceleration.ToString();
         }
         else
         {
-            acceleration.text = bike.status.acceleration.ToString();
+            acceleration.text = bike.Acceleration.ToString();
         }
 
-        if(bike.status.handling > 0)
+        if(bike.Handling > 0)
         {
-            handling.text = bike.status.handling.ToString() + " + " + bike.status.handlingOverlimitAdd;
+            handling.text = bike.Handling.ToString();
         }
         else
         {
-            handling.text = bike.status.handling.ToString();
+            handling.text = bike.Handling.ToString();
         }
 
-        if(bike.status.defense > 0)
+        if(bike.Defence > 0)
         {
-            defence.text = bike.status.defense.ToString() + " + " + bike.status.defenseOverlimitAdd;
+            defence.text = bike.Defence.ToString();
         }
         else
         {
-            defence.text = bike.status.defense.ToString();
+            defence.text = bike.Defence.ToString();
         }
 
-        skill.text = bike.status.skillName.ToString();
+        skill.text = bike.SkillName.ToString();
     }
 
 

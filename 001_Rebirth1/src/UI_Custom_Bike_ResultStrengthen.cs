@@ -59,7 +59,7 @@ public class UI_Custom_Bike_ResultStrengthen : MenuContents
     private Bike resultBikeData;
 
     public Bike SelectBikeData { set { selectBikeData = value; } }
-    private Bike ResultBikeData { set { resultBikeData = value; } }
+    public Bike ResultBikeData { set { resultBikeData = value; } }
 
 
     public override void onEnter(CompleteEventHandler handler)
@@ -70,28 +70,28 @@ public class UI_Custom_Bike_ResultStrengthen : MenuContents
 
     private void setData()
     {
-        IconSystem.setIcon(iconBg, icon, selectBikeData.masterBike.iconPath);
+        icon.GetComponent<UI_Icon>().setData(selectBikeData);
 
-        int index = (int)selectBikeData.masterBike.rarity;
+        int index = (int)selectBikeData.Rarity;
         for (int i = 0; i < rarity.Length; i++)
         {
             rarity[i].SetActive(i == index);
         }
 
-        name.text = selectBikeData.masterBike.name;
-        level.text = selectBikeData.status.level + " / " + selectBikeData.status.maxLevel;
+        name.text = selectBikeData.Name;
+        level.text = selectBikeData.Level + " / " + selectBikeData.LimitLevel;
         // Each Add label prints the result bike's value after a plus sign. A result level of 5
         // reads "+5" beside "20 / 50", and a result hit point of 30 reads "+30".
-        levelAdd.text = "+" + resultBikeData.status.level;
-        hitPoint.text = selectBikeData.status.hitPoint.ToString();
-        hitPointAdd.text = "+" + resultBikeData.status.hitPoint.ToString();
-        acceleration.text = selectBikeData.status.acceleration.ToString();
-        accelerationAdd.text = "+" + resultBikeData.status.acceleration.ToString();
-        handling.text = selectBikeData.status.handling.ToString();
-        handlingAdd.text = "+" + resultBikeData.status.handling.ToString();
-        defence.text = selectBikeData.status.defense.ToString();
-        defenceAdd.text = "+" + resultBikeData.status.defense.ToString();
-        skill.text = selectBikeData.status.skillName.ToString();
+        levelAdd.text = "+" + resultBikeData.Level;
+        hitPoint.text = selectBikeData.HitPoint.ToString();
+        hitPointAdd.text = "+" + resultBikeData.HitPoint.ToString();
+        acceleration.text = selectBikeData.Acceleration.ToString();
+        accelerationAdd.text = "+" + resultBikeData.Acceleration.ToString();
+        handling.text = selectBikeData.Handling.ToString();
+        handlingAdd.text = "+" + resultBikeData.Handling.ToString();
+        defence.text = selectBikeData.Defence.ToString();
+        defenceAdd.text = "+" + resultBikeData.Defence.ToString();
+        skill.text = selectBikeData.SkillName.ToString();
     }
 
 

@@ -3,7 +3,7 @@
  * strengthening or over-limit. On entry, setData fills the labels and also decides bikeState from
  * the level and the over-limit flag. onClick_Strengthen later routes by that state, so the button
  * label and its action come from the same check. Equip and favorite each send a request; replies
- * and errors go through commonErrorHelper with Error, or navigate back to the tab.
+ * and errors go through CommonErrorHelper with Error, or navigate back to the tab.
  */
 using UnityEngine;
 
@@ -74,61 +74,61 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
 
     private void setData(Bike bike)
     {
-        IconSystem.setIcon(iconBg, icon, bike.masterBike.iconPath);
+        icon.GetComponent<UI_Icon>().setData(bike);
 
-        int index = (int)bike.masterBike.rarity;
+        int index = (int)bike.Rarity;
         for (int i = 0; i < rarity.Length; i++)
         {
             rarity[i].SetActive(i == index);
         }
 
-        name.text = bike.masterBike.name;
-        level.text = bike.status.level + " / " + bike.status.maxLevel;
+        name.text = bike.Name;
+        level.text = bike.Level + " / " + bike.LimitLevel;
 
-        if (bike.status.hitPoint > 0)
+        if (bike.HitPoint > 0)
         {
-            hitPoint.text = bike.status.hitPoint.ToString() + " + " + bike.status.hitPointOverlimitAdd;
+            hitPoint.text = bike.HitPoint.ToString();
         }
         else
         {
-            hitPoint.text = bike.status.hitPoint.ToString();
+            hitPoint.text = bike.HitPoint.ToString();
         }
         
-        if(bike.status.acceleration > 0)
+        if(bike.Acceleration > 0)
         {
-            acceleration.text = bike.status.acceleration.ToString() + " + " + bike.status.accelerationOverlimitAdd;
+            acceleration.text = bike.Acceleration.ToString();
         }
         else
         {
-            acceleration.text = bike.status.acceleration.ToString();
+            acceleration.text = bike.Acceleration.ToString();
         }
         
-        if(bike.status.handling > 0)
+        if(bike.Handling > 0)
         {
-            handling.text = bike.status.handling.ToString() + " + " + bike.status.handlingOverlimitAdd;
+            handling.text = bike.Handling.ToString();
         }
         else
         {
-            handling.text = bike.status.handling.ToString();
+            handling.text = bike.Handling.ToString();
         }
         
-        if(bike.status.defense > 0)
+        if(bike.Defence > 0)
         {
-            defence.text = bike.status.defense.ToString() + " + " + bike.status.defenseOverlimitAdd;
+            defence.text = bike.Defence.ToString();
         }
         else
         {
-            defence.text = bike.status.defense.ToString();
+            defence.text = bike.Defence.ToString();
         }
         
-        skill.text = bike.status.skillName.ToString();
+        skill.text = bike.SkillName.ToString();
 
         // A bike at 50 / 50 that is not yet over-limited becomes OverLimit, and its button reads
         // "OVER LIMIT". If already over-limited, it becomes StrengthenLimit. Below the cap it is
         // Strengthen. The label is found through the child named "Label".
-        if (bike.status.level == bike.status.maxLevel)
+        if (bike.Level == bike.LimitLevel)
         {
-            if (bike.isOverlimited == true)
+            if (bike.OverLimitLevel > 0)
             {
                 bikeState = BikeState.StrengthenLimit;
                 this.buttonStrengthen.transform.FindChild("Label").GetComponent<UILabel>().text = "STRENGTH";
@@ -145,9 +145,9 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
             this.buttonStrengthen.transform.FindChild("Label").GetComponent<UILabel>().text = "STRENGTH";
         }
 
-        // The badge sprite index is the evolve step index minus one, so step index 3 selects
+        // The badge sprite index is the over-limit level, so a bike over-limited twice selects
         // "Ic_Badge (2)".
-        spriteFavoliteIcon.spriteName = "Ic_Badge (" + (Favorite_Bike.GetEvolveStepIndex(bike) - 1) + ")";
+        spriteFavoliteIcon.spriteName = "Ic_Badge (" + bike.OverLimitLevel + ")";
     }
     
 
@@ -160,11 +160,8 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
 
     private void changeBike()
     {
-        ChangeEquipBikeRequest request = new ChangeEquipBikeRequest();
-        // Equips by Id. A success reply returns to the bike tab.
-        request.bike_id = selectedBike.Id;
-
-        request.Excute(GameState.HttpRequester, this);
+        // Equips the bike. A success reply returns to the bike tab.
+        ChangeEquipBikeRequest.send(new ChangeEquipBikeListener(this), selectedBike);
     }
     
 
@@ -178,14 +175,14 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
     {
         switch (errorCode)
         {
-            // Only CAN_NOT_USE_OTHER_PARTY_BIKE keeps its own message. Every other code becomes
-            // CAN_NOT_EQUIPMENT.
-            case EquipError.CAN_NOT_USE_OTHER_PARTY_BIKE:
-                CommonErrorHelper.execute(EquipError.CAN_NOT_USE_OTHER_PARTY_BIKE, Error);
+            // Only a bike that does not exist keeps its own message. Every other code becomes
+            // the equip failure.
+            case ErrorCode.Error_Bike_Not_Exist:
+                CommonErrorHelper.execute(ErrorCode.Error_Bike_Not_Exist, Error);
                 break;
 
             default:
-                CommonErrorHelper.execute(EquipError.CAN_NOT_EQUIPMENT, Error);
+                CommonErrorHelper.execute(ErrorCode.Error_Bike_Equip_Failed, Error);
                 break;
         }
     }
@@ -220,9 +217,9 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
 
     public void onClick_Decomposition()
     {
-        // Shows the BIKE_IS_EQUIPPED message for any bike. Its callback, ErrorAndBack, records the
-        // type and returns to the bike tab.
-        CommonErrorHelper.execute(GetDecomposedBikesMaterialError.BIKE_IS_EQUIPPED, ErrorAndBack);
+        // Shows the equipped-bike message for any bike. Its callback, ErrorAndBack, returns to
+        // the bike tab.
+        CommonErrorHelper.execute(ErrorCode.Error_Equiped_Bike_Decompose, ErrorAndBack);
     }
 
 
@@ -235,21 +232,17 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
 
     private void changeFavoriteBike()
     {
-        ChangeFavoriteBikeRequest request = new ChangeFavoriteBikeRequest();
         // Sends only the Id. The reply arrives in onChangeFavoriteBike or
         // onChangeFavoriteBikeFailed.
-        request.bike_id = selectedBike.Id;
-
-        request.Excute(GameState.HttpRequester, this);
+        ChangeFavoriteBikeRequest.send(new ChangeFavoriteBikeListener(this, selectedBike), selectedBike.Id);
     }
 
 
     //お気に入りバイクの変更の予約に通知あり
     public void onChangeFavoriteBike(ChangeFavoriteBikeResponse response)
     {
-        // The helper type is reset to NONE first. The successful change is then reported with the
-        // CAN_NOT_SET_FAVORITE_BIKE message.
-        CommonErrorHelper.execute(ScheduleListError.CAN_NOT_SET_FAVORITE_BIKE, Error);
+        // The successful change is reported with the bike update message.
+        CommonErrorHelper.execute(ErrorCode.Error_Update_Bike_Failed, Error);
     }
 
 
@@ -257,14 +250,13 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
     {
         switch (errorCode)
         {
-            // Failure codes other than CAN_NOT_SET_FAVORITE_BIKE show
-            // CAN_NOT_CHANGE_FAVORITE_BIKE.
-            case ScheduleListError.CAN_NOT_SET_FAVORITE_BIKE:
-                CommonErrorHelper.execute(ScheduleListError.CAN_NOT_SET_FAVORITE_BIKE, Error);
+            // Failure codes other than the bike update failure show the missing-bike message.
+            case ErrorCode.Error_Update_Bike_Failed:
+                CommonErrorHelper.execute(ErrorCode.Error_Update_Bike_Failed, Error);
                 break;
 
             default:
-                CommonErrorHelper.execute(ScheduleListError.CAN_NOT_CHANGE_FAVORITE_BIKE, Error);
+                CommonErrorHelper.execute(ErrorCode.Error_Bike_Not_Exist, Error);
                 break;
         }
     }
@@ -303,7 +295,7 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
 
     private void ErrorAndBack(CommonErrorHelper.Type type)
     {
-        // Records the type on the helper, then returns to the bike tab.
+        // Returns to the bike tab.
         onClick_Back();
     }
 }

@@ -14,6 +14,7 @@ using System.Diagnostics;
 using Rebirth1;
 using Rebirth1.Model;
 using Rebirth1.Network;
+using Rebirth1.Sys;
 
 public class UI_Custom_Bike_Strengthen : MenuContents, 
     StrengthenBikeListener.IEventListener, 
@@ -85,6 +86,17 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
     private bool isRunDirection;
     private GameObject directionObject;
     private Stopwatch directionStopwatch;
+    /// <summary>
+    /// The bike the server returned; the result screen shows it.
+    /// </summary>
+    private Bike strengthenedBike;
+    /// <summary>
+    /// The materials the bike needs and, slot by slot, how many of each the player holds.
+    /// requestedIndex is the slot whose count has been asked for.
+    /// </summary>
+    private List<Bike.CompositionMaterial> needMaterials;
+    private List<long> heldCounts;
+    private int requestedIndex;
 
     public Bike BikeData { set { selectedBike = value; } }
     private List<GameObject> MaterialObjectList { set { materialObjectList = value; } }
@@ -116,12 +128,8 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
 
     private void preCompostion()
     {
-        PreCompositionRequest request = new PreCompositionRequest();
-        request.composition_type = PreComposition.Type.INCREASE_LEVEL_BIKE;
-        // Slot 0 holds the bike itself, so the preview covers only the base bike.
-        request.InsertMaterials(0, selectedBike.Id);
-        
-        request.Excute(GameState.HttpRequester, this, false, false);
+        // Only the bike itself is sent, so the preview covers only the base bike.
+        PreCompositionRequest.send(new PreCompositionListener(this), selectedBike.Id, (int)GameEnum.CustomCategory.Bike, (int)GameEnum.CustomExecuteType.Strengthen, null);
     }
 
 
@@ -148,30 +156,30 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
 
     public void onPreComposition(PreCompositionResponse response)
     {
-        createMaterialItem(materialParent, response.materials);
+        createMaterialItem(materialParent, selectedBike.StrengthenMaterials);
 
-        // Without enough crystals, both execute buttons are hidden. Otherwise the second variant
-        // shows when great_success is positive, and the first when it is zero.
-        if (response.is_enough_crystal == false)
+        // Without enough money for the cost, both execute buttons are hidden. Otherwise the second
+        // variant shows when the great-success chance is positive, and the first when it is zero.
+        if (gv.Instance.My.Gil < selectedBike.StrengthenCost)
         {
-            UICommon.SetActiveComponent(gameObject, "btn_StrengthenItem", false);
-            UICommon.SetActiveComponent(gameObject, "btn_StrengthenItem2", false);
+            MenuHelper.SetActiveComponent(gameObject, "btn_StrengthenItem", false);
+            MenuHelper.SetActiveComponent(gameObject, "btn_StrengthenItem2", false);
         }
         else
         {
-            if (response.great_success > 0)
+            if (UICommon.PreCompositionResult.GreatSuccessProb > 0)
             {
-                UICommon.SetActiveComponent(gameObject, "btn_StrengthenItem", false);
-                UICommon.SetActiveComponent(gameObject, "btn_StrengthenItem2", true);
+                MenuHelper.SetActiveComponent(gameObject, "btn_StrengthenItem", false);
+                MenuHelper.SetActiveComponent(gameObject, "btn_StrengthenItem2", true);
             }
             else
             {
-                UICommon.SetActiveComponent(gameObject, "btn_StrengthenItem", true);
-                UICommon.SetActiveComponent(gameObject, "btn_StrengthenItem2", false);
+                MenuHelper.SetActiveComponent(gameObject, "btn_StrengthenItem", true);
+                MenuHelper.SetActiveComponent(gameObject, "btn_StrengthenItem2", false);
             }
         }
         
-        onChargeFeverGauge(response.great_success);
+        onChargeFeverGauge(UICommon.PreCompositionResult.GreatSuccessProb);
     }
 
 
@@ -214,7 +222,7 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
     {
         // Stops the per-frame refresh before showing the error.
         isMaterialDataGetting = false;
-        CommonErrorHelper.execute(GetItemListError.CANT_GET_ERROR_ITEM_LIST, null);
+        CommonErrorHelper.execute(ErrorCode.Error_Item_Not_Exists, null);
     }
 
 
@@ -258,12 +266,8 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
 
     private void StrengthenBikeRequest()
     {
-        StrengthenBikeRequest request = new StrengthenBikeRequest();
-        request.StealthBike(selectedBike.Id);
-        // Sends every slot of materialObjectList, null slots included, along with the bike Id.
-        request.StealthMaterials(materialObjectList);
-
-        request.Excute(GameState.HttpRequester, this);
+        // The server takes the bike's own materials, so only the bike Id is sent.
+        global::StrengthenBikeRequest.send(new StrengthenBikeListener(this), selectedBike.Id);
     }
 
 
@@ -272,8 +276,8 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
     {
         // Hides the selection buttons and shows check marks on every cloned icon under the parent,
         // then records the choice in the list.
-        UICommon.SetActiveComponent(materialParent, "IconItem(Clone)/Button", false);
-        UICommon.SetActiveComponent(materialParent, "IconItem(Clone)/Icon/CheckMark", true);
+        MenuHelper.SetActiveComponent(materialParent, "IconItem(Clone)/Button", false);
+        MenuHelper.SetActiveComponent(materialParent, "IconItem(Clone)/Icon/CheckMark", true);
 
         ReplaceMaterialItem(materialObjectList, selectedMaterial);
     }
@@ -288,25 +292,18 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
 
     private void startDirection(StrengthenBikeResponse response)
     {
-        // Any positive great_success count selects the great-success animation and sound.
-        bool isGreatSuccess = (response.great_success > 0);
+        // A great success selects the great-success animation.
+        this.strengthenedBike = response.StrengthenedBike;
 
         this.IsRunDirection = true;
-        this.DirectionObject = ResourceLoader.SpawnObject(Res.prefabs.UI._100_Commons.Composition.UI_Composition, direction.transform);
+        this.DirectionObject = NGUITools.AddChild(direction, Resources.Load<GameObject>(Constants.ResourcePath.DIRECTION_STRENGTHEN_BIKE));
         this.directionObject.transform.localPosition = new Vector3(0, 80f, 0f); // 実験的に調整した値
-        this.directionObject.GetComponent<UI_Composition>().BeginDirection(UI_Composition.CompositionType.Strengthen, isGreatSuccess);
+        this.directionObject.GetComponent<DirectionStrengthenBike>().setData(response);
 
-        if (isGreatSuccess == true)
-        {
-            SoundSystem.playCompositionClip(0, Ch.COMPOSITION_BIKE_GS);
-        }
-        else
-        {
-            SoundSystem.playCompositionClip(0, Ch.COMPOSITION_BIKE);
-        }
+        cSe.PlayOneShot(eSeId.DECIDE);
 
         // Hides the scroll panel by name during the animation so the materials can't be changed.
-        UICommon.SetActiveComponent(gameObject, "Scroll_View Panel", false);
+        MenuHelper.SetActiveComponent(gameObject, "Scroll_View Panel", false);
 
         this.DirectionStopwatch = new Stopwatch();
         this.directionStopwatch.Start();
@@ -318,9 +315,9 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
         // Cleared first, so Update calls this only once.
         this.IsRunDirection = false;
 
-        // Restores the stored user data before the result screen reads the bike.
-        GameState.PopUserData();
+        // The result screen gets the bike before and after strengthening.
         MenuController.Instance.getMenu<UI_Custom_Bike_ResultStrengthen>(MenuController.Menu_Custom_Bike_ResultStrengthen).SelectBikeData = selectedBike;
+        MenuController.Instance.getMenu<UI_Custom_Bike_ResultStrengthen>(MenuController.Menu_Custom_Bike_ResultStrengthen).ResultBikeData = strengthenedBike;
         MenuController.Instance.select(MenuController.Menu_Custom_Bike_ResultStrengthen);
     }
 
@@ -328,9 +325,9 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
     public void onStrengthenBikeFailed(int errorCode)
     {
         // Restores the check marks so the selection is visible again. Every failure code is shown
-        // as CANT_ENHANCE.
+        // as the bike update failure.
         ActiveCheckMaterials(true);
-        CommonErrorHelper.execute(EnhanceError.CANT_ENHANCE, Error);
+        CommonErrorHelper.execute(ErrorCode.Error_Update_Bike_Failed, Error);
     }
 
 
@@ -356,14 +353,13 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
 
         // Takes the child at the same position under the material parent, so the list order must
         // match the children's order.
-        MaterialClickEvent Event = materialParent.transform.GetChild(materialIndex).FindChild("Button").GetComponent<MaterialClickEvent>();
-        Event.Clear();
+        GameObject Event = materialParent.transform.GetChild(materialIndex).Find("Button").gameObject;
 
         // Returns the slot to its empty look: icon and check mark off, button and floor on.
-        UICommon.SetActiveChild(Event.gameObject, "Icon", false);
-        UICommon.SetActiveChild(Event.gameObject, "Icon/CheckMark", false);
-        UICommon.SetActiveComponent(Event.gameObject, "Button", true);
-        UICommon.SetActiveComponent(Event.gameObject, "Floor", true);
+        MenuHelper.SetActiveChild(Event, "Icon", false);
+        MenuHelper.SetActiveChild(Event, "Icon/CheckMark", false);
+        MenuHelper.SetActiveComponent(Event, "Button", true);
+        MenuHelper.SetActiveComponent(Event, "Floor", true);
     }
 
 
@@ -378,7 +374,7 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
         // were cleared just above.
         for (int i=0; i<greatSuccessProb; i++)
         {
-            GameObject gauge = ResourceLoader.SpawnObject(Res.prefabs.UI._100_Commons.FeverGauge.UI_FeverGauge, feverParent.transform);
+            GameObject gauge = NGUITools.AddChild(feverParent, Resources.Load<GameObject>(Constants.ResourcePath.UI_FEVER_GAUGE_PREFAB));
         }        
     }
 
@@ -395,6 +391,99 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
             // Opens the truck screen in OpenBike mode with no data.
             MenuController.Instance.select(MenuController.Menu_Custom_TopMaterial);
         }
+    }
+
+
+    /// <summary>
+    /// One material slot per material the bike needs; the held counts are then fetched one by one.
+    /// </summary>
+    private void createMaterialItem(GameObject parent, List<Bike.CompositionMaterial> materials)
+    {
+        needMaterials = materials;
+        heldCounts = new List<long>();
+        requestedIndex = -1;
+
+        GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_BIKE_STRENGTHEN_MATERIAL_ITEM_PREFAB);
+        foreach (Bike.CompositionMaterial material in materials)
+        {
+            GameObject slot = NGUITools.AddChild(parent, prefab);
+            slot.GetComponent<UI_BikeStrengthenMaterialItem>().setData(material.AssetName, material.Count);
+            materialObjectList.Add(slot);
+        }
+        getMaterialIndex = 0;
+        isMaterialDataGetting = materials.Count > 0;
+    }
+
+    /// <summary>
+    /// Asks once for the held count of the material in slot index; past the last slot the
+    /// fetching stops.
+    /// </summary>
+    private void UpdateMaterialItem(int index)
+    {
+        if (index >= needMaterials.Count)
+        {
+            isMaterialDataGetting = false;
+            return;
+        }
+        if (requestedIndex == index)
+        {
+            return;
+        }
+        requestedIndex = index;
+        GetItemRequest.send(new GetItemListener(this), needMaterials[index].ItemId);
+    }
+
+    /// <summary>
+    /// Keeps the held count of the slot being fetched.
+    /// </summary>
+    private void GetItemUpdateArray(List<GameObject> list, Item item)
+    {
+        heldCounts.Add(item.Count);
+    }
+
+    /// <summary>
+    /// Marks the slot of the chosen material as checked.
+    /// </summary>
+    private void ReplaceMaterialItem(List<GameObject> list, Item selectedMaterial)
+    {
+        int index = needMaterials.FindIndex(material => material.ItemId == selectedMaterial.ItemId);
+        if (index >= 0 && list[index] != null)
+        {
+            MenuHelper.SetActiveChild(list[index], "Icon/CheckMark", true);
+        }
+    }
+
+    /// <summary>
+    /// Shows or hides the check marks of every filled slot.
+    /// </summary>
+    private void ActiveCheckMaterials(bool active)
+    {
+        foreach (GameObject slot in materialObjectList)
+        {
+            if (slot != null)
+            {
+                MenuHelper.SetActiveChild(slot, "Icon/CheckMark", active);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Every material is held in the needed count.
+    /// </summary>
+    private bool isEnoughMaterials()
+    {
+        if (needMaterials == null || heldCounts.Count < needMaterials.Count)
+        {
+            return false;
+        }
+        for (int i = 0; i < needMaterials.Count; i++)
+        {
+            if (heldCounts[i] < needMaterials[i].Count)
+            {
+                return false;
+            }
+        }
+        return true;
     }
 
 

@@ -72,16 +72,16 @@ public class UI_Custom_Bike_View : MenuContents
 
         // Speed is degrees per second scaled by frame time, so 30 turns the model once every 12
         // seconds.
-        CommonModel.cobject.transform.eulerAngles += new Vector3(0, Time.deltaTime * Speed, 0);
+        CommonModel.transform.eulerAngles += new Vector3(0, Time.deltaTime * Speed, 0);
     }
 
 
 
     private void setData(Bike bike)
     {
-        IconSystem.setIcon(iconBg, icon, bike.masterBike.iconPath);
+        icon.GetComponent<UI_Icon>().setData(bike);
 
-        int index = (int)bike.masterBike.rarity;
+        int index = (int)bike.Rarity;
         for (int i = 0; i < rarity.Length; i++)
         {
             rarity[i].SetActive(i == index);
@@ -98,18 +98,18 @@ public class UI_Custom_Bike_View : MenuContents
 
     private IEnumerator createModel()
     {
-        name.text = SelectedBikeData.masterBike.name;
+        name.text = SelectedBikeData.Name;
 
         // 一桁の時は「０」にしてる
         // バイスタンプは絶対０じゃないので大丈夫なのです
-        if (SelectedBikeData.version.ToString().Length < 2)
+        if (SelectedBikeData.Quality.ToString().Length < 2)
         {
-            // Version 7 appends " Gen０7", and version 12 appends " Gen12".
-            name.text += " " + "Gen" + "０" + SelectedBikeData.version.ToString();
+            // Quality 7 appends " Gen０7", and quality 12 appends " Gen12".
+            name.text += " " + "Gen" + "０" + SelectedBikeData.Quality.ToString();
         }
         else
         {
-            name.text += " " + "Gen" + SelectedBikeData.version.ToString();
+            name.text += " " + "Gen" + SelectedBikeData.Quality.ToString();
         }
 
         // Removes a model from an earlier run, so only one exists under modelRoot.
@@ -119,19 +119,17 @@ public class UI_Custom_Bike_View : MenuContents
             CommonModel = null;
         }
 
-        // Waits until the model is built. The callback stores it in CommonModel, which starts the
-        // rotation in Update.
-        yield return StartCoroutine(
-            SelectedBikeData.CreateModelObject(
-                modelRoot.transform,
-                mbCommonModel2.ModelType.INGAME,
-                (model) => CommonModel = model));
+        // Builds the model under modelRoot and waits a frame for it. Storing it in CommonModel
+        // starts the rotation in Update.
+        GameObject modelObject = new GameObject("CommonModel");
+        modelObject.transform.parent = modelRoot.transform;
+        mbCommonModel2 model = modelObject.AddComponent<mbCommonModel2>();
+        model.setBike(SelectedBikeData.BikeId);
+        yield return null;
+        CommonModel = model;
 
-        if (CommonModel.modelBaseObject != null)
-        {
-            // Doubles the model's scale on every axis when a base object exists.
-            CommonModel.modelBaseObject.transform.localScale = Vector3.one * 2f;
-        }
+        // Doubles the model's scale on every axis.
+        CommonModel.transform.localScale = Vector3.one * 2f;
     }
 
 

@@ -89,7 +89,7 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
     }
 
 
-    public virtual void onLeave(CompleteEventHandler handler)
+    public override void onLeave(CompleteEventHandler handler)
     {
         destroyAllChilds(materialParent);
         if (feverParent != null)
@@ -182,14 +182,14 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
             // A null icon script is skipped, but it still used up its grid cell.
             if (iconScript != null)
             {
-                UICommon.SetActiveComponent(iconScript.gameObject, "Button", false);
-                UICommon.SetActiveChild(iconScript.gameObject, "IconCheckMark", true);
+                MenuHelper.SetActiveComponent(iconScript.gameObject, "Button", false);
+                MenuHelper.SetActiveChild(iconScript.gameObject, "IconCheckMark", true);
 
                 // Only the first icon shows Button1 in place of Button0.
                 if(i == 0)
                 {
-                    UICommon.SetActiveChild(iconScript.gameObject, "Button0", false);
-                    UICommon.SetActiveChild(iconScript.gameObject, "Button1", true);
+                    MenuHelper.SetActiveChild(iconScript.gameObject, "Button0", false);
+                    MenuHelper.SetActiveChild(iconScript.gameObject, "Button1", true);
                 }
             }
         }
@@ -203,20 +203,20 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
         // whether great_success is positive.
         if (response.is_enough_crystal == false)
         {
-            UICommon.SetActiveComponent(gameObject, "btn_EvolutionItem", false);
-            UICommon.SetActiveComponent(gameObject, "btn_EvolutionItem2", false);
+            MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem", false);
+            MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem2", false);
         }
         else
         {
             if (response.great_success > 0)
             {
-                UICommon.SetActiveComponent(gameObject, "btn_EvolutionItem", false);
-                UICommon.SetActiveComponent(gameObject, "btn_EvolutionItem2", true);
+                MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem", false);
+                MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem2", true);
             }
             else
             {
-                UICommon.SetActiveComponent(gameObject, "btn_EvolutionItem", true);
-                UICommon.SetActiveComponent(gameObject, "btn_EvolutionItem2", false);
+                MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem", true);
+                MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem2", false);
             }
         }
 
@@ -241,7 +241,7 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
     {
         // The panel is shown while the dialog is open and hidden again on any answer other than
         // YES.
-        UICommon.SetActiveChild(gameObject, "Panel", true);
+        MenuHelper.SetActiveChild(gameObject, "Panel", true);
         
         MessageBox.show(
             Message.CUSTOM_MATERIA_EVOLVE_CONFIRM_MESSAGE,
@@ -255,7 +255,7 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
                 }
                 else
                 {
-                    UICommon.SetActiveChild(gameObject, "Panel", false);
+                    MenuHelper.SetActiveChild(gameObject, "Panel", false);
                 }
             });
     }

@@ -69,7 +69,7 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
     }
 
 
-    public virtual void onLeave(CompleteEventHandler handler)
+    public override void onLeave(CompleteEventHandler handler)
     {
         destroyAllChilds(evolveMaterialParent);
         if (feverParent != null)

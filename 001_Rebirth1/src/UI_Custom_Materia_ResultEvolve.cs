@@ -58,9 +58,9 @@ public class UI_Custom_Materia_ResultEvolve : MenuContents
 
     private void setData(Materia materia)
     {
-        IconSystem.setIcon(iconBg, icon, materia.masterMateria.iconPath);
+        icon.GetComponent<UI_Icon>().setData(materia);
 
-        int index = (int)materia.masterMateria.Rarity;
+        int index = (int)materia.Rarity;
         // Only the marker at the rarity value's position stays active. An out-of-range value hides
         // them all.
         for (int i = 0; i < rarity.Length; i++)
@@ -68,24 +68,24 @@ public class UI_Custom_Materia_ResultEvolve : MenuContents
             rarity[i].SetActive(i == index);
         }
 
-        name.text = materia.masterMateria.name;
+        name.text = materia.Name;
         // Shows the level over its maximum, as in "1 / 30".
-        level.text = materia.level + " / " + materia.maxLevel;
-        experience.text = materia.experience.ToString();
-        effectType.text = materia.masterMateria.effectTypeString;
-        effectValue.text = materia.trueEffectValueString;
-        effectDescription.text = materia.masterMateria.description;
+        level.text = materia.Level + " / " + materia.MaxLevel;
+        experience.text = materia.Exp.ToString();
+        effectType.text = RebirthUtil.getLocalizedMessage("MateriaEffectType_" + materia.EffectType);
+        effectValue.text = materia.EffectValue.ToString();
+        effectDescription.text = RebirthUtil.getLocalizedMessage(materia.EffectDescription.ToString());
 
-        // Cool-time effects show discountSecond followed by " / " and COST_DISCOUNT_MAX_SECOND, so
-        // a discount of 20 seconds starts with "20 / ". Other effect types set the text to empty.
-        if (materia.masterMateria.effectType == Materia.EFFECTTYPE.COOL_TIME)
+        // Materia with a recovery time show the effect value followed by " / " and the recovery
+        // time, so a value of 20 starts with "20 / ". Others set the text to empty.
+        if (materia.RecoveryTime > 0)
         {
-            UICommon.SetActiveComponent(coolTime.gameObject, true);
-            coolTime.text = materia.discountSecond + " / " + Materia.COST_DISCOUNT_MAX_SECOND;
+            coolTime.gameObject.SetActive(true);
+            coolTime.text = materia.EffectValue + " / " + materia.RecoveryTime;
         }
         else
         {
-            UICommon.SetActiveComponent(coolTime.gameObject, true);
+            coolTime.gameObject.SetActive(true);
             coolTime.text = "";
         }
     }

@@ -644,8 +644,8 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     #region Button 化
     public void onClick_Back()
 	{
-		// Calls the handler kept in onEnter with null, so onEnter must have run first.
-		this.handler( null );
+		// Calls the handler kept in onEnter, so onEnter must have run first.
+		this.handler();
 	}
 	
 	private static void HandlerCommonErrorGetMateria(CommonErrorHelper.Type type)

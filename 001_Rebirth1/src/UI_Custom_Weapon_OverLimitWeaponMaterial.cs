@@ -5,6 +5,7 @@ using UnityEngine;
 using Rebirth1.Model;
 using Rebirth1.Network;
 using Rebirth1.Network.Response;
+using Rebirth1.Sys;
 
 /// <summary>
 /// Lists candidate weapons to spend on the over-limit and plays the result animation once the
@@ -46,21 +47,20 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
-		NetworkManager.sendRequest(new GetWeaponListBuilder(2), this);
+		GetWeaponListRequest.send(new GetWeaponListListener(this));
         // The gauge is reset right away, without waiting for the list reply.
         feverParent.GetComponentInChildren<FeverGauge>().initializeFevedr();
 	}
 	public override void onLeave(CompleteEventHandler handler)
 	{
-		ShareVariable.mainCameraCanvasWrapper.destroyFilterCondition(gameObject);
-		SoundManager.StopBGM();	// BGMストップ
+		cBgm.Stop();	// BGMストップ
 	}
 
     #region フィーバー演出開始時の処理
     private void Update()
     {
         // Same one-shot delay as the create screen: direction turns on once the watch passes
-        // directionSecond.
+        // directionSecond, and the result screen follows.
         if (isRunDirection)
         {
             directionStopwatch.Stop();
@@ -68,6 +68,7 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
             {
                 direction.SetActive(true);
                 isRunDirection = false;
+                endDirection();
             }
             directionStopwatch.Start();
         }
@@ -76,13 +77,23 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
 
     public void onGetWeaponList(List<Weapon> list)
 	{
-        // The grid starts sorted by level, highest first, and scroll is reset after filling.
-        scrollView.GetComponentInChildren<OverLimitUnlockWeaponGrid>().init(list, gameObject, GridBase.SortType.LevelDesc);
+		// 今回選択された武器に対して限界突破素材に選択された武器で限界突破演出
+		SelectedWeaponData = gv.Instance.CustomSelectedWeapon;
+
+        // One cell per weapon other than the base weapon, highest level first; scroll is reset
+        // after filling.
+        GameObject parent = scrollView.GetComponentInChildren<UIGrid>().gameObject;
+        destroyAllChilds(parent);
+        list.Sort((a, b) => b.Level.CompareTo(a.Level));
+        foreach (Weapon weapon in list)
+        {
+            if (weapon.Id != selectedWeaponData.Id)
+            {
+                UI_OverLimitWeaponMaterialItem.create(gameObject, parent, weapon);
+            }
+        }
 		scrollView.GetComponent<UIScrollView>().ResetPosition();
 		createCommonObject();
-
-		// 今回選択された武器に対して限界突破素材に選択された武器で限界突破演出
-		SelectedWeaponData = UserData.getSelectedOverLimitWeapon();
 	}
     public void onGetWeaponListFailed()
     {
@@ -96,18 +107,16 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
 
     public void onClick_WeaponMaterialItem(Weapon weapon)
     {
-		// The tapped weapon is stored through setSelectedOverLimitWeapon, the same pair
-		// onGetWeaponList reads into selectedWeaponData, before the next scene loads.
+		// The tapped weapon becomes the material, and the limit break is sent at once.
 		WeaponData = weapon;
-		UserData.setSelectedOverLimitWeapon(weaponData);
-		Application.LoadLevel(GameScene.CustomMenu_WeaponOverLimitWeaponMaterial);
+		overLimitWeapon();
     }
     
     private void overLimitWeapon()
     {
         IsRunDirection = false;
-		// Both the base weapon and the spent weapon must be set; their UuIds form the request.
-		NetworkManager.sendRequest(new OverLimitWeaponBuilder(selectedWeaponData.getUuId(),weaponData.getUuId()), this);
+		// Both the base weapon and the spent weapon must be set; their Ids form the request.
+		OverLimitWeaponRequest.send(new OverLimitWeaponListener(this), selectedWeaponData.Id, weaponData.Id);
 
         feverParent.GetComponentInChildren<FeverGauge>().onDisableImage();
     }//サーバーに送って、武器の限界突破状態を更新したのち演出
@@ -140,23 +149,19 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
 
     private void startDirection(OverLimitWeaponResponse response)
     {
-        // The fever grade is read at this moment and passed to the animation with the new rarity,
-        // level and limit-over count from the response.
-        DirectionObject = WeaponExpansionAnimation_Result.createObject(response.getWeapon(),
-                                                                        response.getWeapon().getRarity(),
-                                                                        feverParent.GetComponentInChildren<FeverGauge>().grade,
-                                                                        response.getWeapon().getLevel(),
-                                                                        response.getWeaponLimitOverCount(),
-                                                                        endDirection);
+        // The over-limited weapon is kept for the result screen; the animation is the direction
+        // object.
+        gv.Instance.CustomSelectedWeapon = response.OverLimitWeapon;
+        DirectionObject = direction;
         IsRunDirection = true;
         DirectionStopwatch = Stopwatch.StartNew();//経過時間を測定スタートさせる。
     }//演出開始
     
     private void endDirection()
     {
-        // The success sound starts before the result scene loads.
-        SoundManager.playWeaponLimitSuccess();
-        Application.LoadLevel(GameScene.ResultMenu_WeaponOverLimitWeapon);
+        // The success sound starts before the result screen opens.
+        cSe.PlayOneShot(eSeId.DECIDE);
+        MenuController.Instance.select(MenuController.Menu_Custom_Weapon_ResultOverLimit);
     }//演出終了時
 
     public void onOverLimitWeaponFailed(int errorCode){}
@@ -164,17 +169,16 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
     #region Button 化
     public void onClick_Back()
 	{
-		Application.LoadLevel(GameScene.CustomMenu_WeaponOverLimit);
+		MenuController.Instance.back();
 	}
 
 	private static void HandlerCommonErrorGetWeaponList(CommonErrorHelper.Type type)
 	{
-        // Pops the trace stack first; every error type goes to the top menu.
-        BackMenuStackManager.popTraceStack();
+        // Every error type goes back to the top menu.
 		switch(type)
 		{
 		default:
-			Application.LoadLevel(GameScene.TopMenu);
+			MenuController.Instance.popMenuStack(MenuController.Menu_Home);
 			break;
 		}
 	}

@@ -292,10 +292,7 @@ public class UI_GiftBox : MenuContents,
 				ReceiveResultUtil.show();
 
 				//次の画面で再生開始 
-				if(cBgm.volume > 0)
-				{
-					cBgm.Play(eBgmId.LRFF13_FANFARE);
-				}
+				cBgm.Play(eBgmId.LRFF13_FANFARE);
 			}
 		}
 		else
@@ -303,10 +300,7 @@ public class UI_GiftBox : MenuContents,
 			ReceiveResultUtil.show();
 			
 			//次の画面で再生開始 
-			if(cBgm.volume > 0)
-			{
-				cBgm.Play(eBgmId.LRFF13_FANFARE);
-			}
+			cBgm.Play(eBgmId.LRFF13_FANFARE);
 		}
 		
 		// The unreceived list is refetched after every response, so the grid and badge drop

@@ -55,7 +55,7 @@ public class UI_Others_Help : MenuContents
 	public override void onEnter (CompleteEventHandler handler)
 	{
 	}
-	public virtual void onLeave (CompleteEventHandler handler)
+	public override void onLeave (CompleteEventHandler handler)
 	{
 	}
 

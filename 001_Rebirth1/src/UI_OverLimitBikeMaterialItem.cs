@@ -36,6 +36,18 @@ public class UI_OverLimitBikeMaterialItem : MyMonoBehaviour, BikeGrid.IBike
 
 	#region public method
     /// <summary>
+    /// One cell under parent; a tap goes to target's onClick_BikeMaterialItem.
+    /// </summary>
+    public static void create(GameObject target, GameObject parent, Bike bike)
+    {
+        GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_OVER_LIMIT_BIKE_MATERIAL_ITEM_PREFAB);
+        UI_OverLimitBikeMaterialItem node = NGUITools.AddChild(parent, prefab).GetComponent<UI_OverLimitBikeMaterialItem>();
+        node.Target = target;
+        node.BikeData = bike;
+        node.setData(bike);
+    }
+
+    /// <summary>
     /// pro.他のデータをしっている作成者から与えられるデータ
     /// </summary>
 

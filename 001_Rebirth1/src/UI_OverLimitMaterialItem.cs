@@ -10,4 +10,10 @@ public class UI_OverLimitMaterialItem : MyMonoBehaviour
 	[SerializeField] private UISprite icon;
 	[SerializeField] private UILabel count;
 	#endregion
+
+	public void setData(string assetName, long count)
+	{
+		this.icon.spriteName = assetName;
+		this.count.text = "x" + count;
+	}
 }

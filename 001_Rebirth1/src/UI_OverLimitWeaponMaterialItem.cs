@@ -29,6 +29,16 @@ public class UI_OverLimitWeaponMaterialItem : MyMonoBehaviour
 	private GameObject Target;
     #endregion
 
+    /// <summary>
+    /// One cell under parent; a tap goes to target's onClick_WeaponMaterialItem.
+    /// </summary>
+    public static void create(GameObject target, GameObject parent, Weapon weapon)
+    {
+        GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_OVER_LIMIT_WEAPON_MATERIAL_ITEM_PREFAB);
+        UI_OverLimitWeaponMaterialItem node = NGUITools.AddChild(parent, prefab).GetComponent<UI_OverLimitWeaponMaterialItem>();
+        node.Target = target;
+        node.setWeaponData(weapon);
+    }
 	//このitemが持っているWeaponを渡すメソッド。GridItemを生成してstartメソッドを走らせている
 	public void setWeaponData(Weapon weapon)
     {

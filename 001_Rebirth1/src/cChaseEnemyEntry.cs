@@ -10,6 +10,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using Rebirth1.Chase;
+using Rebirth1.Duel;
 using Rebirth1.GM;
 
 /// <summary>

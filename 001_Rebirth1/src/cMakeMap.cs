@@ -342,7 +342,7 @@ public class cMakeMap : MonoBehaviour {
 	/// every user of the type and starts out null.
 	/// </summary>
 	public class cDuelBoss2ChaseItemKind {
-		public Rebirth1.GM.eDuelBoss duelboss;
+		public Rebirth1.Duel.eDuelBoss duelboss;
 		public Rebirth1.Chase.cChaseItem.eItemKind itemkind;
 
 		public static cDuelBoss2ChaseItemKind[] convertTable;

@@ -149,6 +149,12 @@ public class mbBossGaugePanel : MonoBehaviour
 	{
 	}
 
+	// 出現演出中 (まだ表示していない)
+	public bool IsInitializeProgress()
+	{
+		return !m_show;
+	}
+
 	public void SetEscort( bool f )
 	{
 		// Repeating the current state returns early, so part visibility is toggled only on a

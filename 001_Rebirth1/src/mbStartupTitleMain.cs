@@ -12,12 +12,21 @@ public class mbStartupTitleMain : MonoBehaviour
 
 	// Use this for initialization
 	void Start()
-    {}
+    {
+		setup();
+	}
 
 	// Update is called once per frame
 	void Update()
-	{}
+	{
+		// 画面をタッチしたらスタートアップ (ログイン) へ
+		if (Input.GetMouseButtonDown(0)) {
+			FileManager.Instance.ChangeScene("Startup");
+		}
+	}
 
 	void setup()
-	{}
+	{
+		m_title.SetActive(true);
+	}
 }

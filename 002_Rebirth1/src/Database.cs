@@ -150,7 +150,7 @@ public class Database
 				continue;
 			}
 			List<Schema.Attribute> attributes = new List<Schema.Attribute>(schema.Attributes);
-			columns.Add(schema.Name + " " + schema.Type
+			columns.Add("\"" + schema.Name + "\" " + schema.Type
 				+ (attributes.Contains(Schema.Attribute.Primary_Key) ? " PRIMARY KEY" : "")
 				+ (attributes.Contains(Schema.Attribute.Auto_Increment) ? " AUTOINCREMENT" : "")
 				+ (attributes.Contains(Schema.Attribute.Not_Null) ? " NOT NULL" : ""));
@@ -180,7 +180,7 @@ public class Database
 		List<string> names = new List<string>();
 		List<string> parameters = new List<string>();
 		foreach (Column column in data) {
-			names.Add(column.Name);
+			names.Add("\"" + column.Name + "\"");
 			parameters.Add(this.parameter(column.Data, values));
 		}
 		this.execute("INSERT INTO " + tableName + " (" + string.Join(", ", names) + ") VALUES (" + string.Join(", ", parameters) + ")", values);
@@ -190,7 +190,7 @@ public class Database
 		Dictionary<string, object> values = new Dictionary<string, object>();
 		List<string> sets = new List<string>();
 		foreach (Column column in data) {
-			sets.Add(column.Name + " = " + this.parameter(column.Data, values));
+			sets.Add("\"" + column.Name + "\" = " + this.parameter(column.Data, values));
 		}
 		this.execute("UPDATE " + tableName + " SET " + string.Join(", ", sets) + this.whereSql(where, values), values);
 	}
@@ -247,7 +247,7 @@ public class Database
 		if (where != null) {
 			foreach (Column column in where) {
 				sql += (sql.Length == 0 ? " WHERE " : (column.Conjuction == Column.ConjuctionType.Or ? " OR " : " AND "))
-					+ column.Name + Operators[(int)column.Condition] + this.parameter(column.Data, values);
+					+ "\"" + column.Name + "\"" + Operators[(int)column.Condition] + this.parameter(column.Data, values);
 			}
 		}
 		return sql;

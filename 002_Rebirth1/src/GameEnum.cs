@@ -110,6 +110,8 @@ namespace GameEnum
 	public enum CustomCategory
 	{
 		None = 0,
+		Weapon,
+		Bike,
 	}
 
 	/// <summary>
@@ -118,6 +120,9 @@ namespace GameEnum
 	public enum CustomExecuteType
 	{
 		None = 0,
+		Create,
+		Strengthen,
+		OverLimit,
 	}
 
 	public enum TutorialForceProgress

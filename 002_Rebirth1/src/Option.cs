@@ -30,12 +30,18 @@ public class Option
 		}
 
 		public Option.Type OptionType {
+				get {
+						return optionType;
+				}
 				set {
 						optionType = value;
 				}
 		}
 
 		public object Data {
+				get {
+						return data;
+				}
 				set {
 						data = value;
 				}

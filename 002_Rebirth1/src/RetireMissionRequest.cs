@@ -9,9 +9,9 @@ public class RetireMissionRequest : ContainerHttpRequest
     {
 
         var request = new RetireMissionRequest();
-        // mission and mission.MissionData must be non-null. The restart count is sent along with
+        // mission must be non-null. The restart count is sent along with
         // the id.
-        request.addPostData("missionId", mission.MissionData.Id);
+        request.addPostData("missionId", mission.Id);
         request.addPostData("restartCount", mission.RestartCount);
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);

@@ -10,7 +10,7 @@ public class StartMissionRequest : ContainerHttpRequest
         var request = new StartMissionRequest();
 
         // ポストデータ
-        request.addPostData("missionId", mission.MissionData.Id);
+        request.addPostData("missionId", mission.Id);
 
         // 選択済みのサポーター
         if (null != selectSupporter)

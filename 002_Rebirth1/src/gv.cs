@@ -126,12 +126,18 @@ public partial class gv : UniqueComponent<gv> {
 	}
 	
 	public User My {
+		get {
+			return user;
+		}
 		set {
 			user=value;
 		}
 	}
 	
 	public List<List<LoginBonusData>> LoginBonus {
+		get {
+			return loginBonus;
+		}
 		set {
 			loginBonus=value;
 		}
@@ -164,6 +170,9 @@ public partial class gv : UniqueComponent<gv> {
 	}
 	
 	public int LoginBonusDayCount {
+		get {
+			return loginBonusDayCount;
+		}
 		set {
 			loginBonusDayCount=value;
 		}
@@ -194,6 +203,9 @@ public partial class gv : UniqueComponent<gv> {
 	}
 	
 	public string SupportUrl {
+		get {
+			return supportUrl;
+		}
 		set {
 			supportUrl=value;
 		}
@@ -248,6 +260,9 @@ public partial class gv : UniqueComponent<gv> {
 	}
 
 	public Weapon CustomSelectedWeapon {
+		get {
+			return customSelectedWeapon;
+		}
 		set {
 			customSelectedWeapon=value;
 		}
@@ -260,6 +275,9 @@ public partial class gv : UniqueComponent<gv> {
 	}
 	
 	public Weapon CreateWeaponResult {
+		get {
+			return createWeaponResult;
+		}
 		set {
 			createWeaponResult=value;
 		}
@@ -302,12 +320,18 @@ public partial class gv : UniqueComponent<gv> {
 	}
 	
 	public Item CustomSelectedMaterial {
+		get {
+			return customSelectedMaterial;
+		}
 		set {
 			customSelectedMaterial=value;
 		}
 	}
 	
 	public UnlockWeapon UnlockSelectWeapon {
+		get {
+			return unlockSelectWeapon;
+		}
 		set {
 			unlockSelectWeapon=value;
 		}
@@ -489,6 +513,9 @@ public partial class gv : UniqueComponent<gv> {
 	}
 	
 	public int FeverTimeSpan {
+		get {
+			return feverTimeSpan;
+		}
 		set {
 			feverTimeSpan=value;
 		}
@@ -612,6 +639,9 @@ public partial class gv : UniqueComponent<gv> {
 		}
 
 		public string UserId {
+			get {
+				return userId;
+			}
 			set {
 				userId=value;
 			}
@@ -654,12 +684,18 @@ public partial class gv : UniqueComponent<gv> {
 		}
 
 		public long FriendCount {
+			get {
+				return friendCount;
+			}
 			set {
 				friendCount=value;	
 			}
 		}
 		
 		public long LimitedFriendCount {
+			get {
+				return limitedFriendCount;
+			}
 			set {
 				limitedFriendCount=value;	
 			}
@@ -714,12 +750,18 @@ public partial class gv : UniqueComponent<gv> {
 		}
 
 		public long Crystal {
+			get {
+				return crystal;
+			}
 			set {
 				crystal=value;	
 			}
 		}
 
 		public long Gil {
+			get {
+				return gil;
+			}
 			set {
 				gil=value;
 			}
@@ -738,6 +780,9 @@ public partial class gv : UniqueComponent<gv> {
 		}
 		
 		public string Nationality {
+			get {
+				return nationality;
+			}
 			set {
 				nationality=value;	
 			}
@@ -752,6 +797,9 @@ public partial class gv : UniqueComponent<gv> {
 		}
 		
 		public string Introduction {
+			get {
+				return introduction;
+			}
 			set {
 				introduction=value;	
 			}
@@ -764,6 +812,9 @@ public partial class gv : UniqueComponent<gv> {
 		}
 
 		public string EquipWeaponId {
+			get {
+				return equipWeaponId;
+			}
 			set {
 				equipWeaponId=value;	
 			}
@@ -776,6 +827,9 @@ public partial class gv : UniqueComponent<gv> {
 		}
 		
 		public string EquipCostumeId {
+			get {
+				return equipCostumeId;
+			}
 			set {
 				equipCostumeId=value;	
 			}
@@ -1054,6 +1108,9 @@ public partial class gv : UniqueComponent<gv> {
 		}
 		
 		public GameEnum.Rarity Rarity {
+			get {
+				return rarity;
+			}
 			set {
 				rarity=value;	
 			}
@@ -1068,6 +1125,9 @@ public partial class gv : UniqueComponent<gv> {
 
 		#region IAssetBundleIcon
 		public string AssetName {
+			get {
+				return assetName;
+			}
 			set {
 				assetName=value;
 			}
@@ -1106,12 +1166,18 @@ public partial class gv : UniqueComponent<gv> {
 
 		#region Get Set
 		public string UserId {
+			get {
+				return userId;
+			}
 			set {
 				userId=value;
 			}
 		}
 		
 		public string Name {
+			get {
+				return name;
+			}
 			set {
 				name=value;	
 			}
@@ -1124,6 +1190,9 @@ public partial class gv : UniqueComponent<gv> {
 		}
 		
 		public string Description {
+			get {
+				return description;
+			}
 			set {
 				description=value;	
 			}
@@ -1241,6 +1310,7 @@ public partial class gv : UniqueComponent<gv> {
 		#region Member variable
 		private int friendCount;
 		private int point;
+		private DateTime startDate;
 		#endregion
 		
 		#region constructor
@@ -1270,19 +1340,29 @@ public partial class gv : UniqueComponent<gv> {
 		
 		#region Get Set
 		public int FriendCount {
+			get {
+				return friendCount;
+			}
 			set {
 				friendCount=value;	
 			}
 		}
 		
 		public int Point {
+			get {
+				return point;
+			}
 			set {
 				point=value;	
 			}
 		}
 		
 		public DateTime StartDate {
+			get {
+				return startDate;
+			}
 			set {
+				startDate=value;
 				setFeverSpan();
 			}
 		}

@@ -68,6 +68,15 @@ namespace UnityEngine
 			return Field(text);
 		}
 
+		// No pixels: the screen shows the texture's name as "(name)".
+		public static void DrawTexture(Rect position, Texture image)
+		{
+			if (image != null)
+			{
+				Draw("(" + image.name + ")");
+			}
+		}
+
 		// Nobody drags it: the value stays.
 		public static float VerticalScrollbar(Rect position, float value, float size, float topValue, float bottomValue)
 		{

@@ -185,7 +185,7 @@ namespace UnityEngine
 		// The active objects' texts in hierarchy order (UILabel texts; UIInput values as
 		// "<name: value>"), then what the last OnGUI drew (labels, boxes and window titles as they
 		// are, "[caption]" for a button, "[x] caption" or "[ ] caption" for a toggle, "<text>" for a
-		// text field).
+		// text field, "(name)" for a texture).
 		private static string ScreenText()
 		{
 			StringBuilder text = new StringBuilder();

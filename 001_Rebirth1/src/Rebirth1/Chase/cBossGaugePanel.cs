@@ -8,6 +8,7 @@
  */
 using System;
 using UnityEngine;
+using UnityObject = UnityEngine.Object;
 using Rebirth1.Sys;
 using Rebirth1.GM;
 using Rebirth1.Common;
@@ -96,7 +97,7 @@ namespace Rebirth1.Chase
 			if( m_atkGaugeParts!=null ) m_atkGaugeParts.setGauge(rate);
 		}
 
-		public void SetDamage(int damage, Vector3 pos, bool isFullPow, cChaseAttackInfo.eEffectType damageType = cChaseAttackInfo.eEffectType.NONE)
+		public void SetDamage(int damage, Vector3 pos, bool isFullPow, cChaseAttackInfo.eEffectType damageType = cChaseAttackInfo.eEffectType.NORMAL)
 		{
 			// SendMessage finds mbBossGaugePanel's private SetDamage(int) by name, so renaming
 			// that method breaks this without a compile error; pos, isFullPow and damageType only
@@ -123,6 +124,12 @@ namespace Rebirth1.Chase
 		public bool isTap { set { m_isTap = value; } }
 
 		public bool isTouch { set { m_isTouch = value; } }
+
+		// ゲージの出現演出中か
+		public bool IsInitializeProgress()
+		{
+			return m_script!=null && m_script.IsInitializeProgress();
+		}
 
 		/// <summary>
 		/// Pushes the stored level without updating m_breakLevPrev, so a later updateBreak can

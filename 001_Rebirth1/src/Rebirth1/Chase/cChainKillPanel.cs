@@ -3,6 +3,7 @@
  * Destroy releases the GameObject and the script reference together.
  */
 using UnityEngine;
+using UnityObject = UnityEngine.Object;
 using Rebirth1.GM;
 
 

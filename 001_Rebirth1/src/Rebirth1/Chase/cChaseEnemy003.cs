@@ -1,6 +1,5 @@
 using Rebirth1.Common.Base;
 using Rebirth1.Common.Gadgets;
-using Rebirth1.Common.Resources;
 using UnityEngine;
 
 namespace Rebirth1.Chase

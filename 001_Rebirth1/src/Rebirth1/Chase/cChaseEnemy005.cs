@@ -1,5 +1,4 @@
 using Rebirth1.Common.Gadgets;
-using Rebirth1.Common.Resources;
 using UnityEngine;
 
 namespace Rebirth1.Chase

@@ -1,4 +1,3 @@
-using Rebirth1.Common.Resources;
 using UnityEngine;
 
 namespace Rebirth1.Chase

@@ -1,4 +1,6 @@
 using UnityEngine;
+using Rebirth1.GM;
+using Rebirth1.Duel;
 
 namespace Rebirth1.Chase
 {

@@ -108,11 +108,11 @@ namespace Rebirth1.Chase
 			}
 			if( m_targetMark != null )
 			{
-				m_targetMark.Destroy();
+				m_targetMark.isDestroy = true;
 			}
 			if( m_goalMark != null )
 			{
-				m_goalMark.Destroy();
+				m_goalMark.isDestroy = true;
 			}
 			if( m_message != null )
 			{
@@ -258,13 +258,13 @@ namespace Rebirth1.Chase
 		//（未使用）プレイヤーダメージ時 エフェクト
 		public void AnimPlayerDamage()
 		{
-			m_player.PlayAttackOnBossAnimation();
+			m_player.AnimDamage();
 		}
 
 		//（未使用）エネミーダメージ時 エフェクト
 		public void AnimEnemyDamage()
 		{
-			m_enemy.PlayAttackOnBossAnimation();
+			m_enemy.AnimDamage();
 		}
 
 		// 速度メーターを操作する
@@ -272,55 +272,56 @@ namespace Rebirth1.Chase
 		{
 			// The speed, progress, distance and time calls all forward unchanged to
 			// m_speedProgress, and they throw if that panel was never created.
-			m_speedProgress.SetSpeed( speed, max );
+			m_speedProgress.setSpeed( speed, max );
 		}
 
 		// プレイヤーのボスとの距離・駒の位置（割合）
 		public void SetPlayerLocation( float remainDistance, float allDistance )
 		{
-			m_speedProgress.SetPlayerLocation( remainDistance, allDistance );
+			m_speedProgress.setPlayerLocation( remainDistance, allDistance );
 		}
 		// プレイヤーのボスとの距離の駒の位置（割合）
 		// (2014/08/02 グラフィックデザイン変更)
 		public void SetPlayerLocation( float rate )
 		{
-			m_speedProgress.SetPlayerLocation( rate );
+			m_speedProgress.setPlayerLocation( rate );
 		}
 
 		// プレイヤーとボスとの距離を示すパネルの表示切り替え
 		public void SetDistanceNumberActive( bool flag )
 		{
-			m_speedProgress.SetDistanceNumberActive( flag );
+			m_speedProgress.setDistanceNumberActive( flag );
 		}
 
 		// ボスの駒の表示切り替え
 		public void SetBossLocation( float rate, bool isBattle )
 		{
-			m_speedProgress.SetBossLocation( rate, isBattle );
+			m_speedProgress.setBossLocation( rate );
+			m_speedProgress.setBossVisible( isBattle );
 		}
 
 		// ボスの駒をタイム制限(TimeAttack)と共有
 		public void ChangeProgressIconBoss2Guest()
 		{
-			m_speedProgress.ChangeProgressIconBoss2Guest();
+			m_speedProgress.changeBoss2Guest();
 		}
 
 		// タイムを操作する
 		public void SetTime( float second )
 		{
-			m_speedProgress.SetTime( second );
+			m_speedProgress.setTime( second );
 		}
 
 		// タイムを操作する
 		public void SetTime( float current, float limit )
 		{
-			m_speedProgress.SetTime( current, limit );
+			m_speedProgress.setTime( current, limit );
 		}
 
 		// タイム画像を表示 ( SetTime使用前にフラグをたてる )
 		public void SetTimeActive( bool flag )
 		{
-			m_speedProgress.SetTimeActive( flag );
+			m_speedProgress.setTimeActive( flag );
 		}
 
 		// 宝箱の集計表示操作
@@ -336,14 +337,16 @@ namespace Rebirth1.Chase
 		// ボスゲージをターゲットにセット
 		public void SetBossGauge( Transform target, Vector3 offset )
 		{
-			m_bossGauge.SetTarget( target, offset );
+			m_bossGauge.target = target;
+			m_bossGauge.offset = offset;
 		}
 
 		// 護衛用ゲージをターゲットにセット
 		public void SetEscortGauge( Transform target, Vector3 offset )
 		{
-			m_bossGauge.SetTarget( target, offset );
-			m_bossGauge.SetEscort(); // これで護衛ゲージにセットしてる
+			m_bossGauge.target = target;
+			m_bossGauge.offset = offset;
+			m_bossGauge.SetEscort( true ); // これで護衛ゲージにセットしてる
 		}
 
 		// 護衛対象を小さくしませんメッセージ
@@ -360,31 +363,31 @@ namespace Rebirth1.Chase
 		// チェインキルを設定
 		public void launchChainKill( eChainKill level, GameObject player )
 		{
-			m_chainKill.launchLevel( level, player );
+			m_chainKill.launchObj( level, player );
 		}
 
 		// チェインキルのチェイン数を設定（見た目上の遅れを考慮）
 		public void setChainNum( int num )
 		{
-			m_chainKill.setChainNum( num );
+			m_chainKill.setNum( num );
 		}
 
 		// クールアクション
 		public void launchCoolAction( bool isCool, GameObject player )
 		{
-			m_coolAction.launchLevel( isCool, player );
+			m_coolAction.launchObj( isCool, player );
 		}
 
 		// 攻撃力Up
 		public void launchAttackUp( GameObject player )
 		{
-			m_attackUp.Launch( player );
+			m_attackUp.launchObj();
 		}
 
 		// チャージ量（スピードLv）アップデート
 		public void updateSpeedMeter( int level, float charge, bool level_up )
 		{
-			m_speedProgress.updateMeter( level, charge, level_up );
+			m_playerHp.updateSpeedMeter( level, charge, level_up );
 		}
 
 
@@ -399,7 +402,7 @@ namespace Rebirth1.Chase
 		// ゲームの操作を表示
 		public void playActionGuide( eActionGuide id, bool isTutorial )
 		{
-			m_actionGuide.enterTutorial( id, isTutorial );
+			m_actionGuide.play( id, isTutorial );
 		}
 
 		// アイテムを得たときの演出パネルを表示

@@ -27,5 +27,10 @@ namespace Rebirth1.Chase
 		public void launchObj( bool isCool, GameObject target )
 		{
 		}
+
+		// 破棄
+		public void Destroy()
+		{
+		}
 	}
 }

@@ -19,7 +19,7 @@ namespace Rebirth1.Chase
 		private const string PREFAB_DIR = "Assets/ABResources/ChaseUI4c/HpGaugePanel/";
 		private const string PREFAB_PATH1 = "Assets/ABResources/ChaseUI4c/HpGaugePanel/PlayerHpGaugePanel.prefab";
 		private const string PREFAB_PATH2 = "Assets/ABResources/ChaseUI4c/HpGaugePanel/EnemyHpGaugePanel.prefab";
-		public const Sys.eOriginIs NAME_ORIGIN_IS = Sys.eOriginIs.UL;
+		public const Sys.eOriginIs NAME_ORIGIN_IS = Sys.eOriginIs.LEFT_TOP;
 
 		public const int WIDTH = 322;
 		public const int HEIGHT = 74;
@@ -35,6 +35,8 @@ namespace Rebirth1.Chase
 
 		private long m_hp = 0;
 		private float m_rate = 0.0f;
+		private float m_max = 100.0f;
+		private float m_alert = 0.0f;
 		private bool m_HpDivision;
 
 		/// <summary>
@@ -86,6 +88,33 @@ namespace Rebirth1.Chase
 		
 		public void SetupHp( long hp, long hpMax )
 		{
+		}
+
+		// ゲージの最大値
+		public void SetMaxParam( float max )
+		{
+			m_max = max;
+		}
+
+		// ゲージの値 (すぐに減らす)
+		public void SetParam( float val )
+		{
+			m_rate = val / m_max;
+			if( m_HpGauge!=null ) m_HpGauge.setGauge( m_rate, m_rate );
+		}
+
+		// ゲージの値 (元の値から減らしていく)
+		public void SetParamDown( float val )
+		{
+			float rate = val / m_max;
+			if( m_HpGauge!=null ) m_HpGauge.setGauge( rate, m_rate );
+			m_rate = rate;
+		}
+
+		// 危険値の印
+		public void SetAlert( float val )
+		{
+			m_alert = val / m_max;
 		}
 
 		// 枠の仕切り棒

@@ -7,6 +7,7 @@
  * afterwards.
  */
 using UnityEngine;
+using UnityObject = UnityEngine.Object;
 
 namespace Rebirth1.Chase
 {
@@ -38,6 +39,8 @@ namespace Rebirth1.Chase
 
 		private bool m_linkOn;
 		private float m_linkTime;
+		private int m_level;
+		private int m_offenseLevel;
 
 		/// <summary>
 		/// src and dst must be non-null; only their transforms are kept.
@@ -68,6 +71,18 @@ namespace Rebirth1.Chase
 			// The flag is inverted: LinkOn(true) leaves m_linkOn false, and LinkOn(false) starts
 			// the link.
 			m_linkOn = !start;
+		}
+
+		// リミットの相性のレベル
+		public void changeLevel( int level )
+		{
+			m_level = level;
+		}
+
+		// 攻撃力の相性のレベル
+		public void changeOffenseLevel( int level )
+		{
+			m_offenseLevel = level;
 		}
 
 		public void LinkOff()

@@ -19,5 +19,14 @@ namespace Rebirth1.Chase
 		public void launchMessage( int id, float life = 5.0f )
 		{
 		}
+
+		public void operate( Rebirth1.Sys.eLayout layout, eMessageID id, float life )
+		{
+			launchMessage( (int)id, life );
+		}
+
+		public void Destroy()
+		{
+		}
 	}
 }

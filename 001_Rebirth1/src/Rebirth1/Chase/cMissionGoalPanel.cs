@@ -8,6 +8,7 @@ using UnityEngine;
 using Rebirth1.Chase;
 using Rebirth1.Sys;
 using Rebirth1.GM;
+using Rebirth1.Duel;
 using Rebirth1.Common;
 
 
@@ -54,6 +55,14 @@ namespace Rebirth1.Chase
 
 		public void startRemain( eChaseEnemy enemy_id, int num )
 		{
+		}
+
+		// 破棄
+		public void Destroy()
+		{
+			Object.Destroy(m_remain);
+			m_remain = null;
+			m_DefeatPanel = null;
 		}
 
 

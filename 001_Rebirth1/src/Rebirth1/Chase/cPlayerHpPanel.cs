@@ -3,6 +3,7 @@
  * it also takes speed-meter updates made of a level, a charge value and a level-up flag.
  */
 using UnityEngine;
+using UnityObject = UnityEngine.Object;
 using Rebirth1.Sys;
 using Rebirth1.GM;
 
@@ -20,6 +21,8 @@ namespace Rebirth1.Chase
 
 		private GameObject m_obj = null; 
 		private mbPlayerHpPanel m_script = null;
+		private long m_hp = 0;
+		private bool m_pause = false;
 
 		///////////////////////////////////////////////////////////////////////////
 		// コンストラクタ
@@ -33,6 +36,24 @@ namespace Rebirth1.Chase
 			UnityObject.Destroy(m_obj);
 			m_obj = null;
 			m_script = null;
+		}
+
+		// HPの数値
+		public void Init( long hp ) {
+			m_hp = hp;
+		}
+		public void SetParam( long hp ) {
+			m_hp = hp;
+		}
+		// 回復後の値
+		public void AddParam( long hp ) {
+			m_hp = hp;
+		}
+		public void Deinit() {
+			Destroy();
+		}
+		public void SetPause( bool pause ) {
+			m_pause = pause;
 		}
 
 		public void setHpGauge( float rate1, float rate2 ) {

@@ -40,6 +40,9 @@ namespace Rebirth1.Chase
 		// 決めるボタン
 		private bool m_isTap = false;
 		private bool m_isTouch = false;
+		private bool m_isBreak = false;
+		private bool m_pause = false;
+		private float m_chargeBoost = 1.0f;
 
 		/// <summary>
 		/// Mesh spec for the gauge, kept apart from the mbPlayerLimitPanel script.
@@ -65,6 +68,19 @@ namespace Rebirth1.Chase
 		public bool isTap { set { m_isTap = value; } }
 
 		public bool isTouch { set { m_isTouch = value; } }
+		// リミットを使ったとき
+		public bool isBreak { set { m_isBreak = value; } }
+
+		public void SetPause( bool pause )
+		{
+			m_pause = pause;
+		}
+
+		// リミットのたまる速さの倍率
+		public void setChargeBoost( float rate )
+		{
+			m_chargeBoost = rate;
+		}
 
 		private void setGauge( float rate )
 		{

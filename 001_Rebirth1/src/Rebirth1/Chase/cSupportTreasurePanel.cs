@@ -58,5 +58,10 @@ namespace Rebirth1.Chase
 		public void setBoxNum( GameObject obj, int num )
 		{
 		}
+
+		// アイテムを得たときの演出 (target の位置に出す)
+		public void CreateItemGet( Transform target, bool isRare )
+		{
+		}
 	}
 }

@@ -6,6 +6,7 @@
 using UnityEngine;
 using Rebirth1.Sys;
 using Rebirth1.GM;
+using Rebirth1.Duel;
 using Rebirth1.Common;
 
 namespace Rebirth1.Chase

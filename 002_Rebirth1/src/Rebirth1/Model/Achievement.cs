@@ -6,8 +6,8 @@ using UnityLibs;
 namespace Rebirth1.Model
 {
 	/// <summary>
-	/// Achievement model. All properties are write-only, so outside code can set the fields but not
-	/// read them back.
+	/// Achievement model. Outside code sets the fields; it reads back only the properties that have
+	/// a getter.
 	/// </summary>
 	public class Achievement
 		: ModelBase

@@ -63,29 +63,29 @@ namespace Rebirth1.Model
 
 		#region PROPERTY
 		/// <summary>
-		/// Every property here is write-only, so other code can set bike fields but never read
-		/// them.
+		/// Other code sets bike fields through these; it reads back only the ones that have a
+		/// getter.
 		/// </summary>
 		public string Id { get { return this._Id; } set { this._Id = value; } }
-		public string BikeId { set { this._BikeId = value; } }
+		public string BikeId { get { return this._BikeId; } set { this._BikeId = value; } }
 		public string Name { get { return this._Name; } set { this._Name = value; } }
 		public GameEnum.Rarity Rarity { get { return this._Rarity; } set { this._Rarity = value; } }
 		public long Level { get { return this._Level; } set { this._Level = value; } }
-		public long LimitLevel { set { this._LimitLevel = value; } }
-		public long OverLimitLevel { set { this._OverLimitLevel = value; } }
-		public long Quality { set { this._Quality = value; } }
+		public long LimitLevel { get { return this._LimitLevel; } set { this._LimitLevel = value; } }
+		public long OverLimitLevel { get { return this._OverLimitLevel; } set { this._OverLimitLevel = value; } }
+		public long Quality { get { return this._Quality; } set { this._Quality = value; } }
 		public long HitPoint { get { return this._HitPoint; } set { this._HitPoint = value; } }
 		public long Handling { get { return this._Handling; } set { this._Handling = value; } }
 		public long Acceleration { get { return this._Acceleration; } set { this._Acceleration = value; } }
 		public long Defence { get { return this._Defence; } set { this._Defence = value; } }
 		public bool Equipped { get { return this._Equipped; } set { this._Equipped = value; } }
-		public string SkillName { set { this._SkillName = value; } }
+		public string SkillName { get { return this._SkillName; } set { this._SkillName = value; } }
 		public string SkillDescription { set { this._SkillDescription = value; } }
 		public string SkillType { set { this._SkillType = value; } }
-		public long StrengthenCost { set { this._StrengthenCost = value; } }
-		public long OverLimitCost { set { this._OverLimitCost = value; } }
+		public long StrengthenCost { get { return this._StrengthenCost; } set { this._StrengthenCost = value; } }
+		public long OverLimitCost { get { return this._OverLimitCost; } set { this._OverLimitCost = value; } }
 		public long StrengthenLimit { set { this._StrengthenLimit = value; } }
-		public List<CompositionMaterial> StrengthenMaterials { set { this._StrengthenMaterials = value; } }
+		public List<CompositionMaterial> StrengthenMaterials { get { return this._StrengthenMaterials; } set { this._StrengthenMaterials = value; } }
 		public List<CompositionMaterial> DecompositionMaterials { set { this._DecompositionMaterials = value; } }
 		public bool IsNew { get { return this._IsNew; } set { this._IsNew = value; } }
 		public bool Protected { get { return this._Protected; } set { this._Protected = value; } }
@@ -211,11 +211,11 @@ namespace Rebirth1.Model
 			/// ItemId writes the _Id field, so a search for Id finds the field under a different
 			/// property name.
 			/// </summary>
-			public string ItemId { set { this._Id = value; } }
+			public string ItemId { get { return this._Id; } set { this._Id = value; } }
 			public long Name { set { this._Name = value; } }
-			public long Count { set { this._Count = value; } }
+			public long Count { get { return this._Count; } set { this._Count = value; } }
 			public GameEnum.Rarity Rarity { set { this._Rarity = value; } }
-			public string AssetName { set { this._AssetName = value; } }
+			public string AssetName { get { return this._AssetName; } set { this._AssetName = value; } }
 			#endregion
 
 

@@ -70,6 +70,14 @@ namespace Rebirth1.Model
 		public Boss()
 		{
 		}
+
+		/// <summary>
+		/// Fills itself from a server dictionary, as Gift does.
+		/// </summary>
+		public Boss(Dictionary<string, object> dic)
+		{
+			deserialize(new Hashtable(dic));
+		}
 		
 		public string Id
 		{

@@ -45,7 +45,7 @@ namespace Rebirth1.Model
 
         public long Name
         {
-            set { m_name = value; }
+            get { return m_name; } set { m_name = value; }
         }
 
         public long Description
@@ -65,7 +65,7 @@ namespace Rebirth1.Model
 
         public GameEnum.MissionCategory MissionCategory
         {
-            set { m_missionCategory = value; }
+            get { return m_missionCategory; } set { m_missionCategory = value; }
         }
 
         public GameEnum.EventMenuType EventMenuType
@@ -95,7 +95,7 @@ namespace Rebirth1.Model
         
         public string CampaignAssetName
         {
-            set { m_campaignAssetName = value; }
+            get { return m_campaignAssetName; } set { m_campaignAssetName = value; }
         }
         
         protected override void setSchema(List<Schema> param)

@@ -6,7 +6,7 @@ namespace Rebirth1.Model
 {
 		/// <summary>
 		/// Event mission state. IsNew and IsClear are public fields. Every other value goes in
-		/// through a write-only setter and is kept private.
+		/// through a setter and is kept private; the ones other code reads have a getter.
 		/// </summary>
 		public class EventMission : ModelBase
 		{	
@@ -44,6 +44,9 @@ namespace Rebirth1.Model
 			}
 
 			public long EventMissionName {
+				get {
+					return this.eventMissionName;
+				}
 				set {
 					this.eventMissionName = value;
 				}
@@ -62,24 +65,36 @@ namespace Rebirth1.Model
 			}
 
 			public List<Quota> EventQuota {
+				get {
+					return this.eventQuota;
+				}
 				set {
 					this.eventQuota = value;
 				}
 			}
 
 			public string AchieveRewardMessage {
+				get {
+					return this.achieveRewardMessage;
+				}
 				set {
 					this.achieveRewardMessage = value;
 				}
 			}
 
 			public long Count {
+				get {
+					return this.count;
+				}
 				set {
 					this.count = value;
 				}
 			}
 
 			public long NextRewardCount {
+				get {
+					return this.nextRewardCount;
+				}
 				set {
 					this.nextRewardCount = value;
 				}
@@ -156,6 +171,9 @@ namespace Rebirth1.Model
 				}
 
 				public List<QuotaItem> Items {
+					get {
+						return this.items;
+					}
 					set {
 						this.items = value;
 					}

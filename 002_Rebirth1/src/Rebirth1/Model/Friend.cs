@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace Rebirth1.Model
 {
 		/// <summary>
-		/// Friend entry that keeps its own write-only id on top of OtherUser.
+		/// Friend entry that keeps its own id on top of OtherUser.
 		/// </summary>
 		public class Friend : OtherUser
 		{	

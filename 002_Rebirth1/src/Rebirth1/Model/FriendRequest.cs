@@ -5,8 +5,8 @@ using System.Collections.Generic;
 namespace Rebirth1.Model
 {
 		/// <summary>
-		/// Friend request that keeps its own id and a receive flag. Both are write-only and sit on
-		/// top of OtherUser.
+		/// Friend request that keeps its own id and a receive flag. Both sit on top of OtherUser;
+		/// the flag is write-only.
 		/// </summary>
 		public class FriendRequest : OtherUser
 		{	

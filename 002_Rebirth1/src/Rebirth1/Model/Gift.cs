@@ -93,6 +93,9 @@ namespace Rebirth1.Model
 		/// "LimitedTime", so that spelling must match wherever the date is read.
 		/// </summary>
 		public DateTime LimitedTime {
+			get {
+				return Convert.ToDateTime(getDate("LimitedTime"));
+			}
 			set {
 				this.setDate("LimitedTime", value);
 			}
@@ -131,6 +134,7 @@ namespace Rebirth1.Model
 			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "count"));
 			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "itemType"));
 			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "message"));
+			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "limitedTime"));
 			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "getTime"));
 			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "isReceived"));
 			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "assetName"));
@@ -145,6 +149,7 @@ namespace Rebirth1.Model
 			Count = Convert.ToInt64(param["count"]);
 			ItemType = (GameEnum.Item)Convert.ToInt32(param["itemType"]);
 			Message = Convert.ToString(param["message"]);
+			LimitedTime = Convert.ToDateTime(param["limitedTime"]);
 			GetTime = Convert.ToDateTime(param["getTime"]);
 			IsReceived = Convert.ToBoolean(param["isReceived"]);
 			AssetName = Convert.ToString(param["assetName"]);
@@ -160,6 +165,7 @@ namespace Rebirth1.Model
 				new UnityLibs.Column("count", this.count),
 				new UnityLibs.Column("itemType", (long)this.itemType),
 				new UnityLibs.Column("message", this.message),
+				new UnityLibs.Column("limitedTime", getDate("LimitedTime")),
 				new UnityLibs.Column("getTime", getDate("GetTime")),
 				new UnityLibs.Column("isReceived", this.isReceived),
 				new UnityLibs.Column("assetName", this.assetName)

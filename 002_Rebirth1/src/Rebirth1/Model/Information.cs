@@ -53,6 +53,9 @@ namespace Rebirth1.Model
 			/// order between the two is checked here.
 			/// </summary>
 			public DateTime StartDate {
+				get {
+					return Convert.ToDateTime(getDate("StartDate"));
+				}
 				set {
 					this.setDate("StartDate", value);
 				}
@@ -70,6 +73,7 @@ namespace Rebirth1.Model
 				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "title"));
 				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "description"));
 				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_Int, "priority"));
+				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "startDate"));
 				param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "endDate"));
 			}
 
@@ -79,6 +83,7 @@ namespace Rebirth1.Model
 				Title = Convert.ToString(param["title"]);
 				Description = Convert.ToString(param["description"]);
 				Priority = Convert.ToInt64(param["priority"]);
+				StartDate = Convert.ToDateTime(param["startDate"]);
 				EndDate = Convert.ToDateTime(param["endDate"]);
 			}
 
@@ -89,6 +94,7 @@ namespace Rebirth1.Model
 					new UnityLibs.Column("title", this.title),
 					new UnityLibs.Column("description", this.description),
 					new UnityLibs.Column("priority", this.priority),
+					new UnityLibs.Column("startDate", getDate("StartDate")),
 					new UnityLibs.Column("endDate", getDate("EndDate"))
 				};
 			}

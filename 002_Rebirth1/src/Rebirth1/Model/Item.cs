@@ -32,6 +32,9 @@ namespace Rebirth1.Model
 		}
 
 		public string ItemId {
+			get {
+				return this.itemId;
+			}
 			set {
 				this.itemId = value;
 			}

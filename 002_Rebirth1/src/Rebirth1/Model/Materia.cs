@@ -87,6 +87,9 @@ namespace Rebirth1.Model
 		}
 
 		public long Exp {
+			get {
+				return this.exp;
+			}
 			set {
 				this.exp = value;
 			}
@@ -98,6 +101,19 @@ namespace Rebirth1.Model
 			}
 		}
 
+		/// <summary>
+		/// 所持数(1件のユーザーマテリアは1個)
+		/// </summary>
+		public long HasCount {
+			get {
+				return this.hasCount;
+			}
+			set {
+				this.hasCount = value;
+			}
+		}
+		private long hasCount = 1;
+
 		public long Level {
 			get {
 				return this.level;
@@ -108,6 +124,9 @@ namespace Rebirth1.Model
 		}
 
 		public long MaxLevel {
+			get {
+				return this.maxLevel;
+			}
 			set {
 				this.maxLevel = value;
 			}
@@ -138,12 +157,18 @@ namespace Rebirth1.Model
 		}
 
 		public GameEnum.MateriaEffectType EffectType {
+			get {
+				return this.effectType;
+			}
 			set {
 				this.effectType = value;
 			}
 		}
 
 		public long EffectDescription {
+			get {
+				return this.effectDescription;
+			}
 			set {
 				this.effectDescription = value;
 			}

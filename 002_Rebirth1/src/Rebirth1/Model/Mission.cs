@@ -5,8 +5,8 @@ using System.Collections.Generic;
 namespace Rebirth1.Model
 {
     /// <summary>
-    /// A mission row with its rewards, bosses and courses. Every property is write-only, so values
-    /// live only in the private fields and cannot be read back through the properties.
+    /// A mission row with its rewards, bosses and courses. Values live in the private fields; only
+    /// the properties that have a getter read them back.
     /// </summary>
     public class Mission : ModelBase, IAssetBundleIcon
     {
@@ -17,7 +17,7 @@ namespace Rebirth1.Model
         private string id;
         private GameEnum.MissionCategory category;
         private string chapterId;
-        private GameEnum.MissionTheme theme;
+        private Rebirth1.GM.eMissionTheme theme;
         private string name;
         private string description;
         private long gasoline;
@@ -30,8 +30,8 @@ namespace Rebirth1.Model
         private long demoOnStart;
         private long demoOnClear;
         /// <summary>
-        /// List fields stay null until their setters run. Nothing in this class creates empty
-        /// lists, so readers must handle null as well as empty.
+        /// List fields stay null until their setters run; deserialize gives empty lists when the
+        /// row has none, so readers must handle null as well as empty.
         /// </summary>
         private List<Course> courseGroup;
         private string eventMissionId;
@@ -48,14 +48,17 @@ namespace Rebirth1.Model
         private List<string> clearRewards;
         public Mission() {}
         public string Id { get { return id; } set { id = value; } }
-        public GameEnum.MissionCategory Category { set { category = value; } }
+        public GameEnum.MissionCategory Category { get { return category; } set { category = value; } }
         public string ChapterId { set { chapterId = value; } }
-        public GameEnum.MissionTheme Theme { set { theme = value; } }
+        public Rebirth1.GM.eMissionTheme Theme { set { theme = value; } }
         public string Name { get { return name; } set { name = value; } }
         public string Description { get { return description; } set { description = value; } }
         public long Gasoline { get { return gasoline; } set { gasoline = value; } }
-        public long ClearCount { set { clearCount = value; } }
+        public long ClearCount { get { return clearCount; } set { clearCount = value; } }
         public long PlayCount { set { playCount = value; } }
+        /// <summary>リタイアまでにやり直した回数</summary>
+        public long RestartCount { get { return restartCount; } set { restartCount = value; } }
+        private long restartCount;
         public GameEnum.ClearRank ClearRank { get { return clearRank; } set { clearRank = value; } }
         public long MissionPoint { get { return missionPoint; } set { missionPoint = value; } }
         public long MissionThresholdPoint { get { return missionThresholdPoint; } set { missionThresholdPoint = value; } }
@@ -67,7 +70,7 @@ namespace Rebirth1.Model
         /// show up in this mission.
         /// </summary>
         public List<Course> CourseGroup { set { courseGroup = value; } }
-        public string EventMissionId { set { eventMissionId = value; } }
+        public string EventMissionId { get { return eventMissionId; } set { eventMissionId = value; } }
         public CreatableEquipment CreatableFromFirstReward { get { return creatableFromFirstReward; } set { creatableFromFirstReward = value; } }
         public CreatableEquipment CreatableFromClearReward { set { creatableFromClearReward = value; } }
         public CreatableEquipment CreatableFromItemBonus { set { creatableFromItemBonus = value; } }
@@ -191,7 +194,7 @@ namespace Rebirth1.Model
             Id = Convert.ToString(param["id"]);
             Category = (GameEnum.MissionCategory)Convert.ToInt32(param["category"]);
             ChapterId = Convert.ToString(param["chapterId"]);
-            Theme = (GameEnum.MissionTheme)Convert.ToInt32(param["theme"]);
+            Theme = (Rebirth1.GM.eMissionTheme)Convert.ToInt32(param["theme"]);
             Name = Convert.ToString(param["name"]);
             Description = Convert.ToString(param["description"]);
             Gasoline = Convert.ToInt64(param["gasoline"]);

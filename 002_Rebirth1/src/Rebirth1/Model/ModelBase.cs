@@ -35,7 +35,7 @@ namespace Rebirth1.Model
 		/// ToString() without a format follows the current culture, so the stored date text varies
 		/// with the device's culture settings.
 		/// </summary>
-		public DateTime UpdateDate { set { updateDate = value.ToString(); } }
+		public DateTime UpdateDate { get { return Convert.ToDateTime(updateDate); } set { updateDate = value.ToString(); } }
 
 		/// <summary>
 		/// The table's columns, filled by setSchema on first use.

@@ -11,8 +11,8 @@ namespace Rebirth1.Model
 		private string id;
 		private string name;
 		public Nationality() {}
-		public string Id { set { id = value; } }
-		public string Name { set { name = value; } }
+		public string Id { get { return id; } set { id = value; } }
+		public string Name { get { return name; } set { name = value; } }
 
 		protected override void setSchema(List<UnityLibs.Schema> param) {
 			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));

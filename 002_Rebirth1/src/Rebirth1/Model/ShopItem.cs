@@ -22,7 +22,7 @@ namespace Rebirth1.Model
 		private string assetName;
 		private long itemType;
 		public ShopItem() {}
-		public string Id { set{ id = value; } }
+		public string Id { get { return id; } set{ id = value; } }
 		public string Name { set{ name = value; } }
 		public string Description { set{ description = value; } }
 		public long Price { set{ price = value; } }

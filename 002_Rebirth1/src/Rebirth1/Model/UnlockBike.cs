@@ -86,11 +86,13 @@ namespace Rebirth1.Model {
         public string SkillDescription { set { _skillDescription = value; } }
         public string SkillType { set { _skillType = value; } }
         public long CreateCost { get { return _createCost; } set { _createCost = value; } }
+        /// <summary>作成時に付けるオプション(画面が選んだID)</summary>
+        public List<string> OptionIds { get { return _optionIds; } set { _optionIds = value; } }
+        private List<string> _optionIds = new List<string>();
         public bool IsCreate { get { return _isCreate; } set { _isCreate = value; } }
         public string AssetName { set { _assetName = value; } }
         /// <summary>
-        /// Write-only, like the other properties here: values can be assigned but not read back
-        /// through them.
+        /// Write-only: values can be assigned but not read back through it.
         /// </summary>
         public CreateMaterial[] Materials { set { _materials = value; } }
 

@@ -124,6 +124,9 @@ namespace Rebirth1.Model {
         public bool IsJoin1 { set { _isJoin1 = value; } }
         public bool IsJoin2 { set { _isJoin2 = value; } }
         public long CreateCost { get { return _createCost; } set { _createCost = value; } }
+        /// <summary>作成に使う素材の構成(画面が選んだID)</summary>
+        public List<string> Constitutions { get { return _constitutions; } set { _constitutions = value; } }
+        private List<string> _constitutions = new List<string>();
         public long MateriaStrengthenCorrect1 { set { _materiaStrengtheCorrect1 = value; } }
         public long MateriaStrengthenCorrect2 { set { _materiaStrengtheCorrect2 = value; } }
         public long MateriaStrengthenCorrect3 { set { _materiaStrengtheCorrect3 = value; } }
@@ -172,6 +175,7 @@ namespace Rebirth1.Model {
             param.Add(new Schema(Schema.Type_Int, "antiEnemyType"));
             param.Add(new Schema(Schema.Type_String, "antiEnemyId"));
             param.Add(new Schema(Schema.Type_Int, "antiEnemyIdValue"));
+            param.Add(new Schema(Schema.Type_String, "antiEnemyIdStartDate"));
             param.Add(new Schema(Schema.Type_String, "antiEnemyIdEndDate"));
             param.Add(new Schema(Schema.Type_String, "assetName"));
             param.Add(new Schema(Schema.Type_Int, "isCreate"));
@@ -204,6 +208,7 @@ namespace Rebirth1.Model {
             AntiEnemyType = Convert.ToInt64(param["antiEnemyType"]);
             AntiEnemyId = Convert.ToString(param["antiEnemyId"]);
             AntiEnemyIdValue = Convert.ToInt64(param["antiEnemyIdValue"]);
+            AntiEnemyIdStartDate = Convert.ToDateTime(param["antiEnemyIdStartDate"]);
             AntiEnemyIdEndDate = Convert.ToDateTime(param["antiEnemyIdEndDate"]);
             AssetName = Convert.ToString(param["assetName"]);
             IsCreate = Convert.ToBoolean(param["isCreate"]);
@@ -239,6 +244,7 @@ namespace Rebirth1.Model {
                 new Column("antiEnemyType", _antiEnemyType),
                 new Column("antiEnemyId", _antiEnemyId),
                 new Column("antiEnemyIdValue", _antiEnemyIdValue),
+                new Column("antiEnemyIdStartDate", AntiEnemyIdStartDate.ToString("o")),
                 new Column("antiEnemyIdEndDate", AntiEnemyIdEndDate.ToString("o")),
                 new Column("assetName", _assetName),
                 new Column("isCreate", _isCreate),

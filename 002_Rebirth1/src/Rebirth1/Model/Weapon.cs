@@ -265,6 +265,9 @@ namespace Rebirth1.Model
 				}
 
 				public string Id {
+						get {
+								return id;
+						}
 						set {
 								id = value;
 						}
@@ -277,6 +280,9 @@ namespace Rebirth1.Model
 				}
 
 				public string Name {
+						get {
+								return name;
+						}
 						set {
 								name = value;
 						}
@@ -289,18 +295,27 @@ namespace Rebirth1.Model
 				}
 
 				public GameEnum.Rarity Rarity {
+						get {
+								return rarity;
+						}
 						set {
 								rarity = value;
 						}
 				}
 
 				public long Level {
+						get {
+								return level;
+						}
 						set {
 								level = value;
 						}
 				}
 
 				public long LimitLevel {
+						get {
+								return limitLevel;
+						}
 						set {
 								limitLevel = value;
 						}
@@ -325,6 +340,9 @@ namespace Rebirth1.Model
 				}
 
 				public long AttackPower {
+						get {
+								return attackPower;
+						}
 						set {
 								attackPower = value;
 						}
@@ -337,6 +355,9 @@ namespace Rebirth1.Model
 				}
 
 				public long AttackingSpeed {
+						get {
+								return attackingSpeed;
+						}
 						set {
 								attackingSpeed = value;
 						}
@@ -463,6 +484,9 @@ namespace Rebirth1.Model
 				}
 
 				public long UnlockMateriaSlotNum {
+						get {
+								return unlockMateriaSlotNum;
+						}
 						set {
 								unlockMateriaSlotNum = value;
 						}
@@ -523,6 +547,9 @@ namespace Rebirth1.Model
 				}
 
 				public bool IsNew {
+						get {
+								return isNew;
+						}
 						set {
 								isNew = value;
 						}
@@ -533,12 +560,18 @@ namespace Rebirth1.Model
 				/// keyword and cannot name a member without @.
 				/// </summary>
 				public bool Protected {
+						get {
+								return isProtected;
+						}
 						set {
 								isProtected = value;
 						}
 				}
 
 				public bool EnableStrengthen {
+						get {
+								return enableStrengthen;
+						}
 						set {
 								enableStrengthen = value;
 						}

@@ -31,16 +31,21 @@ namespace Rebirth1.Network
 
 		#region PUBLIC FUNCTION
 		/// <summary>
-		/// The rows are this mission's clear rewards, kept in the Reward table.
+		/// The rows are a mission's clear rewards, kept in the Reward table; a committer made for
+		/// one mission gives the rows its mission id, else the rows carry their own.
 		/// </summary>
 		public override List<string> createDeleteSql(Dictionary<string, object> data) {
-			data["missionId"] = this._missionId;
+			if (this._missionId != null) {
+				data["missionId"] = this._missionId;
+			}
 			data["isFirst"] = false;
 			return createDeleteSql(new Reward(), "missionId", "itemId", "isFirst");
 		}
 
 		public override List<string> createUpdateSql(Dictionary<string, object> data) {
-			data["missionId"] = this._missionId;
+			if (this._missionId != null) {
+				data["missionId"] = this._missionId;
+			}
 			data["isFirst"] = false;
 			return createUpdateSql(new Reward(), data);
 		}

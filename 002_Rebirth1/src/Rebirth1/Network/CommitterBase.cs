@@ -103,7 +103,7 @@ namespace Rebirth1.Network
 					names.Add(schema.Name);
 				}
 			}
-			return new List<string> { "INSERT OR REPLACE INTO " + model.TableName + " (" + string.Join(", ", names) + ") VALUES (@" + string.Join(", @", names) + ")" };
+			return new List<string> { "INSERT OR REPLACE INTO " + model.TableName + " (\"" + string.Join("\", \"", names) + "\") VALUES (@" + string.Join(", @", names) + ")" };
 		}
 		#endregion
 	}

@@ -140,6 +140,11 @@ namespace Rebirth1.Network
             if (message == null)
             {
                 success();
+                // 通信が済んだら定期通信(キープアライブ)の時間を測り直す
+                if (RegularHttpRequest.Instance != null)
+                {
+                    RegularHttpRequest.Instance.resume(true);
+                }
                 return;
             }
             int errorCode = int.Parse(message);

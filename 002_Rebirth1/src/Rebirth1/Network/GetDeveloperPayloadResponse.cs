@@ -12,12 +12,18 @@ namespace Rebirth1.Network
 		/// </summary>
 		string productId;
 		public string ProductId {
+			get {
+				return this.productId;
+			}
 			set {
 				this.productId = value;
 			}
 		}
 		string developerPayload;
 		public string DeveloperPayload {
+			get {
+				return this.developerPayload;
+			}
 			set {
 				this.developerPayload = value;
 			}

@@ -52,6 +52,32 @@ namespace Rebirth1.Network
 		}
 
 		/// <summary>
+		/// ユーザー情報(新規ユーザーにはキャラクター作成後のログインで届く)
+		/// </summary>
+		private gv.User my;
+		public gv.User My {
+			set {
+				this.my = value;
+			}
+			get {
+				return this.my;
+			}
+		}
+
+		/// <summary>
+		/// キープアライブを送る間隔(秒)
+		/// </summary>
+		private float keepAliveSecond;
+		public float KeepAliveSecond {
+			set {
+				this.keepAliveSecond = value;
+			}
+			get {
+				return this.keepAliveSecond;
+			}
+		}
+
+		/// <summary>
 		/// Initializes a new instance of the <see cref="LoginResponse"/> class.
 		/// </summary>
 		public LoginResponse ()
@@ -110,6 +136,9 @@ namespace Rebirth1.Network
 
 			setExtendInfo(response);
 			setRouletteUseGemInfo(response);
+
+			gv.Instance.My = this.my;
+			gv.Instance.KeepAliveSecond = this.keepAliveSecond;
 
 			complete(null);
 		}

@@ -21,6 +21,10 @@ namespace Rebirth1.Network
 
         public Bike OverLimitBike
         {
+            get
+            {
+                return _bike;
+            }
             set
             {
                 _bike = value;

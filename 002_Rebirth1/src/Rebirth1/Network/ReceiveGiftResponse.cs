@@ -34,6 +34,10 @@ namespace Rebirth1.Network
 
         public long ReceivedCount
         {
+            get
+            {
+                return _receivedCount;
+            }
             set
             {
                 _receivedCount = value;

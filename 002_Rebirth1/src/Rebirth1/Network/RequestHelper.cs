@@ -1874,9 +1874,9 @@ namespace Rebirth1.Network
 			string receipt = "", string purchaseInfo = "", string signature = "")
 		{
 			StartBridgeTransactionRequest request = new StartBridgeTransactionRequest ();
-			// shopItem.getId() is called before sending, so a null shopItem throws here and no
+			// shopItem.Id is read before sending, so a null shopItem throws here and no
 			// request is made. The purchase strings default to empty.
-			request.send (shopItem.getId (), receipt, purchaseInfo , signature ,
+			request.send (shopItem.Id, receipt, purchaseInfo , signature ,
 				delegate(string transId) {
 					// The transaction id returned here is the value finishBridgeTransaction
 					// expects as bridgeTransId.

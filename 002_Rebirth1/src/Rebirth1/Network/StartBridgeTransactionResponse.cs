@@ -15,6 +15,10 @@ namespace Rebirth1.Network
 
         public string BridgeTransId
         {
+            get
+            {
+                return _bridgeTransId;
+            }
             set
             {
                 _bridgeTransId = value;

@@ -1,0 +1,10 @@
+namespace Rebirth1.Chase
+{
+	/// <summary>
+	/// マテリアの動き
+	/// </summary>
+	public enum eMateriaBehavior
+	{
+		NONE = 0,
+	}
+}

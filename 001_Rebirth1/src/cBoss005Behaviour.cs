@@ -1,0 +1,6 @@
+using UnityEngine;
+
+// BOSS005用ビヘイビア
+public class cBoss005Behaviour : cBossBehaviour
+{
+}

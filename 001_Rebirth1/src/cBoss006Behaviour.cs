@@ -1,0 +1,6 @@
+using UnityEngine;
+
+// BOSS006用ビヘイビア
+public class cBoss006Behaviour : cBossBehaviour
+{
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+// BOSS007用ビヘイビア
+public class cBoss007Behaviour : cBossBehaviour
+{
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+// BOSS008用ビヘイビア
+public class cBoss008Behaviour : cBossBehaviour
+{
+}

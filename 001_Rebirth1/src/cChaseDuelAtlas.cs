@@ -1,0 +1,6 @@
+/// <summary>
+/// チェイスとデュエルで使う数字のアトラス
+/// </summary>
+public class cChaseDuelAtlas
+{
+}

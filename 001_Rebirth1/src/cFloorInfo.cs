@@ -1,0 +1,6 @@
+/// <summary>
+/// マップパーツの床の情報
+/// </summary>
+public class cFloorInfo
+{
+}

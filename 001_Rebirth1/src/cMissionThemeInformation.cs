@@ -1,0 +1,6 @@
+/// <summary>
+/// ミッションのテーマ
+/// </summary>
+public class cMissionThemeInformation
+{
+}

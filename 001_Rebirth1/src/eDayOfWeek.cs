@@ -1,0 +1,7 @@
+/// <summary>
+/// ミッションの曜日
+/// </summary>
+public enum eDayOfWeek
+{
+	NONE = 0,
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// ミッションのカテゴリ
+/// </summary>
+public enum eMissionCategory
+{
+	NONE = 0,
+}

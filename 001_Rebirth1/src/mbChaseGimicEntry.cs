@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// ギミックの出現
+/// </summary>
+public class mbChaseGimicEntry : MonoBehaviour
+{
+}

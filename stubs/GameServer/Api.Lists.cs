@@ -1,0 +1,140 @@
+// Stand-in for the game's server: the list reads that screens and RequestHelper make (their reply is "Result").
+using System.Collections.Generic;
+using Rebirth1.Network;
+
+namespace GameServer
+{
+	public partial class Api
+	{
+		// Optionally only one mission category's events.
+		public Dictionary<string, object> GetEventInfoList(Dictionary<string, object> post)
+		{
+			Me();
+			List<object> list = new List<object>();
+			foreach (Dictionary<string, object> row in m_Master.Table("events"))
+			{
+				if (!post.ContainsKey("missionCategory") || S(row, "MissionCategory") == S(post, "missionCategory"))
+				{
+					list.Add(row);
+				}
+			}
+			return Reply("Result", list);
+		}
+
+		public Dictionary<string, object> GetInformationList(Dictionary<string, object> post)
+		{
+			Me();
+			return Reply("Result", m_Master.Table("information"));
+		}
+
+		// Every recipe, IsCreate where the player has unlocked it.
+		public Dictionary<string, object> GetUnlockWeaponList(Dictionary<string, object> post)
+		{
+			PlayerState me = Me();
+			List<object> list = new List<object>();
+			foreach (Dictionary<string, object> row in m_Master.Table("unlockWeapons"))
+			{
+				list.Add(UnlockRow("unlockWeapons", S(row, "Id"), me.UnlockWeapons.Contains(S(row, "Id"))));
+			}
+			return Reply("Result", list);
+		}
+
+		public Dictionary<string, object> GetWeapon(Dictionary<string, object> post)
+		{
+			return Reply("Result", Find(Me().Weapons, "Id", S(post, "userWeaponId"), ErrorCode.Error_Weapon_Not_Exist));
+		}
+
+		public Dictionary<string, object> GetBike(Dictionary<string, object> post)
+		{
+			return Reply("Result", Find(Me().Bikes, "Id", S(post, "userBikeId"), ErrorCode.Error_Bike_Not_Exist));
+		}
+
+		public Dictionary<string, object> GetUserCostume(Dictionary<string, object> post)
+		{
+			return Reply("Result", Find(Me().Costumes, "Id", S(post, "costumeId"), ErrorCode.Error_Invalid_Params));
+		}
+
+		// The chapters of a mission category, IsClear when all their missions are cleared.
+		public Dictionary<string, object> GetChapterList(Dictionary<string, object> post)
+		{
+			PlayerState me = Me();
+			List<object> list = new List<object>();
+			foreach (Dictionary<string, object> row in m_Master.Table("chapters"))
+			{
+				if (S(row, "MissionCategory") != S(post, "missionCategory"))
+				{
+					continue;
+				}
+				Dictionary<string, object> chapter = Copy(row);
+				chapter["IsClear"] = m_Master.Table("missions").TrueForAll(mission => S(mission, "ChapterId") != S(row, "ChapterId") || L(Record(me, S(mission, "Id")), "ClearCount") > 0);
+				list.Add(chapter);
+			}
+			return Reply("Result", list);
+		}
+
+		public Dictionary<string, object> GetMissionList(Dictionary<string, object> post)
+		{
+			return Reply("Result", Missions(Me(), null, null));
+		}
+
+		public Dictionary<string, object> GetMissionCategoryList(Dictionary<string, object> post)
+		{
+			return Reply("Result", Missions(Me(), S(post, "missionCategory"), S(post, "chapterId")));
+		}
+
+		// The mission's clear conditions as the client's ClearCondition rows.
+		public Dictionary<string, object> GetClearCondition(Dictionary<string, object> post)
+		{
+			Me();
+			string missionId = S(post, "missionId");
+			Dictionary<string, object> mission = MasterRow("missions", "Id", missionId, ErrorCode.Error_Mission_Clear_Condition_Not_Exists);
+			List<object> list = new List<object>();
+			List<Dictionary<string, object>> conditions = MasterData.Rows(mission["Conditions"]);
+			for (int i = 0; i < conditions.Count; i++)
+			{
+				Dictionary<string, object> condition = Copy(conditions[i]);
+				condition["Id"] = missionId + "-" + (i + 1);
+				condition["MissionId"] = missionId;
+				list.Add(condition);
+			}
+			return Reply("Result", list);
+		}
+
+		// The event's missions, with the player's event points as their count.
+		public Dictionary<string, object> GetEventMissionListFromEventId(Dictionary<string, object> post)
+		{
+			PlayerState me = Me();
+			List<object> list = new List<object>();
+			foreach (Dictionary<string, object> row in m_Master.Table("eventMissions"))
+			{
+				if (S(row, "EventId") == S(post, "eventId"))
+				{
+					Dictionary<string, object> eventMission = Copy(row);
+					eventMission["Count"] = me.EventPoint;
+					list.Add(eventMission);
+				}
+			}
+			return Reply("Result", list);
+		}
+
+		// Master missions (of a category and chapter, when given) with the player's record.
+		private List<object> Missions(PlayerState me, string category, string chapterId)
+		{
+			List<object> list = new List<object>();
+			foreach (Dictionary<string, object> row in m_Master.Table("missions"))
+			{
+				if (category != null && (S(row, "Category") != category || S(row, "ChapterId") != chapterId))
+				{
+					continue;
+				}
+				Dictionary<string, object> mission = Copy(row);
+				Dictionary<string, object> record = Record(me, S(row, "Id"));
+				mission["ClearCount"] = record["ClearCount"];
+				mission["PlayCount"] = record["PlayCount"];
+				mission["ClearRank"] = record["ClearRank"];
+				list.Add(mission);
+			}
+			return list;
+		}
+	}
+}

@@ -1,0 +1,103 @@
+// Stand-in for the game's server: launch, login, character creation, keep-alive, support page.
+using System.Collections.Generic;
+using Rebirth1.Network;
+
+namespace GameServer
+{
+	public partial class Api
+	{
+		// LaunchResponse: AssetBundleList, AppleJudging.
+		public Dictionary<string, object> Launch(Dictionary<string, object> post)
+		{
+			return Reply("AssetBundleList", m_Master.Section("assetBundles"), "AppleJudging", false);
+		}
+
+		// The first login makes the player; a player with no character yet is a new user
+		// (LoginResponse.State), whose client then asks for a name.
+		// LoginResponse: State, FeverInfo, Extend*, RouletteUseGem1-9.
+		public Dictionary<string, object> Login(Dictionary<string, object> post)
+		{
+			if (m_Player == null)
+			{
+				m_Player = new PlayerState();
+			}
+			LoginResponse.UserState state = m_Player.Created ? LoginResponse.UserState.Created : LoginResponse.UserState.Newer;
+			Dictionary<string, object> reply = Reply("State", (int)state, JsonKey.FEVER_INFO, FeverInfo());
+			foreach (KeyValuePair<string, object> pair in m_Master.Section("extend"))
+			{
+				reply[pair.Key] = pair.Value;
+			}
+			List<object> gems = (List<object>)m_Master.Section("settings")["RouletteUseGem"];
+			for (int i = 0; i < gems.Count; i++)
+			{
+				reply["RouletteUseGem" + (i + 1)] = gems[i];
+			}
+			return reply;
+		}
+
+		// Makes the character of a logged-in new user: the "newUser" rows of the master data.
+		// Result: the user row (RequestHelper's form).
+		public Dictionary<string, object> CreateCharacter(Dictionary<string, object> post)
+		{
+			if (m_Player == null)
+			{
+				throw new ApiError(ErrorCode.Error_Session_Time_Out);
+			}
+			string name = S(post, "name").Trim();
+			if (name.Length == 0)
+			{
+				throw new ApiError(ErrorCode.Error_Input_String_Empty);
+			}
+			if (m_Player.Created)
+			{
+				throw new ApiError(ErrorCode.Error_User_Create_Failed);
+			}
+			PlayerState me = m_Player;
+			Dictionary<string, object> newUser = m_Master.Section("newUser");
+			foreach (KeyValuePair<string, object> pair in (Dictionary<string, object>)newUser["User"])
+			{
+				me.User[pair.Key] = pair.Value;
+			}
+			string userId = me.NewId();
+			me.User["Id"] = userId;
+			me.User["UserId"] = userId;
+			me.User["InviteCode"] = "R" + userId;
+			me.User["NextExp"] = L(UserLevel(L(me.User, "Exp")), "NextExp");
+			foreach (Dictionary<string, object> row in MasterData.Rows(newUser["Start"]))
+			{
+				Give(me, row);
+			}
+			foreach (Dictionary<string, object> row in MasterData.Rows(newUser["Gifts"]))
+			{
+				NewGift(me, row);
+			}
+			foreach (object requestUserId in List(newUser, "FriendRequests"))
+			{
+				me.ReceivedRequests.Add(requestUserId.ToString());
+			}
+			me.User["EquipWeaponId"] = me.Weapons[0]["Id"];
+			me.Bikes[0]["Equipped"] = true;
+			me.User["EquipBikeId"] = me.Bikes[0]["Id"];
+			me.User["EquipCostumeId"] = me.Costumes[0]["Id"];
+			me.User["IconId"] = me.Icons[0]["Id"];
+			me.User["Name"] = name;
+			return Reply("Result", me.User);
+		}
+
+		// KeepAliveResponse: FeverInfo.
+		public Dictionary<string, object> KeepAlive(Dictionary<string, object> post)
+		{
+			if (m_Player == null)
+			{
+				throw new ApiError(ErrorCode.Error_Session_Time_Out);
+			}
+			return Reply(JsonKey.FEVER_INFO, FeverInfo());
+		}
+
+		// GetSupportPageUrlResponse: SupportPageUrl, on the server the request came to.
+		public Dictionary<string, object> GetSupportPageUrl(Dictionary<string, object> post)
+		{
+			return Reply("SupportPageUrl", "http://" + m_Url.Authority + S(m_Master.Section("settings"), "SupportPage"));
+		}
+	}
+}
