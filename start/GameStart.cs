@@ -4,6 +4,7 @@ using System.Reflection;
 using UnityEngine;
 using Rebirth1.Network;
 using Rebirth1.Skit;
+using Rebirth1.Duel;
 
 //=========================================================================================
 /*!
@@ -57,10 +58,91 @@ public static class GameStart
 			main.m_title.AddComponent<UILabel>().text = "TAP TO START";
 		});
 		SceneTable.Register("Startup", () => new GameObject("StartupMain").AddComponent<mbStartupMain>());
-		// "Menu": MenuController と画面 (UI_*) はメニューのファイルがビルドに入ってから
-		// "Chase" (cGameMain), "Duel" (mbDuelMode), "Roulette" (mbRouletteManager): まだビルドに無い
+		SceneTable.Register("Menu", BuildMenu);
+		// "Chase" (cGameMain), "Duel" (mbDuelMode): まだビルドに無い
+		SceneTable.Register("Roulette", () => new GameObject("RouletteManager").AddComponent<mbRouletteManager>());
 		SceneTable.Register("Skit", () => new GameObject("SkitMain").AddComponent<mbSkit>());
 		SceneTable.Register("DebugSetting", () => new GameObject("DebugSettingMain").AddComponent<mbDebugSettingMain>());
+	}
+
+	//-------------------------------------------------------------------------------------
+	//!< メニュー: 見出し, 下のタブ, MenuController の下に画面 (Menu_* の値の名前のオブジェクトに UI_*)
+	static void BuildMenu()
+	{
+		new GameObject("CommonInformation").AddComponent<CommonInformation>();
+
+		GlobalMenuController global = new GameObject("GlobalMenuController").AddComponent<GlobalMenuController>();
+		List<GameObject> tabs = new List<GameObject>();
+		foreach (string[] tab in s_Tabs) {
+			GameObject button = global.transform.Find(tab[0]).gameObject;
+			button.AddComponent<UILabel>().text = tab[1];
+			UIButtonMessage message = button.AddComponent<UIButtonMessage>();
+			message.target = global.gameObject;
+			message.functionName = tab[2];
+			tabs.Add(button);
+		}
+		Wire(global, "contents", tabs);
+
+		GameObject menu = new GameObject("MenuController");
+		menu.SetActive(false);
+		foreach (FieldInfo menuName in typeof(MenuController).GetFields(BindingFlags.Public | BindingFlags.Static)) {
+			Type screen = ScreenClass(menuName.Name, (string)menuName.GetValue(null));
+			if (screen != null) {
+				GameObject contents = new GameObject((string)menuName.GetValue(null));
+				contents.transform.parent = menu.transform;
+				contents.AddComponent(screen);
+			}
+		}
+		menu.AddComponent<MenuController>();
+		menu.SetActive(true);
+	}
+
+	//!< 下のタブ: ボタン, 表示, GlobalMenuController のメソッド
+	static readonly string[][] s_Tabs = {
+		new string[] { "homeButton", "HOME", "onClick_GlobalMenu_Home" },
+		new string[] { "customButtom", "CUSTOM", "onClick_GlobalMenu_Custom" },
+		new string[] { "missionButton", "MISSION", "onClick_GlobalMenu_Mission" },
+		new string[] { "talkButton", "TALK", "onClick_GlobalMenu_Address" },
+		new string[] { "shopButton", "SHOP", "onClick_GlobalMenu_Shop" },
+		new string[] { "friendButton", "FRIEND", "onClick_GlobalMenu_Friend" },
+		new string[] { "etcButton", "ETC", "onClick_GlobalMenu_Others" },
+	};
+
+	//!< 画面のクラスは Menu_* の値 (無ければ定数名) の "Menu_" を "UI_" にしたもの. 違うものはこの表
+	static readonly Dictionary<string, string> s_ScreenAlias = new Dictionary<string, string> {
+		{ "Menu_Others_Language", "UI_OthersLanguage" },
+		{ "Menu_Others_Profile", "UI_OthersProfile" },
+		{ "Menu_Others_ChangeComment", "UI_OthersChangeComment" },
+		{ "Menu_Others_ChangeName", "UI_OthersChangeName" },
+		{ "Menu_Others_AchievementList", "UI_AchievementList" },
+		{ "Menu_Mission_EnemyInfo", "UI_MissionEnemyInfo" },
+		{ "Menu_Mission_ClearInfo", "UI_MissionClearInfo" },
+		{ "Menu_Mission_SupportSelect", "UI_SupportSelect" },
+		{ "Menu_Friend_AcceptList", "UI_AcceptList" },
+		{ "Menu_Friend_FriendSearch", "UI_FriendSearch" },
+		{ "Menu_Friend_IDSearch", "UI_IdSearch" },
+		{ "Menu_Friend_RequestList", "UI_RequestList" },
+		{ "Menu_Custom_ChangeEquip", "UI_ChangeEquip" },
+		{ "Menu_Custom_ChangeEquip_Weapon", "UI_ChangeEquipWeapon" },
+		{ "Menu_Custom_ChangeEquip_Bike", "UI_ChangeEquipBike" },
+		{ "Menu_Address_CharacterInfo", "UI_CharacterInfo" },
+		{ "Menu_Address_SkillList", "UI_SkillList" },
+		{ "Menu_Shop_Jem", "UI_ShopJem" },
+	};
+
+	//!< ビルドに入っている画面のクラス (無ければ null)
+	static Type ScreenClass(string constName, string menuName)
+	{
+		string alias;
+		string[] names = s_ScreenAlias.TryGetValue(constName, out alias) ? new string[] { alias }
+			: new string[] { "UI_" + menuName.Substring("Menu_".Length), "UI_" + constName.Substring("Menu_".Length) };
+		foreach (string name in names) {
+			Type type = typeof(MenuController).Assembly.GetType(name);
+			if (type != null && type.IsSubclassOf(typeof(MenuContents))) {
+				return type;
+			}
+		}
+		return null;
 	}
 
 	//-------------------------------------------------------------------------------------

@@ -44,10 +44,12 @@ public class CommonInformation : UniqueComponent<CommonInformation>
 
 	public void changeCommonTitle (string titleName)
 	{
+		title.text = titleName;
 	}
 
 	public void changeCommonHelpMessage (string help)
 	{
+		helpMessage.text = help;
 	}
 
 	public void changeTitleSprite (string menuName)

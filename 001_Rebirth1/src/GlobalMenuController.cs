@@ -61,6 +61,10 @@ public class GlobalMenuController : UniqueComponent<GlobalMenuController>
 	/// </summary>
 	public void enable( bool active = true )
 	{
+		foreach( GameObject content in contents )
+		{
+			content.SetActive( active );
+		}
 	}
 
 	public void changeCurrentButton( string menuName )
@@ -69,30 +73,45 @@ public class GlobalMenuController : UniqueComponent<GlobalMenuController>
 
 	public void onClick_GlobalMenu_Custom()
 	{
+		// タブを移ると戻る先は消える
+		MenuController.Instance.MenuStack = new List<string>();
+		MenuController.Instance.select( MenuController.Menu_Custom, false );
 	}
 
 	public void onClick_GlobalMenu_Friend()
 	{
+		MenuController.Instance.MenuStack = new List<string>();
+		MenuController.Instance.select( MenuController.Menu_Friend, false );
 	}
 
 	public void onClick_GlobalMenu_Home()
 	{
+		MenuController.Instance.MenuStack = new List<string>();
+		MenuController.Instance.select( MenuController.Menu_Home, false );
 	}
 	
 	public void onClick_GlobalMenu_Mission()
 	{
+		MenuController.Instance.MenuStack = new List<string>();
+		MenuController.Instance.select( MenuController.Menu_Mission, false );
 	}
 	
 	public void onClick_GlobalMenu_Others()
 	{
+		MenuController.Instance.MenuStack = new List<string>();
+		MenuController.Instance.select( MenuController.Menu_Others, false );
 	}
 
 	public void onClick_GlobalMenu_Shop()
 	{
+		MenuController.Instance.MenuStack = new List<string>();
+		MenuController.Instance.select( MenuController.Menu_Shop, false );
 	}
 
 	public void onClick_GlobalMenu_Address()
 	{
+		MenuController.Instance.MenuStack = new List<string>();
+		MenuController.Instance.select( MenuController.Menu_Address, false );
 	}
 
 	private void resetStatus()

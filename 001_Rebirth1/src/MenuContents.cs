@@ -53,6 +53,7 @@ public class MenuContents : MyMonoBehaviour
 
 	virtual protected void changeScene( string sceneName )
 	{
+		FileManager.Instance.ChangeScene( sceneName );
 	}
 
 	/// <summary>
@@ -61,9 +62,11 @@ public class MenuContents : MyMonoBehaviour
 	/// </summary>
 	virtual public void onEnter( CompleteEventHandler handler )
 	{
+		handler();
 	}
 
 	virtual public void onLeave( CompleteEventHandler handler )
 	{
+		handler();
 	}
 }

@@ -171,6 +171,8 @@ public class MenuController : UniqueComponent<MenuController>
 	
 	void Start ()
 	{
+		// メニューのシーンはホームから
+		this.select( Menu_Home, false );
 	}
 	
 	

@@ -51,6 +51,7 @@ public class MenuHelper
 	//----------------------------------------------------------------
 	static public void changeSceneTitle ()
 	{
+		FileManager.Instance.ChangeScene( "Title" );
 	}
 
 	//----------------------------------------------------------------

@@ -5,7 +5,6 @@ using Rebirth1.GM;
 using Rebirth1.Network;
 using Rebirth1.Model;
 
-
 /// <summary>
 /// Shop confirmation box that shows the gem cost and the gems left, and reacts to use-crystal
 /// results.

@@ -63,7 +63,7 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
         }
 
         // The player's bikes are the candidates for the material bike.
-        GetBikeListRequest.send(new GetBikeListListener(this));
+        RequestHelper.getBikeList(this);
     }
 
 

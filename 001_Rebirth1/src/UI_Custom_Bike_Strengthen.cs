@@ -430,7 +430,7 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
             return;
         }
         requestedIndex = index;
-        GetItemRequest.send(new GetItemListener(this), needMaterials[index].ItemId);
+        RequestHelper.getItem(this, needMaterials[index].ItemId);
     }
 
     /// <summary>

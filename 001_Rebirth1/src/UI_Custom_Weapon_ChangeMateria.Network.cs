@@ -23,7 +23,7 @@ public partial class UI_Custom_Weapon_ChangeMateria
 	/// </summary>
 	public void onChangeEquipMateria(ChangeEquipMateriaResponse response)
 	{
-		GetWeaponRequest.send(new GetWeaponListener(this), selectedWeapon.Id);
+		RequestHelper.getWeapon(this, selectedWeapon.Id);
 	}
 
 	public void onChangeEquipMateriaFailed(int errorCode)

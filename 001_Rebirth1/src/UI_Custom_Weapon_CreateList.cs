@@ -35,7 +35,7 @@ public class UI_Custom_Weapon_CreateList : MenuContents, GetUnlockWeaponListList
 	/// </summary>
 	public override void onEnter(CompleteEventHandler handler)
 	{
-		GetUnlockWeaponListRequest.send(new GetUnlockWeaponListListener(this));
+		RequestHelper.getUnlockWeaponList(this);
 	}
 
     public override void onLeave(CompleteEventHandler handler)

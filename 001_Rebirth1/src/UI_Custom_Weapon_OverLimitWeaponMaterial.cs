@@ -47,7 +47,7 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
-		GetWeaponListRequest.send(new GetWeaponListListener(this));
+		RequestHelper.getWeaponList(this);
         // The gauge is reset right away, without waiting for the list reply.
         feverParent.GetComponentInChildren<FeverGauge>().initializeFevedr();
 	}

@@ -4,7 +4,7 @@ using Rebirth1.Network;
 using Rebirth1.Network.Response;
 
 /// <summary>
-/// Shows the weapon produced by creation, read from the weapon selected in UserData when the screen
+/// Shows the weapon produced by creation, read from the created weapon kept in gv when the screen
 /// opens.
 /// </summary>
 public class UI_Custom_Weapon_ResultCreate : MenuContents{

@@ -28,7 +28,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 	public override void onEnter(CompleteEventHandler handler)
 	{
 		// The list is refetched on every enter, and the grid is built in onGetFriendList.
-		GetFriendListRequest.send( new GetFriendListListener( this ) );
+		RequestHelper.getFriendList(this);
 	}
 
 	public override void onLeave(CompleteEventHandler handler)
@@ -114,7 +114,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 
     public void onGetFriendListFailed()
 	{
-		GetFriendListRequest.send( new GetFriendListListener( this ) );
+		RequestHelper.getFriendList(this);
 	}
 	
 	public void onClick_FriendReject(Friend friend)

@@ -67,7 +67,7 @@ public class UI_GiftBox : MenuContents,
 		boxValue.text = CountText.get( CountText.Type.GIFT, 0 );
 
 		// ギフトボックスの更新
-		GetGiftListRequest.send( new GetGiftListListener( this ) );
+		RequestHelper.getGiftList(this);
 	}
 
 	public override void onLeave(CompleteEventHandler handler)
@@ -96,7 +96,7 @@ public class UI_GiftBox : MenuContents,
 
 	public void onGetGiftListFailed()
 	{	
-		GetGiftListRequest.send( new GetGiftListListener( this ) );
+		RequestHelper.getGiftList(this);
 	}
 
 	/// <summary>
@@ -152,7 +152,7 @@ public class UI_GiftBox : MenuContents,
 	
 	public void onGetReceivedGiftListFailed()
 	{
-		GetReceivedGiftListRequest.send( new GetReceivedGiftListListener( this ) );
+		RequestHelper.getReceivedGiftList(this);
 	}
 	
 	/// <summary>
@@ -250,10 +250,10 @@ public class UI_GiftBox : MenuContents,
 		case GiftListType.NonReceive:
 			// Toggles the list. Unreceived fetches the received history, and received fetches the
 			// unreceived list again.
-			GetReceivedGiftListRequest.send( new GetReceivedGiftListListener( this ) );
+			RequestHelper.getReceivedGiftList(this);
 			break;
 		case GiftListType.Received:
-			GetGiftListRequest.send( new GetGiftListListener( this ) );
+			RequestHelper.getGiftList(this);
 			break;
 		default:
 			Debug.LogError("Unknown Type");
@@ -305,7 +305,7 @@ public class UI_GiftBox : MenuContents,
 		
 		// The unreceived list is refetched after every response, so the grid and badge drop
 		// received gifts.
-		GetGiftListRequest.send( new GetGiftListListener( this ) );
+		RequestHelper.getGiftList(this);
 
     }
 	
@@ -404,7 +404,7 @@ public class UI_GiftBox : MenuContents,
 	
 	private void onClick_GiftBoxList(MessageBox.Selected selected)
 	{
-		GetGiftListRequest.send( new GetGiftListListener( this ) );
+		RequestHelper.getGiftList(this);
 	}
 
 	private static void onFailedGetGiftList(CommonErrorHelper.Type type)

@@ -51,9 +51,13 @@ public class UI_Home : MenuContents,
 		// The ad is shown on enter and hidden on leave. Purchase failure and cancel show it again.
 		ApplicationAdstirUtil.showStart();
 
+		// 見出しはユーザーの名刺 (サーバーからの名前とレベル)
+		CommonInformation.Instance.changeCommonTitle( gv.Instance.My.Name );
+		CommonInformation.Instance.changeCommonHelpMessage( "Lv " + gv.Instance.My.Level );
+
 		// The event list and the notices are requested on every enter.
-		GetEventInfoListRequest.send( new GetEventInfoListListener( this ) );
-		GetInformationListRequest.send( new GetInformationListListener( this ) );
+		RequestHelper.getEventInfoList(this);
+		RequestHelper.getInformationList(this);
 	}
 
 	public override void onLeave(CompleteEventHandler handler)
@@ -77,7 +81,7 @@ public class UI_Home : MenuContents,
 	
     public void onGetEventInfoListFailed()
 	{
-		GetEventInfoListRequest.send( new GetEventInfoListListener( this ) );
+		RequestHelper.getEventInfoList(this);
 	}
 	
 	private void createEventInfoList( List<EventInfo> list )
@@ -109,7 +113,7 @@ public class UI_Home : MenuContents,
 	
     public void onGetInformationListFailed()
 	{
-		GetInformationListRequest.send( new GetInformationListListener( this ) );
+		RequestHelper.getInformationList(this);
 	}
 	
 	public void onClick_GiftBox()

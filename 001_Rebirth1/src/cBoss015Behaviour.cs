@@ -190,6 +190,7 @@ public class cBoss015Behaviour : cBossBehaviour
     private UnityEngine.GameObject m_FireLaser_00 = null;
     private UnityEngine.GameObject m_FireLaser_01 = null;
     private UnityEngine.GameObject m_NearRollingAttackObj = null;
+    private UnityEngine.GameObject m_NearRollingAttack_00 = null;
 
     //エフェクト読み込みフラグ
     static bool m_Loaded = false;

@@ -129,6 +129,31 @@ public class cBossBehaviour : MonoBehaviour {
 	private long	m_HealSum = 0 ;
 
 	protected GameObject m_SeBody = null;
+
+	/// <summary>
+	/// Attack step counter of the CheckAtk methods (0: the attack has not begun).
+	/// </summary>
+	protected int aCnt = 0;
+
+	protected float m_BulletWait = 0f;
+
+	/// <summary>
+	/// Registers the engine sound name once; later calls keep the first one.
+	/// </summary>
+	protected void RegistSE(ref string seName, string se)
+	{
+		if (seName == null) {
+			seName = se;
+		}
+	}
+
+	/// <summary>
+	/// True while the boss runs faster than its base speed.
+	/// </summary>
+	protected bool IsBoost()
+	{
+		return m_Speed > BOSS_SPEED;
+	}
 	
 	protected void ResetCollision2D()
 	{
@@ -324,7 +349,6 @@ public class cBossBehaviour : MonoBehaviour {
 	/// each call; m_Eff_Barrier keeps only the latest one.
 	/// </summary>
 	public void BarrierHit(){
-    	cChaseEnemy m_ChaseEnemy = GetComponent(typeof(cChaseEnemy))as cChaseEnemy;
     	m_ChaseEnemy.BarrierHit();
     	m_Eff_Barrier = (GameObject)GameObject.Instantiate(cChaseStage.m_Boss_Barrier_HitOrg) ;
     }

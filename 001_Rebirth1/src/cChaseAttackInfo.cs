@@ -31,6 +31,16 @@ public class cChaseAttackInfo : MonoBehaviour {
     public bool m_Allaize;
     public float m_SpeedDeceleration;
     public eMateria m_ID;
+    /// <summary>
+    /// ATTACK deals m_Value; BREAK deals the target's whole HP.
+    /// </summary>
+    public enum eType {
+        ATTACK,
+        BREAK,
+    }
+    public eType m_AttackType;
+    public long m_Value;
+    public bool isPierce;
     public int m_SubIdx;
     /// <summary>
     /// Static, so every attack info shares one map object.

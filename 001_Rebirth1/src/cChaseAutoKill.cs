@@ -2,7 +2,7 @@ using UnityEngine;
 using Rebirth1.Chase;
 
 public class cChaseAutoKill : MonoBehaviour {
-    public float m_KillTime;
+    public float m_KillFrame;
 
     void Start() {
     }

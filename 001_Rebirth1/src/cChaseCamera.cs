@@ -121,6 +121,44 @@ public class cChaseCamera : MonoBehaviour
 
     public delegate void func1Delegate();
 
+    /// <summary>
+    /// Short camera moves requested by cChasePlayer: a time, then the target values.
+    /// </summary>
+    public float _n6;
+    public float _SlideRateAccRotationST2;
+    private Vector4 m_LngShort;
+    private Vector2 m_SeparationShort;
+    private Vector2 m_AngleShort;
+    private Vector2 m_RotBk;
+    private GameObject m_SlideTarget;
+    private float m_SlideTime;
+
+    public void lngShortST3(float time, float val1, float val2, float val3)
+    {
+        m_LngShort = new Vector4(time, val1, val2, val3);
+    }
+
+    public void separationShortST3(float time, float val)
+    {
+        m_SeparationShort = new Vector2(time, val);
+    }
+
+    public void angleShortST3(float time, float val)
+    {
+        m_AngleShort = new Vector2(time, val);
+    }
+
+    public void setRotBk(float time, float val)
+    {
+        m_RotBk = new Vector2(time, val);
+    }
+
+    public void InitSlide(GameObject target, float time)
+    {
+        m_SlideTarget = target;
+        m_SlideTime = time;
+    }
+
     public void StartRestartCamera()
     {
     }

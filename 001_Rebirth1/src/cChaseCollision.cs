@@ -35,6 +35,35 @@ public class cChaseCollision : MonoBehaviour {
     public bool m_Idle;
     //当たり判定のタイプ
     public eType m_Type;
+    //当たり判定の半径
+    public float m_Radius;
+    //当たった時の攻撃力
+    public long m_AttackValue;
+    //レーンの問い合わせ先 (コースのコリジョン)
+    private static cChaseCollision s_Lane = null;
+
+    public static cChaseCollision instance() {
+        return s_Lane;
+    }
+
+    //pos のレーン (レーン幅単位)
+    public float getLane(Vector3 pos, Vector3 dir) {
+        return pos.x / cMakeMap.LANE_SIZE;
+    }
+
+    //pos から dir の方向に障害物までの距離
+    public float getNormal(Vector3 pos, Vector3 dir) {
+        RaycastHit hit;
+        if (Physics.Raycast(pos, dir, out hit)) {
+            return hit.distance;
+        }
+        return float.MaxValue;
+    }
+
+    //当たり判定のオンオフ
+    public void SetEnable(bool f) {
+        m_Sleep = !f;
+    }
     /// <summary>
     /// The idle time is twice the lock-on time.
     /// </summary>

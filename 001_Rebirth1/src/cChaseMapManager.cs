@@ -4,6 +4,7 @@
  * result, the stored fields are only ints, floats, bools, enums and strings.
  */
 using UnityEngine;
+using Rebirth1.Chase;
 using System;//型情報取得
 using System.IO;//ファイルへの出力入力
 

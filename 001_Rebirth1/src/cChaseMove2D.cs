@@ -6,6 +6,7 @@
  * m_Speed is shared by every setter and reflection, so changing it affects all later motion.
  */
 using UnityEngine;
+using Rebirth1.GM;
 
 public class cChaseMove2D : MonoBehaviour
 {
@@ -403,6 +404,15 @@ public class cChaseMove2D : MonoBehaviour
 	void OnCollisionExit2D( Collision2D collision )
 	{
 		OnCollisionEnter2D( collision );
+	}
+
+	/// <summary>
+	/// Clears the hit state.
+	/// </summary>
+	public void Reset()
+	{
+		m_Hit = false;
+		m_HitCount = 0;
 	}
 
 	public void ForceUpdate()

@@ -74,8 +74,8 @@ public partial class cChasePlayer : MonoBehaviour
     protected float? calcSafetyPos(float front, float back) {
         for (float z = front; z >= back; z -= 1.0f) {
             bool safe = true;
-            if (m_MakeMap != null && m_MakeMap.m_ChaseEnemies != null) {
-                foreach (Rebirth1.Chase.cChaseEnemy enemy in m_MakeMap.m_ChaseEnemies) {
+            if (m_MakeMap != null && m_MakeMap.ChaseEnemies != null) {
+                foreach (Rebirth1.Chase.cChaseEnemy enemy in m_MakeMap.ChaseEnemies) {
                     if (Mathf.Abs(enemy.m_X - m_2dPosition.x) < 1.2f && Mathf.Abs(enemy.m_Z - z) < 1.2f) {
                         safe = false;
                         break;

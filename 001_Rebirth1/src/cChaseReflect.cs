@@ -6,6 +6,7 @@
  */
 using UnityEngine;
 using Rebirth1.Chase;
+using Rebirth1.GM;
 
 public class cChaseReflect : MonoBehaviour
 {

@@ -12,6 +12,11 @@ public class cChaseReleaseProperty
 
 	private Dictionary<int, int> m_Property = new Dictionary<int, int>();
 
+	// 振動 (時間、強さ、周期)
+	private float m_VerbTime;
+	private float m_VerbPower;
+	private int m_VerbCycle;
+
 	public static cChaseReleaseProperty instance()
 	{
 		if (s_Instance == null) {
@@ -42,6 +47,8 @@ public class cChaseReleaseProperty
 	/// </summary>
 	public void controllerVerb(float time, float power, int cycle)
 	{
-		UnityEngine.Handheld.Vibrate();
+		m_VerbTime = time;
+		m_VerbPower = power;
+		m_VerbCycle = cycle;
 	}
 }

@@ -23,6 +23,29 @@ public class cChaseStage : MonoBehaviour
 	public string[] m_SetNames;
 	//ボス戦区間すべてのマップ番号
 	public string[] m_BossaiNames;
+
+	/// <summary>
+	/// 進行中のステージの状態 (ボスが参照する)
+	/// </summary>
+	public enum eState
+	{
+		RACE,
+		RESTART,
+		DEADBOSS,
+	}
+	public static eState State = eState.RACE;
+	//敵のアセットの場所
+	public static string Enemy = "Assets/ABResources/Chase/Enemy/";
+	//ボスのバリアに当たったエフェクト
+	public static GameObject m_Boss_Barrier_HitOrg;
+	public static bool IsBossDead()
+	{
+		return State == eState.DEADBOSS;
+	}
+	public static void SetIsDeadBoss()
+	{
+		State = eState.DEADBOSS;
+	}
 	public void Clear()
 	{
 	}

@@ -294,6 +294,33 @@ public class cMakeMap : MonoBehaviour {
 	private float m_DuelBossDistanceStep;
 	private float m_GoalLine;
 	private float m_TotalDistance;
+	private bool m_IsRestart;
+
+	/// <summary>
+	/// Read by mbChaseActionGuide and mbChaseDisp.
+	/// </summary>
+	public float TotalDistance {
+		get { return m_TotalDistance; }
+	}
+
+	public int PlayerMapIdx {
+		get { return m_PlayerMapIdx; }
+	}
+
+	/// <summary>
+	/// The game time, read by cChaseHoming2D.
+	/// </summary>
+	public float m_Time {
+		get { return m_GameTime; }
+	}
+
+	public ArrayList ChaseEnemies {
+		get { return m_ChaseEnemies; }
+	}
+
+	public void SetIsRestart(bool val) {
+		m_IsRestart = val;
+	}
 	public float m_OdoMeter;
 	public float m_DistanceMax;
 	public float m_DistanceToGoal;

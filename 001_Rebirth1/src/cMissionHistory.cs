@@ -6,7 +6,7 @@ public class cMissionHistory : MonoBehaviour {
 	}
 	private void Start() {
 		// Uses map e13 as the backdrop for this screen.
-		cMap.Setup(eMap.e13);
+		cMap.Setup((eMap)13);
 	}
 	private void Update() {
 		// Yaw starts at 40° and turns 12° per second. For example, after 5 s it is 40 + 60 = 100°.

@@ -71,6 +71,24 @@ public class cPlayerBehaviour : MonoBehaviour
 
     private bool m_HitOk = true;
 
+    /// <summary>
+    /// やられた / ミスした
+    /// </summary>
+    public bool m_IsDead = false;
+    public bool m_IsMiss = false;
+
+    public bool IsActive() {
+        return gameObject.activeInHierarchy;
+    }
+
+    public bool IsDead() {
+        return m_IsDead;
+    }
+
+    public bool IsMiss() {
+        return m_IsMiss;
+    }
+
     private ArrayList m_WeaponHit = new ArrayList();
 
     /// <summary>

@@ -23,4 +23,19 @@ public class mbActionGuidePanel : MonoBehaviour
 	void Update()
 	{
 	}
+
+	// id のガイドだけを出してアニメを再生する
+	public void play(Rebirth1.Chase.eActionGuide id, bool isTutorial)
+	{
+		int idx = (int)id;
+		for (int i = 0; i < m_objs.Length; i++)
+		{
+			m_objs[i].SetActive(i == idx);
+		}
+		if (m_anim != null && idx < m_animNames.Length)
+		{
+			m_anim.Play(m_animNames[idx]);
+		}
+		m_show = true;
+	}
 }

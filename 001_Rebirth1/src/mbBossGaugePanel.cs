@@ -190,7 +190,7 @@ public class mbBossGaugePanel : MonoBehaviour
 		m_breakLevel = level;
 		
 		// ブレーク中が解除されたのでプレートを非表示
-		if( ( m_guard != null ) && ( m_breakLevel == (int)cEnemy.eBrakeState.BROKEN ) ) {
+		if( ( m_guard != null ) && ( m_breakLevel == (int)Rebirth1.GM.cEnemy.eBrakeState.BROKEN ) ) {
 			m_guard.visible(false);
 		}
 	}

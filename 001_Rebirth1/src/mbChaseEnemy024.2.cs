@@ -31,7 +31,7 @@ public partial class mbChaseEnemy024 : MonoBehaviour
 	/// </summary>
 	private IEnumerator SetEffect(GameObject org, GameObject parent, string state,
 		float x, float y, float z, float rotX, float rotY,
-		float scaleX, float scaleY, float scaleZ, bool attach, bool loop)
+		float scaleX, float scaleY, float scaleZ, bool attach, bool loop = false)
 	{
 		if (state != null) {
 			SetAnimTrigger(state);

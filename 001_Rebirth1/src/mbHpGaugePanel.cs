@@ -38,6 +38,17 @@ public class mbHpGaugePanel : MonoBehaviour
 
 	}
 	
+	public void SetChildOf( GameObject parent )
+	{
+		transform.parent = parent.transform;
+	}
+
+	// 数値の表示
+	public void ShowValue( bool f )
+	{
+		if( m_parts!=null && m_parts.m_hp!=null ) m_parts.m_hp.SetActive(f);
+	}
+
 	public void AnimDamage()
 	{
 		// A hit during a running shake zeroes the timer, so the next Update ends that shake.

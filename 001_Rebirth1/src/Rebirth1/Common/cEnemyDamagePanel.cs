@@ -26,6 +26,29 @@ namespace Rebirth1.Common
 		static float[] scaleTable = null;
 		static int[] colorIndexTable;
 
+		// 追いかける対象とずらす量、ガード崩しの段階.
+		private Transform m_target;
+		private Vector3 m_offset;
+		private int m_breakLevel;
+		private bool m_destroy;
+
+		public bool isDestroy { set { m_destroy = value; } }
+
+		public void SetTarget(Transform target)
+		{
+			m_target = target;
+		}
+
+		public void SetOffset(Vector3 offset)
+		{
+			m_offset = offset;
+		}
+
+		public void SetBreakLevel(int level)
+		{
+			m_breakLevel = level;
+		}
+
 		// ダメージ値を pos に出して animName のアニメを再生する. damageType は効果の種類 (cChaseAttackInfo.eEffectType).
 		public void SetDamageWork(int damage, Vector3 pos, string animName, int damageType)
 		{

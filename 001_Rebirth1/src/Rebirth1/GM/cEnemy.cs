@@ -10,6 +10,13 @@ using Rebirth1.Model;
 namespace Rebirth1.GM
 {
 	public class cEnemy {
+		/// <summary>
+		/// ガード崩しの段階 (ボスゲージの break level 0..3)
+		/// </summary>
+		public enum eBrakeState {
+			BROKEN = 3,
+		}
+
 		private Rebirth1.Model.Enemy m_enemy;
 		
     public cEnemy(Rebirth1.Model.Enemy p)

@@ -8,7 +8,7 @@ using Rebirth1.Duel;
 
 namespace Rebirth1.GM
 {
-public class cGameData {
+public partial class cGameData {
 	private static cGameData s_inst = null;
 	
 	private cCharaData	m_charaData;

@@ -37,5 +37,20 @@ set {
 public void addCharge(float sec)
 {
 }
+
+	/// <summary>
+	/// 演出の種類
+	/// </summary>
+	public enum eAction {
+		ACTION_ACIVE_OFF,
+	}
+
+	private eAction m_startAction;
+
+	// 演出を始める
+	public void start(eAction action)
+	{
+		m_startAction = action;
+	}
 }
 }

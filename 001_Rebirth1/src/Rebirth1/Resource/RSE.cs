@@ -19,7 +19,6 @@ namespace Rebirth1.Resource
 				obj.transform.position = new Vector3(rect.x, rect.y, rect.z);
 			}
 			AudioSource source = obj.AddComponent<AudioSource>();
-			source.maxDistance = rect.range;
 			source.PlayOneShot(Resources.Load<AudioClip>(name));
 		}
 	}

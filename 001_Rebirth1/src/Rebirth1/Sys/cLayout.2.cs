@@ -8,6 +8,15 @@ public partial class cLayout : cLandscapeLayout
 	{
 	}
 
+	// 縦横どちらでも高さ基準で layout の画面に合わせる倍率.
+	public static float RatioByHeightTouyoko(eLayout layout)
+	{
+		if (layout == eLayout.LAYOUT_NATIVE_TOUYOKO || Screen.height <= 0) {
+			return 1.0f;
+		}
+		return (float)Screen.height / LAYOUT_HEIGHT;
+	}
+
 	// 画面の大きさがあるときだけレイアウトを機能させる.
 	private void checkAdditionalLayout()
 	{

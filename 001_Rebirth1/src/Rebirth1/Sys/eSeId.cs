@@ -8,6 +8,9 @@ namespace Rebirth1.Sys
         CURSOR,
 
         COUNT_DOWN,
+
+        sp8,    // リザルトのランク
+        sp9,    // リザルトの行
         
         MAX, //最大
 

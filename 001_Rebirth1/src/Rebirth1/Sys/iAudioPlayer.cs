@@ -10,5 +10,6 @@ namespace Rebirth1.Sys
         bool isPlaying { get; }
         float pitch { get; set; }
         float volume { get; set; }
+        void FadeOut(float span);
     };
 }

@@ -388,24 +388,36 @@ namespace Rebirth1.Model
 				}
 
 				public string EquippedMateriaId1 {
+						get {
+								return equippedMateriaId1;
+						}
 						set {
 								equippedMateriaId1 = value;
 						}
 				}
 
 				public string EquippedMateriaId2 {
+						get {
+								return equippedMateriaId2;
+						}
 						set {
 								equippedMateriaId2 = value;
 						}
 				}
 
 				public string EquippedMateriaId3 {
+						get {
+								return equippedMateriaId3;
+						}
 						set {
 								equippedMateriaId3 = value;
 						}
 				}
 
 				public string EquippedMateriaId4 {
+						get {
+								return equippedMateriaId4;
+						}
 						set {
 								equippedMateriaId4 = value;
 						}
@@ -436,24 +448,36 @@ namespace Rebirth1.Model
 				}
 
 				public string MateriaAssetBundleName1 {
+						get {
+								return materiaAssetBundleName1;
+						}
 						set {
 								materiaAssetBundleName1 = value;
 						}
 				}
 
 				public string MateriaAssetBundleName2 {
+						get {
+								return materiaAssetBundleName2;
+						}
 						set {
 								materiaAssetBundleName2 = value;
 						}
 				}
 
 				public string MateriaAssetBundleName3 {
+						get {
+								return materiaAssetBundleName3;
+						}
 						set {
 								materiaAssetBundleName3 = value;
 						}
 				}
 
 				public string MateriaAssetBundleName4 {
+						get {
+								return materiaAssetBundleName4;
+						}
 						set {
 								materiaAssetBundleName4 = value;
 						}

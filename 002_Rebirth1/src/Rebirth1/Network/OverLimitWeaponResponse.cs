@@ -21,6 +21,10 @@ namespace Rebirth1.Network
 
         public Weapon OverLimitWeapon
         {
+            get
+            {
+                return _weapon;
+            }
             set
             {
                 _weapon = value;
