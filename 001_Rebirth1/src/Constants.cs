@@ -24,6 +24,7 @@ public class Constants
 		public const string UI_OVER_LIMIT_BIKE_MATERIAL_ITEM_PREFAB	= "UI/Prefab/Custom/UI_OverLimitBikeMaterialItem";
 		public const string DIRECTION_EVOLUTION_BIKE				= "UI/Prefab/Direction/DirectionEvolutionBike";
 		public const string UI_DECOMPOSE_RESULT_ITEM_PREFAB			= "UI/Prefab/Custom/UI_Icon";
+		public const string UI_ICON_PREFAB							= "UI/Prefab/Custom/UI_Icon";
 		public const string UI_OVER_LIMIT_WEAPON_MATERIAL_ITEM_PREFAB	= "UI/Prefab/Custom/UI_OverLimitWeaponMaterialItem";
 		public const string UI_MISSION_ITEM_PREFAB					= "UI/Prefab/Mission/UI_MissionItem";
 	}

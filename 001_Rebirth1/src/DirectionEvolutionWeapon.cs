@@ -37,32 +37,32 @@ public class DirectionEvolutionWeapon : MonoBehaviour
 
         StartCoroutine(this.IE_create_add(addWeapon));
 
-        StartCoroutine(this.IE_create_evolve(response.lastData, addWeapon.masterData, response.isChange));
+        StartCoroutine(this.IE_create_evolve(response.OverLimitWeapon, addWeapon, UICommon.PreCompositionResult.IsGrweatSuccessWeapon));
     }
 
     private IEnumerator IE_create_base(Weapon data)
     {
-        GameObject go = NGUITools.AddChild(this.baseWeaponParent, Resources.Load<GameObject>(WeaponData.getPrefabName(data.id)));
+        GameObject go = NGUITools.AddChild(this.baseWeaponParent, Resources.Load<GameObject>(Constants.ResourcePath.UI_ICON_PREFAB));
 
-        CommonWeaponIcon icon = go.GetComponent<CommonWeaponIcon>();
-        icon.Data = new CommonWeaponIcon.CommonWeaponData(data.id, data.level, data.wpnPowUp, data.wpnStsIdx);
+        UI_Icon icon = go.GetComponent<UI_Icon>();
+        icon.setData(data);
         yield return 0;
     }
 
     private IEnumerator IE_create_add(Weapon data)
     {
-        GameObject go = NGUITools.AddChild(this.addWeaponParent, Resources.Load<GameObject>(WeaponData.getPrefabName(data.id)));
+        GameObject go = NGUITools.AddChild(this.addWeaponParent, Resources.Load<GameObject>(Constants.ResourcePath.UI_ICON_PREFAB));
 
-        CommonWeaponIcon icon = go.GetComponent<CommonWeaponIcon>();
-        icon.Data = new CommonWeaponIcon.CommonWeaponData(data.masterData.id,data.level, data.wpnPowUp, data.wpnStsIdx);
+        UI_Icon icon = go.GetComponent<UI_Icon>();
+        icon.setData(data);
         yield return 0;
     }
 
-    private IEnumerator IE_create_evolve(WeaponData data, WeaponData addWeaponData, bool isChange)
+    private IEnumerator IE_create_evolve(Weapon data, Weapon addWeaponData, bool isChange)
     {
-        GameObject go = NGUITools.AddChild(this.evolveWeaponParent, Resources.Load<GameObject>(WeaponData.getPrefabName(data.id)));
-        CommonWeaponIcon icon = go.GetComponent<CommonWeaponIcon>();
-        icon.Data = new CommonWeaponIcon.CommonWeaponData(data.id);
+        GameObject go = NGUITools.AddChild(this.evolveWeaponParent, Resources.Load<GameObject>(Constants.ResourcePath.UI_ICON_PREFAB));
+        UI_Icon icon = go.GetComponent<UI_Icon>();
+        icon.setData(data);
 
         Transform t = icon.transform;
         t.localPosition = Vector3.zero;
@@ -78,14 +78,11 @@ public class DirectionEvolutionWeapon : MonoBehaviour
         // The float steps stop just short of 1, so the scale is snapped to exactly 1 here.
         t.localScale = Vector3.one;
 
-        CommonRarityStar star = t.GetComponent<CommonRarityStar>();
-        // A great success (isChange) shows one star more than data.rare.
-        star.setStar(data.rare + (isChange ? 1 : 0), true);
+        // The icon's rarity base shows the evolved weapon's rarity.
 
-        // data.rare is used 1-based: it must be between 1 and the array length. A rare of 0 or
-        // more than the array length throws.
-        this.success[data.rare - 1].gameObject.SetActive(!isChange);
-        this.greatSuccess[data.rare - 1].gameObject.SetActive(isChange);
+        // data.Rarity is 0-based: it must be below the array length, or this throws.
+        this.success[(int)data.Rarity].gameObject.SetActive(!isChange);
+        this.greatSuccess[(int)data.Rarity].gameObject.SetActive(isChange);
 
         yield return 0;
     }

@@ -35,9 +35,9 @@ public class DirectionStrengthenWeapon : MonoBehaviour
 
     private void setData(Weapon baseWeapon, List<Item> addMaterialList, StrengthenWeaponResponse response)
 	{
-		// When cutMaterialFlag is set, slot 0 is shown and no material icons appear. Otherwise
-		// slot 1 is shown with the material icons.
-		if (response.cutMaterialFlag)
+		// With no materials, slot 0 is shown and no material icons appear. Otherwise slot 1 is
+		// shown with the material icons.
+		if (addMaterialList.Count == 0)
 		{
 			this.success[0].SetActive(true);
 			this.greatSuccess[0].SetActive(true);
@@ -50,11 +50,9 @@ public class DirectionStrengthenWeapon : MonoBehaviour
 			//強化はんけの場合　素材を表示
 			foreach (var addMaterial in addMaterialList)
 			{
-				ItemData iData = addMaterial.masterData;
+				Item iData = addMaterial;
 
-				// Type 30 items get a weapon icon and general items get an item icon. Any other
-				// item is not shown.
-				if (iData.type == 30)//武器の場合のみ表示
+				// Every material is an item and gets an item icon.
 				{
 					// Each material takes the first inactive slot. When every slot is active the
 					// material is dropped. Slots are never hidden here, so they must start
@@ -65,27 +63,10 @@ public class DirectionStrengthenWeapon : MonoBehaviour
 						{
 							icon.SetActive(true);
 
-							GameObject go = NGUITools.AddChild(icon, Resources.Load<GameObject>(WeaponData.getPrefabName(addMaterial.masterData.mId)));
+							GameObject go = NGUITools.AddChild(icon, Resources.Load<GameObject>(Constants.ResourcePath.UI_ICON_PREFAB));
 
-							CommonWeaponIcon wIcon = go.GetComponent<CommonWeaponIcon>();
-							wIcon.Data = new CommonWeaponIcon.CommonWeaponData(addMaterial.id, addMaterial.level, addMaterial.wpnPowUp, addMaterial.wpnStsIdx);
-
-							break;
-						}
-					}
-				}
-				else if (iData.isGeneral == true)
-				{
-					foreach (var icon in this.materialIcons)
-					{
-						if (icon.activeSelf == false)
-						{
-							icon.SetActive(true);
-
-							GameObject go = NGUITools.AddChild(icon, Resources.Load<GameObject>(iData.mId.ToString()));
-
-							CommonItemIcon itemIcon = go.GetComponent<CommonItemIcon>();
-							itemIcon.Data = new CommonItemIcon.CommonItemData(iData.mId, addMaterial.mInfo.max, addMaterial.num);
+							UI_Icon itemIcon = go.GetComponent<UI_Icon>();
+							itemIcon.setData(iData, iData.Rarity);
 
 							break;
 						}

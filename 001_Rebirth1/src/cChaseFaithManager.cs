@@ -1,5 +1,5 @@
 /// <summary>
-/// 信仰 (ファイア) 演出の読み込み
+/// フェイス演出の読み込み (cChasePlayer.basePreload で読み、FireMagic で使う)
 /// </summary>
 public class cChaseFaithManager
 {

@@ -159,7 +159,7 @@ public class mbCommonModel2 : MonoBehaviour, GetWeaponListener.IEventListener, G
 	// progress　装備
 	public void onGetWeapon(Weapon data)
 	{
-		string prefab_path36 = string.Format("WeaponHD/{0}", data.modelId);
+		string prefab_path36 = string.Format("WeaponHD/{0}", data.AssetName);
 		string prefab_path36dl = string.Format("duel/{0}", prefab_path36.Substring( DuelAssetBundlePrefixLength ) );
 	}
 	
@@ -181,7 +181,7 @@ public class mbCommonModel2 : MonoBehaviour, GetWeaponListener.IEventListener, G
 	
 	public void onGetUserCostume(Costume data)
 	{
-		string name = data.Type == "Kuro" ? "kuro" : "polym";
+		string name = data.Name == "Kuro" ? "kuro" : "polym";
 		string prefab_path36	= string.Format("Chara/{0}/chara_body_{0}", name);
 		string prefab_path36dl	= string.Format("Chara/{0}/duel_chara_body_{0}", name);
 	}

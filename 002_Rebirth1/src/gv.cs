@@ -648,12 +648,18 @@ public partial class gv : UniqueComponent<gv> {
 		}
 		
 		public string Name {
+			get {
+				return name;
+			}
 			set {
 				name=value;	
 			}
 		}
 		
 		public int Level {
+			get {
+				return level;
+			}
 			set {
 				level=value;	
 			}
@@ -821,6 +827,9 @@ public partial class gv : UniqueComponent<gv> {
 		}
 
 		public string EquipBikeId {
+			get {
+				return equipBikeId;
+			}
 			set {
 				equipBikeId=value;	
 			}
@@ -1102,6 +1111,9 @@ public partial class gv : UniqueComponent<gv> {
 		}
 		
 		public string Name {
+			get {
+				return name;
+			}
 			set {
 				name=value;	
 			}
@@ -1184,6 +1196,9 @@ public partial class gv : UniqueComponent<gv> {
 		}
 		
 		public int Level {
+			get {
+				return level;
+			}
 			set {
 				level=value;	
 			}

@@ -105,7 +105,7 @@ namespace GameServer
 			{
 				throw new ApiError(ErrorCode.Error_Create_Material_Not_Exists);
 			}
-			CheckLimit(me.Weapons, me, "WeaponLimit", ErrorCode.Error_Over_Weapon_Count);
+			CheckLimit(me.Weapons, me, "LimitedWeaponCount", ErrorCode.Error_Over_Weapon_Count);
 			UseItems(me, List(recipe, "Materials"), "materialId", "count");
 			Spend(me, "Gil", L(recipe, "CreateCost"), ErrorCode.Error_Gil_Not_Enough);
 			Dictionary<string, object> weapon = NewWeapon(me, S(recipe, "WeaponId"));
@@ -124,7 +124,7 @@ namespace GameServer
 			{
 				throw new ApiError(ErrorCode.Error_Create_Material_Not_Exists);
 			}
-			CheckLimit(me.Bikes, me, "BikeLimit", ErrorCode.Error_Over_Bike_Count);
+			CheckLimit(me.Bikes, me, "LimitedBikeCount", ErrorCode.Error_Over_Bike_Count);
 			UseItems(me, List(recipe, "Materials"), "materialId", "count");
 			Spend(me, "Gil", L(recipe, "CreateCost"), ErrorCode.Error_Gil_Not_Enough);
 			return Reply("Result", NewBike(me, S(recipe, "BikeId")));

@@ -31,7 +31,7 @@ namespace GameServer
 			{
 				throw new ApiError(ErrorCode.Error_Friend_Request_Already_Received);
 			}
-			if (me.Friends.Count >= L(me.User, "FriendLimit"))
+			if (me.Friends.Count >= L(me.User, "LimitedFriendCount"))
 			{
 				throw new ApiError(ErrorCode.Error_Friend_Count_Limit);
 			}
@@ -47,7 +47,7 @@ namespace GameServer
 			{
 				throw new ApiError(ErrorCode.Error_Friend_Request_Not_Exist);
 			}
-			if (me.Friends.Count >= L(me.User, "FriendLimit"))
+			if (me.Friends.Count >= L(me.User, "LimitedFriendCount"))
 			{
 				throw new ApiError(ErrorCode.Error_Friend_Count_Limit);
 			}

@@ -14,7 +14,7 @@ namespace GameServer
 
 		// The first login makes the player; a player with no character yet is a new user
 		// (LoginResponse.State), whose client then asks for a name.
-		// LoginResponse: State, FeverInfo, Extend*, RouletteUseGem1-9.
+		// LoginResponse: State, My (once the character is made), KeepAliveSecond, FeverInfo, Extend*, RouletteUseGem1-9.
 		public Dictionary<string, object> Login(Dictionary<string, object> post)
 		{
 			if (m_Player == null)
@@ -22,7 +22,11 @@ namespace GameServer
 				m_Player = new PlayerState();
 			}
 			LoginResponse.UserState state = m_Player.Created ? LoginResponse.UserState.Created : LoginResponse.UserState.Newer;
-			Dictionary<string, object> reply = Reply("State", (int)state, JsonKey.FEVER_INFO, FeverInfo());
+			Dictionary<string, object> reply = Reply("State", (int)state, "KeepAliveSecond", m_Master.Section("settings")["KeepAliveSecond"], JsonKey.FEVER_INFO, FeverInfo());
+			if (m_Player.Created)
+			{
+				reply["My"] = UserView(m_Player);
+			}
 			foreach (KeyValuePair<string, object> pair in m_Master.Section("extend"))
 			{
 				reply[pair.Key] = pair.Value;
@@ -81,7 +85,27 @@ namespace GameServer
 			me.User["EquipCostumeId"] = me.Costumes[0]["Id"];
 			me.User["IconId"] = me.Icons[0]["Id"];
 			me.User["Name"] = name;
-			return Reply("Result", me.User);
+			return Reply("Result", UserView(me));
+		}
+
+		// The user as the client's gv.User: the state's user row, the counts of what the player
+		// owns, Costume [id, name], UserIcon [id, name, "", assetName] and Tutorial (done).
+		private Dictionary<string, object> UserView(PlayerState me)
+		{
+			Dictionary<string, object> view = Copy(me.User);
+			view["MateriaCount"] = (long)me.Materias.Count;
+			view["FriendCount"] = (long)me.Friends.Count;
+			view["GiftCount"] = (long)me.Gifts.Count;
+			view["WeaponCount"] = (long)me.Weapons.Count;
+			view["BikeCount"] = (long)me.Bikes.Count;
+			Dictionary<string, object> costume = Find(me.Costumes, "Id", me.User["EquipCostumeId"], ErrorCode.Error_Invalid_Params);
+			view["Costume"] = new List<object> { costume["Id"], costume["Name"] };
+			Dictionary<string, object> icon = Find(me.Icons, "Id", me.User["IconId"], ErrorCode.Error_User_Icon_Not_Exist);
+			view["UserIcon"] = new List<object> { icon["Id"], icon["Name"], "", icon["AssetName"] };
+			view["IsAchievementClear"] = m_Master.Table("achievements").Exists(row => !me.Achievements.Contains(S(row, "Id")) && AchievementCount(me, row) >= L(row, "ConditionCount"));
+			view["AchievementClearCount"] = (long)me.Achievements.Count;
+			view["Tutorial"] = new List<object> { false, 0L, false, false, false };
+			return view;
 		}
 
 		// KeepAliveResponse: FeverInfo.

@@ -130,7 +130,7 @@ namespace GameServer
 					levelUps.Add(Reply("Level", row["Level"], "MaxGasoline", row["MaxGasoline"], "MaxFriend", row["MaxFriend"]));
 					me.User["Level"] = row["Level"];
 					me.User["MaxGasoline"] = row["MaxGasoline"];
-					me.User["FriendLimit"] = row["MaxFriend"];
+					me.User["LimitedFriendCount"] = row["MaxFriend"];
 					me.User["Gasoline"] = Math.Max(L(me.User, "Gasoline"), L(row, "MaxGasoline"));
 				}
 			}
@@ -246,7 +246,7 @@ namespace GameServer
 			}
 			Spend(me, "Crystal", L(m_Master.Section("settings"), "RecoverGasolineGem"), ErrorCode.Error_Crystal_Not_Enough);
 			me.User["Gasoline"] = me.User["MaxGasoline"];
-			return Reply("Result", me.User);
+			return Reply("Result", UserView(me));
 		}
 
 		// A supporter back from a sortie at once, for crystals. RecoverySupporterResponse: Result.

@@ -16,7 +16,7 @@ namespace GameServer
 				throw new ApiError(ErrorCode.Error_Input_String_Empty);
 			}
 			me.User["Name"] = name;
-			return Reply("Result", me.User);
+			return Reply("Result", UserView(me));
 		}
 
 		public Dictionary<string, object> ChangeNationality(Dictionary<string, object> post)
@@ -24,14 +24,14 @@ namespace GameServer
 			PlayerState me = Me();
 			Dictionary<string, object> nationality = MasterRow("nationalities", "Id", S(post, "nationalityId"), ErrorCode.Error_Invalid_Params);
 			me.User["Nationality"] = nationality["Id"];
-			return Reply("Result", me.User);
+			return Reply("Result", UserView(me));
 		}
 
 		public Dictionary<string, object> ChangeSelfIntroduction(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
 			me.User["Introduction"] = S(post, "introduction");
-			return Reply("Result", me.User);
+			return Reply("Result", UserView(me));
 		}
 
 		public Dictionary<string, object> ChangeUserIcon(Dictionary<string, object> post)
@@ -39,7 +39,7 @@ namespace GameServer
 			PlayerState me = Me();
 			Dictionary<string, object> icon = Find(me.Icons, "Id", S(post, "iconId"), ErrorCode.Error_User_Icon_Not_Exist);
 			me.User["IconId"] = icon["Id"];
-			return Reply("Result", me.User);
+			return Reply("Result", UserView(me));
 		}
 
 		public Dictionary<string, object> SetBirthday(Dictionary<string, object> post)

@@ -40,7 +40,7 @@ namespace GameServer
 			Extend(me, "Weapon", ErrorCode.Error_Limit_Extend_Weapon_Count);
 			Extend(me, "Bike", ErrorCode.Error_Limit_Extend_Bike_Count);
 			Extend(me, "Materia", ErrorCode.Error_Limit_Extend_Materia_Count);
-			return Reply("Result", me.User);
+			return Reply("Result", UserView(me));
 		}
 
 		// The "extend" rows: Extend<Kind>Gem crystals add Extend<Kind>Count, up to Extend<Kind>Limit.
@@ -49,12 +49,12 @@ namespace GameServer
 			Dictionary<string, object> extend = m_Master.Section("extend");
 			long limit = extend.ContainsKey("Extend" + kind + "Limit") ? L(extend, "Extend" + kind + "Limit") : long.MaxValue;
 			long count = L(extend, "Extend" + kind + "Count");
-			if (L(me.User, kind + "Limit") + count > limit)
+			if (L(me.User, "Limited" + kind + "Count") + count > limit)
 			{
 				throw new ApiError(error);
 			}
 			Spend(me, "Crystal", L(extend, "Extend" + kind + "Gem"), ErrorCode.Error_Crystal_Not_Enough);
-			me.User[kind + "Limit"] = L(me.User, kind + "Limit") + count;
+			me.User["Limited" + kind + "Count"] = L(me.User, "Limited" + kind + "Count") + count;
 		}
 
 		// GetDeveloperPayloadResponse: ProductId, DeveloperPayload.

@@ -268,21 +268,21 @@ namespace GameServer
 			case "weapon":
 				for (long i = 0; i < count; i++)
 				{
-					CheckLimit(me.Weapons, me, "WeaponLimit", ErrorCode.Error_Over_Weapon_Count);
+					CheckLimit(me.Weapons, me, "LimitedWeaponCount", ErrorCode.Error_Over_Weapon_Count);
 					added.Add(NewWeapon(me, id));
 				}
 				return new KeyValuePair<string, List<object>>("UserWeapon", added);
 			case "bike":
 				for (long i = 0; i < count; i++)
 				{
-					CheckLimit(me.Bikes, me, "BikeLimit", ErrorCode.Error_Over_Bike_Count);
+					CheckLimit(me.Bikes, me, "LimitedBikeCount", ErrorCode.Error_Over_Bike_Count);
 					added.Add(NewBike(me, id));
 				}
 				return new KeyValuePair<string, List<object>>("UserBike", added);
 			case "materia":
 				for (long i = 0; i < count; i++)
 				{
-					CheckLimit(me.Materias, me, "MateriaLimit", ErrorCode.Error_Over_Materia_Count);
+					CheckLimit(me.Materias, me, "LimitedMateriaCount", ErrorCode.Error_Over_Materia_Count);
 					added.Add(NewMateria(me, id));
 				}
 				return new KeyValuePair<string, List<object>>("UserMateria", added);

@@ -57,6 +57,8 @@ namespace Rebirth1.Tests.Network
 			{
 				UnityEngine.Player.Reset();
 				GameConfig.Game_Server_Url = "http://127.0.0.1:" + server.Port + "/api";
+				// What the game's start makes before the first scene: the persistent user data.
+				new UnityEngine.GameObject("GameManager").AddComponent<gv>();
 
 				Screen launch = new Screen();
 				LaunchRequest.send(new LaunchListener(launch));
@@ -79,6 +81,7 @@ namespace Rebirth1.Tests.Network
 				Screen again = new Screen();
 				LoginRequest.send(new LoginListener(again), "");
 				Assert.Equal(LoginResponse.UserState.Created, RunUntilAnswered(again).LoggedIn.State);
+				Assert.Equal("Rider", gv.Instance.My.Name);
 			}
 			finally
 			{

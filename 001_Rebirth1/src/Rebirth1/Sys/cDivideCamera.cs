@@ -32,6 +32,25 @@ public class cDivideCamera
 	{
 	}
 
+	/// 領域 (x, y, 幅, 高さ) を指定するコンストラクタ.
+	public cDivideCamera( float x , float y , float w , float h )
+	{
+		m_Area = new Rect(x, y, w, h);
+	}
+
+	/// カメラの領域.
+	public Rect Area
+	{
+		get { return m_Area; }
+	}
+
+	/// レイアウトを設定し, それに合わせてカメラを配置する.
+	public void setLayout( eLayout layout )
+	{
+		m_Layout = layout;
+		changeViewPortByLayout(layout, m_Area);
+	}
+
 	/// GUIのレイアウトに合わせたカメラのレイアウトの変更関数
 	/**
 	 * @param layout　レイアウトの種類.

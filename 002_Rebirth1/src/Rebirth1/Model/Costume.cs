@@ -33,7 +33,7 @@ namespace Rebirth1.Model
 		}
         public string Name
         {
-            set { m_name = value; }
+            get { return m_name; } set { m_name = value; }
 		}
         public string AssetName
         {
