@@ -59,7 +59,12 @@ public static class GameStart
 		});
 		SceneTable.Register("Startup", () => new GameObject("StartupMain").AddComponent<mbStartupMain>());
 		SceneTable.Register("Menu", BuildMenu);
-		// "Chase" (cGameMain), "Duel" (mbDuelMode): まだビルドに無い
+		SceneTable.Register("Chase", () => {
+			GameObject main = new GameObject("GameMain");
+			main.AddComponent<cGameMain>();
+			main.AddComponent<cMakeMap>();
+		});
+		SceneTable.Register("Duel", () => new GameObject("DuelMode").AddComponent<mbDuelMode>());
 		SceneTable.Register("Roulette", () => new GameObject("RouletteManager").AddComponent<mbRouletteManager>());
 		SceneTable.Register("Skit", () => new GameObject("SkitMain").AddComponent<mbSkit>());
 		SceneTable.Register("DebugSetting", () => new GameObject("DebugSettingMain").AddComponent<mbDebugSettingMain>());

@@ -56,7 +56,7 @@ public class MessageBox : UniqueComponent<MessageBox>
 	ClickEventHandler handler = null;
 	private Kind boxKind;
 
-	private ClickEventHandler Handler { set { handler = value; } }
+	public ClickEventHandler Handler { get { return handler; } set { handler = value; } }
 
 	public Kind BoxKind { set { boxKind = value; } }
 

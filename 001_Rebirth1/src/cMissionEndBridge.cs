@@ -12,7 +12,7 @@ public class cMissionEndBridge : EndMissionListener.IEventListener {
 	private const int ITEM_NUM = 10;
 	private static cMissionEndBridge s_inst = new cMissionEndBridge();
 	private static EndMissionResponse s_endMissionRes;
-	private static List<Reward> s_rewardList;
+	private static List<Gift> s_rewardList;
 	/// <summary>
 	/// Also set on failure, so true means only that the request has finished, not that it
 	/// succeeded.
@@ -21,7 +21,7 @@ public class cMissionEndBridge : EndMissionListener.IEventListener {
 	public void onEndMission(EndMissionResponse res) {
 		cMissionEndBridge.s_endMissionRes = res;
 		// The reward list is kept separately as well as inside the whole response.
-		cMissionEndBridge.s_rewardList = res.reward;
+		cMissionEndBridge.s_rewardList = res.RewardList;
 		cMissionEndBridge.s_done = true;
 	}
 	public void onEndMissionFailed(int errorCode) {
@@ -39,9 +39,7 @@ public class cMissionEndBridge : EndMissionListener.IEventListener {
 		// types raise it at once.
 		if (type == CommonErrorHelper.Type.MESSAGE) {
 			MessageBox component = cMessageBoxManager.instance.getBox("EndMissionListener.onError").gameObject.GetComponent<MessageBox>();
-			foreach (MessageBox.SelectItem current in component.m_SelectItems) {
-				current.EventHandler.AddDelegate(new MessageBox.ClickEventHandler(cMissionEndBridge.onErrorSelected));
-			}
+			component.Handler += new MessageBox.ClickEventHandler(cMissionEndBridge.onErrorSelected);
 			return;
 		}
 		cMissionEndBridge.s_done = true;

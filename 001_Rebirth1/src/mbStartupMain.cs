@@ -137,7 +137,7 @@ public class mbStartupMain : MonoBehaviour, LaunchListener.IEventListener, Login
 	public void onCreateCharacterFailed(int errorCode)
 	{
 		m_stat = eStat.CREATE_CHARA_FAIL;
-		putText((errorCode == ErrorCode.Error_Input_String_Empty) ? "名前を入力してください" : "キャラクターを作成できませんでした (" + errorCode + ")");
+		putText((errorCode == ErrorCode.Error_Input_String_Empty) ? "名前が入力されていません" : "キャラクターを作成できませんでした (" + errorCode + ")");
 	}
 	#endregion
 }

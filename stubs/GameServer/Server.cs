@@ -98,6 +98,12 @@ namespace GameServer
 				code = e.Code;
 				payload = new Dictionary<string, object>();
 			}
+			catch (Exception e)
+			{
+				Console.Error.WriteLine("server: " + name + " " + e);
+				Answer(context, 500, "Internal Server Error");
+				return;
+			}
 			if (payload == null)
 			{
 				Answer(context, 404, "Not Found");

@@ -44,12 +44,14 @@ namespace Rebirth1.Tests.Start
 				Assert.Contains("<>", Player.Execute("screen"));
 				Player.Execute("tap OK");
 				Player.Execute("wait 10");
-				Assert.Contains("名前を入力してください", Player.Execute("screen"));
+				Assert.Contains("名前が入力されていません", Player.Execute("screen"));
 
 				Player.Execute("type 名前 Rider");
 				Player.Execute("tap OK");
 				Player.Execute("wait 20");
-				Assert.Contains("Rider", Player.Execute("screen"));
+				string home = Player.Execute("screen");
+				Assert.Equal("Menu", Application.loadedLevelName);
+				Assert.Contains("Rider\nLv 1\nHOME\n", home.Replace("\r", ""));
 			}
 			finally
 			{

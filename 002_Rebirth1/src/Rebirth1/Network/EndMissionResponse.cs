@@ -400,6 +400,9 @@ namespace Rebirth1.Network
 		}
 		List<Gift> rewardList;
 		public List<Gift> RewardList {
+			get {
+				return this.rewardList;
+			}
 			set {
 				this.rewardList = value;
 			}
