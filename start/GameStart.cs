@@ -96,10 +96,54 @@ public static class GameStart
 				GameObject contents = new GameObject((string)menuName.GetValue(null));
 				contents.transform.parent = menu.transform;
 				contents.AddComponent(screen);
+				WireButtons(contents, screen);
+				WireParts(contents.GetComponent(screen));
 			}
 		}
+		MissionTabs(menu.transform.Find(MenuController.Menu_Mission).GetComponent<UI_Mission>());
+		SupportSelected(menu.transform.Find(MenuController.Menu_Mission_SupportSelect).GetComponent<UI_SupportSelect>());
 		menu.AddComponent<MenuController>();
 		menu.SetActive(true);
+
+		// 共通のメッセージボックスとショップの確認 (ボタンはその中のオブジェクト, 隠れて始まる)
+		Dialog(new GameObject("MessageBox").AddComponent<MessageBox>(), "okLabel", "onClick_Ok", "confirmObject", "yesLabel", "onClick_Yes", "yesNoObject", "noLabel", "onClick_No", "yesNoObject");
+		ShopMessageBox shopBox = new GameObject("ShopMessageBox").AddComponent<ShopMessageBox>();
+		((GameObject)Field(shopBox, "message")).AddComponent<UILabel>();
+		Dialog(shopBox, "yesButton", "onClick_Yes", "yesNo", "NoButton", "onClick_No", "yesNo", "ConfirmationButton", "onClick_Ok", "confirm");
+	}
+
+	//!< ボタン (フィールド, メソッド, 親のフィールド) ごとに UIButtonMessage で box へ
+	static void Dialog(Component box, params string[] buttons)
+	{
+		box.gameObject.AddComponent<UIButtonMessage>();
+		for (int i = 0; i < buttons.Length; i += 3) {
+			object field = Field(box, buttons[i]);
+			GameObject button = field is Component ? ((Component)field).gameObject : (GameObject)field;
+			button.transform.parent = ((GameObject)Field(box, buttons[i + 2])).transform;
+			UIButtonMessage message = button.AddComponent<UIButtonMessage>();
+			message.target = box.gameObject;
+			message.functionName = buttons[i + 1];
+		}
+		box.gameObject.SetActive(false);
+	}
+
+	static object Field(Component component, string field)
+	{
+		return component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(component);
+	}
+
+	//!< 画面のボタン: 引数のない public な onClick_* ごとに, その名前の子 (UIButtonMessage で画面へ)
+	static void WireButtons(GameObject contents, Type screen)
+	{
+		foreach (MethodInfo method in screen.GetMethods(BindingFlags.Instance | BindingFlags.Public)) {
+			if (method.Name.StartsWith("onClick_") && method.GetParameters().Length == 0) {
+				GameObject button = new GameObject(method.Name);
+				button.transform.parent = contents.transform;
+				UIButtonMessage message = button.AddComponent<UIButtonMessage>();
+				message.target = contents;
+				message.functionName = method.Name;
+			}
+		}
 	}
 
 	//!< 下のタブ: ボタン, 表示, GlobalMenuController のメソッド
@@ -112,6 +156,84 @@ public static class GameStart
 		new string[] { "friendButton", "FRIEND", "onClick_GlobalMenu_Friend" },
 		new string[] { "etcButton", "ETC", "onClick_GlobalMenu_Others" },
 	};
+
+	//!< ミッションのタブ (通常, デイリー, イベント) の雛形
+	static void MissionTabs(UI_Mission mission)
+	{
+		List<GameObject> tabs = new List<GameObject>();
+		foreach (string caption in new string[] { "NORMAL", "DAILY", "EVENT" }) {
+			GameObject tab = new GameObject(caption);
+			tab.SetActive(false);
+			tab.AddComponent<UILabel>().text = caption;
+			tab.AddComponent<UIButtonMessage>();
+			tab.AddComponent<PermanentBackButton>();
+			tabs.Add(tab);
+		}
+		Wire(mission, "tabsList", tabs);
+	}
+
+	//!< サポーター選択の選んだキャラの表示 (名前, レベル, 絵, スキル 2 つ)
+	static void SupportSelected(UI_SupportSelect select)
+	{
+		UI_SupportSelect.SelectCharacter selected = new UI_SupportSelect.SelectCharacter();
+		Func<string, UILabel> label = name => { GameObject go = new GameObject(name); go.transform.parent = select.transform; return go.AddComponent<UILabel>(); };
+		selected.name = label("selectedName");
+		selected.level = label("selectedLevel");
+		selected.image = label("selectedImage").gameObject;
+		selected.skillName = new UILabel[] { label("skillName1"), label("skillName2") };
+		selected.skillEffect = new UILabel[] { label("skillEffect1"), label("skillEffect2") };
+		selected.skillIcons = new GameObject[0];
+		select.selected = selected;
+	}
+
+	//!< シーンで画面のフィールドのオブジェクトに付いていた部品: 画面, フィールド, 部品のクラス
+	static readonly string[][] s_ScreenParts = {
+		new string[] { "Menu_Mission", "tabs", "CarouselObjectDB" },
+		new string[] { "Menu_Custom_TopWeapon", "weaponParent", "StrengthenWeaponGrid" },
+		new string[] { "Menu_Custom_TopWeapon", "scrollView", "UIScrollView" },
+		new string[] { "Menu_Custom_Weapon_Selected", "materia", "4" },
+		new string[] { "Menu_Custom_Weapon_Selected", "materiaLockIcon", "4" },
+		new string[] { "Menu_Custom_Weapon_Selected", "materiaBackGround", "4" },
+		new string[] { "Menu_Custom_Weapon_CreateList", "parent", "UnlockWeaponGrid" },
+		new string[] { "Menu_Custom_Weapon_CreateList", "scrollView", "UIScrollView" },
+		new string[] { "Menu_Custom_Weapon_Create", "feverParent", "FeverGauge" },
+		new string[] { "Menu_Custom_Weapon_Strengthen", "feverParent", "FeverGauge" },
+		new string[] { "Menu_Custom_TopBike", "bikeParent", "BikeGrid" },
+		new string[] { "Menu_Custom_Bike_Selected", "icon", "UI_Icon" },
+		new string[] { "Menu_Custom_Bike_View", "icon", "UI_Icon" },
+		new string[] { "Menu_Custom_Bike_ResultStrengthen", "icon", "UI_Icon" },
+		new string[] { "Menu_Custom_Bike_ResultCreate", "icon", "UI_Icon" },
+		new string[] { "Menu_Custom_Bike_OverLimit", "icon", "UI_Icon" },
+		new string[] { "Menu_Custom_Bike_ResultOverLimit", "icon", "UI_Icon" },
+		new string[] { "Menu_Custom_Bike_CreateList", "bikeParent", "UnlockBikeGrid" },
+		new string[] { "Menu_Custom_ChangeEquip_Bike", "bikeParent", "BikeGrid" },
+	};
+
+	static void WireParts(Component screen)
+	{
+		foreach (string[] part in s_ScreenParts) {
+			int count;
+			if (part[0] != screen.gameObject.name) {
+				continue;
+			}
+			if (int.TryParse(part[2], out count)) {
+				// 数のときは, その数の空の子を並べた配列
+				FieldInfo field = screen.GetType().GetField(part[1], BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+				Type element = field.FieldType.GetElementType();
+				Array array = Array.CreateInstance(element, count);
+				for (int i = 0; i < count; i++) {
+					GameObject child = new GameObject(part[1] + i);
+					child.transform.parent = screen.transform;
+					array.SetValue(element == typeof(GameObject) ? (object)child : child.AddComponent(element), i);
+				}
+				field.SetValue(screen, array);
+			} else {
+				object field = Field(screen, part[1]);
+				GameObject owner = field is Component ? ((Component)field).gameObject : (GameObject)field;
+				owner.AddComponent(typeof(MenuController).Assembly.GetType(part[2]) ?? typeof(UIScrollView).Assembly.GetType(part[2]));
+			}
+		}
+	}
 
 	//!< 画面のクラスは Menu_* の値 (無ければ定数名) の "Menu_" を "UI_" にしたもの. 違うものはこの表
 	static readonly Dictionary<string, string> s_ScreenAlias = new Dictionary<string, string> {

@@ -17,16 +17,39 @@ public class Constants
 		public const string UI_GIFT_BOX_COMPLETE_LIST_ITEM_PREFAB	= "UI/Prefab/GiftBoxComplete/UI_GiftBoxItem";
 		public const string UI_INFORMATION_OBJECT_PREFAB			= "UI/Prefab/Information/UI_Information";
 		public const string UI_CREATE_WEAPON_ITEM_PREFAB			= "UI/Prefab/Weapon/UI_CreateWeaponItem";
+		public const string UI_STRENGTHEN_WEAPON_ITEM_PREFAB		= "UI/Prefab/Weapon/UI_StrengthenWeaponItem";
 		public const string UI_OVER_LIMIT_MATERIAL_ITEM_PREFAB		= "UI/Prefab/Custom/UI_OverLimitMaterialItem";
 		public const string UI_FEVER_GAUGE_PREFAB					= "UI/Prefab/Custom/FeverGauge";
 		public const string UI_BIKE_STRENGTHEN_MATERIAL_ITEM_PREFAB	= "UI/Prefab/Custom/UI_BikeStrengthenMaterialItem";
 		public const string DIRECTION_STRENGTHEN_BIKE				= "UI/Prefab/Direction/DirectionStrengthenBike";
 		public const string UI_OVER_LIMIT_BIKE_MATERIAL_ITEM_PREFAB	= "UI/Prefab/Custom/UI_OverLimitBikeMaterialItem";
 		public const string DIRECTION_EVOLUTION_BIKE				= "UI/Prefab/Direction/DirectionEvolutionBike";
+		public const string UI_STRENGTHEN_BIKE_ITEM_PREFAB			= "UI/Prefab/Custom/UI_StrengthenBikeItem";
+		public const string UI_CREATE_BIKE_ITEM_PREFAB				= "UI/Prefab/Custom/UI_CreateBikeItem";
+		public const string UI_CHANGE_EQUIP_BIKE_ITEM_PREFAB		= "UI/Prefab/Custom/UI_ChangeEquipBikeItem";
+		public const string UI_CUSTOM_BOX_PREFAB					= "UI/Prefab/Custom/UI_CustomBox";
+		public const string UI_CUSTOM_SHORTCUT_PREFAB				= "UI/Prefab/Custom/UI_CustomShortcut";
+		public const string DIRECTION_EVOLUTION_MATERIA				= "UI/Prefab/Direction/DirectionEvolutionMateria";
+		public const string UI_MATERIA_EVOLVE_MATERIAL_ITEM_PREFAB	= "UI/Prefab/Custom/UI_MateriaEvolveMaterialItem";
+		public const string UI_EVOLVE_MATERIA_ITEM_PREFAB			= "UI/Prefab/Custom/UI_EvolveMateriaItem";
 		public const string UI_DECOMPOSE_RESULT_ITEM_PREFAB			= "UI/Prefab/Custom/UI_Icon";
 		public const string UI_ICON_PREFAB							= "UI/Prefab/Custom/UI_Icon";
 		public const string UI_OVER_LIMIT_WEAPON_MATERIAL_ITEM_PREFAB	= "UI/Prefab/Custom/UI_OverLimitWeaponMaterialItem";
+		public const string UI_SELECT_MATERIA_ITEM_PREFAB			= "UI/Prefab/Custom/UI_SelectMateriaItem";
+		public const string UI_SELL_MATERIA_ITEM_PREFAB				= "UI/Prefab/Custom/UI_SellMateriaItem";
+		public const string UI_SELL_CHECK_MATERIA_ITEM_PREFAB		= "UI/Prefab/Custom/UI_SellCheckMateriaItem";
+		public const string UI_SELECT_MATERIAL_ITEM_PREFAB			= "UI/Prefab/Custom/UI_SelectMaterialItem";
+		public const string UI_MULTI_SELL_MATERIAL_ITEM_PREFAB		= "UI/Prefab/Custom/UI_MultiSellMaterialItem";
+		public const string UI_MATERIAL_WAY_OF_TAKEN_ITEM_PREFAB	= "UI/Prefab/Custom/UI_MaterialWayOfTakenItem";
+		public const string UI_SELECT_COSTUME_ITEM_PREFAB			= "UI/Prefab/Custom/UI_SelectCostumeItem";
 		public const string UI_MISSION_ITEM_PREFAB					= "UI/Prefab/Mission/UI_MissionItem";
+		public const string UI_CHAPTER_ITEM_PREFAB	= "UI/Prefab/Mission/UI_ChapterItem";
+		public const string UI_EVENT_ITEM_PREFAB	= "UI/Prefab/Mission/UI_EventItem";
+		public const string UI_CLEAR_CONDITION_PREFAB	= "UI/Prefab/Mission/UI_ClearCondition";
+		public const string UI_MISSION_CLEAR_INFO_ITEM_PREFAB	= "UI/Prefab/Mission/UI_MissionClearInfoItem";
+		public const string UI_SUPPORT_ITEM_PREFAB	= "UI/Prefab/Mission/UI_SupportItem";
+		public const string UI_EVENT_MISSION_ITEM_PREFAB	= "UI/Prefab/Mission/UI_EventMissionItem";
+		public const string UI_EVENT_MISSION_REWARD_ITEM_PREFAB	= "UI/Prefab/Mission/UI_EventMissionRewardItem";
 	}
 
 	public class Message

@@ -3,8 +3,7 @@ using Rebirth1.Model;
 using Rebirth1.Network;
 
 /// <summary>
-/// Derives from MonoBehaviour directly. Its setData is private, while DirectionEvolutionBike's is
-/// public.
+/// Derives from MonoBehaviour directly.
 /// </summary>
 public class DirectionEvolutionMateria : MonoBehaviour
 {
@@ -26,7 +25,7 @@ public class DirectionEvolutionMateria : MonoBehaviour
 	bool			isSetBgTextureSize;
 
 	//------------------------------------------
-	private void setData(Materia baseMateria, Materia addMateria, EvolveMateriaResponse response)
+	public void setData(Materia baseMateria, Materia addMateria, EvolveMateriaResponse response)
 	{
 	}
 

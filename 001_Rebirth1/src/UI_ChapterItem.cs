@@ -23,6 +23,7 @@ public class UI_ChapterItem : MyMonoBehaviour {
     private GameObject mTarget = null;
     private GameObject Target {
         set {
+            mTarget = value;
         }
     }
 
@@ -35,14 +36,22 @@ public class UI_ChapterItem : MyMonoBehaviour {
     /// Static, so it uses only its arguments and no instance fields.
     /// </summary>
     public static void create( GameObject target, GameObject parent, Chapter chapter ) {
+        GameObject obj = NGUITools.AddChild( parent, Resources.Load<GameObject>( Constants.ResourcePath.UI_CHAPTER_ITEM_PREFAB ) );
+        obj.AddComponent<UIButtonMessage>().functionName = "onClick_ChapterItem";
+        UI_ChapterItem node = obj.GetComponent<UI_ChapterItem>();
+        node.Target = target;
+        node.setChapterData( chapter );
     }
 
     public void setChapterData( Chapter chapter ) {
+        ChapterData = chapter;
+        name.text = chapter.Name;
     }
 
     /// <summary>
     /// チャプタ選択ボタンの処理
     /// </summary>
     public void onClick_ChapterItem() {
+        mTarget.SendMessage( "onClick_ChapterItem", mChapter );
     }
 }

@@ -32,16 +32,27 @@ public class UI_CreateBikeItem : MyMonoBehaviour, UnlockBikeGrid.IUnlockBike {
     public UnlockBike UnlockBikeData { private set { mUnlockBike = value; } get { return mUnlockBike; } }
 
     private GameObject mTarget = null;
-    private GameObject Target { set { } }
+    private GameObject Target { set { mTarget = value; } }
 
     // ================================================================================================================
     // 関数
 
+    public static void create(GameObject target, GameObject parent, UnlockBike unlockBike) {
+        GameObject obj = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_CREATE_BIKE_ITEM_PREFAB));
+        UI_CreateBikeItem node = obj.GetComponent<UI_CreateBikeItem>();
+        node.Target = target;
+        node.setData(unlockBike);
+    }
+
     // 指定したデータを画面に表示
     private void setData(UnlockBike unlockBike) {
+        UnlockBikeData = unlockBike;
+        name.text = unlockBike.Name;
+        MenuHelper.setRarity(rarity, unlockBike.Rarity);
     }
 
     // クリック
     public void onClick_CreateBikeItem () {
+        mTarget.SendMessage("onClick_SelectUnlockBike", mUnlockBike);
 	}
 }

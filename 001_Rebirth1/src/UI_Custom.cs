@@ -13,6 +13,8 @@ public class UI_Custom : MenuContents {
 
 	// Use this for initialization
 	public override void onEnter(MenuContents.CompleteEventHandler handler) {
+		createCommonObject();
+		handler();
 	}
 
 	// ================================================================================================
@@ -22,39 +24,47 @@ public class UI_Custom : MenuContents {
 	/// 武器カスタム
 	/// </summary>
 	public void onClick_Weapon() {
+		MenuController.Instance.select(MenuController.Menu_Custom_TopWeapon);
 	}
 
 	/// <summary>
 	/// マテリアカスタム
 	/// </summary>
 	public void onClick_Materia() {
+		MenuController.Instance.select(MenuController.Menu_Custom_TopMateria);
 	}
 
 	/// <summary>
 	/// バイクカスタム
 	/// </summary>
 	public void onClick_Bike() {
+		MenuController.Instance.select(MenuController.Menu_Custom_TopBike);
 	}
 
 	/// <summary>
 	/// キャラカスタム
 	/// </summary>
 	public void onClick_Costume() {
+		MenuController.Instance.select(MenuController.Menu_Custom_TopCostume);
 	}
 
 	/// <summary>
 	/// コストカスタム
 	/// </summary>
 	public void onClick_Material() {
+		MenuController.Instance.select(MenuController.Menu_Custom_TopMaterial);
 	}
 
 	/// <summary>
 	/// 装備カスタム
 	/// </summary>
 	public void onClick_ChangeEquip() {
+		MenuController.Instance.select(MenuController.Menu_Custom_ChangeEquip);
 	}
 
 	// 表示物生成
 	private void createCommonObject() {
+		destroyAllChilds(feverParent);
+		UI_Fever.create(feverParent, Vector3.zero, gameObject);
 	}
 }

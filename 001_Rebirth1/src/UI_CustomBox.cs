@@ -34,14 +34,46 @@ public class UI_CustomBox : MyMonoBehaviour {
 	/// Static; the parent, position and type all come in as arguments.
 	/// </summary>
 	public static void create(GameObject parent, Vector3 pos, CustomType type) {
+		GameObject obj = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_CUSTOM_BOX_PREFAB));
+		obj.transform.localPosition = pos;
+		UI_CustomBox node = obj.GetComponent<UI_CustomBox>();
+		node.SelectedCustomType = type;
+		node.setCustomData();
     }
 
 	// customType取得
 	public void setCustomData() {
+		gv.User my = gv.Instance.My;
+		boxLabel.text = SelectedCustomType.ToString();
+		switch (SelectedCustomType) {
+		case CustomType.Weapon:
+			boxValue.text = my.WeaponCount + "/" + my.LimitedWeaponCount;
+			break;
+		case CustomType.Materia:
+			boxValue.text = my.MateriaCount + "/" + my.LimitedMateriaCount;
+			break;
+		case CustomType.Bike:
+			boxValue.text = my.BikeCount + "/" + my.LimitedBikeCount;
+			break;
+		default:
+			boxValue.text = "";
+			break;
+		}
 	}
 
     // 拡張ボタン押下
     public void onClick_Extend() {
+		switch (SelectedCustomType) {
+		case CustomType.Weapon:
+			openShopMessageBox(GameEnum.Shop.EXPAND_WEAPON);
+			break;
+		case CustomType.Materia:
+			openShopMessageBox(GameEnum.Shop.EXPAND_MATERIA);
+			break;
+		case CustomType.Bike:
+			openShopMessageBox(GameEnum.Shop.EXPAND_BIKE);
+			break;
+		}
     }
 
     #region ShopMessageBox
@@ -50,12 +82,14 @@ public class UI_CustomBox : MyMonoBehaviour {
     /// Takes a GameEnum.Shop to choose which shop the message box concerns.
     /// </summary>
     private void openShopMessageBox( GameEnum.Shop shopType ) {
+		ShopMessageBox.Instance.open(shopType, onSelectedShopMessageBox);
 	}
 
     /// <summary>
     /// Receives the ShopMessageBox.Selected choice from the box that openShopMessageBox opens.
     /// </summary>
     private void onSelectedShopMessageBox(ShopMessageBox.Selected selected) {
+		setCustomData();
     }
 
     #endregion ShopMessageBox

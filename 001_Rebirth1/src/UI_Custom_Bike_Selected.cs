@@ -217,9 +217,15 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
 
     public void onClick_Decomposition()
     {
-        // Shows the equipped-bike message for any bike. Its callback, ErrorAndBack, returns to
-        // the bike tab.
-        CommonErrorHelper.execute(ErrorCode.Error_Equiped_Bike_Decompose, ErrorAndBack);
+        // The equipped bike shows the equipped-bike message, whose callback, ErrorAndBack, returns
+        // to the bike tab. Any other bike goes to the decomposition screen.
+        if (selectedBike.Equipped)
+        {
+            CommonErrorHelper.execute(ErrorCode.Error_Equiped_Bike_Decompose, ErrorAndBack);
+            return;
+        }
+        MenuController.Instance.getMenu<UI_Custom_Bike_Decomposition>(MenuController.Menu_Custom_Bike_Decomposition).setData(selectedBike);
+        MenuController.Instance.select(MenuController.Menu_Custom_Bike_Decomposition);
     }
 
 
@@ -241,8 +247,9 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
     //お気に入りバイクの変更の予約に通知あり
     public void onChangeFavoriteBike(ChangeFavoriteBikeResponse response)
     {
-        // The successful change is reported with the bike update message.
-        CommonErrorHelper.execute(ErrorCode.Error_Update_Bike_Failed, Error);
+        // The server turned the mark over; the bike is shown again with it.
+        selectedBike.Protected = !selectedBike.Protected;
+        setData(selectedBike);
     }
 
 

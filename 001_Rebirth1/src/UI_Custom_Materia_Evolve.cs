@@ -11,6 +11,7 @@ using UnityEngine;
 using Rebirth1;
 using Rebirth1.Model;
 using Rebirth1.Network;
+using Rebirth1.Sys;
 
 public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEventListener
 {
@@ -62,30 +63,15 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
     {
         createCommonObject();
 
-        SoundSystem.play(0, Ch.SE_SETTING_NORMAL);
+        cSe.PlayOneShot(eSeId.DECIDE);
         
         createMaterial(SelectedMateriaData);                
 
         setData(SelectedMateriaData);
 
-        // Both material types send the same request: the materia Id in slot 0 and onlyEnough set
-        // to false. The reply arrives in onPreComposition.
-        if (SelectedMateriaData.masterMateria.materialType == Materia.MaterialType.TYPE_A)
-        {
-            PreCompositionRequest request = new PreCompositionRequest();
-            request.composition_type = PreComposition.Type.EVOLUTION;
-            request.InsertMaterials(0, SelectedMateriaData.Id);
-            request.onlyEnough = false;
-            request.Excute(GameState.HttpRequester, this, false, false);
-        }
-        else
-        {
-            PreCompositionRequest request = new PreCompositionRequest();
-            request.composition_type = PreComposition.Type.EVOLUTION;
-            request.InsertMaterials(0, SelectedMateriaData.Id);
-            request.onlyEnough = false;
-            request.Excute(GameState.HttpRequester, this, false, false);
-        }
+        // Only the materia Id is sent; the reply carries its evolved form and arrives in
+        // onPreComposition.
+        PreCompositionRequest.send(new PreCompositionListener(this), SelectedMateriaData.Id, (int)GameEnum.CustomCategory.None, (int)GameEnum.CustomExecuteType.None, null);
     }
 
 
@@ -110,105 +96,62 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
     //もとのマテリアがなにかを表示
     private void setData(Materia materia)
     {
-        IconSystem.setIcon(beforeIconBg, beforeIcon, materia.masterMateria.iconPath);
+        beforeIcon.GetComponent<UI_Icon>().setData(materia);
 
-        int index = (int)materia.masterMateria.Rarity;
+        int index = (int)materia.Rarity;
         for (int i = 0; i < beforeRatiry.Length; i++)
         {
             beforeRatiry[i].SetActive(i == index);
         }
 
-        beforeName.text = materia.masterMateria.name;
+        beforeName.text = materia.Name;
         // Shows the current level over its maximum, as in "3 / 10".
-        beforeLevel.text = materia.level + " / " + materia.maxLevel;
-        beforeEffectValue.text = materia.trueEffectValueString;
+        beforeLevel.text = materia.Level + " / " + materia.MaxLevel;
+        beforeEffectValue.text = materia.EffectValue.ToString();
     }
 
 
     //進化したマテリアがなにかを表示
     private void setEvolveData(PreCompositionResponse preValue)
     {
-        IconSystem.setIcon(afterIconBg, afterIcon, AfterMateriaData.masterMateria.iconPath);
+        PreCompositionResponse.PreMateriaValue preMateria = UICommon.PreCompositionResult.PreMateriaResult;
+        afterIcon.GetComponent<UI_Icon>().setData(SelectedMateriaData as IAssetBundleIcon, (GameEnum.Rarity)preMateria.EvolveRarity);
 
-        int index = (int)AfterMateriaData.masterMateria.Rarity;
+        int index = (int)preMateria.EvolveRarity;
         for (int i = 0; i < afterRarity.Length; i++)
         {
             afterRarity[i].SetActive(i == index);
         }
 
-        afterName.text = AfterMateriaData.masterMateria.name;
-        // For TYPE_A, the after level reads "0 / " plus the result's maximum, as in "0 / 20".
-        // Other types show the result materia's own level.
-        if(SelectedMateriaData.masterMateria.materialType == Materia.MaterialType.TYPE_A)
-        {
-            afterLevel.text = "0 / " + AfterMateriaData.maxLevel;
-        }
-        else
-        {
-            afterLevel.text = AfterMateriaData.level + " / " + AfterMateriaData.maxLevel;
-        }
-        afterEffectValue.text = AfterMateriaData.trueEffectValueString;
+        afterName.text = RebirthUtil.getLocalizedMessage(preMateria.EvolveName.ToString());
+        // Shows the evolved materia's level over its maximum, as in "1 / 20".
+        afterLevel.text = preMateria.EvolveLevel + " / " + preMateria.EvolveLimitLevel;
+        afterEffectValue.text = preMateria.EvolveEffectValue.ToString();
     }
 
 
     //素材リストを作る
     private void createMaterial(Materia baseMateria)
     {
-        createEvolveMaterialItem(materialParent, baseMateria, SelectedMateriaData.masterMateria.materialType);
+        // The material is another materia of the same kind as the base.
+        NGUITools.AddChild(materialParent, Resources.Load<GameObject>(Constants.ResourcePath.UI_EVOLVE_MATERIA_ITEM_PREFAB)).GetComponent<UI_EvolveMateriaItem>().setData(baseMateria);
     }
 
 
     public void onPreComposition(PreCompositionResponse response)
     {
-        // Icons are created through a UIIconManager found among the parents, so this screen must
-        // sit under one.
-        UIIconManager iconMng = (UIIconManager)ObjUtil.GetComponentInParents<UIIconManager>(gameObject);
-        // Both counters start at -1, so the first pass sets column 0 and row 0.
-        int materiaColumn = -1;
-        int materiaRow = -1;
-
-        for(int i=0; i<response.materials.Count; i++)
-        {
-            materiaColumn++;
-            // Places five icons per row. Items 0 to 4 land in row 0, columns 0 to 4; item 5 wraps
-            // to row 1, column 0; item 10 starts row 2.
-            if(materiaColumn % 5 == 0)
-            {
-                materiaRow++;
-                materiaColumn = 0;
-            }
-            
-            MateriaIconScript iconScript = iconMng.m_materiaMng.CreateBefore(response.materials[i], materialParent, materiaColumn, materiaRow);
-            // A null icon script is skipped, but it still used up its grid cell.
-            if (iconScript != null)
-            {
-                MenuHelper.SetActiveComponent(iconScript.gameObject, "Button", false);
-                MenuHelper.SetActiveChild(iconScript.gameObject, "IconCheckMark", true);
-
-                // Only the first icon shows Button1 in place of Button0.
-                if(i == 0)
-                {
-                    MenuHelper.SetActiveChild(iconScript.gameObject, "Button0", false);
-                    MenuHelper.SetActiveChild(iconScript.gameObject, "Button1", true);
-                }
-            }
-        }
-
-        // Stored before setEvolveData, which reads it.
-        AfterMateriaData = response.result;
-
         setEvolveData(response);
 
-        // Without enough crystals, both execute buttons are hidden. Otherwise one shows, chosen by
-        // whether great_success is positive.
-        if (response.is_enough_crystal == false)
+        // Without enough money for the cost, both execute buttons are hidden. Otherwise one shows,
+        // chosen by whether the great-success chance is positive.
+        if (gv.Instance.My.Gil < SelectedMateriaData.EvolveCost)
         {
             MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem", false);
             MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem2", false);
         }
         else
         {
-            if (response.great_success > 0)
+            if (UICommon.PreCompositionResult.GreatSuccessProb > 0)
             {
                 MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem", false);
                 MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem2", true);
@@ -220,7 +163,7 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
             }
         }
 
-        onChargeFeverGauge(response.great_success);
+        onChargeFeverGauge(UICommon.PreCompositionResult.GreatSuccessProb);
     }
 
 
@@ -302,7 +245,7 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
         // spawns none.
         for (int i=0; i<greatSuccessProb; i++)
         {
-            GameObject gauge = ResourceLoader.SpawnObject(Res.prefabs.UI._100_Commons.FeverGauge.UI_FeverGauge, feverParent.transform);
+            GameObject gauge = NGUITools.AddChild(feverParent, Resources.Load<GameObject>(Constants.ResourcePath.UI_FEVER_GAUGE_PREFAB));
         }        
     }
 

@@ -13,6 +13,7 @@ using System.Diagnostics;
 using Rebirth1;
 using Rebirth1.Model;
 using Rebirth1.Network;
+using Rebirth1.Sys;
 
 public class UI_Custom_Materia_EvolveMaterial : MenuContents, 
     IGetMateriaListListener, 
@@ -52,7 +53,7 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
     {
         createCommonObject();
 
-        SoundSystem.play(0, Ch.SE_SETTING_NORMAL);
+        cSe.PlayOneShot(eSeId.DECIDE);
 
         // Without a base materia, no list is fetched.
         if (baseMateria == null)
@@ -60,12 +61,8 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
             return;
         }
 
-        GetMateriaListRequest request = new GetMateriaListRequest();
-        request.SetPageAmount("1,2,2");
-        // Restricts the list to materia with the base's Id and asks for evolution candidates.
-        request.same_materia_id = baseMateria.Id;
-        request.for_evolution = true;
-        request.Excute(GameState.HttpRequester, this);
+        // Restricts the list to materia with the base's Id.
+        RequestHelper.getSameMateriaList(this, baseMateria);
     }
 
 
@@ -96,14 +93,19 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
 
     private void createCommonObject()
     {
-        // Registered before any list item exists, so every item built by onGetMateriaList routes
-        // its clicks here.
-        createMateriaListener(onClick_MateriaEvolveMaterialItem);
+        CommonErrorHelper.CreateCommonErrorObjects(this.gameObject);
     }
     
 
     public void onGetMateriaList(List<Materia> list) {
-        createMateriaItem(evolveMaterialParent, list, Materia.SelectedFunction.SELECT_GATCHA_EXCHANGE);
+        // One cell per materia other than the base; a tap comes back to onClick_MateriaEvolveMaterialItem.
+        foreach (Materia materia in list)
+        {
+            if (materia.Id != baseMateria.Id)
+            {
+                UI_MateriaEvolveMaterialItem.create(gameObject, evolveMaterialParent, materia);
+            }
+        }
     }
 
 
@@ -119,14 +121,6 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
     {
         addMateria = materia;
         
-        // Shows a text message naming the base materia before the confirm dialog opens.
-        message("Old " + baseMateria.masterMateria.name + " transform to new Dimension."
-                                                + System.Environment.NewLine
-                                                + "Is it ok for you?",
-                                                true,
-                                                false,
-                                                true);
-
         MessageBox.show(
             Message.CUSTOM_MATERIA_EVOLVE_CONFIRM_MESSAGE,
             Message.CUSTOM_MATERIA_EVOLVE_CONFIRM_DESCRIPTION,
@@ -147,12 +141,8 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
 
     private void evolveMateria()
     {
-        EvolveMateriaRequest request = new EvolveMateriaRequest();
         // Sends the base materia and one material, both by Id.
-        request.StealthBaseMateria(baseMateria.Id);
-        request.StealthMaterials(addMateria.Id);
-
-        request.Excute(GameState.HttpRequester, this);
+        EvolveMateriaRequest.send(new EvolveMateriaListener(this), baseMateria, addMateria);
     }
 
 
@@ -165,23 +155,12 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
 
     private void startDirection(EvolveMateriaResponse response)
     {
-        // Any positive great_success count selects the great-success animation and sound.
-        bool isGreatSuccess = (response.great_success > 0);
-
         this.IsRunDirection = true;
-        this.DirectionObject = ResourceLoader.SpawnObject(Res.prefabs.UI._100_Commons.Composition.UI_Composition, direction.transform);
+        this.DirectionObject = NGUITools.AddChild(direction, Resources.Load<GameObject>(Constants.ResourcePath.DIRECTION_EVOLUTION_MATERIA));
         this.directionObject.transform.localPosition = new Vector3(0, 80f, 0f);
-        // Uses the Evolution animation type, unlike the bike screens, which use Strengthen.
-        this.directionObject.GetComponent<UI_Composition>().BeginDirection(UI_Composition.CompositionType.Evolution, isGreatSuccess);
+        this.directionObject.GetComponent<DirectionEvolutionMateria>().setData(baseMateria, addMateria, response);
 
-        if (isGreatSuccess == true)
-        {
-            SoundSystem.playCompositionClip(0, Ch.COMPOSITION_MATERIA_GS);
-        }
-        else
-        {
-            SoundSystem.playCompositionClip(0, Ch.COMPOSITION_MATERIA);
-        }
+        cSe.PlayOneShot(eSeId.DECIDE);
 
         // Hides the list during the animation so no second materia can be picked.
         scrollView.SetActive(false);
@@ -196,8 +175,6 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
         // Cleared first, so Update calls this only once.
         this.IsRunDirection = false;
 
-        // Restores the stored user data before the result screen reads the materia.
-        GameState.PopUserData();
         MenuController.Instance.getMenu<UI_Custom_Materia_ResultEvolve>(MenuController.Menu_Custom_Materia_ResultEvolve).SelectMateriaData = baseMateria;
         MenuController.Instance.getMenu<UI_Custom_Materia_ResultEvolve>(MenuController.Menu_Custom_Materia_ResultEvolve).ResultMateriaData = addMateria;
         MenuController.Instance.select(MenuController.Menu_Custom_Materia_ResultEvolve);
@@ -206,24 +183,24 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
 
     public void onEvolveMateriaFailed(int errorCode)
     {
-        // NOT_MASTER, MAX_LEVEL_EXPIRE and NO_CHANGE_TO_NEXT keep their own messages. Every other
-        // code becomes CANT_EVOLOVE.
+        // A missing material, a materia that is no evolve target and a material that cannot be
+        // spent keep their own messages. Every other code becomes the evolve failure.
         switch (errorCode)
         {
-            case MateriaEvolveError.NOT_MASTER:
-                CommonErrorHelper.execute(MateriaEvolveError.NOT_MASTER, Error);
+            case ErrorCode.Error_Materia_Evolve_Material_Info_Not_Exists:
+                CommonErrorHelper.execute(ErrorCode.Error_Materia_Evolve_Material_Info_Not_Exists, Error);
                 break;
 
-            case MateriaEvolveError.MAX_LEVEL_EXPIRE:
-                CommonErrorHelper.execute(MateriaEvolveError.MAX_LEVEL_EXPIRE, Error);
+            case ErrorCode.Error_Not_Target_Evolve_Materia:
+                CommonErrorHelper.execute(ErrorCode.Error_Not_Target_Evolve_Materia, Error);
                 break;
 
-            case MateriaEvolveError.NO_CHANGE_TO_NEXT:
-                CommonErrorHelper.execute(MateriaEvolveError.NO_CHANGE_TO_NEXT, Error);
+            case ErrorCode.Error_Materia_Evolve_Material_Not_Enough:
+                CommonErrorHelper.execute(ErrorCode.Error_Materia_Evolve_Material_Not_Enough, Error);
                 break;
 
             default:
-                CommonErrorHelper.execute(MateriaEvolveError.CANT_EVOLOVE, Error);
+                CommonErrorHelper.execute(ErrorCode.Error_Materia_Evolve_Failed, Error);
                 break;
         }
     }

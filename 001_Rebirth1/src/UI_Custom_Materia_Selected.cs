@@ -64,13 +64,27 @@ public class UI_Custom_Materia_Selected : MenuContents, ChangeProtectedMateriaLi
 	/// </summary>
 	private Materia SelectedMateriaData;
 
+	public Materia MateriaData { set { SelectedMateriaData = value; } }
+
 	// Methods
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
+		setData(SelectedMateriaData);
+		handler();
 	}
 	private void setData(Materia materia)
 	{
+		name.text = materia.Name;
+		level.text = "Lv " + materia.Level + " / " + materia.MaxLevel;
+		experience.text = materia.Exp.ToString();
+		effectType.text = materia.EffectType.ToString();
+		effectValue.text = materia.EffectValue.ToString();
+		coolTime.text = materia.RecoveryTime.ToString();
+		isEquip.SetActive(materia.IsEquipped);
+		isProtect.SetActive(materia.Protected);
+		isNew.SetActive(materia.IsNew);
+		buttonEvolve.gameObject.SetActive(materia.IsEvolve);
 	}
 	public void onClick_Strengthen()
 	{
@@ -80,18 +94,25 @@ public class UI_Custom_Materia_Selected : MenuContents, ChangeProtectedMateriaLi
 	}
 	public void onClick_Favorite()
 	{
+		changeProtectedMateria();
 	}
 	private void changeProtectedMateria()
 	{
+		ChangeProtectedMateriaRequest.send(new ChangeProtectedMateriaListener(this, SelectedMateriaData), SelectedMateriaData.Id);
 	}
 	public void onChangeProtectedMateria(ChangeProtectedMateriaResponse response)
 	{
+		// 保護を切り替えたマテリアを表示しなおす
+		SelectedMateriaData.Protected = !SelectedMateriaData.Protected;
+		setData(SelectedMateriaData);
 	}
 	public void onChangeProtectedMateriaFailed(int errorCode)
 	{
+		CommonErrorHelper.execute(errorCode, onConnectResult);
 	}
 	public void onClick_Back()
 	{
+		MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopMateria);
 	}
 	/// <summary>
 	/// The parameter types must match the MessageBox and CommonErrorHelper delegates these methods

@@ -54,36 +54,70 @@ public class UI_Custom_Materia_SellList : MenuContents, IGetMateriaListListener
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
+		selectMateriaList = new List<UI_SellMateriaItem>();
+		setSelectInfo();
+		getMateriaList();
+		handler();
 	}
 	public override void onLeave(CompleteEventHandler handler)
 	{
+		destroyAllChilds(materiaParent);
+		handler();
 	}
 	private void createCommonObject()
 	{
 	}
 	private void getMateriaList()
 	{
+		RequestHelper.getMateriaList(this);
 	}
 	public void onGetMateriaList(List<Materia> list)
 	{
+		destroyAllChilds(materiaParent);
+		GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_SELL_MATERIA_ITEM_PREFAB);
+		foreach (Materia materia in list)
+		{
+			NGUITools.AddChild(materiaParent, prefab).GetComponent<UI_SellMateriaItem>().MateriaData = materia;
+		}
 	}
 	private void setSelectInfo()
 	{
+		long money = 0;
+		foreach (UI_SellMateriaItem item in selectMateriaList)
+		{
+			money += item.MateriaData.SellPrice;
+		}
+		sellCount.text = selectMateriaList.Count + " / " + MaxSelectNumber;
+		sellMoney.text = money.ToString();
 	}
 	public void onClick_Unselect()
 	{
+		removeAllSelectMateria();
 	}
 	private void removeAllSelectMateria()
 	{
+		foreach (UI_SellMateriaItem item in selectMateriaList)
+		{
+			item.setSelectNumber(0);
+		}
+		selectMateriaList.Clear();
+		setSelectInfo();
 	}
 	public void onClick_Execute()
 	{
+		if (selectMateriaList.Count == 0)
+		{
+			return;
+		}
+		MenuController.Instance.getMenu<UI_Custom_Materia_SellCheck>(MenuController.Menu_Custom_Materia_SellCheck).MateriaDataList = selectMateriaList.ConvertAll(item => item.MateriaData);
+		MenuController.Instance.select(MenuController.Menu_Custom_Materia_SellCheck);
 	}
 	public void onClick_Sort()
 	{
 	}
 	public void onClick_Back()
 	{
+		MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopMateria);
 	}
 	public void onChangeActiveSort(GridBase.SortType sortType)
 	{
@@ -93,8 +127,26 @@ public class UI_Custom_Materia_SellList : MenuContents, IGetMateriaListListener
 	/// </summary>
 	public void setSelectMateriaItem(UI_SellMateriaItem item)
 	{
+		if (selectMateriaList.Count >= MaxSelectNumber || selectMateriaList.Contains(item))
+		{
+			return;
+		}
+		selectMateriaList.Add(item);
+		item.setSelectNumber(selectMateriaList.Count);
+		setSelectInfo();
 	}
 	public void removeSelectMateriaItem(UI_SellMateriaItem item)
 	{
+		if (!selectMateriaList.Remove(item))
+		{
+			return;
+		}
+		// 残りの選択番号を詰める
+		item.setSelectNumber(0);
+		for (int i = 0; i < selectMateriaList.Count; i++)
+		{
+			selectMateriaList[i].setSelectNumber(i + 1);
+		}
+		setSelectInfo();
 	}
 }

@@ -46,6 +46,7 @@ public class UI_Custom_TopBike : MenuContents, GetBikeListListener.IEventListene
 	{
 		set
 		{
+			isStrengthenFilter = value;
 		}
 	}
 
@@ -53,44 +54,86 @@ public class UI_Custom_TopBike : MenuContents, GetBikeListListener.IEventListene
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
+		createCommonObject();
+		sortWindow.SetActive(false);
+		RequestHelper.getBikeList(this);
+		handler();
 	}
 	public override void onLeave(CompleteEventHandler handler)
 	{
+		destroyAllChilds(bikeParent);
+		handler();
 	}
 	private void createCommonObject()
 	{
+		destroyAllChilds(feverParent);
+		destroyAllChilds(customShortcutParent);
+		destroyAllChilds(customBoxParent);
+		UI_Fever.create(feverParent, Vector3.zero, gameObject);
+		UI_CustomShortcut.create(customShortcutParent, Vector3.zero);
+		UI_CustomBox.create(customBoxParent, Vector3.zero, UI_CustomBox.CustomType.Bike);
 	}
 	public void onGetBikeList(List<Bike> list)
 	{
+		destroyAllChilds(bikeParent);
+		foreach (Bike bike in list)
+		{
+			UI_StrengthenBikeItem.create(gameObject, bikeParent, bike);
+		}
+		BikeGrid grid = bikeParent.GetComponent<BikeGrid>();
+		if (grid != null)
+		{
+			grid.BikeFilter = isStrengthenFilter ? GridBase.BikeFilterType.IsStrengthen : GridBase.BikeFilterType.All;
+			grid.Reposition();
+		}
 	}
 	public void onGetBikeListFailed()
 	{
+		onCommonErrorHelperCompleteEvent = serverConnectResult;
+		CommonErrorHelper.execute(ErrorCode.Error_Bike_Not_Exist, onCommonErrorHelperCompleteEvent);
 	}
 	public void onClick_ExtendBikeBox()
 	{
+		ShopMessageBox.Instance.open(GameEnum.Shop.EXPAND_BIKE);
 	}
 	public void onClick_Filter()
 	{
+		StrengthenFilter = !isStrengthenFilter;
+		filterButtonLabel.text = isStrengthenFilter ? "強化可能" : "すべて";
+		RequestHelper.getBikeList(this);
 	}
 	public void onClick_CreateBike()
 	{
+		MenuController.Instance.select(MenuController.Menu_Custom_Bike_CreateList);
 	}
 	public void onClick_Sort()
 	{
+		sortWindow.SetActive(!sortWindow.activeSelf);
 	}
 	public void onChangeActiveSort(GridBase.SortType sortType)
 	{
+		sortWindow.SetActive(false);
+		sort.text = GridBase.getSortTypeText(sortType);
+		BikeGrid grid = bikeParent.GetComponent<BikeGrid>();
+		if (grid != null)
+		{
+			grid.Type = sortType;
+		}
 	}
 	public void onClick_Back()
 	{
+		MenuController.Instance.popMenuStack(MenuController.Menu_Custom);
 	}
 	public void onClick_StrengthenBikeItem(Bike SelectedBike)
 	{
+		MenuController.Instance.getMenu<UI_Custom_Bike_Selected>(MenuController.Menu_Custom_Bike_Selected).BikeData = SelectedBike;
+		MenuController.Instance.select(MenuController.Menu_Custom_Bike_Selected);
 	}
 	/// <summary>
 	/// Static, so it cannot use instance fields such as isStrengthenFilter.
 	/// </summary>
 	private static void serverConnectResult(CommonErrorHelper.Type type)
 	{
+		MenuController.Instance.popMenuStack(MenuController.Menu_Custom);
 	}
 }

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Rebirth1.Model;
 using Rebirth1.Network;
+using Rebirth1.Sys;
 
 using Rebirth1.Network.Response;
 
@@ -175,16 +176,16 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     {
         createCommonObject ();
         this.handler = handler;
-        SelectedWeapon = UserData.getSelectedWeapon();
+        SelectedWeapon = gv.Instance.CustomSelectedWeapon;
 
 
-        MyGrid = new ChangeWeaponMateriaGrid(customBoxParent,gameObject);
+        MyGrid = customBoxParent.GetComponentInChildren<ChangeWeaponMateriaGrid>();
         // A fresh array starts with four nulls; only occupied sockets are copied, so empty sockets
         // stay null.
         EquipmentMaterias = new Materia[MateriaSlotCount];
         for(int i=0;i<MateriaSlotCount;i++){
-            if(selectedWeapon.getMateria(i)!=null){
-                equipmentMaterias[i] = selectedWeapon.getMateria(i);
+            if(getEquippedMateria(i)!=null){
+                equipmentMaterias[i] = getEquippedMateria(i);
             }
         }
 
@@ -193,6 +194,23 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
         setUnlockMateriaSlot();
         setWeaponStatus ();
         controlMateriaDisplay();
+        // The sockets are filled from the player's materia list once it has come back.
+        RequestHelper.getMateriaList(this);
+    }
+
+    public void onGetMateriaList(List<Materia> list)
+    {
+        MateriaList = list;
+        changeEquipMateria();
+    }
+
+    /// <summary>
+    /// The materia in the weapon's socket i, found in the player's materia list by its id.
+    /// </summary>
+    Materia getEquippedMateria(int i)
+    {
+        string[] materiaIds = { selectedWeapon.EquippedMateriaId1, selectedWeapon.EquippedMateriaId2, selectedWeapon.EquippedMateriaId3, selectedWeapon.EquippedMateriaId4 };
+        return MateriaList == null ? null : MateriaList.Find(materia => materia.Id == materiaIds[i]);
     }
 
     void createCommonObject()
@@ -205,7 +223,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     {
         // Hides the lock overlay only for the opened sockets; locks above the weapon's slot count
         // keep their scene state. weaponMateriaLock needs at least that many entries.
-        for(int i = 0; i < UserData.getSelectedWeapon().getMateriaSlotCount(); ++i)
+        for(int i = 0; i < selectedWeapon.UnlockMateriaSlotNum; ++i)
         {
             weaponMateriaLock[i].SetActive(false);
         }
@@ -216,7 +234,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
         // left as they are. Opened sockets show icon, background, level and value, or are blanked
         // when empty.
         for (int position = 0; position < MateriaSlotCount; position++) {
-            if(position>=selectedWeapon.getMateriaSlotCount()){
+            if(position>=selectedWeapon.UnlockMateriaSlotNum){
                 materiaConnections[position].SetActive(false);
             }else{
                 materiaConnections[position].SetActive(true);
@@ -224,25 +242,21 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
             if (equipmentMaterias[position] == null) {
                 materiaIcons[position].SetActive(false);
                 materiaBackGround[position].SetActive(false);
-                if (position < selectedWeapon.getMateriaSlotCount()) {
+                if (position < selectedWeapon.UnlockMateriaSlotNum) {
                     materiaLevels[position].text = "";
                     materiaValues[position].text = "";
                 }
             }
             else {
                 materiaIcons[position].SetActive(true);
-                materiaIcons[position].GetComponentInChildren<MasterDataSprite>().setMasterDataMateria(equipmentMaterias[position].getMateriaId());
+                materiaIcons[position].GetComponentInChildren<UI_Icon>().setData(equipmentMaterias[position]);
                 materiaBackGround[position].SetActive(true);
                 materiaBackGround[position].GetComponentInChildren<UISprite>().color = UIUtility.getGridNormalColor();
-                if (position < selectedWeapon.getMateriaSlotCount()) {
-                    IDictionary composition_chance_data =equipmentMaterias[position].getCompositionChance();
-                    int type = equipmentMaterias[position].getType();
-                    // The chance table is keyed by the materia's own type and this entry is
-                    // unboxed as int, so it must be stored as a boxed int. A stored 5 shows as
-                    // "+5".
-                    int value =(int)composition_chance_data[type];
+                if (position < selectedWeapon.UnlockMateriaSlotNum) {
+                    // The materia's effect value: 5 shows as "+5".
+                    int value =(int)equipmentMaterias[position].EffectValue;
 
-                    materiaLevels[position].text = GameUtility.getCommonLanguage(equipmentMaterias[position].getLvTxtId());
+                    materiaLevels[position].text = equipmentMaterias[position].Level.ToString();
                         materiaValues[position].text = "+" + value.ToString();
                 }
             }
@@ -262,8 +276,8 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
         equipmentMaterias [(int)EquipMateriaOrder.Third] = null;
         equipmentMaterias [(int)EquipMateriaOrder.Fourth] = null;
         for(int i=0;i<MateriaSlotCount;i++){
-            if(selectedWeapon.getMateria(i)!=null){
-                equipmentMaterias[i] = selectedWeapon.getMateria(i);
+            if(getEquippedMateria(i)!=null){
+                equipmentMaterias[i] = getEquippedMateria(i);
             }
         }
 
@@ -272,7 +286,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
         // rarity outside the array leaves all of them off.
         for(int i = 0; i < rarity.Length; ++i)
         {
-            if( UserData.getSelectedWeapon().getRarity() == i)
+            if( (int)selectedWeapon.Rarity == i)
             {
                 rarity[i] .SetActive(true);
             }
@@ -306,43 +320,16 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     {
         changeEquipMateria();
 
-        // Each click adds another RequestExecutionAndPlaySE component to this object, set up with
-        // the exchange sound and the weapon's UuId.
-        RequestExecutionAndPlaySE request = this.gameObject.AddComponent<RequestExecutionAndPlaySE>();
-        request.Initialize(ShareVariable.systemSE, audioClipMateriaExchange, Weapon.UuId, selectedWeapon.getUuId());
+        // Each click plays the exchange sound and sends the weapon's sockets.
+        cSe.PlayOneShot(audioClipMateriaExchange);
 
-        // Choosing the materia already in the socket (same UuId) counts as taking it off, so the
-        // release branch below is taken.
+        // Choosing the materia already in the socket (same Id) counts as taking it off.
         if(selectedMateria!=null&&equipmentMaterias [selectNumber]!=null){
-            if(selectedMateria.getUuId()==equipmentMaterias [selectNumber].getUuId()){//検査　同じもの着けていたら。。
+            if(selectedMateria.Id==equipmentMaterias [selectNumber].Id){//検査　同じもの着けていたら。。
                 equipmentMaterias [selectNumber]=null;
             }
         }
-
-        // An empty socket picks the release scene, an occupied one the change scene; each has an
-        // error variant when the protect marker is showing.
-        if(equipmentMaterias [selectNumber] == null)
-        {
-            if(!isProtect.activeSelf)
-            {
-                CustomMenu custom_weapon=new CustomMenu(GameScene.CustomMenu_WeaponChangeMateriaRelease);
-            }
-            else
-            {
-                CustomMenu custom_weapon=new CustomMenu(GameScene.CustomMenu_WeaponChangeMateriaReleaseError);
-            }
-        }
-        else
-        {
-            if(!isProtect.activeSelf)
-            {
-                CustomMenu custom_weapon=new CustomMenu (GameScene.CustomMenu_WeaponChangeMateria);
-            }
-            else
-            {
-                CustomMenu custom_weapon=new CustomMenu (GameScene.CustomMenu_WeaponChangeMateriaError);
-            }
-        }
+        RequestHelper.changeEquipMateria(this, selectedWeapon.Id, new List<Materia>(Array.FindAll(equipmentMaterias, materia => materia != null)));
 
         equipMateriaButton[selectNumber].gameObject.SetActive(false);
         Status=MateriaSelectedStatus.None;
@@ -350,8 +337,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
         setEquipStatus();
 
         setNewListOrder();//new消去
-        GameObject gm = customBoxParent.GetComponentInChildren<ListMateriaGrid>().gameObject;
-        gm.GetComponentInChildren<ListMateriaGrid>().reGetListItems();
+        myGrid.Reposition();
     }
     /// <summary>
     /// Clears only the local socket copy and the socket panel, then unlocks the list that
@@ -359,11 +345,11 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     /// </summary>
     public void onClick_ChangeMateria_Release()
     {
-        RequestExecutionAndPlaySE request = this.gameObject.AddComponent<RequestExecutionAndPlaySE>();
-        request.Initialize(ShareVariable.systemSE, audioClipMateriaRelease, Weapon.UuId, selectedWeapon.getUuId());
+        cSe.PlayOneShot(audioClipMateriaRelease);
 
         equipMateriaButton[selectNumber].gameObject.SetActive(false);
         equipmentMaterias[selectNumber] = null;
+        RequestHelper.changeEquipMateria(this, selectedWeapon.Id, new List<Materia>(Array.FindAll(equipmentMaterias, materia => materia != null)));
 
         Status = MateriaSelectedStatus.None;
 
@@ -414,20 +400,13 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
         equipMateriaIcon.SetActive(true);
         Materia weaponSocket = equipmentMaterias[(int)order];
         if(weaponSocket!=null){
-            equipMateriaIcon.GetComponentInChildren<MasterDataSprite>().setMasterDataMateria(weaponSocket.getMateriaId());
+            equipMateriaIcon.GetComponentInChildren<UI_Icon>().setData(weaponSocket);
             
-            equipMateriaName.GetComponentInChildren<UILabel>().text = GameUtility.getCommonLanguage(weaponSocket.getNameTxtId());
+            equipMateriaName.GetComponentInChildren<UILabel>().text = weaponSocket.Name;
             
-            IDictionary compositChanceData = weaponSocket.getCompositionChance();
-            int type = weaponSocket.getType();
-            float lastValue =(float)compositChanceData[type];
+            float lastValue =(float)weaponSocket.EffectValue;
 
-            // A percent value is stored as a fraction: 0.15 is shown as "+15".
-            if(weaponSocket.getUnit()==Materia.Unit.PERCENT){//小数点以下表示の場合
-                lastValue *=100f;
-            }
-
-            equipMateriaLevel.GetComponentInChildren<UILabel>().text = GameUtility.getCommonLanguage(weaponSocket.getLvTxtId());
+            equipMateriaLevel.GetComponentInChildren<UILabel>().text = weaponSocket.Level.ToString();
             equipMateriaInfo.GetComponentInChildren<UILabel>().text = "+" + lastValue.ToString();
         }
         else{
@@ -441,11 +420,11 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     /// also avoids stepping over the element that slides into index i. An empty list does nothing.
     /// </summary>
     void setNewListOrder(){
-        for(int i = 0; i < UserData.getMateriaList().Count; ++i)
+        for(int i = 0; i < MateriaList.Count; ++i)
         {
-            if(UserData.getMateriaList()[i].getNewFlg() == 0)
+            if(!MateriaList[i].IsNew)
             {
-                UserData.getMateriaList().RemoveAt(i);
+                MateriaList.RemoveAt(i);
                 break;
             }
         }
@@ -500,7 +479,6 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     //離したときにポップアップを消す
 	public void onRelease_Materia1()
 	{
-		TopMenu.hideMateriaInfo();
         IsTap = false;
 	}
 
@@ -515,7 +493,6 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     //離したときにポップアップを消す
 	public void onRelease_Materia2()
 	{
-		TopMenu.hideMateriaInfo();
         IsTap = false;
 	}
 	//３番目のマテリアソケットが押された時
@@ -529,7 +506,6 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     //離したときにポップアップを消す
     public void onRelease_Materia3()
     {
-		TopMenu.hideMateriaInfo();
         IsTap = false;
 	}
 	//４番目のマテリアソケットが押された時
@@ -543,7 +519,6 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     //離したときにポップアップを消す
     public void onRelease_Materia4()
     {
-		TopMenu.hideMateriaInfo();
         IsTap = false;
 	}
 	#endregion // Button 化
@@ -567,7 +542,6 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 				Materia materia = equipmentMaterias[pressNumber];
 				if (materia != null)
 				{
-					TopMenu.displayMateriaInfo(materia.getMateriaId());
                     // Clearing IsTap shows the popup once per press; for an empty socket IsTap
                     // stays set and the check repeats every frame until release.
                     IsTap = false;
@@ -578,15 +552,13 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 		{
 			if (doRequest)
 			{
-				GridBuilder gridBuilder = ShareVariable.materiaGridBuilder;
+				ChangeWeaponMateriaGrid gridBuilder = myGrid;
 				if (gridBuilder != null)
 				{
-					// The list materia is found by the hovered object's world position, not by
-					// pressNumber.
-					Materia materia = gridBuilder.getShownMateriaAtPositionMateria(new UnityEngine.Vector2(UICamera.hoveredObject.transform.position.x, UICamera.hoveredObject.transform.position.y));
+					// The list materia is the one on the hovered entry, not found by pressNumber.
+					Materia materia = UICamera.hoveredObject.GetComponent<ChangeWeaponMateriaGrid.IMateria>().MateriaData;
 					if (materia != null)
 					{
-						TopMenu.displayMateriaInfo(materia.getMateriaId());
 	                    IsTap = false;
 					}
 				}
@@ -604,7 +576,6 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 
 	public void onRelease_ChangeMateriaItem(int order)
 	{
-		TopMenu.hideMateriaInfo();
         IsTap = false;
 	}
 
@@ -617,7 +588,6 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     /// </summary>
     public void onLongPress()
 	{
-		TopMenu.hideMateriaInfo();
         IsTap = false;
 	}
 
@@ -650,12 +620,11 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 	
 	private static void HandlerCommonErrorGetMateria(CommonErrorHelper.Type type)
 	{
-		// The trace stack is popped before leaving; every error type ends on the top menu.
-		BackMenuStackManager.popTraceStack();
+		// Every error type ends on the top menu.
 		switch(type)
 		{
 		default:
-			Application.LoadLevel(GameScene.TopMenu);
+			MenuController.Instance.popMenuStack(MenuController.Menu_Home);
 			break;
 		}
 	}

@@ -204,11 +204,15 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     public override void onEnter (CompleteEventHandler handler)
     {
-        
+        // The weapon chosen on the list.
+        SelectedWeaponData = gv.Instance.CustomSelectedWeapon;
+        updateItem();
     }
     
     private void updateItem()
     {
+        setWeaponData();
+        controlMateriaDisplay();
     }
 
     /// <summary>
@@ -216,7 +220,44 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     private void setWeaponData()
     {
+        Weapon weapon = SelectedWeaponData;
+        for (int i = 0; i < rarity.Length; i++)
+        {
+            rarity[i].SetActive(i == (int)weapon.Rarity);
+        }
+        isEquip.SetActive(weapon.Id == gv.Instance.My.EquipWeaponId);
+        isProtect.SetActive(weapon.Protected);
+        isNew.SetActive(weapon.IsNew);
 
+        name.text = weapon.Name;
+        level.text = weapon.Level + " / " + weapon.LimitLevel;
+        attackPower.text = weapon.AttackPower.ToString();
+        attackSpeed.text = weapon.AttackingSpeed.ToString();
+
+        // A skill shows its value once the weapon's level has released it.
+        UILabel[] skills = { weaponSkill1, weaponSkill2, weaponSkill3 };
+        for (int i = 0; i < skills.Length; i++)
+        {
+            skills[i].text = (weapon.WeaponSkills != null && i < weapon.WeaponSkills.Count && weapon.WeaponSkills[i].IsRelease) ? "+" + weapon.WeaponSkills[i].SkillValue : "";
+        }
+
+        materia1Value.text = weapon.MateriaPerformance1.ToString();
+        materia2Value.text = weapon.MateriaPerformance2.ToString();
+        materia3Value.text = weapon.MateriaPerformance3.ToString();
+        materia4Value.text = weapon.MateriaPerformance4.ToString();
+
+        // At its level limit a weapon not yet over-limited goes to OVER LIMIT; an over-limited
+        // one can go no further.
+        if (weapon.Level >= weapon.LimitLevel)
+        {
+            status = weapon.OverLimitLevel > 0 ? WeaponStatus.StrengthenLimit : WeaponStatus.OverLimit;
+        }
+        else
+        {
+            status = WeaponStatus.Strengthen;
+        }
+        buttonStrengthenLabel.text = status == WeaponStatus.OverLimit ? "OVER LIMIT" : "STRENGTH";
+        spriteFavoriteIcon.spriteName = weapon.Protected ? "Ic_Favorite_On" : "Ic_Favorite_Off";
     }
 
     /// <summary>
@@ -224,7 +265,17 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     private void controlMateriaDisplay()
     {
-
+        // Sockets beyond the weapon's slot count are locked; a socket shows its materia when one
+        // is set. The first connection needs two sockets and the second four.
+        string[] equipped = { SelectedWeaponData.EquippedMateriaId1, SelectedWeaponData.EquippedMateriaId2, SelectedWeaponData.EquippedMateriaId3, SelectedWeaponData.EquippedMateriaId4 };
+        for (int i = 0; i < MateriaSlotCount && i < materia.Length; ++i)
+        {
+            materiaLockIcon[i].SetActive(i >= SelectedWeaponData.UnlockMateriaSlotNum);
+            materiaBackGround[i].SetActive(i < SelectedWeaponData.UnlockMateriaSlotNum);
+            materia[i].SetActive(!string.IsNullOrEmpty(equipped[i]));
+        }
+        materiaConnection1.SetActive(SelectedWeaponData.UnlockMateriaSlotNum >= 2);
+        materiaConnection2.SetActive(SelectedWeaponData.UnlockMateriaSlotNum >= 4);
     }
 
 
@@ -233,6 +284,7 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     public void onClick_Equip()
     {
+        changeEquipWeapon();
     }
     
     /// <summary>
@@ -240,7 +292,7 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     private void changeEquipWeapon()
     {
-
+        ChangeEquipWeaponRequest.send(new ChangeEquipWeaponListener(this), SelectedWeaponData);
     }
     
     /// <summary>
@@ -248,6 +300,9 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     public void onChangeEquipWeapon (ChangeEquipWeaponResponse response)
     {
+        // The equipped weapon is the user's; a success returns to the weapon list.
+        gv.Instance.My.EquipWeaponId = SelectedWeaponData.Id;
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopWeapon);
     }
     
     /// <summary>
@@ -258,6 +313,7 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </param>
     public void onChangeEquipWeaponFailed (int errorCode)
     {
+        CommonErrorHelper.execute(errorCode, onChangeEquipError);
     }
 
     /// <summary>
@@ -265,7 +321,7 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     public void onClick_EquipMateria()
     {
-
+        MenuController.Instance.select(MenuController.Menu_Custom_Weapon_ChangeMateria);
     }
 
     /// <summary>
@@ -273,6 +329,18 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     public void onClick_Strengthen()
     {
+        switch (status)
+        {
+            case WeaponStatus.Strengthen:
+                MenuController.Instance.select(MenuController.Menu_Custom_Weapon_Strengthen);
+                break;
+            case WeaponStatus.OverLimit:
+                MenuController.Instance.select(MenuController.Menu_Custom_Weapon_OverLimit);
+                break;
+            case WeaponStatus.StrengthenLimit:
+                MessageBox.show(Message.UI_PLAYER_MASTEREDIT_LIMITLEVEL, null, MessageBox.Kind.Ok, null);
+                break;
+        }
     }
 
     /// <summary>
@@ -280,7 +348,13 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     public void onClick_Decomposition()
     {
-
+        // The equipped weapon cannot be decomposed.
+        if (SelectedWeaponData.Id == gv.Instance.My.EquipWeaponId)
+        {
+            CommonErrorHelper.execute(ErrorCode.Error_Equiped_Weapon_Decompose, onChangeEquipError);
+            return;
+        }
+        MenuController.Instance.select(MenuController.Menu_Custom_Weapon_Decomposition);
     }
 
     /// <summary>
@@ -288,7 +362,7 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     public void onClick_Favorite()
     {
-
+        changeFavoriteWeaponRequest();
     }
     
     /// <summary>
@@ -296,7 +370,7 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     private void changeFavoriteWeaponRequest()
     {
-
+        ChangeFavoriteWeaponRequest.send(new ChangeFavoriteWeaponListener(this, SelectedWeaponData), SelectedWeaponData.Id);
     }
     
     /// <summary>
@@ -304,6 +378,10 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     public void onChangeFavoriteWeapon (ChangeFavoriteWeaponResponse response)
     {
+        // The weapon as the server has it now.
+        SelectedWeaponData = response.Result;
+        gv.Instance.CustomSelectedWeapon = SelectedWeaponData;
+        updateItem();
     }
     
     /// <summary>
@@ -314,6 +392,7 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </param>
     public void onChangeFavoriteWeaponFailed (int errorCode)
     {
+        CommonErrorHelper.execute(errorCode, onChangeFavoriteError);
     }
 
     /// <summary>
@@ -321,7 +400,7 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     public void onClick_ViewWeapon()
     {
-
+        MenuController.Instance.select(MenuController.Menu_Custom_Weapon_View);
     }
     
     /// <summary>
@@ -329,7 +408,7 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     public void onClick_Back()
     {
-
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopWeapon);
     }
 
     /// <summary>
@@ -354,6 +433,7 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     private void onChangeEquipError(CommonErrorHelper.Type type)
     {
+        onClick_Back();
     }
 
     /// <summary>
@@ -368,6 +448,7 @@ public class UI_Custom_Weapon_Selected : MenuContents, ChangeEquipWeaponListener
     /// </summary>
     private void onChangeFavoriteError(CommonErrorHelper.Type type)
     {
+        onClick_Back();
     }
 
     /// <summary>

@@ -89,6 +89,8 @@ public class UI_Custom_Weapon_View : MenuContents
     /// </summary>
     public override void onEnter (CompleteEventHandler handler)
     {
+        SelectedWeaponData = gv.Instance.CustomSelectedWeapon;
+        setWeaponData(SelectedWeaponData);
     }
 
     /// <summary>
@@ -96,6 +98,12 @@ public class UI_Custom_Weapon_View : MenuContents
     /// </summary>
     public override void onLeave (CompleteEventHandler handler)
     {
+        if (CommonModel != null)
+        {
+            Destroy(CommonModel.gameObject);
+            CommonModel = null;
+        }
+        handler();
     }
     
     /// <summary>
@@ -104,7 +112,12 @@ public class UI_Custom_Weapon_View : MenuContents
     /// </summary>
     private void Update()
     {
-       
+        if (CommonModel == null)
+        {
+            return;
+        }
+        // The model turns about its vertical axis, Speed degrees a second.
+        CommonModel.transform.eulerAngles += new Vector3(0, Time.deltaTime * Speed, 0);
     }
     
     /// <summary>
@@ -112,7 +125,26 @@ public class UI_Custom_Weapon_View : MenuContents
     /// </summary>
     private void setWeaponData(Weapon weapon)
     {
+        for (int i = 0; i < rarity.Length; i++)
+        {
+            rarity[i].SetActive(i == (int)weapon.Rarity);
+        }
+        isEquip.SetActive(weapon.Id == gv.Instance.My.EquipWeaponId);
+        isProtect.SetActive(weapon.Protected);
+        isNew.SetActive(weapon.IsNew);
+        name.text = weapon.Name;
 
+        // The model is built under modelRoot in place of any earlier one.
+        if (CommonModel != null)
+        {
+            Destroy(CommonModel.gameObject);
+        }
+        GameObject modelObject = new GameObject("CommonModel");
+        modelObject.transform.parent = modelRoot.transform;
+        CommonModel = modelObject.AddComponent<mbCommonModel2>();
+        CommonModel.setWeapon(weapon.WeaponId);
+        Speed = 30f;
+        IsPlayed = false;
     }
 
 
@@ -121,5 +153,6 @@ public class UI_Custom_Weapon_View : MenuContents
     /// </summary>
     public void onClick_Back()
     {
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_Weapon_Selected);
     }
 }

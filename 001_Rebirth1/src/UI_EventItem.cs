@@ -20,6 +20,7 @@ public class UI_EventItem : MyMonoBehaviour
 
     private GameObject Target {
         set {
+            tg = value;
         }
     }
     
@@ -33,13 +34,28 @@ public class UI_EventItem : MyMonoBehaviour
     /// </summary>
     public static void create(GameObject target, GameObject parent, EventInfo eventInfo, bool isActiveFilter)
     {
+        GameObject obj = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_EVENT_ITEM_PREFAB));
+        obj.AddComponent<UIButtonMessage>().functionName = "onClick_EventItem";
+        UI_EventItem node = obj.GetComponent<UI_EventItem>();
+        node.Target = target;
+        node.setEventInfoData(eventInfo);
+        node.filter.SetActive(isActiveFilter);
     }
     
     public void setEventInfoData(EventInfo eventInfo)
     {
+        EventInfoData = eventInfo;
+        limitDate1.text = eventInfo.StartDate.ToString("yyyy/MM/dd HH:mm") + " ~";
+        limitDate2.text = eventInfo.EndDate.ToString("yyyy/MM/dd HH:mm");
     }
     
     public void onClick_EventItem()
     {
+        // フィルターのかかったイベントは選べない
+        if (filter.activeSelf)
+        {
+            return;
+        }
+        tg.SendMessage("onClick_EventItem", data);
     }
 }

@@ -14,10 +14,7 @@ public class UI_EvolveMateriaItem : MyMonoBehaviour
     [SerializeField]
     private UILabel count;
     
-    /// <summary>
-    /// Private, so only this class can fill the row from a Materia.
-    /// </summary>
-    private void setData(Rebirth1.Model.Materia baseMateria)
+    public void setData(Rebirth1.Model.Materia baseMateria)
     {
     }
 }

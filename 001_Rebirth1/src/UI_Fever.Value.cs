@@ -11,6 +11,11 @@ public partial class UI_Fever
 
 	private bool isCountDown = false;
 
+	void Start()
+	{
+		setFeverStatus();
+	}
+
 	/// <summary>
 	/// Shows the fever gauge, or the time left while the fever runs.
 	/// </summary>

@@ -128,7 +128,7 @@ public partial class UI_Fever : MyMonoBehaviour, Rebirth1.Network.UseCrystalList
 
     public void onUseCrystalFailed(int errorCode)
 	{
-
+		CommonErrorHelper.execute(errorCode, onNetworkError);
 	}
 	
 

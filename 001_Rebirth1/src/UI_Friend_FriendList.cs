@@ -133,6 +133,8 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
     public void onRejectFriend(RejectFriendResponse response)
     {
 		MessageBox.create( MessageResource.getText( MessageResource.UiCommon.REJECT_BOARD_COMPLETION ) );
+		gv.Instance.My.FriendCount--;
+		RequestHelper.getFriendList(this);
     }
     public void onRejectFriendFailed(int errorCode )
     {

@@ -27,4 +27,20 @@ public class UI_MateriaEvolveMaterialItem : MyMonoBehaviour, MateriaGrid.IMateri
 	/// On/off state that goes with the filter object.
 	/// </summary>
 	bool 			IsFilter { get; set; }
+
+	/// <summary>
+	/// One cell under parent; a tap goes to target's onClick_MateriaEvolveMaterialItem.
+	/// </summary>
+	public static void create(GameObject target, GameObject parent, Materia materia)
+	{
+		GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_MATERIA_EVOLVE_MATERIAL_ITEM_PREFAB);
+		UI_MateriaEvolveMaterialItem node = NGUITools.AddChild(parent, prefab).GetComponent<UI_MateriaEvolveMaterialItem>();
+		node.Target = target;
+		node.MateriaData = materia;
+	}
+
+	public void onClick_MateriaEvolveMaterialItem()
+	{
+		Target.SendMessage("onClick_MateriaEvolveMaterialItem", MateriaData);
+	}
 }

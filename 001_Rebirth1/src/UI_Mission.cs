@@ -219,6 +219,10 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
         // The highlight uses the remapped carousel index, not selectTabsListIndex.
         changeButtonColor(getIndex);
 
+        // 選んだタブの一覧へ
+        onClick_BackChapter();
+        changeTabsNodeList();
+
     }
 
     public void onClick_TabsNormalItem()
@@ -239,6 +243,10 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
 
         changeButtonColor(getIndex);
 
+        // 選んだタブの一覧へ
+        onClick_BackChapter();
+        changeTabsNodeList();
+
     }
 
     public void onClick_TabsDailyItem()
@@ -258,12 +266,23 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
 
         changeButtonColor(getIndex);
 
+        // 選んだタブの一覧へ
+        onClick_BackChapter();
+        changeTabsNodeList();
+
     }
 
 
     // タブ作成
     public void changeTabsNodeList()
     {
+        // 通常・デイリーはそのミッション種別のチャプター、イベントは開催中のイベント
+        if (selectTabsContents == MissionMenuTab.EventMission)
+        {
+            RequestHelper.getEventInfoList(this);
+            return;
+        }
+        selectMissionCategory = (GameEnum.MissionCategory)selectTabsContents;
     }
 
     // IGetMissionListListener
@@ -275,6 +294,16 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
     // IGetMissionListListener
     private void createMissionList(List<Mission> list)
     {
+        // チャプター未選択の時はタブの一覧のまま
+        if (SelectChapter == null)
+        {
+            return;
+        }
+        destroyAllChilds(parent);
+        foreach (Mission mission in list)
+        {
+            UI_MissionItem.create(gameObject, parent, mission);
+        }
     }
 
     // IGetChapterListListener
@@ -286,6 +315,11 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
     // IGetChapterListListener
     private void createChapterList(List<Chapter> list)
     {
+        destroyAllChilds(parent);
+        foreach (Chapter chapter in list)
+        {
+            UI_ChapterItem.create(gameObject, parent, chapter);
+        }
     }
 
     // GetEventInfoListListener
@@ -319,7 +353,11 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
         // Clears the rows currently in the scroll view.
         destroyAllChilds(parent);
 
-
+        // 開催期間外のイベントはフィルターをかける
+        foreach (EventInfo eventInfo in list)
+        {
+            UI_EventItem.create(gameObject, parent, eventInfo, eventInfo.StartDate > DateTime.Now || eventInfo.EndDate < DateTime.Now);
+        }
     }
 
     public void onClick_MissionItem(Mission mission)

@@ -22,6 +22,7 @@ public class UI_OthersChangeName : MenuContents, ChangeNameListener.IEventListen
 	#region MenuContents Override
 	public override void onEnter (CompleteEventHandler handler)
 	{
+		onClick_Restore();
 	}
 	#endregion
 
@@ -30,6 +31,8 @@ public class UI_OthersChangeName : MenuContents, ChangeNameListener.IEventListen
 	//Onchangeが発動しない…onEndEditを使うんだろうか
 	public void onChange_Name()
 	{
+		// 空の名前は決定できない
+		decideFilter.SetActive(name.value.Trim().Length == 0);
 	}
 
 	/// <summary>
@@ -37,6 +40,25 @@ public class UI_OthersChangeName : MenuContents, ChangeNameListener.IEventListen
 	/// </summary>
 	public void onClick_Decide()
 	{
+		string value = name.value.Trim();
+		if (value.Length > maxNameLength)
+		{
+			value = value.Substring(0, maxNameLength);
+		}
+		name.value = value;
+		if (value.Length == 0)
+		{
+			MessageBox.create(RebirthUtil.getLocalizedMessage("InputNameEmpty"));
+			return;
+		}
+		MessageBox.Instance.yesNo(RebirthUtil.getLocalizedMessage("Confirmation"), RebirthUtil.getLocalizedMessage("UserNameConfirm"), MessageBox.Default_Ok_Text, MessageBox.Default_Cancel_Text, selected =>
+		{
+			MessageBox.Instance.close();
+			if (selected == MessageBox.Selected.Yes)
+			{
+				changeName();
+			}
+		});
 	}
 
     /// <summary>
@@ -44,11 +66,14 @@ public class UI_OthersChangeName : MenuContents, ChangeNameListener.IEventListen
     /// </summary>
     private void changeName()
     {
+		ChangeNameRequest.send(new ChangeNameListener(this), name.value);
     }
 
     //使われていないが、消さないほうがいいかもしれないので消さずに保持
     public void onClick_Restore()
     {
+		name.value = gv.Instance.My.Name;
+		onChange_Name();
     }
 
     /// <summary>
@@ -56,6 +81,7 @@ public class UI_OthersChangeName : MenuContents, ChangeNameListener.IEventListen
     /// </summary>
     public void onClick_Back()
     {
+		MenuController.Instance.back();
     }
 
 
@@ -64,6 +90,11 @@ public class UI_OthersChangeName : MenuContents, ChangeNameListener.IEventListen
 	#region ChangeNameListener
     public void onChangeName(ChangeNameResponse response)
     {
+		gv.Instance.My.Name = name.value;
+		MessageBox.create("", RebirthUtil.getLocalizedMessage("UserNameChanged"), delegate
+		{
+			onClick_Back();
+		});
     }
 
 	/// <summary>
@@ -71,8 +102,10 @@ public class UI_OthersChangeName : MenuContents, ChangeNameListener.IEventListen
 	/// </summary>
 	public void onChangeNameFailed(int errorCode)
 	{
+		CommonErrorHelper.execute(errorCode, onCloseErrorDialog);
 	}
 	#endregion
 	private void onCloseErrorDialog(CommonErrorHelper.Type type) {
+		onClick_Restore();
 	}
 }

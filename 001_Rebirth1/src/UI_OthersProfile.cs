@@ -15,6 +15,11 @@ public class UI_OthersProfile : MenuContents
 	#endregion
 
 	public override void onEnter (CompleteEventHandler handler){
+		gv.User my = gv.Instance.My;
+		userId.text = my.UserId;
+		name.text = my.Name;
+		comment.text = my.Introduction;
+		icon.spriteName = my.UserIcon.AssetName;
     }
 
 
@@ -22,16 +27,19 @@ public class UI_OthersProfile : MenuContents
 	//アイコン変更ボタン
 	public void onClick_ChangeIcon()
 	{
+		MenuController.Instance.select(MenuController.Menu_Others_SelectUserIcon);
 	}
 
 	//コメント変更ボタン
 	public void onClick_ChangeComment()
 	{
+		MenuController.Instance.select(MenuController.Menu_Others_ChangeComment);
 	}
 
 	//変更ボタン
 	public void onClick_ChangeName()
 	{
+		MenuController.Instance.select(MenuController.Menu_Others_ChangeName);
 	}
 
 #endregion

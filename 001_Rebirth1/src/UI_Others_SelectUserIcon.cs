@@ -25,6 +25,9 @@ public class UI_Others_SelectUserIcon : MenuContents, GetUserIconListListener.IE
 
 	#region MenuContents Override
 	public override void onEnter (CompleteEventHandler handler)	{
+		icon.spriteName = gv.Instance.My.UserIcon.AssetName;
+		confirmWindow.SetActive(false);
+		RequestHelper.getUserIconList(this);
 	  }
 
 	#endregion
@@ -37,46 +40,71 @@ public class UI_Others_SelectUserIcon : MenuContents, GetUserIconListListener.IE
 	/// <param name="list"></param>
 	public void onGetUserIconList(List<UserIcon> list)
 	{
+		createUserIconList(list);
 	}
 
 	public void onGetUserIconListFailed () {
+		CommonErrorHelper.showError(CommonErrorHelper.Type.NETWORK);
 	}
 	#endregion
 
 	#region Callback Method
 	public void onClick_BackButton()
 	{
+		MenuController.Instance.back();
 	}
 	#endregion
 
 	//リストをMyScrollViewに入れる
 	public void createUserIconList(List<UserIcon> list)
 	{
+		foreach (Transform child in parent.transform)
+		{
+			GameObject.Destroy(child.gameObject);
+		}
+		foreach (UserIcon userIcon in list)
+		{
+			GameObject item = new GameObject(userIcon.AssetName);
+			item.transform.parent = parent.transform;
+			item.AddComponent<UserIconParts>().setData(this.gameObject, userIcon);
+		}
 	}
 
 	//アイコンパーツをクリックした
 	public void onClick_UserIconItem(UserIcon icon)
 	{
+		Icon = icon;
+		beforeIcon.spriteName = gv.Instance.My.UserIcon.AssetName;
+		afterIcon.spriteName = icon.AssetName;
+		confirmWindow.SetActive(true);
 	}
 
 	//選択ボタン.ほかにもいろいろするぞ
 	public void onClick_Decide() {
+		confirmWindow.SetActive(false);
+		changeUserIcon();
 	}
 
 	//ネットワーク通信.アイコン変更
 	private void changeUserIcon() {
+		ChangeUserIconRequest.send(new ChangeUserIconListener(this), Icon);
 	}
 
 	public void onClick_Cancel() {
+		confirmWindow.SetActive(false);
 	}
 
 	#region ChangeUserIconLister）
 	public void onChangeUserIcon(ChangeUserIconResponse response)
 	{
+		gv.Instance.My.UserIcon.Id = Icon.Id;
+		gv.Instance.My.UserIcon.AssetName = Icon.AssetName;
+		icon.spriteName = Icon.AssetName;
 	}
 
 	public void onChangeUserIconFailed(int errorCode)
 	{
+		CommonErrorHelper.execute(errorCode, onCloseChangeErrorDialog);
 	}
 	#endregion
 	/// <summary>

@@ -17,6 +17,7 @@ public class UI_Others_UserSetting : MenuContents
 	#region  MenuContents Override
 	public override void onEnter (CompleteEventHandler handler)
 	{
+		setUserData();
 	}
 	#endregion
 
@@ -24,6 +25,11 @@ public class UI_Others_UserSetting : MenuContents
 
 	private void setUserData()
 	{
+		gv.User my = gv.Instance.My;
+		Icon.spriteName = my.UserIcon.AssetName;
+		userId.text = my.UserId;
+		userName.text = my.Name;
+		comment.text = my.Introduction;
 	}
 
 	#endregion
@@ -31,16 +37,20 @@ public class UI_Others_UserSetting : MenuContents
 	#region Callback Method	
 	public void onClick_BackButton()
 	{
+		MenuController.Instance.back();
 	}
 
 	public void onClick_ChangeName()
 	{
+		MenuController.Instance.select(MenuController.Menu_Others_ChangeName);
 	}
 	public void onClick_ChangeIcon()
 	{
+		MenuController.Instance.select(MenuController.Menu_Others_SelectUserIcon);
 	}
 	public void onClick_ChangeComment()
 	{
+		MenuController.Instance.select(MenuController.Menu_Others_ChangeComment);
 	}
 	#endregion
 }

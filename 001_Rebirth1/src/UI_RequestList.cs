@@ -16,14 +16,19 @@ public class UI_RequestList : MenuContents, RequestCancelFriendListener.IEventLi
 
 	public override void onEnter (CompleteEventHandler handler)
 	{
+		// The list is fetched on every enter; the rows are built in onGetFriendRequestList.
+		RequestHelper.getFriendRequestList(this);
+		base.onEnter(handler);
 	}
 
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 
 	public void onClick_FriendCancel(FriendRequest request)
 	{
+		RequestHelper.requestCancelFriend(this, request);
 	}
 
 	#region Callback Method
@@ -35,9 +40,18 @@ public class UI_RequestList : MenuContents, RequestCancelFriendListener.IEventLi
 	/// <param name="list">リクエストの相手のリスト</param>
 	public void onGetFriendRequestList(List<FriendRequest> list)
 	{
+		// Only the requests this player sent; the received ones are on the accept list.
+		destroyAllChilds(parent);
+		List<FriendRequest> sent = list.FindAll(request => !request.IsReceive);
+		foreach (FriendRequest request in sent)
+		{
+			UI_FriendReceiveUser.create(this.gameObject, parent, request);
+		}
+		TextUtil.setLabelText(requestNum, sent.Count.ToString());
 	}
 
 	public void onGetFriendRequestListFailed() {
+		CommonErrorHelper.execute(ErrorCode.Error_Data_Get_Failed, onCloseErrorDialog);
 	}
 	#endregion
 
@@ -45,10 +59,12 @@ public class UI_RequestList : MenuContents, RequestCancelFriendListener.IEventLi
 #region RequestCancelFriendListener
 	public void onRequestCancelFriend(RequestCancelFriendResponse response)
 	{
+		RequestHelper.getFriendRequestList(this);
 	}
 
 	public void onRequestCancelFriendFailed(int errorCode)
 	{
+		CommonErrorHelper.execute(errorCode, onCloseErrorDialog);
 	}
     #endregion
 

@@ -45,9 +45,17 @@ public class UI_SelectMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
 
 	private void SetMateriaData(Materia materia)
 	{
+		name.text = materia.Name;
+		level.text = "Lv " + materia.Level;
+		maxLevel.text = "/ " + materia.MaxLevel;
+		effectValue.text = materia.EffectValue.ToString();
+		isEquip.SetActive(materia.IsEquipped);
+		isProtect.SetActive(materia.Protected);
+		isNew.SetActive(materia.IsNew);
 	}
 
 	public void onClick_SelectMateriaItem()
 	{
+		transform.parent.GetComponentInParent<UI_Custom_TopMateria>().onClick_SelectMateriaItem(materiaData);
 	}
 }

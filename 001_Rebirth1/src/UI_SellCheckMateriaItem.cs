@@ -36,6 +36,10 @@ public class UI_SellCheckMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
 
 	private void SetMateriaData(Materia materia)
 	{
+		level.text = "Lv " + materia.Level;
+		isEquip.SetActive(materia.IsEquipped);
+		isProtect.SetActive(materia.Protected);
+		isNew.SetActive(materia.IsNew);
     }
 
     public void onClick_SelectMateriaItem()

@@ -67,6 +67,15 @@ public class UI_SellMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
 	/// <param name="materia">マテリア</param>
 	private void SetMateriaData(Materia materia)
 	{
+		name.text = materia.Name;
+		level.text = "Lv " + materia.Level;
+		sellMoney.text = materia.SellPrice.ToString();
+		isEquip.SetActive(materia.IsEquipped);
+		isProtect.SetActive(materia.Protected);
+		isNew.SetActive(materia.IsNew);
+		// 装備中・保護中は売れない
+		protectFilter.SetActive(materia.IsEquipped || materia.Protected);
+		setSelectNumber(0);
     }
 
     #region Inspector Callback
@@ -76,6 +85,19 @@ public class UI_SellMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
     /// </summary>
     public void onClick_SelectMateriaItem()
 	{
+		if (materiaData.IsEquipped || materiaData.Protected)
+		{
+			return;
+		}
+		UI_Custom_Materia_SellList list = transform.parent.GetComponentInParent<UI_Custom_Materia_SellList>();
+		if (isSell)
+		{
+			list.removeSelectMateriaItem(this);
+		}
+		else
+		{
+			list.setSelectMateriaItem(this);
+		}
     }
     #endregion
 
@@ -86,6 +108,10 @@ public class UI_SellMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
     /// </summary>
     public void setSelectNumber(int number)
     {
+		SelectNumber = number;
+		IsSell = number > 0;
+		selectFilter.SetActive(isSell);
+		selectNumberSprite.spriteName = isSell ? "number_" + number : "";
     }
     #endregion
 

@@ -1,7 +1,48 @@
 using UnityEngine;
+using Rebirth1.Network;
 
-public partial class UI_Shop
+public partial class UI_Shop : UseCrystalListener.IEventListener, GetUserDataListener.IEventListener
 {
+	/// <summary>
+	/// Yes on a shop box spends the crystals for its purpose on the server.
+	/// </summary>
+	private void useCrystal(ShopMessageBox.Selected selected, GameEnum.Shop purpose, long cost)
+	{
+		if (selected != ShopMessageBox.Selected.Yes)
+		{
+			return;
+		}
+		ShopType = purpose;
+		useGemCount = cost;
+		UseCrystalRequest.send(new UseCrystalListener(this), purpose);
+	}
+
+	public void onUseCrystal(UseCrystalResponse response)
+	{
+		// The new limits and the crystals left come with the user data.
+		RequestHelper.getUserData(this);
+	}
+
+	public void onUseCrystalFailed(int errorCode)
+	{
+		if (errorCode == UseCrystalListener.NOT_ENOUGH_WALLET)
+		{
+			MessageBox.createForShop(RebirthUtil.getLocalizedMessage("CommonError_" + CommonErrorHelper.Type.CRYSTAL_SHORTAGE), this.gameObject, delegate { createForGem(this.gameObject); });
+			return;
+		}
+		CommonErrorHelper.execute(errorCode, null);
+	}
+
+	public void onGetUserData(gv.User result)
+	{
+		gv.Instance.My = result;
+		setBoxCount();
+	}
+
+	public void onGetUserDataFailed()
+	{
+	}
+
 	/// <summary>
 	/// The one handler of the shop boxes: the answer goes to the handler of the box's shop type.
 	/// </summary>

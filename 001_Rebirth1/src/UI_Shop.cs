@@ -52,10 +52,16 @@ public partial class UI_Shop : MenuContents
 
 	public override void onEnter (CompleteEventHandler handler)
 	{
+		setBoxCount();
     }
 
 	private void setBoxCount()
 	{
+		gv.User my = gv.Instance.My;
+		wepaonPossession.text = my.WeaponCount + "/" + my.LimitedWeaponCount;
+		materiaPossession.text = my.MateriaCount + "/" + my.LimitedMateriaCount;
+		bikePossession.text = my.BikeCount + "/" + my.LimitedBikeCount;
+		friendCount.text = my.FriendCount + "/" + my.LimitedFriendCount;
 	}
 
 	//課金でガソリン購入
@@ -137,18 +143,23 @@ public partial class UI_Shop : MenuContents
 
 	#region ShopMessageBoxと１回分ある
 	private void onCompleteHandler_Gasoline(ShopMessageBox.Selected selected) {
+		useCrystal(selected, GameEnum.Shop.GASOLINE, GameEnum.balance.Cost_GASOLINE);
     }
 
 	private void onCompleteHandler_ExtendWeapon(ShopMessageBox.Selected selected) {
+		useCrystal(selected, GameEnum.Shop.EXPAND_WEAPON, GameEnum.balance.Cost_EXPAND_WEAPON);
     }
 
 	private void onCompleteHandler_ExtendMateria(ShopMessageBox.Selected selected) {
+		useCrystal(selected, GameEnum.Shop.EXPAND_MATERIA, GameEnum.balance.Cost_EXPAND_MATERIA);
     }
 
 	private void onCompleteHandler_ExtendBike(ShopMessageBox.Selected selected) {
+		useCrystal(selected, GameEnum.Shop.EXPAND_BIKE, GameEnum.balance.Cost_EXPAND_BIKE);
     }
 
 	private void onCompleteHandler_ExtendFriend(ShopMessageBox.Selected selected) {
+		useCrystal(selected, GameEnum.Shop.EXPAND_FRIEND, GameEnum.balance.Cost_EXPAND_FRIEND);
     }
     #endregion
 

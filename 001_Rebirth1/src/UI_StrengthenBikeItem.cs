@@ -55,11 +55,26 @@ public class UI_StrengthenBikeItem : MyMonoBehaviour, BikeGrid.IBike
 	// ********************************************************
 	// 内部メソッド
 	// ********************************************************
+	public static void create (GameObject target, GameObject parent, Bike bike)
+	{
+		GameObject obj = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_STRENGTHEN_BIKE_ITEM_PREFAB));
+		UI_StrengthenBikeItem node = obj.GetComponent<UI_StrengthenBikeItem>();
+		node.Target = target;
+		node.setData(bike);
+	}
+
 	public void setData (Bike bike)
 	{
+		this.BikeData = bike;
+		this.name.text = bike.Name;
+		this.isEquip.SetActive(bike.Equipped);
+		this.isProtect.SetActive(bike.Protected);
+		this.isNew.SetActive(bike.IsNew);
+		MenuHelper.setRarity(this.rarity, bike.Rarity);
 	}
 	
 	public void onClick_StrengthenBikeItem()
 	{
+		this.Target.SendMessage("onClick_StrengthenBikeItem", this.bikeData);
 	}
 }

@@ -58,11 +58,32 @@ public class UI_StrengthenWeaponItem : MyMonoBehaviour, StrengthenWeaponGrid.IWe
 	// ********************************************************
 	// 内部メソッド
 	// ********************************************************
+	/// <summary>
+	/// One cell under parent; a tap goes to target's onClick_StrengthenWeaponItem.
+	/// </summary>
+	public static void create (GameObject target, GameObject parent, Weapon weapon)
+	{
+		GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_STRENGTHEN_WEAPON_ITEM_PREFAB);
+		UI_StrengthenWeaponItem node = NGUITools.AddChild(parent, prefab).GetComponent<UI_StrengthenWeaponItem>();
+		node.Target = target;
+		node.setWeaponData(weapon);
+	}
+
 	public void setWeaponData (Weapon weapon)
 	{
+		WeaponData = weapon;
+		name.text = weapon.Name + " Lv " + weapon.Level;
+		newObject.SetActive(weapon.IsNew);
+		equipObject.SetActive(weapon.Id == gv.Instance.My.EquipWeaponId);
+		favoriteObject.SetActive(weapon.Protected);
+		for (int i = 0; i < rarity.Length; i++)
+		{
+			rarity[i].SetActive(i == (int)weapon.Rarity);
+		}
 	}
 	
 	public void onClick_StrengthenWeaponItem ()
 	{
+		Target.SendMessage("onClick_StrengthenWeaponItem", weaponData);
 	}
 }

@@ -59,6 +59,7 @@ public class UI_SupportSelect : MenuContents,
 	{
 		set
 		{
+			slectSupporter = value;
 		}
 	}
 	
@@ -67,6 +68,7 @@ public class UI_SupportSelect : MenuContents,
 	{
 		set
 		{
+			pressNumber = value;
 		}
 	}
 	
@@ -79,6 +81,7 @@ public class UI_SupportSelect : MenuContents,
 	{
 		set
 		{
+			pressStartTime = value;
 		}
 	}
 	
@@ -87,6 +90,7 @@ public class UI_SupportSelect : MenuContents,
 	{
 		set
 		{
+			isTap = value;
 		}
 	}
 	
@@ -98,6 +102,7 @@ public class UI_SupportSelect : MenuContents,
 	{
 		set
 		{
+			missionData = value;
 		}
 	}
 	
@@ -106,6 +111,7 @@ public class UI_SupportSelect : MenuContents,
 	{
 		set
 		{
+			supporterData = value;
 		}
 	}
 	
@@ -115,10 +121,21 @@ public class UI_SupportSelect : MenuContents,
 
     public override void onEnter(CompleteEventHandler handler)
 	{
+		// ミッション選択が gv に置いたミッションで出撃する
+		MissionData = gv.Instance.MissionData;
+		selectSupporter(null);
+		IsTap = false;
+		maskScreenCollider.SetActive(false);
+		sortSupporWindow.SetActive(false);
+		comingSoon.SetActive(false);
+		RequestHelper.getSupporterList(this);
+		handler();
 	}
 
 	public override void onLeave(CompleteEventHandler handler)
 	{
+		releaseSupporter();
+		handler();
 	}
 
 	/// <summary>
@@ -127,6 +144,9 @@ public class UI_SupportSelect : MenuContents,
 	/// </summary>
 	void OnDestroy()
 	{
+		HandleErrorMissionStart_s = null;
+		HandleErrorSupporter_s = null;
+		HandleSelect_s = null;
 	}
 
 	/// <summary>
@@ -134,6 +154,7 @@ public class UI_SupportSelect : MenuContents,
 	/// </summary>
 	void releaseSupporter()
 	{
+		destroyAllChilds(parent);
 	}
 		
 	/// <summary>
@@ -141,14 +162,34 @@ public class UI_SupportSelect : MenuContents,
 	/// </summary>
 	private void selectSupporter(Supporter supporter)
 	{
+		SlectSupporter = supporter;
+		selected.name.text = supporter == null ? "" : supporter.Name;
+		selected.level.text = supporter == null ? "" : "Lv " + supporter.Level;
+		selected.image.SetActive(supporter != null);
+		for (int i = 0; i < selected.skillName.Length; i++)
+		{
+			selected.skillName[i].text = "";
+			selected.skillEffect[i].text = "";
+		}
+		if (supporter != null)
+		{
+			RequestHelper.getSupporterSkillList(this, supporter.Id);
+		}
 	}
 
 	public void onGetSupporterList(List<Supporter> list)
 	{
+		releaseSupporter();
+		foreach (Supporter supporter in list)
+		{
+			UI_SupportItem.create(gameObject, parent, supporter);
+		}
 	}
 
 	public void onGetSupporterListFailed()
 	{
+		CommonErrorHelper.showError(CommonErrorHelper.Type.NowNotAvalieble);
+		HandleErrorSupporter(CommonErrorHelper.Type.NowNotAvalieble);
 	}
 
 	/// <summary>
@@ -157,6 +198,11 @@ public class UI_SupportSelect : MenuContents,
 	/// </summary>
 	public void onGetSupporterSkillList (List<SupporterSkill> list)
 	{
+		for (int i = 0; i < selected.skillName.Length && i < list.Count; i++)
+		{
+			selected.skillName[i].text = list[i].Name;
+			selected.skillEffect[i].text = list[i].Description;
+		}
 	}
 
 	public void onGetSupporterSkillListFailed()
@@ -165,6 +211,8 @@ public class UI_SupportSelect : MenuContents,
 
 	public void onClick_Supporter(Supporter supporter)
 	{
+		// 選んでいるサポーターをもう一度選ぶと外す
+		selectSupporter(slectSupporter == supporter ? null : supporter);
 	}
 
 	/// <summary>
@@ -172,6 +220,7 @@ public class UI_SupportSelect : MenuContents,
 	/// </summary>
 	public void onClick_Sort()
 	{
+		sortSupporWindow.SetActive(true);
 	}
 
 	/// <summary>
@@ -179,14 +228,24 @@ public class UI_SupportSelect : MenuContents,
 	/// </summary>
 	public void onChangeActiveSort(GridBase.SortType sortType)
 	{
+		sortSupporWindow.SetActive(false);
+		sortTypeLabel.text = sortType.ToString();
+		SupporterGrid grid = parent.GetComponent<SupporterGrid>();
+		if (grid != null)
+		{
+			grid.Type = sortType;
+		}
 	}
 
 	public void onClick_SelectSupporter()
 	{
+		// 選択中のサポーターで出撃する
+		onClick_MissionStart();
 	}
 
 	public void onClick_ReleaseSupporter()
 	{
+		selectSupporter(null);
 	}
 
 	/// <summary>
@@ -195,14 +254,22 @@ public class UI_SupportSelect : MenuContents,
 	/// </summary>
 	public void onPress_Support ()
 	{
+		PressStartTime = DateTime.Now;
+		IsTap = true;
 	}
 
 	public void onRelease_Support()
 	{
+		IsTap = false;
 	}
 
 	public void onLongPress_Support (Supporter supporter)
 	{
+		// 長押ししたサポーターの詳細
+		SupporterData = supporter;
+		gv.Instance.CheckSupporterData = supporter;
+		gv.Instance.IsCheckSupporterData = true;
+		MenuController.Instance.select(MenuController.Menu_Address_CharacterInfo);
 	}
 
 	/// <summary>
@@ -210,6 +277,11 @@ public class UI_SupportSelect : MenuContents,
 	/// </summary>
 	void Update ()
 	{
+		if (isTap && supporterData != null && (DateTime.Now - pressStartTime).TotalSeconds >= ExecutePressTime)
+		{
+			IsTap = false;
+			onLongPress_Support(supporterData);
+		}
 	}
 	
 	/// <summary>
@@ -217,18 +289,36 @@ public class UI_SupportSelect : MenuContents,
 	/// </summary>
 	public void onClick_MissionStart ()
 	{
+		// 通信中は長押しの詳細を開かせない
+		maskScreenCollider.SetActive(true);
+		startMission();
 	}
 
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 	
 	private void startMission()
 	{
+		// イベントのミッションはイベントミッションIDも送る
+		if (!string.IsNullOrEmpty(missionData.EventMissionId) && missionData.EventMissionId != Mission.Not_Event_Mission_Id)
+		{
+			StartMissionRequest.send(new StartMissionListener(this), missionData.Id, missionData.EventMissionId, slectSupporter);
+			return;
+		}
+		StartMissionRequest.send(new StartMissionListener(this), missionData, slectSupporter);
 	}
 		
 	public void onStartMission(StartMissionResponse res)
 	{
+		// 出撃するミッションとサポーターを残してチェイスへ
+		gv.Instance.MissionData = missionData;
+		gv.Instance.SupporterData = slectSupporter;
+		gv.Instance.SelectedSupporterName = slectSupporter == null ? "" : slectSupporter.Name;
+		Rebirth1.GM.cMissionData.Create(missionData);
+		Rebirth1.GM.cBattleParam.MissionStart();
+		changeScene("Chase");
 	}
 
 	/// <summary>
@@ -236,6 +326,23 @@ public class UI_SupportSelect : MenuContents,
 	/// </summary>
 	public void onStartMissionFailed(int errorCode)
 	{
+		maskScreenCollider.SetActive(false);
+		switch (errorCode)
+		{
+		case ErrorCode.Error_Stamina_Not_Enough:
+			// ガソリン不足: ショップで回復するか選ばせる
+			HandleSelect_s = handleSelect;
+			MessageBox.show("Mission_GASOLINE_SHORTAGE", "Mission_GASOLINE_SHORTAGE_TO_SHOP", MessageBox.Kind.YesNo, HandleSelect_s);
+			break;
+		case ErrorCode.Error_Supporter_Unable_Sortie:
+			HandleErrorSupporter_s = handleErrorSupporter;
+			MessageBox.show("Mission_SUPPORTER_UNABLE_SORTIE", null, MessageBox.Kind.Ok, delegate { HandleErrorSupporter_s(CommonErrorHelper.Type.Retry); });
+			break;
+		default:
+			HandleErrorMissionStart_s = handleErrorMissionStart;
+			CommonErrorHelper.execute(errorCode, HandleErrorMissionStart_s);
+			break;
+		}
 	}
 	
 	// ********************************************************
@@ -252,10 +359,18 @@ public class UI_SupportSelect : MenuContents,
 
 	private static void handleErrorMissionStart(CommonErrorHelper.Type type)
 	{
+		if (type == CommonErrorHelper.Type.Title)
+		{
+			FileManager.Instance.ChangeScene("Title");
+		}
 	}
 
 	private static void handleErrorSupporter(CommonErrorHelper.Type type)
 	{
+		// 出撃できないサポーターは外して選び直させる
+		UI_SupportSelect screen = MenuController.Instance.getMenu<UI_SupportSelect>(MenuController.Menu_Mission_SupportSelect);
+		screen.selectSupporter(null);
+		RequestHelper.getSupporterList(screen);
 	}
 
 	#endregion
@@ -271,6 +386,10 @@ public class UI_SupportSelect : MenuContents,
 	/// </summary>
 	private static void handleSelect(MessageBox.Selected selected)
 	{
+		if (selected == MessageBox.Selected.Yes)
+		{
+			MenuController.Instance.select(MenuController.Menu_Shop);
+		}
 	}
 
     /// <summary>
@@ -279,5 +398,7 @@ public class UI_SupportSelect : MenuContents,
     /// </summary>
     private void HandleErrorSupporter(CommonErrorHelper.Type type)
     {
+        // 一覧が取れなければミッション選択へ戻る
+        MenuController.Instance.back();
     }
 }

@@ -678,12 +678,18 @@ public partial class gv : UniqueComponent<gv> {
 		}
 		
 		public long MateriaCount {
+			get {
+				return materiaCount;
+			}
 			set {
 				materiaCount=value;	
 			}
 		}
 		
 		public long LimitedMateriaCount {
+			get {
+				return limitedMateriaCount;
+			}
 			set {
 				limitedMateriaCount=value;	
 			}
@@ -720,24 +726,36 @@ public partial class gv : UniqueComponent<gv> {
 		}
 		
 		public long WeaponCount {
+			get {
+				return weaponCount;
+			}
 			set {
 				weaponCount=value;	
 			}
 		}
 		
 		public long LimitedWeaponCount {
+			get {
+				return limitedWeaponCount;
+			}
 			set {
 				limitedWeaponCount=value;	
 			}
 		}
 		
 		public long BikeCount {
+			get {
+				return bikeCount;
+			}
 			set {
 				bikeCount=value;	
 			}
 		}
 		
 		public long LimitedBikeCount {
+			get {
+				return limitedBikeCount;
+			}
 			set {
 				limitedBikeCount=value;	
 			}
@@ -851,6 +869,9 @@ public partial class gv : UniqueComponent<gv> {
 		}
 
 		public UserIconData UserIcon {
+			get {
+				return userIcon;
+			}
 			set {
 				userIcon=value;	
 			}
@@ -933,6 +954,9 @@ public partial class gv : UniqueComponent<gv> {
 
 			#region Get Set
 			public string Id {
+				get {
+					return id;
+				}
 				set {
 					id=value;
 				}
@@ -947,6 +971,9 @@ public partial class gv : UniqueComponent<gv> {
 
 			#region IAssetBundleIcon
 			public string AssetName {
+				get {
+					return assetName;
+				}
 				set {
 					assetName=value;	
 				}

@@ -7,6 +7,18 @@ namespace GameServer
 {
 	public partial class Api
 	{
+		// The owned weapons (only one when userWeaponId is given), EnableStrengthen below their limit.
+		public Dictionary<string, object> GetWeaponList(Dictionary<string, object> post)
+		{
+			List<object> list = new List<object>();
+			foreach (Dictionary<string, object> weapon in Me().Weapons.FindAll(row => !post.ContainsKey("userWeaponId") || S(row, "Id") == S(post, "userWeaponId")))
+			{
+				weapon["EnableStrengthen"] = L(weapon, "Level") < L(weapon, "LimitLevel");
+				list.Add(weapon);
+			}
+			return Reply("Result", list);
+		}
+
 		public Dictionary<string, object> ChangeEquipWeapon(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
@@ -386,6 +398,49 @@ namespace GameServer
 				throw new ApiError(ErrorCode.Error_Id_Not_Exists);
 			}
 			return reply;
+		}
+
+		// Result: the owned materia (only those of materiaIds or materiaId, when given).
+		public Dictionary<string, object> GetMateriaList(Dictionary<string, object> post)
+		{
+			List<string> ids = post.ContainsKey("materiaIds") ? List(post, "materiaIds").ConvertAll(id => Convert.ToString(id))
+				: post.ContainsKey("materiaId") ? new List<string> { S(post, "materiaId") } : null;
+			return Reply("Result", Me().Materias.FindAll(row => ids == null || ids.Contains(S(row, "Id"))));
+		}
+
+		// Result: the owned materials.
+		public Dictionary<string, object> GetMaterialList(Dictionary<string, object> post)
+		{
+			return Reply("Result", Me().Items);
+		}
+
+		// Result: the missions whose clear reward is the material, with their chapter and bosses.
+		public Dictionary<string, object> GetWayOfTakeMaterialList(Dictionary<string, object> post)
+		{
+			Me();
+			string itemId = S(post, "itemId");
+			List<object> list = new List<object>();
+			foreach (Dictionary<string, object> mission in m_Master.Table("missions"))
+			{
+				if (!MasterData.Rows(List(mission, "ClearGifts")).Exists(gift => S(gift, "Kind") == "material" && S(gift, "ItemId") == itemId))
+				{
+					continue;
+				}
+				Dictionary<string, object> chapter = m_Master.Table("chapters").Find(row => S(row, "ChapterId") == S(mission, "ChapterId"));
+				Dictionary<string, object> way = Reply("Id", itemId + "-" + S(mission, "Id"), "ItemId", itemId, "MissionCategory", mission["Category"],
+					"ChapterId", mission["ChapterId"], "ChapterName", chapter == null ? "" : chapter["Name"], "MissionId", mission["Id"],
+					"MissionName", mission["Name"], "Gasoline", mission["Gasoline"]);
+				List<object> bosses = List(mission, "BossList");
+				for (int i = 1; i <= 2; i++)
+				{
+					Dictionary<string, object> boss = i <= bosses.Count ? m_Master.Row("bosses", "Id", bosses[i - 1]) : null;
+					way["EnemyType" + i] = boss == null ? 0L : 1L;
+					way["EnemyId" + i] = boss == null ? "" : boss["Id"];
+					way["EnemyAssetBundleName" + i] = boss == null ? "" : boss["AssetName"];
+				}
+				list.Add(way);
+			}
+			return Reply("Result", list);
 		}
 
 		// weaponLibraryList: every master weapon, IsArchived once the player has had one.

@@ -6,12 +6,15 @@ namespace GameServer
 {
 	public partial class Api
 	{
-		// Result: the players whose id is the one searched for.
+		// Result: the players whose id is the one searched for; OtherUserList: the same as the
+		// client's gv.OtherUser (id, name, level, iconMaster [id, name, "", assetName]).
 		public Dictionary<string, object> SearchUser(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
 			Dictionary<string, object> user = MasterRow("users", "UserId", S(post, "userId"), ErrorCode.Error_User_Not_Exist);
-			return Reply("Result", new List<object> { OtherUser(user) });
+			Dictionary<string, object> icon = MasterRow("icons", "IconId", user["IconId"], ErrorCode.Error_User_Icon_Not_Exist);
+			return Reply("Result", new List<object> { OtherUser(user) }, "OtherUserList", new List<object> {
+				Reply("id", user["UserId"], "name", user["Name"], "level", user["Level"], "iconMaster", new List<object> { icon["IconId"], icon["Name"], "", icon["AssetName"] }) });
 		}
 
 		public Dictionary<string, object> RequestFriend(Dictionary<string, object> post)

@@ -49,6 +49,58 @@ namespace GameServer
 			return Reply("Result", Find(Me().Bikes, "Id", S(post, "userBikeId"), ErrorCode.Error_Bike_Not_Exist));
 		}
 
+		// The owned bikes (only one when userBikeId is given), EnableStrengthen below their limit.
+		public Dictionary<string, object> GetBikeList(Dictionary<string, object> post)
+		{
+			return Reply("Result", BikeList(Me().Bikes.FindAll(bike => !post.ContainsKey("userBikeId") || S(bike, "Id") == S(post, "userBikeId"))));
+		}
+
+		// The other owned bikes of the same kind (over-limit material).
+		public Dictionary<string, object> GetSameBikeList(Dictionary<string, object> post)
+		{
+			PlayerState me = Me();
+			Dictionary<string, object> baseBike = Find(me.Bikes, "Id", S(post, "userBikeId"), ErrorCode.Error_Bike_Not_Exist);
+			return Reply("Result", BikeList(me.Bikes.FindAll(bike => bike != baseBike && S(bike, "BikeId") == S(baseBike, "BikeId"))));
+		}
+
+		private static List<object> BikeList(List<Dictionary<string, object>> bikes)
+		{
+			List<object> list = new List<object>();
+			foreach (Dictionary<string, object> bike in bikes)
+			{
+				bike["EnableStrengthen"] = L(bike, "Level") < L(bike, "LimitLevel");
+				list.Add(bike);
+			}
+			return list;
+		}
+
+		// Every bike recipe, IsCreate where the player has unlocked it.
+		public Dictionary<string, object> GetUnlockBikeList(Dictionary<string, object> post)
+		{
+			PlayerState me = Me();
+			List<object> list = new List<object>();
+			foreach (Dictionary<string, object> row in m_Master.Table("unlockBikes"))
+			{
+				list.Add(UnlockRow("unlockBikes", S(row, "Id"), me.UnlockBikes.Contains(S(row, "Id"))));
+			}
+			return Reply("Result", list);
+		}
+
+		// An item as the player holds it (Count 0 when none is held).
+		public Dictionary<string, object> GetItem(Dictionary<string, object> post)
+		{
+			PlayerState me = Me();
+			string itemId = S(post, "itemId");
+			Dictionary<string, object> item = me.Items.Find(row => S(row, "ItemId") == itemId);
+			if (item == null)
+			{
+				item = Copy(MasterRow("items", "ItemId", itemId, ErrorCode.Error_Item_Not_Exists));
+				item["Id"] = itemId;
+				item["Count"] = 0L;
+			}
+			return Reply("Result", item);
+		}
+
 		public Dictionary<string, object> GetUserCostume(Dictionary<string, object> post)
 		{
 			return Reply("Result", Find(Me().Costumes, "Id", S(post, "costumeId"), ErrorCode.Error_Invalid_Params));

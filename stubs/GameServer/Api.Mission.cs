@@ -275,6 +275,65 @@ namespace GameServer
 			return Reply("Result", supporter);
 		}
 
+		public Dictionary<string, object> GetSupporterList(Dictionary<string, object> post)
+		{
+			return Reply("Result", Me().Supporters);
+		}
+
+		public Dictionary<string, object> GetSupporter(Dictionary<string, object> post)
+		{
+			return Reply("Result", Find(Me().Supporters, "Id", S(post, "supporterId"), ErrorCode.Error_Supporter_Not_Exist));
+		}
+
+		// The supporter's skills, IsLearned once its level reaches the skill's NeedFriendlyLevel.
+		public Dictionary<string, object> GetSupporterSkillList(Dictionary<string, object> post)
+		{
+			return Reply("Result", SupporterRows(post, "supporterSkills", -1));
+		}
+
+		// The skills that open at the friendly level given.
+		public Dictionary<string, object> GetSupporterOpenSkillList(Dictionary<string, object> post)
+		{
+			return Reply("Result", SupporterRows(post, "supporterSkills", L(post, "friendryLevel")));
+		}
+
+		// The supporter's talks of the state given, up to the friendly level given.
+		public Dictionary<string, object> GetSupporterTalkList(Dictionary<string, object> post)
+		{
+			List<object> list = new List<object>();
+			foreach (Dictionary<string, object> talk in SupporterRows(post, "supporterTalks", -1))
+			{
+				if (L(talk, "FriendlyLevel") <= L(post, "friendryLevel") && L(talk, "TalkState") == L(post, "talkState"))
+				{
+					list.Add(talk);
+				}
+			}
+			return Reply("Result", list);
+		}
+
+		// The master rows of an owned supporter (all, or those of one friendly level).
+		private List<object> SupporterRows(Dictionary<string, object> post, string table, long level)
+		{
+			Dictionary<string, object> supporter = Find(Me().Supporters, "Id", S(post, "supporterId"), ErrorCode.Error_Supporter_Not_Exist);
+			List<object> list = new List<object>();
+			foreach (Dictionary<string, object> row in m_Master.Table(table))
+			{
+				if (S(row, "SupporterId") != S(supporter, "SupporterId") || (level >= 0 && L(row, "NeedFriendlyLevel") != level))
+				{
+					continue;
+				}
+				Dictionary<string, object> copy = Copy(row);
+				if (row.ContainsKey("NeedFriendlyLevel"))
+				{
+					copy["Id"] = row["SupporterSkillId"];
+					copy["IsLearned"] = L(supporter, "Level") >= L(row, "NeedFriendlyLevel");
+					copy["IsNowUse"] = S(supporter, "Skill1") == S(row, "SupporterSkillId") || S(supporter, "Skill2") == S(row, "SupporterSkillId");
+				}
+				list.Add(copy);
+			}
+			return list;
+		}
+
 		// The other players who can help: friends first. GetAssistantResponse: AssistantList
 		// [{helperUser, OtherUserMateriaList}].
 		public Dictionary<string, object> GetAssistant(Dictionary<string, object> post)
@@ -317,6 +376,22 @@ namespace GameServer
 				list.Add(entry);
 			}
 			return Reply("RankingList", list, "Result", list);
+		}
+
+		// Every achievement with the player's count toward it, reached and received.
+		public Dictionary<string, object> GetAchievementList(Dictionary<string, object> post)
+		{
+			PlayerState me = Me();
+			List<object> list = new List<object>();
+			foreach (Dictionary<string, object> row in m_Master.Table("achievements"))
+			{
+				Dictionary<string, object> achievement = Copy(row);
+				achievement["CurrentCount"] = Math.Min(AchievementCount(me, row), L(row, "ConditionCount"));
+				achievement["IsClear"] = AchievementCount(me, row) >= L(row, "ConditionCount");
+				achievement["IsReceipt"] = me.Achievements.Contains(S(row, "Id"));
+				list.Add(achievement);
+			}
+			return Reply("Result", list);
 		}
 
 		// An achievement reached (missions cleared, user level or friends) gives its AP once.

@@ -7,6 +7,13 @@ namespace GameServer
 {
 	public partial class Api
 	{
+		// Result: [weapons, bikes, user].
+		public Dictionary<string, object> GetUserData(Dictionary<string, object> post)
+		{
+			PlayerState me = Me();
+			return Reply("Result", new List<object> { me.Weapons, me.Bikes, UserView(me) });
+		}
+
 		public Dictionary<string, object> ChangeName(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
@@ -32,6 +39,11 @@ namespace GameServer
 			PlayerState me = Me();
 			me.User["Introduction"] = S(post, "introduction");
 			return Reply("Result", UserView(me));
+		}
+
+		public Dictionary<string, object> GetUserIconList(Dictionary<string, object> post)
+		{
+			return Reply("Result", Me().Icons);
 		}
 
 		public Dictionary<string, object> ChangeUserIcon(Dictionary<string, object> post)

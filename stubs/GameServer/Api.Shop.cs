@@ -27,6 +27,10 @@ namespace GameServer
 			case GameEnum.Shop.EXPAND_FRIEND:
 				Extend(me, "Friend", ErrorCode.Error_Friend_Count_Limit);
 				break;
+			case GameEnum.Shop.FEVER:
+				Spend(me, "Crystal", L(m_Master.Section("settings"), "FeverGem"), ErrorCode.Error_Crystal_Not_Enough);
+				me.FeverPoint = L(m_Master.Section("settings"), "FeverPointMax");
+				return Reply("Result", true, "FeverSuccess", true);
 			default:
 				throw new ApiError(ErrorCode.Error_Shop_Not_Exist);
 			}

@@ -134,7 +134,12 @@ namespace GameServer
 
 		private object FeverInfo()
 		{
-			return m_Master.Section("fever");
+			Dictionary<string, object> fever = Copy(m_Master.Section("fever"));
+			if (m_Player != null && m_Player.FeverPoint >= 0)
+			{
+				fever["point"] = m_Player.FeverPoint;
+			}
+			return fever;
 		}
 
 		private static void CheckLimit(List<Dictionary<string, object>> owned, PlayerState me, string limit, int error)

@@ -34,6 +34,8 @@ namespace GameServer
 		public string CurrentSupporter;
 		public bool Continued;
 		public long EventPoint;
+		// The fever gauge once a crystal has filled it (-1: the master's point).
+		public long FeverPoint = -1;
 		// Bridge transaction id -> shop id.
 		public Dictionary<string, string> Transactions = new Dictionary<string, string>();
 		public Random Random = new Random(1);

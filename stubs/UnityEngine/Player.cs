@@ -417,6 +417,12 @@ namespace UnityEngine
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
 					Type type = f.FieldType;
+					// Unity keeps no serialised array as null: one the scene left out is empty.
+					if (type.IsArray && IsSerialized(f) && ReferenceEquals(f.GetValue(component), null))
+					{
+						f.SetValue(component, Array.CreateInstance(type.GetElementType(), 0));
+						continue;
+					}
 					bool isObject = type == typeof(GameObject) || (typeof(Component).IsAssignableFrom(type) && (!type.IsAbstract || type == typeof(Transform)));
 					if (!isObject || !IsSerialized(f) || !ReferenceEquals(f.GetValue(component), null))
 					{

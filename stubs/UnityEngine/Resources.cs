@@ -67,6 +67,13 @@ namespace UnityEngine
 				if (script != null)
 				{
 					prefab.AddComponent(script);
+					// A row's button, as the prefab wires it: a click goes to its first onClick_ method.
+					MethodInfo click = Array.Find(script.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+						m => m.Name.StartsWith("onClick_") && m.GetParameters().Length == 0);
+					if (click != null)
+					{
+						((UIButtonMessage)prefab.AddComponent(typeof(UIButtonMessage))).functionName = click.Name;
+					}
 				}
 				if (typeof(Component).IsAssignableFrom(type))
 				{

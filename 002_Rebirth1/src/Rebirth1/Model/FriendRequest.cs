@@ -5,8 +5,7 @@ using System.Collections.Generic;
 namespace Rebirth1.Model
 {
 		/// <summary>
-		/// Friend request that keeps its own id and a receive flag. Both sit on top of OtherUser;
-		/// the flag is write-only.
+		/// Friend request that keeps its own id and a receive flag. Both sit on top of OtherUser.
 		/// </summary>
 		public class FriendRequest : OtherUser
 		{	
@@ -27,6 +26,9 @@ namespace Rebirth1.Model
 			}
 
 			public bool IsReceive {
+				get {
+					return this.isReceive;
+				}
 				set {
 					this.isReceive = value;
 				}

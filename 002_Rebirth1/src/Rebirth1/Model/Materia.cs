@@ -262,6 +262,9 @@ namespace Rebirth1.Model
 		}
 
 		public long EvolveCost {
+			get {
+				return this.evolveCost;
+			}
 			set {
 				this.evolveCost = value;
 			}

@@ -26,8 +26,8 @@ namespace Rebirth1.Model
 		public string Id { set { id = value; } }
 		public string SupporterSkillId { set { supporterSkillId = value; } }
 		public string SupporterId { set { supporterId = value; } }
-		public string Name { set { name = value; } }
-		public string Description { set { description = value; } }
+		public string Name { get { return name; } set { name = value; } }
+		public string Description { get { return description; } set { description = value; } }
 		public GameEnum.Rarity Rarity { set { rarity = value; } }
 		public GameEnum.SupporterSkillType SkillType { set { skillType = value; } }
 		public long EffectValue { set { effectValue = value; } }

@@ -20,7 +20,7 @@ namespace Rebirth1.Model {
         public string Id { get { return _id; } set { _id = value; } }
         public string IconId { set { _iconId = value; } }
         public string Name { set { _name = value; } }
-        public string AssetName { set { _assetName = value; } }
+        public string AssetName { get { return _assetName; } set { _assetName = value; } }
 
         protected override void setSchema(List<Schema> param) {
             param.Add(new Schema(Schema.Type_String, "id", Schema.Attribute.Primary_Key));

@@ -240,6 +240,9 @@ namespace Rebirth1.Model
 						}
 
 						public long SkillValue {
+								get {
+										return skillValue;
+								}
 								set {
 										skillValue = value;
 								}
@@ -252,6 +255,9 @@ namespace Rebirth1.Model
 						}
 
 						public bool IsRelease {
+								get {
+										return isRelease;
+								}
 								set {
 										isRelease = value;
 								}
@@ -274,6 +280,9 @@ namespace Rebirth1.Model
 				}
 
 				public string WeaponId {
+						get {
+								return weaponId;
+						}
 						set {
 								weaponId = value;
 						}
@@ -322,6 +331,9 @@ namespace Rebirth1.Model
 				}
 
 				public long OverLimitLevel {
+						get {
+								return overLimitLevel;
+						}
 						set {
 								overLimitLevel = value;
 						}
@@ -424,24 +436,36 @@ namespace Rebirth1.Model
 				}
 
 				public long MateriaPerformance1 {
+						get {
+								return materiaPerformance1;
+						}
 						set {
 								materiaPerformance1 = value;
 						}
 				}
 
 				public long MateriaPerformance2 {
+						get {
+								return materiaPerformance2;
+						}
 						set {
 								materiaPerformance2 = value;
 						}
 				}
 
 				public long MateriaPerformance3 {
+						get {
+								return materiaPerformance3;
+						}
 						set {
 								materiaPerformance3 = value;
 						}
 				}
 
 				public long MateriaPerformance4 {
+						get {
+								return materiaPerformance4;
+						}
 						set {
 								materiaPerformance4 = value;
 						}
@@ -638,6 +662,9 @@ namespace Rebirth1.Model
 				}
 
 				public List<WeaponSkill> WeaponSkills {
+						get {
+								return weaponSkills;
+						}
 						set {
 								weaponSkills = value;
 						}

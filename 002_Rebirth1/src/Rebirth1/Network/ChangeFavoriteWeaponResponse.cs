@@ -21,6 +21,10 @@ namespace Rebirth1.Network
         /// </summary>
         public Weapon Result
         {
+            get
+            {
+                return _weapon;
+            }
             set
             {
                 _weapon = value;

@@ -362,6 +362,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveName
             {
+                get
+                {
+                    return _evolveName;
+                }
                 set
                 {
                     _evolveName = value;
@@ -373,6 +377,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveLevel
             {
+                get
+                {
+                    return _evolveLevel;
+                }
                 set
                 {
                     _evolveLevel = value;
@@ -384,6 +392,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveLimitLevel
             {
+                get
+                {
+                    return _evolveLimitLevel;
+                }
                 set
                 {
                     _evolveLimitLevel = value;
@@ -417,6 +429,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveRarity
             {
+                get
+                {
+                    return _evolveRarity;
+                }
                 set
                 {
                     _evolveRarity = value;
@@ -439,6 +455,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveEffectValue
             {
+                get
+                {
+                    return _evolveEffectValue;
+                }
                 set
                 {
                     _evolveEffectValue = value;

@@ -346,13 +346,10 @@ namespace Rebirth1.Network
 			GetUserDataRequest request = new GetUserDataRequest ();
 			request.send (
               delegate(List<object> result) {
-                  // The result list must hold at least two entries: index 0 is read as
-                  // List<Weapon> and index 1 as List<Bike>. Because of "as", an entry of
-                  // another type arrives as null. The user base is read from UserManager, not from
-                  // this response.
-                  listener.onSuccess (UserManager.getInstance().getUserBase(),
-                                      result[0] as List<Weapon>,
-                                      result[1] as List<Bike>);
+                  // The result list holds the weapons, the bikes and the user base.
+                  listener.onSuccess ((gv.User)ResponseBase.convert (result[2], typeof(gv.User)),
+                                      (List<Weapon>)ResponseBase.convert (result[0], typeof(List<Weapon>)),
+                                      (List<Bike>)ResponseBase.convert (result[1], typeof(List<Bike>)));
               } ,
               delegate(int errorType, string message, string errors) {
                   listener.onFailed (errorType, message, errors);

@@ -15,10 +15,15 @@ namespace Rebirth1.Network
         }
 
         /// <summary>
-        /// Search results are not stored here; success only signals completion.
+        /// The users found go to gv.Instance.OtherUserList, where the search screens read them.
         /// </summary>
         public override void success(HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
         {
+            gv.Instance.OtherUserList = new List<gv.OtherUser>();
+            foreach (object user in (List<object>)response["OtherUserList"])
+            {
+                gv.Instance.OtherUserList.Add(new gv.OtherUser(user as Dictionary<string, object>));
+            }
             complete(null);
         }
     }
