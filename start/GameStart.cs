@@ -101,7 +101,9 @@ public static class GameStart
 			}
 		}
 		MissionTabs(menu.transform.Find(MenuController.Menu_Mission).GetComponent<UI_Mission>());
+		BikeStrengthenButton(menu.transform.Find(MenuController.Menu_Custom_Bike_Selected).GetComponent<UI_Custom_Bike_Selected>());
 		SupportSelected(menu.transform.Find(MenuController.Menu_Mission_SupportSelect).GetComponent<UI_SupportSelect>());
+		Profile(menu.transform);
 		menu.AddComponent<MenuController>();
 		menu.SetActive(true);
 
@@ -110,6 +112,8 @@ public static class GameStart
 		ShopMessageBox shopBox = new GameObject("ShopMessageBox").AddComponent<ShopMessageBox>();
 		((GameObject)Field(shopBox, "message")).AddComponent<UILabel>();
 		Dialog(shopBox, "yesButton", "onClick_Yes", "yesNo", "NoButton", "onClick_No", "yesNo", "ConfirmationButton", "onClick_Ok", "confirm");
+		// 課金 (ストアの答えはこの名前のオブジェクトへのメッセージ)
+		new GameObject("Purchase").AddComponent<Purchase>();
 	}
 
 	//!< ボタン (フィールド, メソッド, 親のフィールド) ごとに UIButtonMessage で box へ
@@ -130,6 +134,18 @@ public static class GameStart
 	static object Field(Component component, string field)
 	{
 		return component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(component);
+	}
+
+	//!< バイクの詳細の強化ボタン: 表示はその子 "Label"
+	static void BikeStrengthenButton(UI_Custom_Bike_Selected selected)
+	{
+		GameObject button = (GameObject)Field(selected, "buttonStrengthen");
+		GameObject label = ((UILabel)Field(selected, "buttonStrengthenLabel")).gameObject;
+		label.name = "Label";
+		label.transform.parent = button.transform;
+		UIButtonMessage message = button.AddComponent<UIButtonMessage>();
+		message.target = selected.gameObject;
+		message.functionName = "onClick_Strengthen";
 	}
 
 	//!< 画面のボタン: 引数のない public な onClick_* ごとに, その名前の子 (UIButtonMessage で画面へ)
@@ -186,9 +202,25 @@ public static class GameStart
 		select.selected = selected;
 	}
 
+	//!< プロフィール: 名前とコメントの長さの上限, ユーザー設定の中の国籍の窓
+	static void Profile(Transform menu)
+	{
+		Wire(menu.Find(MenuController.Menu_Others_ChangeName).GetComponent<UI_OthersChangeName>(), "maxNameLength", 12);
+		Wire(menu.Find(MenuController.Menu_Others_ChangeComment).GetComponent<UI_OthersChangeComment>(), "maxCommentLength", 40);
+		GameObject window = new GameObject("NationalityWindow");
+		window.transform.parent = menu.Find(MenuController.Menu_Others_UserSetting);
+		window.AddComponent<UI_NationalityWindow>();
+		WireButtons(window, typeof(UI_NationalityWindow));
+	}
+
 	//!< シーンで画面のフィールドのオブジェクトに付いていた部品: 画面, フィールド, 部品のクラス
 	static readonly string[][] s_ScreenParts = {
 		new string[] { "Menu_Mission", "tabs", "CarouselObjectDB" },
+		new string[] { "Menu_Shop_Jem", "FreeCountJem", "UILabel" },
+		new string[] { "Menu_MissionSelect", "missionName", "UILabel" },
+		new string[] { "Menu_MissionSelect", "useGasoline", "UILabel" },
+		new string[] { "Menu_MissionSelect", "sponsorDescription", "UILabel" },
+		new string[] { "Menu_MissionSelect", "missionPointLabel", "UILabel" },
 		new string[] { "Menu_Custom_TopWeapon", "weaponParent", "StrengthenWeaponGrid" },
 		new string[] { "Menu_Custom_TopWeapon", "scrollView", "UIScrollView" },
 		new string[] { "Menu_Custom_Weapon_Selected", "materia", "4" },
@@ -197,7 +229,23 @@ public static class GameStart
 		new string[] { "Menu_Custom_Weapon_CreateList", "parent", "UnlockWeaponGrid" },
 		new string[] { "Menu_Custom_Weapon_CreateList", "scrollView", "UIScrollView" },
 		new string[] { "Menu_Custom_Weapon_Create", "feverParent", "FeverGauge" },
+		new string[] { "Menu_Custom_Weapon_Create", "weaponMateria", "4" },
+		new string[] { "Menu_Custom_Weapon_ResultCreate", "iconBackground", "UISprite" },
+		new string[] { "Menu_Custom_Weapon_ResultCreate", "materia", "4" },
+		new string[] { "Menu_Custom_Weapon_ResultCreate", "materiaLock", "4" },
+		new string[] { "Menu_Custom_Weapon_ResultCreate", "materiaBackGround", "4" },
+		new string[] { "Menu_Custom_Weapon_Create", "materiaLock", "4" },
+		new string[] { "Menu_Custom_Weapon_Create", "materiaBackGround", "4" },
 		new string[] { "Menu_Custom_Weapon_Strengthen", "feverParent", "FeverGauge" },
+		new string[] { "Menu_Custom_Weapon_Strengthen", "weaponMateria", "4" },
+		new string[] { "Menu_Custom_Weapon_Strengthen", "weaponMateriaLockIcon", "4" },
+		new string[] { "Menu_Custom_Weapon_Strengthen", "weaponMateriaBackGround", "4" },
+		new string[] { "Menu_Custom_Weapon_ResultStrengthen", "materiaLockIcon", "4" },
+		new string[] { "Menu_Custom_Weapon_ResultStrengthen", "materiaBackGround", "4" },
+		new string[] { "Menu_Custom_Weapon_Decomposition", "feverParent", "FeverGauge" },
+		new string[] { "Menu_Custom_Weapon_Decomposition", "materia", "4" },
+		new string[] { "Menu_Custom_Weapon_Decomposition", "materiaLock", "4" },
+		new string[] { "Menu_Custom_Weapon_Decomposition", "materiaBackGround", "4" },
 		new string[] { "Menu_Custom_TopBike", "bikeParent", "BikeGrid" },
 		new string[] { "Menu_Custom_Bike_Selected", "icon", "UI_Icon" },
 		new string[] { "Menu_Custom_Bike_View", "icon", "UI_Icon" },
@@ -207,6 +255,25 @@ public static class GameStart
 		new string[] { "Menu_Custom_Bike_ResultOverLimit", "icon", "UI_Icon" },
 		new string[] { "Menu_Custom_Bike_CreateList", "bikeParent", "UnlockBikeGrid" },
 		new string[] { "Menu_Custom_ChangeEquip_Bike", "bikeParent", "BikeGrid" },
+		new string[] { "Menu_Custom_ChangeEquip_Weapon", "parent", "ChangeEquipWeaponGrid" },
+		new string[] { "Menu_Custom_ChangeEquip", "weaponName", "UILabel" },
+		new string[] { "Menu_Custom_ChangeEquip", "weaponLevel", "UILabel" },
+		new string[] { "Menu_Custom_ChangeEquip", "bikeName", "UILabel" },
+		new string[] { "Menu_Custom_ChangeEquip", "bikeClass", "UILabel" },
+		new string[] { "Menu_Friend_FriendList", "parent", "FriendGrid" },
+		new string[] { "Menu_Home_GiftBox", "parent", "GiftGrid" },
+		new string[] { "Menu_Friend_AcceptList", "requestNum", "UILabel" },
+		new string[] { "Menu_Friend_RequestList", "requestNum", "UILabel" },
+		new string[] { "Menu_Address_CharacterInfo", "characterName", "UILabel" },
+		new string[] { "Menu_Address_CharacterInfo", "characterLevel", "UILabel" },
+		new string[] { "Menu_Address_CharacterInfo", "balloon", "UILabel" },
+		new string[] { "Menu_Address_CharacterInfo", "nextSortieTime", "UILabel" },
+		new string[] { "Menu_Address_CharacterInfo", "nextTalkTime", "UILabel" },
+		new string[] { "Menu_Address_CharacterInfo", "ap", "UILabel" },
+		new string[] { "Menu_Address_CharacterInfo", "NextLevel", "UILabel" },
+		new string[] { "Menu_Address_CharacterInfo", "talkResult", "UILabel" },
+		new string[] { "Menu_Address_SkillList", "supportName", "UILabel" },
+		new string[] { "Menu_Address_SkillList", "supportLevel", "UILabel" },
 	};
 
 	static void WireParts(Component screen)
@@ -217,7 +284,7 @@ public static class GameStart
 				continue;
 			}
 			if (int.TryParse(part[2], out count)) {
-				// 数のときは, その数の空の子を並べた配列
+				// 数のときは, その数の空の子を並べた配列 (GameObject の子はスロットの絵: UISprite 付き)
 				FieldInfo field = screen.GetType().GetField(part[1], BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 				Type element = field.FieldType.GetElementType();
 				Array array = Array.CreateInstance(element, count);
@@ -225,6 +292,9 @@ public static class GameStart
 					GameObject child = new GameObject(part[1] + i);
 					child.transform.parent = screen.transform;
 					array.SetValue(element == typeof(GameObject) ? (object)child : child.AddComponent(element), i);
+					if (element == typeof(GameObject)) {
+						child.AddComponent<UISprite>();
+					}
 				}
 				field.SetValue(screen, array);
 			} else {

@@ -16,6 +16,7 @@ public class Constants
 		public const string UI_GIFT_BOX_LIST_ITEM_PREFAB			= "UI/Prefab/GiftBox/UI_GiftBoxItem";
 		public const string UI_GIFT_BOX_COMPLETE_LIST_ITEM_PREFAB	= "UI/Prefab/GiftBoxComplete/UI_GiftBoxItem";
 		public const string UI_INFORMATION_OBJECT_PREFAB			= "UI/Prefab/Information/UI_Information";
+		public const string UI_EVENT_BANNER_ITEM_PREFAB				= "UI/Prefab/Home/UI_EventBannerItem";
 		public const string UI_CREATE_WEAPON_ITEM_PREFAB			= "UI/Prefab/Weapon/UI_CreateWeaponItem";
 		public const string UI_STRENGTHEN_WEAPON_ITEM_PREFAB		= "UI/Prefab/Weapon/UI_StrengthenWeaponItem";
 		public const string UI_OVER_LIMIT_MATERIAL_ITEM_PREFAB		= "UI/Prefab/Custom/UI_OverLimitMaterialItem";
@@ -27,6 +28,7 @@ public class Constants
 		public const string UI_STRENGTHEN_BIKE_ITEM_PREFAB			= "UI/Prefab/Custom/UI_StrengthenBikeItem";
 		public const string UI_CREATE_BIKE_ITEM_PREFAB				= "UI/Prefab/Custom/UI_CreateBikeItem";
 		public const string UI_CHANGE_EQUIP_BIKE_ITEM_PREFAB		= "UI/Prefab/Custom/UI_ChangeEquipBikeItem";
+		public const string UI_CHANGE_EQUIP_WEAPON_ITEM_PREFAB		= "UI/Prefab/Custom/UI_ChangeEquipWeaponItem";
 		public const string UI_CUSTOM_BOX_PREFAB					= "UI/Prefab/Custom/UI_CustomBox";
 		public const string UI_CUSTOM_SHORTCUT_PREFAB				= "UI/Prefab/Custom/UI_CustomShortcut";
 		public const string DIRECTION_EVOLUTION_MATERIA				= "UI/Prefab/Direction/DirectionEvolutionMateria";
@@ -36,6 +38,7 @@ public class Constants
 		public const string UI_ICON_PREFAB							= "UI/Prefab/Custom/UI_Icon";
 		public const string UI_OVER_LIMIT_WEAPON_MATERIAL_ITEM_PREFAB	= "UI/Prefab/Custom/UI_OverLimitWeaponMaterialItem";
 		public const string UI_SELECT_MATERIA_ITEM_PREFAB			= "UI/Prefab/Custom/UI_SelectMateriaItem";
+		public const string UI_STRENGTHEN_MATERIA_ITEM_PREFAB		= "UI/Prefab/Custom/UI_StrengthenMateriaItem";
 		public const string UI_SELL_MATERIA_ITEM_PREFAB				= "UI/Prefab/Custom/UI_SellMateriaItem";
 		public const string UI_SELL_CHECK_MATERIA_ITEM_PREFAB		= "UI/Prefab/Custom/UI_SellCheckMateriaItem";
 		public const string UI_SELECT_MATERIAL_ITEM_PREFAB			= "UI/Prefab/Custom/UI_SelectMaterialItem";
@@ -50,6 +53,10 @@ public class Constants
 		public const string UI_SUPPORT_ITEM_PREFAB	= "UI/Prefab/Mission/UI_SupportItem";
 		public const string UI_EVENT_MISSION_ITEM_PREFAB	= "UI/Prefab/Mission/UI_EventMissionItem";
 		public const string UI_EVENT_MISSION_REWARD_ITEM_PREFAB	= "UI/Prefab/Mission/UI_EventMissionRewardItem";
+		public const string UI_BOSS_ENEMY_INFO_ITEM_PREFAB	= "UI/Prefab/Mission/UI_BossEnemyInfoItem";
+		public const string UI_ENEMY_INFO_ITEM_PREFAB	= "UI/Prefab/Mission/UI_EnemyInfoItem";
+		public const string UI_SKILL_LIST_ITEM_PREFAB	= "UI/Prefab/Address/UI_SkillListItem";
+		public const string UI_ACHIEVEMENT_ITEM_PREFAB	= "UI/Prefab/Others/UI_AchievementItem";
 	}
 
 	public class Message

@@ -22,6 +22,15 @@ public class DirectionEvolutionBike : MonoBehaviour
 	//------------------------------------------
 	public void setData( Rebirth1.Model.Bike baseBike, Rebirth1.Model.Bike materialBike, Rebirth1.Network.OverLimitBikeResponse response )
 	{
+		bool great = UICommon.PreCompositionResult.IsGrweatSuccessBike;
+		foreach( GameObject obj in success )
+		{
+			obj.SetActive( !great );
+		}
+		foreach( GameObject obj in greatSuccess )
+		{
+			obj.SetActive( great );
+		}
 	}
 
 	//------------------------------------------

@@ -32,6 +32,11 @@ public class DirectionStrengthenBike : MonoBehaviour
 	public void setData(StrengthenBikeResponse response)
 	{
 		int strengthenPattern = UICommon.PreCompositionResult.IsGrweatSuccessBike ? 2 : 1;
+		// A prefab without its effect objects shows none.
+		if (strengthenPattern > this.success.Length || strengthenPattern > this.greatSuccess.Length)
+		{
+			return;
+		}
 		this.success[strengthenPattern - 1].SetActive(true);
 		this.greatSuccess[strengthenPattern - 1].SetActive(true);
 	}

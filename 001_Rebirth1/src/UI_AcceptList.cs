@@ -123,6 +123,7 @@ public class UI_AcceptList : MenuContents, AcceptFriendListener.IEventListener, 
 
 	public void onUseCrystal( UseCrystalResponse response )
 	{
+		gv.Instance.My.Crystal -= UseGemForExtendFriend;
 		gv.Instance.My.LimitedFriendCount += ExtendFriendCount;
 	}
 

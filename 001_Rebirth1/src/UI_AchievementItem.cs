@@ -59,6 +59,7 @@ public class UI_AchievementItem : MyMonoBehaviour
 	{
 		set
 		{
+			target = value;
 		}
 	}
 
@@ -66,6 +67,8 @@ public class UI_AchievementItem : MyMonoBehaviour
 	{
 		set
 		{
+			currentAchievement = value;
+			setData( value );
 		}
 	}
 
@@ -73,6 +76,7 @@ public class UI_AchievementItem : MyMonoBehaviour
 	{
 		set
 		{
+			currentIndex = value;
 		}
 	}
 
@@ -80,6 +84,7 @@ public class UI_AchievementItem : MyMonoBehaviour
 	{
 		set
 		{
+			currentForceEnable = value;
 		}
 	}
 	#endregion
@@ -90,19 +95,40 @@ public class UI_AchievementItem : MyMonoBehaviour
 	/// </summary>
 	private void Update()
 	{
+		// 表示の帯 (enableBottom から enableTop) の外にある行は中身を隠す
+		float y = transform.localPosition.y + transform.parent.localPosition.y;
+		bool enable = currentForceEnable || ( y <= enableTop && y >= enableBottom );
+		foreach( GameObject obj in filterObjects )
+		{
+			obj.SetActive( enable );
+		}
 	}
 
 	private void setData( Achievement achievement )
 	{
+		Target = GetComponentInParent< UI_AchievementList >().gameObject;
+		condition.text = StringUtil.getMessageText( RebirthUtil.getLocalizedMessage( "AchievementCondition_" + achievement.Id ), achievement.ConditionCount );
+		point.text = achievement.Point.ToString();
+		currentCount.text = achievement.CurrentCount + "/" + achievement.ConditionCount;
+		currentCountSlider.value = achievement.ConditionCount > 0 ? (float)achievement.CurrentCount / achievement.ConditionCount : 0f;
+		clearObj.SetActive( achievement.IsClear );
+		receiveButtonObj.SetActive( achievement.IsClear );
+		receiveButtonLabel.text = RebirthUtil.getLocalizedMessage( achievement.IsReceipt ? "AchievementReceived" : "AchievementReceive" );
+		receiveButton.enabled = achievement.IsClear && !achievement.IsReceipt;
+		// 受け取れる行は帯の外でも出しておく
+		ForceEnable = achievement.IsClear && !achievement.IsReceipt;
 	}
 
 	public void setReceipted()
 	{
+		currentAchievement.IsReceipt = true;
+		setData( currentAchievement );
 	}
 
 	#region UI Event
 	public void onClick_Receive()
 	{
+		target.SendMessage( "onClick_Receive", this );
 	}
 	#endregion
 }

@@ -42,6 +42,9 @@ public class UI_BossEnemyInfoItem : MonoBehaviour
 	/// </summary>
 	public static void create(GameObject parent, Boss boss)
 	{
+		UI_BossEnemyInfoItem node = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_BOSS_ENEMY_INFO_ITEM_PREFAB)).GetComponent<UI_BossEnemyInfoItem>();
+		node.name.text = boss.Name;
+		node.hp.text = "HP " + boss.Hp;
 	}
 	#endregion
 }

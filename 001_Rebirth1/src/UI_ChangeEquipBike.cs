@@ -70,45 +70,85 @@ public class UI_ChangeEquipBike : MenuContents, ChangeEquipBikeListener.IEventLi
 	{
 		set
 		{
+			changeBike = value;
 		}
 	}
 	#endregion
 
 	public override void onEnter( CompleteEventHandler handler )
 	{
+		createCommonObject();
+		sortWindow.SetActive( false );
+		RequestHelper.getBikeList( this );
+		handler();
 	}
 
 	
 	public override void onLeave( CompleteEventHandler handler )
 	{
+		destroyAllChilds( bikeParent );
+		SelectBike = null;
+		handler();
 	}
 
 	
 	private void createCommonObject()
 	{
+		destroyAllChilds( feverParent );
+		destroyAllChilds( bikeBoxParent );
+		UI_Fever.create( feverParent, Vector3.zero, gameObject );
+		UI_CustomBox.create( bikeBoxParent, Vector3.zero, UI_CustomBox.CustomType.Bike );
 	}
 	
 	private void createBikeList( List< Bike > list )
 	{
+		destroyAllChilds( bikeParent );
+		foreach( Bike bike in list )
+		{
+			// 装備中のバイクは上に出す
+			if( bike.Equipped )
+			{
+				setCurrentBikeData( bike );
+				continue;
+			}
+			UI_ChangeEquipBikeItem.create( gameObject, bikeParent, bike );
+		}
+		BikeGrid grid = bikeParent.GetComponent< BikeGrid >();
+		if( grid != null )
+		{
+			grid.BikeFilter = GridBase.BikeFilterType.All;
+			grid.Reposition();
+		}
 	}
 	
 	private void setCurrentBikeData( Bike bike )
 	{
+		currentBikeName.text = bike.Name;
+		currentBikeLevel.text = bike.Level + " / " + bike.LimitLevel;
+		currentBikeHitPoint.text = bike.HitPoint.ToString();
+		currentBikeEquip.SetActive( bike.Equipped );
+		currentBikeProtect.SetActive( bike.Protected );
+		currentBikeNew.SetActive( bike.IsNew );
+		MenuHelper.setRarity( currentBikeRarity, bike.Rarity );
 	}
 
 	#region GetBikeList
 	public void onGetBikeList( List< Bike > list )
 	{
+		createBikeList( list );
 	}
 
 	public void onGetBikeListFailed()
 	{
+		UI_ChangeEquipBike_onLeave = UI_ChangeEquipBike_Release_Error;
+		CommonErrorHelper.execute( ErrorCode.Error_Bike_Not_Exist, UI_ChangeEquipBike_onLeave );
 	}
 	#endregion
 
 	#region UI Event
 	public void onClick_Sort()
 	{
+		sortWindow.SetActive( !sortWindow.activeSelf );
 	}
 
 	/// <summary>
@@ -116,6 +156,13 @@ public class UI_ChangeEquipBike : MenuContents, ChangeEquipBikeListener.IEventLi
 	/// </summary>
 	public void onChangeActiveSort( GridBase.SortType sortType )
 	{
+		sortWindow.SetActive( false );
+		sortLabel.text = GridBase.getSortTypeText( sortType );
+		BikeGrid grid = bikeParent.GetComponent< BikeGrid >();
+		if( grid != null )
+		{
+			grid.Type = sortType;
+		}
 	}
 
 	/// <summary>
@@ -124,27 +171,42 @@ public class UI_ChangeEquipBike : MenuContents, ChangeEquipBikeListener.IEventLi
 	/// </summary>
 	public void onChangeFavoritePrior( bool favoritePrior )
 	{
+		BikeGrid grid = bikeParent.GetComponent< BikeGrid >();
+		if( grid != null )
+		{
+			grid.FavoritePrior = favoritePrior;
+		}
 	}
 
 	public void onClick_ChangeEquipBikeItem( Bike bike )
 	{
+		SelectBike = bike;
+		UI_ChangeEquipBike_ChangeBike_YesNo = UI_ChangeEquipBike_ChangeBike_Selected;
+		MessageBox.show( bike.Name, null, MessageBox.Kind.YesNo, UI_ChangeEquipBike_ChangeBike_YesNo );
 	}
 
 	private void changeEquipBike()
 	{
+		ChangeEquipBikeRequest.send( new ChangeEquipBikeListener( this ), changeBike );
 	}
 
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 	#endregion
 	#region UI help method
 	private static void UI_ChangeEquipBike_Release_Error( CommonErrorHelper.Type type )
 	{
+		MenuController.Instance.back();
 	}
 	
 	private void UI_ChangeEquipBike_ChangeBike_Selected( MessageBox.Selected selected )
 	{
+		if( selected == MessageBox.Selected.Yes )
+		{
+			changeEquipBike();
+		}
 	}
 
 	private static void UI_ChangeEquipBike_ChangeBike_NoYes( MessageBox.Selected selected )
@@ -153,15 +215,19 @@ public class UI_ChangeEquipBike : MenuContents, ChangeEquipBikeListener.IEventLi
 
 	private void UI_ChangeEquipBike_ChangeBikeFailed_Error( CommonErrorHelper.Type type )
 	{
+		RequestHelper.getBikeList( this );
 	}
 
 	#region ChangeEquipBike
 	public void onChangeEquipBike( ChangeEquipBikeResponse response )
 	{
+		gv.Instance.My.EquipBikeId = changeBike.Id;
+		MenuController.Instance.back();
 	}
 
 	public void onChangeEquipBikeFailed( int errorCode )
 	{
+		CommonErrorHelper.execute( errorCode, UI_ChangeEquipBike_ChangeBikeFailed_Error );
 	}
 	#endregion
 	#endregion

@@ -36,9 +36,7 @@ public class UI_ChapterItem : MyMonoBehaviour {
     /// Static, so it uses only its arguments and no instance fields.
     /// </summary>
     public static void create( GameObject target, GameObject parent, Chapter chapter ) {
-        GameObject obj = NGUITools.AddChild( parent, Resources.Load<GameObject>( Constants.ResourcePath.UI_CHAPTER_ITEM_PREFAB ) );
-        obj.AddComponent<UIButtonMessage>().functionName = "onClick_ChapterItem";
-        UI_ChapterItem node = obj.GetComponent<UI_ChapterItem>();
+        UI_ChapterItem node = NGUITools.AddChild( parent, Resources.Load<GameObject>( Constants.ResourcePath.UI_CHAPTER_ITEM_PREFAB ) ).GetComponent<UI_ChapterItem>();
         node.Target = target;
         node.setChapterData( chapter );
     }

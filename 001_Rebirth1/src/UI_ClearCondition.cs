@@ -31,5 +31,12 @@ public class UI_ClearCondition : MyMonoBehaviour {
     /// atlas defaults to null, so callers may leave it out; index is a long.
     /// </summary>
     public static void create(GameObject parent, ClearCondition condition, long index, UIAtlas atlas = null) {
+        UI_ClearCondition node = NGUITools.AddChild( parent, Resources.Load<GameObject>( Constants.ResourcePath.UI_CLEAR_CONDITION_PREFAB ) ).GetComponent<UI_ClearCondition>();
+        TextUtil.setLabelText( node.ClearConditionNumber, index.ToString() );
+        TextUtil.setLabelText( node.ClearCondition, condition.TargetName + " x" + condition.NeedValue );
+        UISprite icon = node.Icon.GetComponent<UISprite>();
+        if( icon != null && atlas != null ) {
+            icon.atlas = atlas;
+        }
     }
 }

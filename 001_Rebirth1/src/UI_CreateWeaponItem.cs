@@ -57,9 +57,15 @@ public class UI_CreateWeaponItem : MyMonoBehaviour, UnlockWeaponGrid.IUnlockWeap
 
     // 指定したデータを画面に表示
     private void SetData(UnlockWeapon unlockWeapon){
+        name.text = unlockWeapon.Name;
+        for (int i = 0; i < rarity.Length; i++)
+        {
+            rarity[i].SetActive(i == (int)unlockWeapon.Rarity);
+        }
     }
 
     // クリック
     public void onClick_CreateWeaponItem () {
+        mTarget.SendMessage("onClick_SelectUnlockWeapon", mUnlockWeapon);
 	}
 }

@@ -81,6 +81,7 @@ public class UI_Custom_Bike_Create : MenuContents, PreCompositionListener.IEvent
     List<GameObject> mMaterialObjectList = new List<GameObject>();
     List<GameObject> MaterialObjectList {
         set {
+            mMaterialObjectList = value;
         }
     }
 
@@ -90,6 +91,7 @@ public class UI_Custom_Bike_Create : MenuContents, PreCompositionListener.IEvent
     private int mGetMaterialIndex = 0;
     private int GetMaterialIndex {
         set {
+            mGetMaterialIndex = value;
         }
     }
     
@@ -108,12 +110,14 @@ public class UI_Custom_Bike_Create : MenuContents, PreCompositionListener.IEvent
     private bool mIsRunDirection = false;
     private bool IsRunDirection {
 	    set {
+	    	mIsRunDirection = value;
 	    }
     }
     
     private GameObject mDirectionObject = null;
     private GameObject DirectionObject {
         set {
+            mDirectionObject = value;
         }
     }
     
@@ -124,6 +128,7 @@ public class UI_Custom_Bike_Create : MenuContents, PreCompositionListener.IEvent
     private System.Diagnostics.Stopwatch mDirectionStopwatch = null;
     private System.Diagnostics.Stopwatch DirectionStopwatch {
         set {
+            mDirectionStopwatch = value;
         }
     }
 
@@ -135,6 +140,7 @@ public class UI_Custom_Bike_Create : MenuContents, PreCompositionListener.IEvent
 	private bool mIsMaterialDataGetting = false;
 	private bool IsMaterialDataGetting {
 		set {
+			mIsMaterialDataGetting = value;
 		}
 	}
 
@@ -146,58 +152,97 @@ public class UI_Custom_Bike_Create : MenuContents, PreCompositionListener.IEvent
 	/// Entry point when the menu opens; it receives the completion handler from MenuContents.
 	/// </summary>
 	public override void onEnter(MenuContents.CompleteEventHandler handler) {
+		if (SelectedBikeData == null) {
+			MenuController.Instance.back();
+			return;
+		}
+		createCommonObject();
+		name.text = SelectedBikeData.Name;
+		hitPoint.text = SelectedBikeData.HitPoint.ToString();
+		acceleration.text = SelectedBikeData.Acceleration.ToString();
+		handling.text = SelectedBikeData.Handling.ToString();
+		defence.text = SelectedBikeData.Defence.ToString();
+		costValue.text = SelectedBikeData.CreateCost.ToString();
+		MenuHelper.setRarity(rarity, SelectedBikeData.Rarity);
+		preComposition();
+		handler();
 	}
 	
 	#endregion
 	
 	// 作成前情報(ここから色々な画面に飛ぶ)
 	private void preComposition() {
+		PreCompositionRequest.send(new PreCompositionListener(this), SelectedBikeData.Id, (int)GameEnum.CustomCategory.Bike, (int)GameEnum.CustomExecuteType.Create, null);
 	}
 	
 	/// <summary>
 	/// Exit point when the menu closes, also given a completion handler.
 	/// </summary>
 	public override void onLeave(MenuContents.CompleteEventHandler handler) {
+		destroyAllChilds(feverParent);
+		if (mDirectionObject != null) {
+			Destroy(mDirectionObject);
+		}
+		IsRunDirection = false;
+		handler();
 	}
 
 	/// バイク情報
 	public void setData(UnlockBike unlockBike) {
+		SelectedBikeData = unlockBike;
 	}
 
 	/// <summary>
 	/// Unity calls this once per frame while the component is enabled.
 	/// </summary>
 	void Update() {
+		if (mIsRunDirection && mDirectionStopwatch.ElapsedMilliseconds > directionSecond * 1000) {
+			endDirection();
+		}
 	}
 	
 	// サーバから結果を受け取る.
 	public void onGetItem(Item response) {
+		GetMaterialIndex = mGetMaterialIndex + 1;
 	}
 	
 	// サーバから値を受け取ることが出来ませんでした.
 	public void onGetItemFailed() {
+		IsMaterialDataGetting = false;
+		CommonErrorHelper.execute(ErrorCode.Error_Item_Not_Exists, onCommonError);
 	}
 
 	// PreCompositionレスポンス.
 	public void onPreComposition(PreCompositionResponse response) {
+		successValue.text = UICommon.PreCompositionResult.GreatSuccessProb + "%";
+		onChargeFeverGauge(UICommon.PreCompositionResult.GreatSuccessProb);
 	}
 
 	// 作成前情報. 取得に失敗したら
 	public void onPreCompositionFailed(int errorCode) {
+		CommonErrorHelper.execute(errorCode, onCommonErrorLoadStage);
 	}
 	
 	// 表示物生成
 	private void createCommonObject() {
+		destroyAllChilds(feverParent);
 	}
 
 	/// <summary>
 	/// 作成実行ボタンタップ
 	/// </summary>
 	public void onClick_Execute(){
+		// 所持金が足りなければ確認だけ出す
+		if (gv.Instance.My.Gil < SelectedBikeData.CreateCost) {
+			CommonErrorHelper.execute(ErrorCode.Error_Gil_Not_Enough, onCommonError);
+			return;
+		}
+		createNewBike();
 	}
 	
 	// 実際に作成
 	private void createNewBike() {
+		CreateBikeRequest.send(new CreateBikeListener(this), SelectedBikeData);
 	}
 
 	/// <summary>
@@ -211,28 +256,40 @@ public class UI_Custom_Bike_Create : MenuContents, PreCompositionListener.IEvent
 	
 	// バイク作成レスポンス
 	public void onCreateBike(CreateBikeResponse response){
+		startDirection(response);
 	}
 	
 	// 演出
 	private void startDirection(CreateBikeResponse response){
+		MenuController.Instance.getMenu<UI_Custom_Bike_ResultCreate>(MenuController.Menu_Custom_Bike_ResultCreate).setData(response.Result);
+		IsRunDirection = true;
+		DirectionStopwatch = System.Diagnostics.Stopwatch.StartNew();
 	}
 	
 	// 演出終了
 	private void endDirection(){
+		IsRunDirection = false;
+		MenuController.Instance.select(MenuController.Menu_Custom_Bike_ResultCreate);
 	}
 
 	// バイク作成で失敗
 	public void onCreateBikeFailed(int errorCode){
+		CommonErrorHelper.execute(errorCode, onCommonError);
 	}
 	
 	/// <summary>
 	/// 戻るボタンイベント
 	/// </summary>
 	public void onClick_Back(){
+		MenuController.Instance.back();
 	}
 	
 	// かけらゲージ溜まる
 	public void onChargeFeverGauge(int greatSuccessProb) {
+		destroyAllChilds(feverParent);
+		for (int i = 0; i < greatSuccessProb; i++) {
+			NGUITools.AddChild(feverParent, Resources.Load<GameObject>(Constants.ResourcePath.UI_FEVER_GAUGE_PREFAB));
+		}
 	}
 	
 	/// <summary>
@@ -252,5 +309,6 @@ public class UI_Custom_Bike_Create : MenuContents, PreCompositionListener.IEvent
     /// Another CommonErrorHelper.Type handler, kept separate from onCommonError.
     /// </summary>
     private void onCommonErrorLoadStage(CommonErrorHelper.Type type) {
+        MenuController.Instance.back();
     }
 }

@@ -52,6 +52,11 @@ public class UI_Custom_Bike_CreateList : MenuContents, GetUnlockBikeListListener
 	/// </summary>
 	private bool IsFilter {
 		set {
+			mIsFilter = value;
+			UnlockBikeGrid grid = bikeParent.GetComponent<UnlockBikeGrid>();
+			if (grid != null) {
+				grid.BikeFilter = value ? GridBase.BikeFilterType.IsCreate : GridBase.BikeFilterType.All;
+			}
 		}
 	}
 
@@ -61,50 +66,73 @@ public class UI_Custom_Bike_CreateList : MenuContents, GetUnlockBikeListListener
 	/// Entry point when the menu opens, given a completion handler.
 	/// </summary>
 	public override void onEnter(MenuContents.CompleteEventHandler handler) {
+		createCommonObject();
+		sortWindow.SetActive(false);
+		RequestHelper.getUnlockBikeList(this);
+		handler();
 	}
 
 	/// <summary>
 	/// Exit point when the menu closes, given a completion handler.
 	/// </summary>
 	public override void onLeave(MenuContents.CompleteEventHandler handler) {
+		destroyAllChilds(bikeParent);
+		handler();
 	}
 
 	#endregion
 
 	// 表示物生成
 	private void createCommonObject() {
+		destroyAllChilds(feverParent);
+		UI_Fever.create(feverParent, Vector3.zero, gameObject);
 	}
 	
 	// サーバから結果を受け取る.
 	public void onGetUnlockBikeList( List<UnlockBike> result ) {
+		destroyAllChilds(bikeParent);
+		foreach (UnlockBike unlockBike in result) {
+			UI_CreateBikeItem.create(gameObject, bikeParent, unlockBike);
+		}
+		IsFilter = mIsFilter;
 	}
 	
 	// サーバから値を受け取ることが出来ませんでした.
 	public void onGetUnlockBikeListFailed() {
+		CommonErrorHelper.execute(ErrorCode.Error_Create_Material_Not_Exists, onCommonError);
 	}
 	
 	/// <summary>
 	/// フィルターボタンタップ
 	/// </summary>
 	public void onClick_Filter() {
+		IsFilter = !mIsFilter;
 	}
 	
 	/// <summary>
 	/// ソートウィンドウ表示
 	/// </summary>
 	public void onClick_Sort() {
+		sortWindow.SetActive(!sortWindow.activeSelf);
 	}
 	
 	/// <summary>
 	/// ソートタイプ変更イベント
 	/// </summary>
 	public void onChangeActiveSort( GridBase.SortType sortType ) {
+		sortWindow.SetActive(false);
+		sort.text = GridBase.getSortTypeText(sortType);
+		UnlockBikeGrid grid = bikeParent.GetComponent<UnlockBikeGrid>();
+		if (grid != null) {
+			grid.Type = sortType;
+		}
 	}
 
 	/// <summary>
 	/// 戻るボタンイベント
 	/// </summary>
 	public void onClick_Back() {
+		MenuController.Instance.back();
 	}
 
     /// <summary>
@@ -112,11 +140,14 @@ public class UI_Custom_Bike_CreateList : MenuContents, GetUnlockBikeListListener
     /// </summary>
     /// <param name="unlockBike">アンロックバイク情報</param>
 	public void onClick_SelectUnlockBike(UnlockBike unlockBike) {
+		MenuController.Instance.getMenu<UI_Custom_Bike_Create>(MenuController.Menu_Custom_Bike_Create).setData(unlockBike);
+		MenuController.Instance.select(MenuController.Menu_Custom_Bike_Create);
 	}
 	
 	/// <summary>
 	/// Static, so it cannot use this screen's fields and works only from the error type.
 	/// </summary>
 	private static void onCommonError(CommonErrorHelper.Type type) {
+        MenuController.Instance.back();
     }
 }

@@ -83,6 +83,7 @@ public class UI_Custom_Bike_Decomposition : MenuContents, PreCompositionListener
 	/// </summary>
 	Bike SelectedBikeData {
 		set {
+			mSelectedBikeData = value;
 		}
 	}
 	
@@ -92,6 +93,7 @@ public class UI_Custom_Bike_Decomposition : MenuContents, PreCompositionListener
 	List<GameObject> mMaterialObjectList = new List<GameObject>();
 	List<GameObject> MaterialObjectList {
 		set {
+			mMaterialObjectList = value;
 		}
 	}
 
@@ -101,6 +103,7 @@ public class UI_Custom_Bike_Decomposition : MenuContents, PreCompositionListener
 	private int mGetMaterialIndex = 0;
 	private int GetMaterialIndex {
 		set {
+			mGetMaterialIndex = value;
 		}
 	}
 	
@@ -112,6 +115,7 @@ public class UI_Custom_Bike_Decomposition : MenuContents, PreCompositionListener
 	private bool mIsMaterialDataGetting = false;
 	private bool IsMaterialDataGetting {
 		set {
+			mIsMaterialDataGetting = value;
 		}
 	}
 	
@@ -125,12 +129,33 @@ public class UI_Custom_Bike_Decomposition : MenuContents, PreCompositionListener
 	/// Entry point when the menu opens, given a completion handler.
 	/// </summary>
 	public override void onEnter(MenuContents.CompleteEventHandler handler) {
+		if (mSelectedBikeData == null) {
+			MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopBike);
+			return;
+		}
+		createCommonObject();
+		name.text = mSelectedBikeData.Name;
+		level.text = mSelectedBikeData.Level + " / " + mSelectedBikeData.LimitLevel;
+		hitPoint.text = mSelectedBikeData.HitPoint.ToString();
+		acceleration.text = mSelectedBikeData.Acceleration.ToString();
+		handling.text = mSelectedBikeData.Handling.ToString();
+		defence.text = mSelectedBikeData.Defence.ToString();
+		skill.text = mSelectedBikeData.SkillName;
+		isEquip.SetActive(mSelectedBikeData.Equipped);
+		isProtect.SetActive(mSelectedBikeData.Protected);
+		isNew.SetActive(mSelectedBikeData.IsNew);
+		MenuHelper.setRarity(rarity, mSelectedBikeData.Rarity);
+		preComposition();
+		handler();
 	}
 
 	/// <summary>
 	/// Exit point when the menu closes, given a completion handler.
 	/// </summary>
 	public override void onLeave(MenuContents.CompleteEventHandler handler) {
+		destroyAllChilds(materialParent);
+		MaterialObjectList = new List<GameObject>();
+		handler();
 	}
 	
 	#endregion
@@ -140,12 +165,14 @@ public class UI_Custom_Bike_Decomposition : MenuContents, PreCompositionListener
 	/// PreComposition response or error code.
 	/// </summary>
 	private void preComposition() {
+		PreCompositionRequest.send(new PreCompositionListener(this), mSelectedBikeData.Id, (int)GameEnum.CustomCategory.Bike, (int)GameEnum.CustomExecuteType.None, null);
 	}
 	
 	/// <summary>
 	/// Takes a Bike, unlike the creation screen, which takes an UnlockBike.
 	/// </summary>
 	public void setData(Bike bike) {
+		SelectedBikeData = bike;
 	}
 
 	/// <summary>
@@ -164,28 +191,34 @@ public class UI_Custom_Bike_Decomposition : MenuContents, PreCompositionListener
 
 	// PreCompositionレスポンス.
 	public void onPreComposition(PreCompositionResponse response) {
+		successValue.text = UICommon.PreCompositionResult.GreatSuccessProb + "%";
+		onChargeFeverGauge(UICommon.PreCompositionResult.GreatSuccessProb);
 	}
 
 	/// <summary>
 	/// Receives an int error code, unlike onGetItemFailed, which gets none.
 	/// </summary>
 	public void onPreCompositionFailed(int errorCode) {
+		CommonErrorHelper.execute(errorCode, onCommonErrorLoadStage);
 	}
 	
 	// 表示物生成
 	private void createCommonObject() {
+		destroyAllChilds(feverParent);
 	}
 	
 	/// <summary>
 	/// 作成実行ボタンタップ
 	/// </summary>
 	public void onClick_Execute() {
+		DecomposeBike();
 	}
 	
 	/// <summary>
 	/// 分解要求
 	/// </summary>
 	private void DecomposeBike() {
+		DecomposeBikeRequest.send(new DecomposeBikeListener(this), mSelectedBikeData);
 	}
     
 	/// <summary>
@@ -199,22 +232,33 @@ public class UI_Custom_Bike_Decomposition : MenuContents, PreCompositionListener
 	
 	// バイク分解レスポンス
 	public void onDecomposeBike(DecomposeBikeResponse response) {
+		UI_Custom_Bike_ResultDecomposition result = MenuController.Instance.getMenu<UI_Custom_Bike_ResultDecomposition>(MenuController.Menu_Custom_Bike_ResultDecomposition);
+		result.DecomposedBike = mSelectedBikeData;
+		result.ResultMaterials = response.Materials;
+		SelectedBikeData = null;
+		MenuController.Instance.select(MenuController.Menu_Custom_Bike_ResultDecomposition);
 	}
 	
 	// バイク分解で失敗
 	public void onDecomposeBikeFailed(int errorCode) {
+		CommonErrorHelper.execute(errorCode, onCommonError);
 	}
 	
 	/// <summary>
 	/// 戻るボタンイベント
 	/// </summary>
 	public void onClick_Back() {
+		MenuController.Instance.back();
 	}
 	
 	#region FeverGauge
 
 	// かけらゲージ溜まる
 	public void onChargeFeverGauge(int greatSuccessProb) {
+		destroyAllChilds(feverParent);
+		for (int i = 0; i < greatSuccessProb; i++) {
+			NGUITools.AddChild(feverParent, Resources.Load<GameObject>(Constants.ResourcePath.UI_FEVER_GAUGE_PREFAB));
+		}
 	}
 
 	#endregion
@@ -225,6 +269,7 @@ public class UI_Custom_Bike_Decomposition : MenuContents, PreCompositionListener
 	/// Instance handler for a CommonErrorHelper.Type.
 	/// </summary>
 	private void onCommonError(CommonErrorHelper.Type type) {
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopBike);
     }
 	
 	/// <summary>
@@ -237,6 +282,7 @@ public class UI_Custom_Bike_Decomposition : MenuContents, PreCompositionListener
     /// A separate CommonErrorHelper.Type handler, kept apart from onCommonError.
     /// </summary>
     private void onCommonErrorLoadStage(CommonErrorHelper.Type type) {
+        MenuController.Instance.back();
     }
 	
 	#endregion

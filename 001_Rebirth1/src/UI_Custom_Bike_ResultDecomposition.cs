@@ -22,8 +22,8 @@ public class UI_Custom_Bike_ResultDecomposition : MenuContents
     private Bike decomposedBike;
     private List<Item> resultMaterials;
 
-    private Bike DecomposedBike { set { decomposedBike = value; } }
-    private List<Item> ResultMaterials { set { resultMaterials = value; } }
+    public Bike DecomposedBike { set { decomposedBike = value; } }
+    public List<Item> ResultMaterials { set { resultMaterials = value; } }
 
 
     public override void onEnter(CompleteEventHandler handler)

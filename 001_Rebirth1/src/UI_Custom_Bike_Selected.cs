@@ -167,6 +167,7 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
 
     public void onChangeEquipBike(ChangeEquipBikeResponse response)
     {
+        gv.Instance.My.EquipBikeId = selectedBike.Id;
         MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopBike);        
     }
 

@@ -151,6 +151,14 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
     //バイクコマンドの作成
     private void createCommonObject()
     {
+        name.text = selectedBike.Name;
+        level.text = selectedBike.Level + " / " + selectedBike.LimitLevel;
+        hitPoint.text = selectedBike.HitPoint.ToString();
+        acceleration.text = selectedBike.Acceleration.ToString();
+        handling.text = selectedBike.Handling.ToString();
+        defence.text = selectedBike.Defence.ToString();
+        skill.text = selectedBike.SkillName;
+        costValue.text = selectedBike.StrengthenCost.ToString();
     }
 
 

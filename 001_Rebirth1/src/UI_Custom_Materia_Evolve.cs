@@ -53,8 +53,8 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
     /// </summary>
     public Materia SelectedMateriaData;
     /// <summary>
-    /// The result from the preview reply. It is null until onPreComposition runs, and it is passed
-    /// on to the material screen.
+    /// The preview reply describes the evolved form by its values only (UICommon's
+    /// PreMateriaResult), so this stays null; it is passed on to the material screen.
     /// </summary>
     private Materia AfterMateriaData;
 

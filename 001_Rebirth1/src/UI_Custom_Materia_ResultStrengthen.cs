@@ -55,17 +55,19 @@ public class UI_Custom_Materia_ResultStrengthen : MenuContents
 	/// <summary>
 	/// This property has no getter. Other code can assign it but can never read it back.
 	/// </summary>
-	private Materia SelectMateriaData
+	public Materia SelectMateriaData
 	{
 		set
 		{
+			mSelectMateriaData = value;
 		}
 	}
 
-	private Materia ResultMateriaData
+	public Materia ResultMateriaData
 	{
 		set
 		{
+			mResultMateriaData = value;
 		}
 	}
 
@@ -73,6 +75,13 @@ public class UI_Custom_Materia_ResultStrengthen : MenuContents
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
+		name.text = mResultMateriaData.Name;
+		level.text = "Lv " + mSelectMateriaData.Level + " > " + mResultMateriaData.Level;
+		experience.text = mResultMateriaData.Exp.ToString();
+		effectValue.text = mResultMateriaData.EffectValue.ToString();
+		coolTime.text = mResultMateriaData.RecoveryTime.ToString();
+		successMessage.SetActive(true);
+		handler();
 	}
 	/// <summary>
 	/// Public and parameterless, so it can be bound from an NGUI button's click list. Such bindings
@@ -80,5 +89,6 @@ public class UI_Custom_Materia_ResultStrengthen : MenuContents
 	/// </summary>
 	public void onClick_Confirm()
 	{
+		MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopMateria);
 	}
 }

@@ -88,9 +88,13 @@ public class UI_Custom_Materia_Selected : MenuContents, ChangeProtectedMateriaLi
 	}
 	public void onClick_Strengthen()
 	{
+		MenuController.Instance.getMenu<UI_Custom_Materia_StrengthenMaterial>(MenuController.Menu_Custom_Materia_StrengthenMaterial).onSelectMateria(SelectedMateriaData);
+		MenuController.Instance.select(MenuController.Menu_Custom_Materia_Strengthen);
 	}
 	public void onClick_Evolve()
 	{
+		MenuController.Instance.getMenu<UI_Custom_Materia_Evolve>(MenuController.Menu_Custom_Materia_Evolve).SelectedMateriaData = SelectedMateriaData;
+		MenuController.Instance.select(MenuController.Menu_Custom_Materia_Evolve);
 	}
 	public void onClick_Favorite()
 	{

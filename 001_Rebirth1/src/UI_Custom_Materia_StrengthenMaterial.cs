@@ -97,13 +97,15 @@ public class UI_Custom_Materia_StrengthenMaterial : MenuContents, StrengthenMate
 	{
 		set
 		{
+			mBaseMateria = value;
 		}
 	}
 
-	private List<Materia> AddMateriaList
+	public List<Materia> AddMateriaList
 	{
 		set
 		{
+			mAddMateriaList = value;
 		}
 	}
 
@@ -111,6 +113,7 @@ public class UI_Custom_Materia_StrengthenMaterial : MenuContents, StrengthenMate
 	{
 		set
 		{
+			isRunDirection = value;
 		}
 	}
 
@@ -118,13 +121,19 @@ public class UI_Custom_Materia_StrengthenMaterial : MenuContents, StrengthenMate
 	{
 		set
 		{
+			directionObject = value;
 		}
 	}
 
+	/// <summary>
+	/// The materia to strengthen (set by onSelectMateria).
+	/// </summary>
+	public Materia SelectedMateria { get { return mBaseMateria; } }
 	private Stopwatch DirectionStopwatch
 	{
 		set
 		{
+			directionStopWatch = value;
 		}
 	}
 
@@ -132,48 +141,90 @@ public class UI_Custom_Materia_StrengthenMaterial : MenuContents, StrengthenMate
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
+		setData(mBaseMateria);
+		preComposition();
+		handler();
+	}
+	private void setData(Materia materia)
+	{
+		name.text = materia.Name;
+		level.text = "Lv " + materia.Level;
+		experience.text = materia.Exp.ToString();
+		effectValue.text = materia.EffectValue.ToString();
+		isEquip.SetActive(materia.IsEquipped);
+		isProtect.SetActive(materia.Protected);
 	}
 	private void preComposition()
 	{
+		Addition = new Dictionary<string, object>();
+		Addition["materiaIds"] = mAddMateriaList.ConvertAll(materia => materia.Id);
+		PreCompositionRequest.send(new PreCompositionListener(this), mBaseMateria.Id, (int)GameEnum.CustomCategory.None, (int)GameEnum.CustomExecuteType.Strengthen, Addition);
 	}
 	public override void onLeave(CompleteEventHandler handler)
 	{
+		destroyAllChilds(materialParent);
+		handler();
 	}
 	private void Update()
 	{
+		// 演出の時間が過ぎたら結果へ
+		if (isRunDirection && directionStopWatch.Elapsed.TotalSeconds >= directionSecond)
+		{
+			endDirection();
+		}
 	}
 	public void onPreComposition(PreCompositionResponse response)
 	{
+		PreCompositionResponse.PreMateriaValue pre = UICommon.PreCompositionResult.PreMateriaResult;
+		level.text = "Lv " + mBaseMateria.Level + " > " + pre.Level;
+		getExperience.text = (pre.Experience - mBaseMateria.Exp).ToString();
+		costValue.text = (mBaseMateria.StrengthenCost * mAddMateriaList.Count).ToString();
+		successValue.text = UICommon.PreCompositionResult.GreatSuccessProb.ToString();
 	}
 	public void onPreCompositionFailed(int errorCode)
 	{
+		CommonErrorHelper.execute(errorCode, onMessageWindowClick);
 	}
 	private void createCommonObject()
 	{
 	}
 	public void onClick_Execute()
 	{
+		strengthenMateria();
 	}
 	private void strengthenMateria()
 	{
+		StrengthenMateriaRequest.send(new StrengthenMateriaListener(this), mBaseMateria, mAddMateriaList);
 	}
 	public void onStrengthenMateria(StrengthenMateriaResponse response)
 	{
+		startDirection(response);
 	}
 	private void startDirection(StrengthenMateriaResponse response)
 	{
+		UI_Custom_Materia_ResultStrengthen result = MenuController.Instance.getMenu<UI_Custom_Materia_ResultStrengthen>(MenuController.Menu_Custom_Materia_ResultStrengthen);
+		result.SelectMateriaData = mBaseMateria;
+		result.ResultMateriaData = response.StrengthenedMateria;
+		IsRunDirection = true;
+		DirectionStopwatch = Stopwatch.StartNew();
 	}
 	private void endDirection()
 	{
+		IsRunDirection = false;
+		MenuController.Instance.select(MenuController.Menu_Custom_Materia_ResultStrengthen);
 	}
 	public void onStrengthenMateriaFailed(int errorCode)
 	{
+		CommonErrorHelper.execute(errorCode, onMessageWindowClick);
 	}
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 	public void onSelectMateria(Materia materia)
 	{
+		BaseMateria = materia;
+		AddMateriaList = new List<Materia>();
 	}
 	public void onChargeFeverGauge(int greatSuccessProb)
 	{

@@ -35,27 +35,41 @@ public class UI_Custom_Material_Selected : MenuContents
 	
 	private Item SelectedMaterialData;
 
+	public Item MaterialData { set { SelectedMaterialData = value; } }
+
 	// Methods
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
+		updateItem();
+		handler();
 	}
 	private void updateItem()
 	{
+		setMaterialData(SelectedMaterialData);
 	}
 	private void setMaterialData(Item material)
 	{
+		name.text = material.Name;
+		sellPrice.text = material.Price.ToString();
+		count.text = material.Count.ToString();
+		isNew.SetActive(material.IsNew);
 	}
 	/// <summary>
 	/// Public and parameterless, so it can be bound from a button click list by method name.
 	/// </summary>
 	public void onClick_WayOfTaken()
 	{
+		MenuController.Instance.getMenu<UI_Custom_Material_WayOfTaken>(MenuController.Menu_Custom_Material_WayOfTaken).MaterialData = SelectedMaterialData;
+		MenuController.Instance.select(MenuController.Menu_Custom_Material_WayOfTaken);
 	}
 	public void onClick_Sell()
 	{
+		MenuController.Instance.getMenu<UI_Custom_Material_Sell>(MenuController.Menu_Custom_Material_Sell).ItemData = SelectedMaterialData;
+		MenuController.Instance.select(MenuController.Menu_Custom_Material_Sell);
 	}
 	public void onClick_Back()
 	{
+		MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopMaterial);
 	}
 }

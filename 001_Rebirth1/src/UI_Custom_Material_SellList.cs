@@ -49,18 +49,33 @@ public class UI_Custom_Material_SellList : MenuContents, SellMaterialListener.IE
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
+		MaterialList = new List<UI_MultiSellMaterialItem>();
+		TotalSellPrice = 0;
+		updateDisplay(0);
+		RequestHelper.getMaterialList(this);
+		handler();
 	}
 	public override void onLeave(CompleteEventHandler handler)
 	{
+		destroyAllChilds(parent);
+		handler();
 	}
 	public void onGetMaterialList(List<Item> list)
 	{
+		createMaterialList(list);
 	}
 	public void onGetMaterialListFailed()
 	{
+		CommonErrorHelper.execute(Rebirth1.Network.ErrorCode.Error_Data_Get_Failed, onMultiSellMaterialConnectEvent);
 	}
 	private void createMaterialList(List<Item> list)
 	{
+		destroyAllChilds(parent);
+		MaterialList.Clear();
+		foreach (Item material in list)
+		{
+			MaterialList.Add(UI_MultiSellMaterialItem.create(gameObject, parent, material));
+		}
 	}
 	public void onClick_Filter()
 	{
@@ -74,24 +89,50 @@ public class UI_Custom_Material_SellList : MenuContents, SellMaterialListener.IE
 	/// </summary>
 	public void onClick_ItemPlusMinus(long addValue)
 	{
+		updateDisplay(addValue);
 	}
 	private void updateDisplay(long addValue)
 	{
+		TotalSellPrice += addValue;
+		totalSellPrice.text = TotalSellPrice + "Gil";
 	}
 	public void onClick_Execute()
 	{
+		SellMaterial = new List<SellMaterialRequest.SellMaterial>();
+		foreach (UI_MultiSellMaterialItem item in MaterialList)
+		{
+			if (item.SetSellCount > 0)
+			{
+				SellMaterialRequest.SellMaterial material = new SellMaterialRequest.SellMaterial();
+				material.Id = long.Parse(item.MaterialData.Id);
+				material.Count = item.SetSellCount;
+				SellMaterial.Add(material);
+			}
+		}
+		if (SellMaterial.Count == 0)
+		{
+			return;
+		}
+		MessageBox.show(totalSellPrice.text, null, MessageBox.Kind.YesNo, onMultiSellMaterialCheckMessageWindowToSellClick);
 	}
 	private void sellMaterial()
 	{
+		SellMaterialRequest.send(new SellMaterialListener(this), SellMaterial);
 	}
 	public void onSellMaterial(SellMaterialResponse response)
 	{
+		// 売却後の所持数で並べなおす
+		TotalSellPrice = 0;
+		updateDisplay(0);
+		RequestHelper.getMaterialList(this);
 	}
 	public void onSellMaterialFailed(int errorCode)
 	{
+		CommonErrorHelper.execute(errorCode, onMultiSellMaterialConnectEvent);
 	}
 	public void onClick_Back()
 	{
+		MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopMaterial);
 	}
 	public void onClick_Sort()
 	{
@@ -107,6 +148,10 @@ public class UI_Custom_Material_SellList : MenuContents, SellMaterialListener.IE
 	}
 	private void onMultiSellMaterialCheckMessageWindowToSellClick(MessageBox.Selected selected)
 	{
+		if (selected == MessageBox.Selected.Yes)
+		{
+			sellMaterial();
+		}
 	}
 	private void onMultiSellMaterialConnectEvent(CommonErrorHelper.Type type)
 	{

@@ -31,6 +31,8 @@ public class UI_Custom_Material_WayOfTaken : MenuContents, IGetWayOfTakeMaterial
 	private GameObject parent;
 	
 	private Item SelectedMaterial;
+
+	public Item MaterialData { set { SelectedMaterial = value; } }
 	/// <summary>
 	/// Static: one handler shared across instances that outlives any single screen unless cleared.
 	/// </summary>
@@ -40,24 +42,39 @@ public class UI_Custom_Material_WayOfTaken : MenuContents, IGetWayOfTakeMaterial
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
+		setMaterialStatus();
+		RequestHelper.getWayOfTakeMaterialList(this, SelectedMaterial.ItemId);
+		handler();
 	}
 	public override void onLeave(CompleteEventHandler handler)
 	{
+		destroyAllChilds(parent);
+		handler();
 	}
 	private void setMaterialStatus()
 	{
+		name.text = SelectedMaterial.Name;
+		count.text = SelectedMaterial.Count.ToString();
 	}
 	public void onGetWayOfTakeMaterialList(List<WayOfTakeMaterial> list)
 	{
+		createWayOfTakeMaterialList(list);
 	}
 	public void onGetWayOfTakeMaterialListFailed()
 	{
+		CommonErrorHelper.execute(Rebirth1.Network.ErrorCode.Error_Data_Get_Failed, serverConnectResult);
 	}
 	private void createWayOfTakeMaterialList(List<WayOfTakeMaterial> list)
 	{
+		destroyAllChilds(parent);
+		foreach (WayOfTakeMaterial way in list)
+		{
+			UI_MaterialWayOfTakenItem.create(parent, way);
+		}
 	}
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 	/// <summary>
 	/// Static, so it cannot touch SelectedMaterial or any other instance field.

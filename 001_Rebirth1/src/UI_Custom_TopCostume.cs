@@ -15,11 +15,13 @@ public class UI_Custom_TopCostume : MenuContents
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
+		handler();
 	}
 	public void onClick_Favorite()
 	{
 	}
 	public void onClick_Sort()
 	{
+		sortWindow.SetActive(!sortWindow.activeSelf);
 	}
 }

@@ -68,6 +68,7 @@ public class UI_Custom_TopMateria : MenuContents, IGetMateriaListListener
 	}
 	public void onClick_Sort()
 	{
+		sortWindow.SetActive(!sortWindow.activeSelf);
 	}
 	public void onClick_Back()
 	{

@@ -43,18 +43,29 @@ public class UI_Custom_TopMaterial : MenuContents, GetMaterialListListener.IEven
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
+		RequestHelper.getMaterialList(this);
+		handler();
 	}
 	public override void onLeave(CompleteEventHandler handler)
 	{
+		destroyAllChilds(materialParent);
+		handler();
 	}
 	public void onGetMaterialList(List<Item> list)
 	{
+		createMaterialList(list);
 	}
 	public void onGetMaterialListFailed()
 	{
+		CommonErrorHelper.execute(Rebirth1.Network.ErrorCode.Error_Data_Get_Failed, serverConnectResult);
 	}
 	private void createMaterialList(List<Item> list)
 	{
+		destroyAllChilds(materialParent);
+		foreach (Item material in list)
+		{
+			UI_SelectMaterialItem.create(materialParent, material);
+		}
 	}
 	private void createCommonObject()
 	{
@@ -73,6 +84,7 @@ public class UI_Custom_TopMaterial : MenuContents, GetMaterialListListener.IEven
 	}
 	public void onClick_MultiSell()
 	{
+		MenuController.Instance.select(MenuController.Menu_Custom_Material_SellList);
 	}
 	public void onClick_Filter()
 	{
@@ -82,6 +94,7 @@ public class UI_Custom_TopMaterial : MenuContents, GetMaterialListListener.IEven
 	}
 	public void onClick_Back()
 	{
+		MenuController.Instance.popMenuStack(MenuController.Menu_Custom);
 	}
 	public void onClick_Sort()
 	{

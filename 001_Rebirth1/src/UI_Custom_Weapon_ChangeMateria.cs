@@ -128,7 +128,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     private AudioClip audioClipHoldGeneral;
 
     /// <summary>
-    /// Seconds a press must be held before Update shows the materia popup; 0.5 means half a second.
+    /// Seconds a press must be held before Update treats it as a long press; 0.5 means half a second.
     /// </summary>
     [SerializeField]
     private float ExecutePressTime;
@@ -476,7 +476,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
         PressStartTime = DateTime.Now;
         IsTap = true;
 	}
-    //離したときにポップアップを消す
+    //離したときに長押しを止める
 	public void onRelease_Materia1()
 	{
         IsTap = false;
@@ -490,7 +490,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 		PressStartTime = DateTime.Now;
         IsTap = true;
 	}
-    //離したときにポップアップを消す
+    //離したときに長押しを止める
 	public void onRelease_Materia2()
 	{
         IsTap = false;
@@ -503,7 +503,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 		PressStartTime = DateTime.Now;
         IsTap = true;
 	}
-    //離したときにポップアップを消す
+    //離したときに長押しを止める
     public void onRelease_Materia3()
     {
         IsTap = false;
@@ -516,7 +516,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 		PressStartTime = DateTime.Now;
         IsTap = true;
 	}
-    //離したときにポップアップを消す
+    //離したときに長押しを止める
     public void onRelease_Materia4()
     {
         IsTap = false;
@@ -542,7 +542,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 				Materia materia = equipmentMaterias[pressNumber];
 				if (materia != null)
 				{
-                    // Clearing IsTap shows the popup once per press; for an empty socket IsTap
+                    // Clearing IsTap ends the press; for an empty socket IsTap
                     // stays set and the check repeats every frame until release.
                     IsTap = false;
 				}
@@ -584,7 +584,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 	}
 
     /// <summary>
-    /// Hides the popup and cancels any pending hold.
+    /// Cancels any pending hold.
     /// </summary>
     public void onLongPress()
 	{

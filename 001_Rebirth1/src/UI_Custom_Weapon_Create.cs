@@ -178,6 +178,11 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
     /// </summary>
     private void setWeaponData(PreCompositionResponse response)
     {//プレコン時の画面作成
+        name.text = SelectedWeaponData.Name;
+        level.text = SelectedWeaponData.Level.ToString();
+        attackPower.text = SelectedWeaponData.AttackPower.ToString();
+        attackSpeed.text = SelectedWeaponData.AttackingSpeed.ToString();
+        costValue.text = SelectedWeaponData.CreateCost.ToString();
 
         // マテリアスロットの背景表示
         for (int i = 0; i < MateriaSlotCount; ++i)

@@ -89,6 +89,8 @@ public partial class UI_Custom_Weapon_Decomposition : MenuContents, PreCompositi
 	void preComposition()
     {
         DecomposeWeapon = gv.Instance.CustomSelectedWeapon;
+        name.text = decomposeWeaponData.Name;
+        level.text = decomposeWeaponData.Level + " / " + decomposeWeaponData.LimitLevel;
 
         //保持している武器を選択しているのでSetActiveの部分は消す
 
@@ -207,10 +209,15 @@ public partial class UI_Custom_Weapon_Decomposition : MenuContents, PreCompositi
 		feverParent.GetComponentInChildren<FeverGauge>().chargeUp(response.getGreatSuccessProb());
 
 		initializeAssignObjectList();	// リストの初期化処理
+
+		// The materials gained are kept in gv for the result screen.
+		gv.Instance.DecomposeMaterials = response.Materials;
+		MenuController.Instance.select(MenuController.Menu_Custom_Weapon_ResultDecomposition);
 	}
 
 	public void onDecomposeWeaponFailed(int errorCode)
 	{
+		CommonErrorHelper.execute(errorCode, null);
 	}
 	#endregion 合成処理
 

@@ -26,6 +26,7 @@ public class UI_Custom_Weapon_ResultDecomposition : MenuContents
     /// </summary>
     private Weapon DecomposedWeapon {
         set {
+            decomposedWeapon = value;
         }
     }
     
@@ -35,6 +36,7 @@ public class UI_Custom_Weapon_ResultDecomposition : MenuContents
     /// </summary>
     private List<Item> ResultMaterials {
         set {
+            resultMaterials = value;
         }
     }
     
@@ -43,6 +45,9 @@ public class UI_Custom_Weapon_ResultDecomposition : MenuContents
     /// </summary>
     public override void onEnter (CompleteEventHandler handler)
     {
+        DecomposedWeapon = gv.Instance.CustomSelectedWeapon;
+        ResultMaterials = gv.Instance.DecomposeMaterials;
+        createDecomposeMaterialList(resultMaterials);
     }
     
     /// <summary>
@@ -50,6 +55,9 @@ public class UI_Custom_Weapon_ResultDecomposition : MenuContents
     /// </summary>
     public override void onLeave (CompleteEventHandler handler)
     {
+        // The icons made on entry go, so a later visit starts empty.
+        destroyAllChilds(parent);
+        handler();
     }
 
     /// <summary>
@@ -57,7 +65,18 @@ public class UI_Custom_Weapon_ResultDecomposition : MenuContents
     /// </summary>
     private void createDecomposeMaterialList(List<Item> list)
     {
-
+        // With nothing gained the message shows in place of the list.
+        bool gained = list != null && list.Count > 0;
+        resultMessage.gameObject.SetActive(!gained);
+        scrollView.SetActive(gained);
+        if (gained)
+        {
+            GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_DECOMPOSE_RESULT_ITEM_PREFAB);
+            foreach (Item item in list)
+            {
+                NGUITools.AddChild(parent, prefab).GetComponent<UI_Icon>().setData(item as IAssetBundleIcon, item.Rarity);
+            }
+        }
     }
 
 
@@ -66,6 +85,6 @@ public class UI_Custom_Weapon_ResultDecomposition : MenuContents
     /// </summary>
     public void onClick_Confirm()
     {
-
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopWeapon);
     }
 }

@@ -225,6 +225,7 @@ public class UI_Custom_Weapon_ResultStrengthen : MenuContents
     /// </summary>
     private Weapon SelectedWeaponData {
         set {
+            selectedWeaponData = value;
         }
     }
     
@@ -234,6 +235,7 @@ public class UI_Custom_Weapon_ResultStrengthen : MenuContents
     /// </summary>
     private Weapon ResultWeaponData {
         set {
+            resultWeaponData = value;
         }
     }
 
@@ -242,6 +244,11 @@ public class UI_Custom_Weapon_ResultStrengthen : MenuContents
     /// </summary>
     public override void onEnter (CompleteEventHandler handler)
     {
+        // The weapon before and after strengthening.
+        SelectedWeaponData = gv.Instance.CustomSelectedWeapon;
+        ResultWeaponData = gv.Instance.StrengthenWeaponResult;
+        setWeaponData();
+        controlMateriaDisplay();
     }
 
     /// <summary>
@@ -249,7 +256,9 @@ public class UI_Custom_Weapon_ResultStrengthen : MenuContents
     /// </summary>
     public void onClick_Confirm()
     {
-
+        // The detail screen shows the strengthened weapon.
+        gv.Instance.CustomSelectedWeapon = resultWeaponData;
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_Weapon_Selected);
     }
     
     /// <summary>
@@ -257,7 +266,18 @@ public class UI_Custom_Weapon_ResultStrengthen : MenuContents
     /// </summary>
     private void setWeaponData()
     {
-
+        Weapon weapon = resultWeaponData;
+        for (int i = 0; i < rarity.Length; i++)
+        {
+            rarity[i].SetActive(i == (int)weapon.Rarity);
+        }
+        name.text = weapon.Name;
+        level.text = weapon.Level + " / " + weapon.LimitLevel;
+        attackPower.text = weapon.AttackPower.ToString();
+        attackSpeed.text = weapon.AttackingSpeed.ToString();
+        levelAddValue.text = "+" + (weapon.Level - selectedWeaponData.Level);
+        attackPowerAddValue.text = "+" + (weapon.AttackPower - selectedWeaponData.AttackPower);
+        attackSpeedAddValue.text = "+" + (weapon.AttackingSpeed - selectedWeaponData.AttackingSpeed);
     }
     
     
@@ -266,6 +286,12 @@ public class UI_Custom_Weapon_ResultStrengthen : MenuContents
     /// </summary>
     private void controlMateriaDisplay()
     {
-
+        for (int i = 0; i < MateriaSlotCount; ++i)
+        {
+            materiaLockIcon[i].SetActive(i >= resultWeaponData.UnlockMateriaSlotNum);
+            materiaBackGround[i].SetActive(i < resultWeaponData.UnlockMateriaSlotNum);
+        }
+        materiaConnection1.SetActive(resultWeaponData.UnlockMateriaSlotNum >= 2);
+        materiaConnection2.SetActive(resultWeaponData.UnlockMateriaSlotNum >= 4);
     }
 }

@@ -263,6 +263,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private Weapon StrengthenWeaponData {
         set {
+            strengthenWeaponData = value;
         }
     }
     
@@ -272,6 +273,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private List<Materia> MateriaList {
         set {
+            materiaList = value;
         }
     }
     
@@ -281,6 +283,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private List<GameObject> MaterialObjectList {
         set {
+            materialObjectList = value;
         }
     }
     
@@ -290,6 +293,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private List<Item> MaterialDataList {
         set {
+            materialDataList = value;
         }
     }
     
@@ -299,6 +303,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private int GetMaterialIndex {
         set {
+            getMaterialIndex = value;
         }
     }
     
@@ -307,6 +312,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private bool IsMaterialDataGetting {
         set {
+            isMaterialDataGetting = value;
         }
     }
     
@@ -316,6 +322,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private bool IsRunDirection {
         set {
+            isRunDirection = value;
         }
     }
     
@@ -324,6 +331,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private GameObject DirectionObject {
         set {
+            directionObject = value;
         }
     }
     
@@ -333,11 +341,18 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private Stopwatch DirectionStopwatch {
         set {
+            directionStopwatch = value;
         }
     }
 
     public override void onEnter (CompleteEventHandler handler)
     {
+        // The weapon chosen on the list; what strengthening gives comes from the server.
+        StrengthenWeaponData = gv.Instance.CustomSelectedWeapon;
+        IsRunDirection = false;
+        createCommonObject();
+        controlMateriaDisplay();
+        PreCompositionRequest.send(new PreCompositionListener(this), strengthenWeaponData.Id, (int)GameEnum.CustomCategory.Weapon, (int)GameEnum.CustomExecuteType.Strengthen, null);
     }
 
     /// <summary>
@@ -346,6 +361,13 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private void Update()
     {
+        // The result screen follows once the effect has run directionSecond seconds.
+        if (isRunDirection && directionStopwatch.Elapsed.TotalSeconds > directionSecond)
+        {
+            directionObject.SetActive(true);
+            IsRunDirection = false;
+            endDirection();
+        }
     }
 
 
@@ -371,6 +393,8 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     public override void onLeave (CompleteEventHandler handler)
     {
+        direction.SetActive(false);
+        handler();
     }
 
     
@@ -393,6 +417,23 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private void setWeaponData(PreCompositionResponse response)
     {
+        PreCompositionResponse.PreWeaponValue pre = response.PreWeaponResult;
+        Weapon weapon = strengthenWeaponData;
+        name.text = weapon.Name;
+        level.text = weapon.Level + " / " + weapon.LimitLevel;
+        attackPower.text = weapon.AttackPower.ToString();
+        attackSpeed.text = weapon.AttackingSpeed.ToString();
+        for (int i = 0; i < rarity.Length; i++)
+        {
+            rarity[i].SetActive(i == (int)weapon.Rarity);
+        }
+
+        // The rise each value gets from one strengthening.
+        levelAddValue.text = "+" + (pre.Level - weapon.Level);
+        attackPowerAddValue.text = "+" + (pre.AttackPower - weapon.AttackPower);
+        attackSpeedAddValue.text = "+" + (pre.AttackingSpeed - weapon.AttackingSpeed);
+        successValue.text = response.GreatSuccessProb + "%";
+        costValue.text = weapon.StrengthenCost.ToString();
     }
 
     /// <summary>
@@ -400,6 +441,17 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private void controlMateriaDisplay()
     {
+        // Sockets beyond the weapon's slot count are locked; the first connection needs two
+        // sockets and the second four.
+        string[] equipped = { strengthenWeaponData.EquippedMateriaId1, strengthenWeaponData.EquippedMateriaId2, strengthenWeaponData.EquippedMateriaId3, strengthenWeaponData.EquippedMateriaId4 };
+        for (int i = 0; i < MateriaSlotCount; ++i)
+        {
+            weaponMateriaLockIcon[i].SetActive(i >= strengthenWeaponData.UnlockMateriaSlotNum);
+            weaponMateriaBackGround[i].SetActive(i < strengthenWeaponData.UnlockMateriaSlotNum);
+            weaponMateria[i].SetActive(!string.IsNullOrEmpty(equipped[i]));
+        }
+        materiaConnection1.SetActive(strengthenWeaponData.UnlockMateriaSlotNum >= 2);
+        materiaConnection2.SetActive(strengthenWeaponData.UnlockMateriaSlotNum >= 4);
     }
 
     /// <summary>
@@ -407,6 +459,11 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     public void onClick_Execute()
     {
+        if (isRunDirection)
+        {
+            return;
+        }
+        strengthenWeapon();
     }
 
     /// <summary>
@@ -414,6 +471,8 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private void strengthenWeapon()
     {
+        StrengthenWeaponRequest.send(new StrengthenWeaponListener(this), strengthenWeaponData.Id);
+        feverParent.GetComponentInChildren<FeverGauge>().onDisableImage();
     }
     
     /// <summary>
@@ -428,7 +487,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private void createCommonObject()
     {
-        
+        CommonErrorHelper.CreateCommonErrorObjects(this.gameObject);
     }
 
     /// <summary>
@@ -436,7 +495,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     public void onStrengthenWeapon (StrengthenWeaponResponse response)
     {
-
+        startDirection(response);
     }
     
     /// <summary>
@@ -444,7 +503,12 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private void startDirection(StrengthenWeaponResponse response)
     {
-        
+        // The strengthened weapon is kept for the result screen; the stopwatch starts with the
+        // animation.
+        gv.Instance.StrengthenWeaponResult = response.Result;
+        DirectionObject = direction;
+        IsRunDirection = true;
+        DirectionStopwatch = Stopwatch.StartNew();
     }
 
     /// <summary>
@@ -452,7 +516,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private void endDirection()
     {
-        
+        MenuController.Instance.select(MenuController.Menu_Custom_Weapon_ResultStrengthen);
     }
     
     
@@ -464,6 +528,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </param>
     public void onStrengthenWeaponFailed (int errorCode)
     {
+        CommonErrorHelper.execute(errorCode, onStrengthenError);
     }
 
 
@@ -473,7 +538,8 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     public void onPreComposition (PreCompositionResponse response)
     {
-
+        setWeaponData(response);
+        onChargeFeverGauge(response.GreatSuccessProb);
     }
     
     /// <summary>
@@ -484,6 +550,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </param>
     public void onPreCompositionFailed (int errorCode)
     {
+        CommonErrorHelper.execute(errorCode, onPreCompositionError);
     }
 
     /// <summary>
@@ -491,6 +558,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     public void onClick_Back()
     {
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_Weapon_Selected);
     }
 
     /// <summary>
@@ -498,7 +566,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     public void onChargeFeverGauge(int greatSuccessProb)
     {
-        
+        feverParent.GetComponentInChildren<FeverGauge>().chargeUp(greatSuccessProb);
     }
 
     /// <summary>
@@ -514,6 +582,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private void onStrengthenError(CommonErrorHelper.Type type)
     {
+        onClick_Back();
     }
 
     /// <summary>
@@ -521,6 +590,7 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     private void onPreCompositionError(CommonErrorHelper.Type type)
     {
+        onClick_Back();
     }
     
 }

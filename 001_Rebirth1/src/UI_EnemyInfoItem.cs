@@ -29,6 +29,7 @@ public class UI_EnemyInfoItem : MonoBehaviour
     /// </summary>
     public static void create(GameObject parent, Enemy enemy)
     {
-
+        UI_EnemyInfoItem node = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_ENEMY_INFO_ITEM_PREFAB)).GetComponent<UI_EnemyInfoItem>();
+        node.name.text = enemy.Name;
     }
 }

@@ -15,6 +15,7 @@ public class UI_EventBannerItem : MyMonoBehaviour
 
     private GameObject Target {
         set {
+            tg = value;
         }
     }
     
@@ -28,14 +29,21 @@ public class UI_EventBannerItem : MyMonoBehaviour
     /// </summary>
     public static void create(GameObject target, GameObject parent, EventInfo eventInfo)
     {
+        GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_EVENT_BANNER_ITEM_PREFAB);
+        UI_EventBannerItem node = NGUITools.AddChild(parent, prefab).GetComponent<UI_EventBannerItem>();
+        node.Target = target;
+        node.setData(eventInfo);
     }
     
     public void setData(EventInfo eventInfo)
     {
+        EventInfoData = eventInfo;
+        sprite.spriteName = eventInfo.AssetName;
     }
     
     public void onClick_EventBannerItem()
     {
+        tg.SendMessage("onClick_EventBannerItem", data);
     }
     
     private void onComplete(GameObject obj)

@@ -34,9 +34,7 @@ public class UI_EventItem : MyMonoBehaviour
     /// </summary>
     public static void create(GameObject target, GameObject parent, EventInfo eventInfo, bool isActiveFilter)
     {
-        GameObject obj = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_EVENT_ITEM_PREFAB));
-        obj.AddComponent<UIButtonMessage>().functionName = "onClick_EventItem";
-        UI_EventItem node = obj.GetComponent<UI_EventItem>();
+        UI_EventItem node = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_EVENT_ITEM_PREFAB)).GetComponent<UI_EventItem>();
         node.Target = target;
         node.setEventInfoData(eventInfo);
         node.filter.SetActive(isActiveFilter);

@@ -28,6 +28,7 @@ public class UI_EventMissionRewardItem : MyMonoBehaviour
     
     private GameObject Target {
         set {
+            tg = value;
         }
     }
     
@@ -37,9 +38,15 @@ public class UI_EventMissionRewardItem : MyMonoBehaviour
     /// </summary>
     public static void create(GameObject target, GameObject parent, EventInfo eventInfo, EventMission.Quota quota, EventMission.QuotaItem quotaItem)
     {
+        UI_EventMissionRewardItem node = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_EVENT_MISSION_REWARD_ITEM_PREFAB)).GetComponent<UI_EventMissionRewardItem>();
+        node.Target = target;
+        node.setEventMissionRewardData(eventInfo, quota, quotaItem);
     }
     
     public void setEventMissionRewardData(EventInfo eventInfo, EventMission.Quota quota, EventMission.QuotaItem quotaItem)
     {
+        achieveCount.text = "x " + quota.QuotaCount;
+        itemDescription.text = quotaItem.ItemName + " x" + quotaItem.ItemCount;
+        status.SetActive(quota.IsAchieved);
     }
 }

@@ -39,11 +39,13 @@ public partial class UI_Fever
 	}
 
 	/// <summary>
-	/// The fever runs from its start for the fever time span, in minutes.
+	/// The fever runs from its start for the fever time span, in minutes; before its start no
+	/// fever runs (MinValue).
 	/// </summary>
 	private DateTime getFeverModeEndAt()
 	{
-		return gv.Instance.MyFeverInfo.StartDate.AddMinutes(gv.Instance.FeverTimeSpan);
+		DateTime start = gv.Instance.MyFeverInfo.StartDate;
+		return start > DateTime.UtcNow ? DateTime.MinValue : start.AddMinutes(gv.Instance.FeverTimeSpan);
 	}
 
 	private void startCountDown()

@@ -84,6 +84,8 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
     /// <param name="response">Response.</param>
     public void onUseCrystal(UseCrystalResponse response)
     {
+		gv.Instance.My.Crystal -= UseGemForExtendFriend;
+		gv.Instance.My.LimitedFriendCount += ExtendFriendCount;
 		// Re-entering this screen makes onEnter fetch the enlarged list again.
 		MenuController.Instance.select( MenuController.Menu_Friend_FriendList, false );
     }

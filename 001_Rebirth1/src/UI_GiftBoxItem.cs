@@ -141,7 +141,7 @@ public class UI_GiftBoxItem : MyMonoBehaviour, GiftGrid.IGift
 		}
 
 		TextUtil.setLabelText( this.name, giftName );
-		icon.GetComponent<UI_Icon>().setData(model, giftRarity);
+		(icon.GetComponent<UI_Icon>() ?? icon.AddComponent<UI_Icon>()).setData(model, giftRarity);
 		
 		TextUtil.setLabelText( this.description, StringUtil.getEscapeNText(message) );
 		

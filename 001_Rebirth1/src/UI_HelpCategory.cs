@@ -23,5 +23,15 @@ public class UI_HelpCategory : MyMonoBehaviour
 	}
 	
 	
-	public void onClick_HelpCategory() {}
+	public void setTarget( GameObject target, int index )
+	{
+		this.targets = target;
+		this.HelpCategoryIndex = index;
+	}
+	
+	
+	public void onClick_HelpCategory()
+	{
+		this.targets.SendMessage( "onClick_HelpCategory", this.HelpCategoryIndex );
+	}
 }

@@ -4,8 +4,11 @@ using Rebirth1.Network;
 using Rebirth1.Model;
 using Rebirth1.Sys;
 
-public class UI_Home_EventDetailReward : MenuContents 
+public class UI_Home_EventDetailReward : MenuContents,
+	Rebirth1.Network.IGetEventMissionListListener
 {
+	[SerializeField]
+	private UILabel						rewardLabel;
 	
 	private EventInfo EventInfoData;
 
@@ -18,6 +21,22 @@ public class UI_Home_EventDetailReward : MenuContents
 
 	private void setData(EventInfo eventInfo)
 	{
+		this.EventInfoData = eventInfo;
+		rewardLabel.text = "";
+		RequestHelper.getEventMissionListFromEventId(this, eventInfo);
+	}
+
+	/// <summary>
+	/// Each event mission's reward and the points still needed for it.
+	/// </summary>
+	public void onGetEventMissionList(System.Collections.Generic.List<EventMission> list)
+	{
+		System.Text.StringBuilder text = new System.Text.StringBuilder();
+		foreach (EventMission mission in list)
+		{
+			text.AppendLine(mission.AchieveRewardMessage + " " + mission.Count + "/" + mission.NextRewardCount);
+		}
+		rewardLabel.text = text.ToString().TrimEnd();
 	}
 
 	#region callback

@@ -17,4 +17,15 @@ public class UI_MaterialWayOfTakenItem : MyMonoBehaviour {
     [SerializeField] UILabel missionName;
     [SerializeField] UILabel gasoline;
 
+    /// <summary>
+    /// One row under parent.
+    /// </summary>
+    public static void create(GameObject parent, WayOfTakeMaterial way)
+    {
+        UI_MaterialWayOfTakenItem node = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_MATERIAL_WAY_OF_TAKEN_ITEM_PREFAB)).GetComponent<UI_MaterialWayOfTakenItem>();
+        node.chapterName.text = way.ChapterName;
+        node.missionName.text = way.MissionName;
+        node.gasoline.text = way.Gasoline.ToString();
+    }
+
 }

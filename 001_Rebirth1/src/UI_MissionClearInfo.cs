@@ -2,6 +2,7 @@ using Rebirth1.Model;
 using System.Collections.Generic;
 using DG.Tweening;
 using UnityEngine;
+using Rebirth1.Network;
 
 /// <summary>
 /// Clear info window for a cleared mission. It receives list callbacks for bikes, weapons, items,
@@ -30,6 +31,8 @@ public class UI_MissionClearInfo : MenuContents,  Rebirth1.Network.GetBikeListLi
     {
         base.onEnter(handler);
 
+        // クリア報酬はミッション一覧が gv に置いたミッションのもの
+        RequestHelper.getClearReward(this, gv.Instance.MissionData);
     }
 
     public override void onLeave(MenuContents.CompleteEventHandler handler)
@@ -99,6 +102,13 @@ public class UI_MissionClearInfo : MenuContents,  Rebirth1.Network.GetBikeListLi
     // IGetClearRewardListener
     private void createClearInfoList(List<Reward> list)
     {
+        destroyAllChilds(parent);
+        RewardObjectList = new List<GameObject>();
+        GetRewardIndex = 0;
+        foreach (Reward reward in list)
+        {
+            RewardObjectList.Add(UI_MissionClearInfoItem.create(parent, reward));
+        }
     }
 
 

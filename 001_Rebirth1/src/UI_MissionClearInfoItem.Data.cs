@@ -9,7 +9,8 @@ public partial class UI_MissionClearInfoItem
 	private void setData(Reward reward)
 	{
 		_reward = reward;
-		icon.GetComponent<UI_Icon>().setData(reward, reward.Rarity);
+		UI_Icon rewardIcon = icon.GetComponent<UI_Icon>() ?? icon.AddComponent<UI_Icon>();
+		rewardIcon.setData(reward, reward.Rarity);
 		countPanel.SetActive(reward.Count > 1);
 		countValue.text = reward.Count.ToString();
 	}

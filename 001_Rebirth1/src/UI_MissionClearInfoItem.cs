@@ -13,6 +13,16 @@ public partial class UI_MissionClearInfoItem : MyMonoBehaviour {
     /// <summary>
     /// Writes go through setData, and reads return _reward.
     /// </summary>
+    /// <summary>
+    /// One row under parent for the reward.
+    /// </summary>
+    public static GameObject create(GameObject parent, Reward reward)
+    {
+        GameObject obj = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_MISSION_CLEAR_INFO_ITEM_PREFAB));
+        obj.GetComponent<UI_MissionClearInfoItem>().RewardData = reward;
+        return obj;
+    }
+
     public Reward RewardData
     {
         get{return _reward;}

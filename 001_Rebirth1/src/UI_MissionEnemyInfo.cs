@@ -26,6 +26,9 @@ public class UI_MissionEnemyInfo : MenuContents, IGetMissionBossListListener,
     {
         base.onEnter(handler);
 
+        // 敵情報はミッション選択が gv に置いたミッションのもの
+        RequestHelper.getMissionBossList(this, gv.Instance.MissionData.Id);
+        RequestHelper.getMissionEnemyList(this, gv.Instance.MissionData.Id);
     }
 
     public override void onLeave(MenuContents.CompleteEventHandler handler)
@@ -35,12 +38,20 @@ public class UI_MissionEnemyInfo : MenuContents, IGetMissionBossListListener,
 
     public void onGetMissionBossList(List<Boss> list)
     {
-
+        destroyAllChilds(bossGrid);
+        foreach (Boss boss in list)
+        {
+            UI_BossEnemyInfoItem.create(bossGrid, boss);
+        }
     }
 
     public void onGetMissionEnemyList(List<Enemy> list)
     {
-
+        destroyAllChilds(enemyGrid);
+        foreach (Enemy enemy in list)
+        {
+            UI_EnemyInfoItem.create(enemyGrid, enemy);
+        }
     }
 
 

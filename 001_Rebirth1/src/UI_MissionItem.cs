@@ -29,15 +29,13 @@ public class UI_MissionItem : MyMonoBehaviour {
     public static void create(GameObject target, GameObject parent, Mission mission)
     {
         GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_MISSION_ITEM_PREFAB);
-        GameObject obj = NGUITools.AddChild(parent, prefab);
-        obj.AddComponent<UIButtonMessage>().functionName = "onClick_MissionItem";
-        UI_MissionItem node = obj.GetComponent<UI_MissionItem>();
+        UI_MissionItem node = NGUITools.AddChild(parent, prefab).GetComponent<UI_MissionItem>();
         node.Target = target;
         node.MissionData = mission;
         node.name.text = mission.Name;
         node.clear.SetActive(mission.ClearCount > 0);
         node.clearRank.SetActive(mission.ClearCount > 0);
-        node.clearRankValue.text = ((int)mission.ClearRank).ToString();
+        node.clearRankValue.text = mission.ClearCount > 0 ? ((int)mission.ClearRank).ToString() : "";
         node.gasoline.text = mission.Gasoline.ToString();
         node.missionPointGauge.value = mission.MissionThresholdPoint == 0 ? 0f : (float)mission.MissionPoint / mission.MissionThresholdPoint;
     }

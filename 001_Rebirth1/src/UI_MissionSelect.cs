@@ -50,15 +50,27 @@ public partial class UI_MissionSelect : MenuContents, IGetClearConditionListener
     /// </summary>
     private void setRewardInfo(Mission.RecommendItem recommendReward)
     {
+        // おこぼれの無いミッションは欄を隠す
+        bool isReward = recommendReward != null;
+        clearItemLabel.SetActive(isReward);
+        clearItemName.SetActive(isReward);
+        clearItemSprite.SetActive(isReward);
+        clearItemIconBackground.SetActive(isReward);
     }
 
     private void setCreatableInfo(Mission.CreatableEquipment creatable)
     {
+        creatableParent.SetActive(creatable != null);
     }
 
     // IGetClearConditionListener
     public void onGetClearConditionList(List<ClearCondition> list)
     {
+        destroyAllChilds(parent);
+        for (int i = 0; i < list.Count; i++)
+        {
+            UI_ClearCondition.create(parent, list[i], i + 1, menuAtlas);
+        }
     }
 
 
@@ -69,6 +81,8 @@ public partial class UI_MissionSelect : MenuContents, IGetClearConditionListener
     /// </summary>
     public void onClick_Ready()
     {
+        // サポーターを選んで出撃する
+        MenuController.Instance.select(MenuController.Menu_Mission_SupportSelect);
     }
 
     /// <summary>
@@ -85,6 +99,8 @@ public partial class UI_MissionSelect : MenuContents, IGetClearConditionListener
     /// </summary>
     public void onClick_ClearItem()
     {
+        // クリア報酬の一覧は同じミッション(gv)のクリア情報で
+        MenuController.Instance.select(MenuController.Menu_Mission_ClearInfo);
     }
 
     /// <summary>

@@ -22,6 +22,18 @@ public class UI_MultiSellMaterialItem : MyMonoBehaviour, MaterialGrid.IMaterial
     int BeforeSetSellCount { get; set; }
 
     /// <summary>
+    /// One row under parent; count changes go to target.
+    /// </summary>
+    public static UI_MultiSellMaterialItem create(GameObject target, GameObject parent, Item item)
+    {
+        UI_MultiSellMaterialItem node = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_MULTI_SELL_MATERIAL_ITEM_PREFAB)).GetComponent<UI_MultiSellMaterialItem>();
+        node.Target = target;
+        node.MaterialData = item;
+        node.setData(item);
+        return node;
+    }
+
+    /// <summary>
     /// 売却する素材情報の表示
     /// </summary>
     private void setData(Item item)
@@ -61,6 +73,8 @@ public class UI_MultiSellMaterialItem : MyMonoBehaviour, MaterialGrid.IMaterial
         // An inactive row skips the label update, but SetSellCount has already changed.
         if (gameObject.activeInHierarchy)
         {
+            // 合計売却額へ増減分を渡す
+            Target.SendMessage("onClick_ItemPlusMinus", MaterialData.Price * (SetSellCount - BeforeSetSellCount));
             BeforeSetSellCount = SetSellCount;
             sellCount.text = SetSellCount.ToString();
         }

@@ -12,5 +12,6 @@ public class UI_OtherLanguageItem : MyMonoBehaviour {
 
     public void onClick()
     {
+        GameSetting.LocalizationLanguage = language.text;
     }
 }

@@ -10,17 +10,23 @@ public class UI_OthersLanguage : MenuContents
 	#endregion
 	public override void onEnter (CompleteEventHandler handler)
 	{
+		setData();
 	}
 	private void setData() {
+		selectedLanguage.text = GameSetting.LocalizationLanguage;
 	}
 	public void onClick_Japanese()
 	{
+		GameSetting.LocalizationLanguage = GameConfig.Localization_Japanese_String;
+		setData();
     }
 	/// <summary>
 	/// 英語ボタン
 	/// </summary>
 	public void onClick_English()
 	{
+		GameSetting.LocalizationLanguage = GameConfig.Localization_English_String;
+		setData();
     }
 
 	/// <summary>
@@ -28,5 +34,6 @@ public class UI_OthersLanguage : MenuContents
 	/// </summary>
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 }

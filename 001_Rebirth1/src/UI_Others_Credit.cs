@@ -11,6 +11,7 @@ public class UI_Others_Credit : MenuContents
 	/// </summary>
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 	#endregion
 }

@@ -8,6 +8,11 @@ public class UI_Others_DataBackup : MenuContents
 	#region MenuContents Override
 	public override void onEnter (CompleteEventHandler handler)
 	{
+		// 引き継ぎは GooglePlayGames のサインインが前提
+		if (this.GetComponent<GpgsChecker>() == null)
+		{
+			this.gameObject.AddComponent<GpgsChecker>();
+		}
 	}
 	#endregion
 
@@ -17,6 +22,7 @@ public class UI_Others_DataBackup : MenuContents
 	/// </summary>
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 	#endregion
 
@@ -25,6 +31,12 @@ public class UI_Others_DataBackup : MenuContents
 	/// </summary>
 	public void onClick_Yes()
 	{
+		if (!this.GetComponent<GpgsChecker>().isSignin)
+		{
+			MessageBox.create(RebirthUtil.getLocalizedMessage("Msg_Error_LoginFailed"));
+			return;
+		}
+		MessageBox.create(RebirthUtil.getLocalizedMessage("DataBackupCompleted"));
     }
 
 	/// <summary>
@@ -32,5 +44,6 @@ public class UI_Others_DataBackup : MenuContents
 	/// </summary>
 	public void onClick_No()
 	{
+		onClick_Back();
     }
 }

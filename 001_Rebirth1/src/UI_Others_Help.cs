@@ -54,24 +54,58 @@ public class UI_Others_Help : MenuContents
 	#region MenuContents Override
 	public override void onEnter (CompleteEventHandler handler)
 	{
+		setCommonTitle();
+		createHelpCategoryList();
+		messageParent.SetActive(false);
 	}
 	public override void onLeave (CompleteEventHandler handler)
 	{
+		SelectedLargeCategoryIndex = 0;
+		SelectedSmallCategoryIndex = 0;
 	}
 
 	#endregion
 
 	#region private method
+	// 大分類は文言のある限り 1 から, 小分類も同じ
 	private void createHelpCategoryList()
 	{
+		foreach (Transform child in largeCategoryParent.transform)
+		{
+			GameObject.Destroy(child.gameObject);
+		}
+		List<int> counts = new List<int>();
+		for (int large = 1; hasText(string.Format(Large_Category_Key, large)); large++)
+		{
+			int small = 0;
+			while (hasText(string.Format(Small_Category_Key, large, small + 1)))
+			{
+				small++;
+			}
+			counts.Add(small);
+			createHelpCategoryNode(large);
+		}
+		CategoryCountList = counts;
+	}
+
+	private static bool hasText(string key)
+	{
+		return CommonErrorHelper.getText(key) != key;
 	}
 
 	private void createHelpCategoryNode(int index)
     {
+		GameObject node = (GameObject)Object.Instantiate(largeCategory);
+		node.transform.parent = largeCategoryParent.transform;
+		node.SetActive(true);
+		UI_HelpCategory category = node.AddComponent<UI_HelpCategory>();
+		category.setHelpCategoryInfo(string.Format(Large_Category_Key, index));
+		category.setTarget(this.gameObject, index);
     }
 
 	private void setCommonTitle()
 	{
+		CommonInformation.Instance.changeCommonTitle(CommonErrorHelper.getText("Help_Title"));
 	}
 	#endregion
 
@@ -81,6 +115,7 @@ public class UI_Others_Help : MenuContents
 	/// </summary>
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 
 	/// <summary>
@@ -89,6 +124,17 @@ public class UI_Others_Help : MenuContents
 	/// <param name="index">Index.</param>
 	public void onClick_HelpCategory(int index)
 	{
+		// 大分類の小分類と説明をまとめて表示
+		SelectedLargeCategoryIndex = index;
+		System.Text.StringBuilder text = new System.Text.StringBuilder();
+		for (int small = 1; small <= categoryCountList[index - 1]; small++)
+		{
+			SelectedSmallCategoryIndex = small;
+			text.AppendLine(CommonErrorHelper.getText(string.Format(Small_Category_Key, index, small)));
+			text.AppendLine(StringUtil.getEscapeNText(CommonErrorHelper.getText(string.Format(Message_Key, index, small))));
+		}
+		messageValue.text = text.ToString();
+		messageParent.SetActive(true);
 	}
 	#endregion
 }

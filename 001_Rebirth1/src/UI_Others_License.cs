@@ -23,6 +23,7 @@ public class UI_Others_License : MenuContents
 	/// </summary>
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 	#endregion
 }

@@ -44,18 +44,40 @@ public class UI_Others_SerialCode : MenuContents, InputSerialCodeListener.IEvent
 	/// </summary>
 	public void onSubmit_InputSerialCode()
 	{
+		string code = serialCode.value.Trim();
+		if (code.Length == 0)
+		{
+			MessageBox.create(RebirthUtil.getLocalizedMessage("InputSerialCodeEmpty"));
+			return;
+		}
+		InputSerialCodeRequest.send(new InputSerialCodeListener(this), code);
 	}
 
 	public void onClick_SerialCode()
 	{
+		onSubmit_InputSerialCode();
 	}
 
 	public void onInputSerialCode(InputSerialCodeResponse response)
 	{
+		serialCode.value = "";
+		showGifts(response.getGifts);
 	}
 
 	public void onInputSerialCodeFailed(int errorCode)
 	{
+		switch (errorCode)
+		{
+		case ErrorCode.Error_Serial_Code_Not_Available:
+			MessageBox.create(RebirthUtil.getLocalizedMessage("SerialCodeNotAvailable"));
+			break;
+		case ErrorCode.Error_Already_Input_Serial_Code:
+			MessageBox.create(RebirthUtil.getLocalizedMessage("SerialCodeAlreadyInput"));
+			break;
+		default:
+			CommonErrorHelper.execute(errorCode, null);
+			break;
+		}
 	}
 	#endregion
 
@@ -63,15 +85,28 @@ public class UI_Others_SerialCode : MenuContents, InputSerialCodeListener.IEvent
 
 	private void showGifts(List<Gift> gifts)
     {
+		foreach (Transform child in giftParent.transform)
+		{
+			GameObject.Destroy(child.gameObject);
+		}
+		foreach (Gift gift in gifts)
+		{
+			UI_SerialCodeItem.create(this.gameObject, giftParent, gift);
+		}
+		input.SetActive(false);
+		result.SetActive(true);
     }
 
 	#region Callback Method
 	public void onClick_ReEnter()
 	{
+		result.SetActive(false);
+		input.SetActive(true);
 	}
 
 	public void onClick_GiftBox()
 	{
+		MenuController.Instance.select(MenuController.Menu_GiftBox);
 	}
 
 	/// <summary>
@@ -79,6 +114,7 @@ public class UI_Others_SerialCode : MenuContents, InputSerialCodeListener.IEvent
 	/// </summary>
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 
 	#endregion

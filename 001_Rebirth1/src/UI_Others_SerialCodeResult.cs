@@ -14,9 +14,11 @@ public class UI_Others_SerialCodeResult : MenuContents
 
 	public void onClick_ReEnter()
 	{
+		MenuController.Instance.back();
 	}
 
 	public void onClick_GiftBox()
 	{
+		MenuController.Instance.select(MenuController.Menu_GiftBox);
 	}
 }

@@ -13,6 +13,7 @@ public class UI_Others_UsePolicy : MenuContents
 	#region MenuContents Override
 	public override void onEnter (CompleteEventHandler handler)
 	{
+		parent.SetActive(true);
 	}
 	#endregion
 
@@ -22,6 +23,7 @@ public class UI_Others_UsePolicy : MenuContents
 	/// </summary>
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 	#endregion
 

@@ -53,11 +53,18 @@ public class UI_OverLimitBikeMaterialItem : MyMonoBehaviour, BikeGrid.IBike
 
     public void setData(Bike bike)
     {
+        name.text = bike.Name;
+        level.text = bike.Level + " / " + bike.LimitLevel;
+        isEquip.SetActive(bike.Equipped);
+        isProtect.SetActive(bike.Protected);
+        isNew.SetActive(bike.IsNew);
+        MenuHelper.setRarity(rarity, bike.Rarity);
     }
     #endregion
 
 
     public void onClick_BikeMaterialItem()
 	{
+        Target.SendMessage("onClick_BikeMaterialItem", bikeData);
     }
 }

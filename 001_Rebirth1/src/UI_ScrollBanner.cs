@@ -106,6 +106,11 @@ public class UI_ScrollBanner : MyMonoBehaviour
 	//--------------------------------------------------------
 	void Update ()
 	{
+		// 一定時間ごとに次のページへ
+		if (isAutoNextPage && DateTime.Now >= autoNextPageTime)
+		{
+			moveBanner ((pageNow + 1) % pageNum);
+		}
 	}
 
 	//--------------------------------------------------------
@@ -126,36 +131,62 @@ public class UI_ScrollBanner : MyMonoBehaviour
 	public void setInitPageNum(int pageNum)
 
 	{
+		PageNum = pageNum;
+		PageNow = 0;
+		PageNext = 0;
+		bannerPagesGrid.Reposition ();
+		ClipRange = new Vector4 (0, 0, bannerPagesGrid.cellWidth, bannerPagesGrid.cellHeight);
+		updatePageOn (0);
+		// 2ページ以上の時だけ自動で送る
+		IsAutoNextPage = pageNum > 1;
+		setAutoNextPageTime ();
 	}
 
 	//--------------------------------------------------------
 	private void updatePageOn(int pageNow)
 	{
+		for (int i = 0; i < bannerPages.Length; i++)
+		{
+			bannerPages[i].gameObject.SetActive (i < pageNum);
+			if (i == pageNow)
+				bannerPageOn.transform.localPosition = bannerPages[i].transform.localPosition;
+		}
 	}
 
 	//--------------------------------------------------------
 	private void setAutoNextPageTime()
 	{
+		AutoNextPageTime = DateTime.Now.AddSeconds (autoNextPageSeconds);
 	}
 
 	//--------------------------------------------------------
 	public void onClick_BannerLeft()
 	{
+		if (pageNum > 1)
+			moveBanner ((pageNow + pageNum - 1) % pageNum);
 	}
 
 	//--------------------------------------------------------
 	public void onClick_BannerRight()
 	{
+		if (pageNum > 1)
+			moveBanner ((pageNow + 1) % pageNum);
 	}
 
 	//--------------------------------------------------------
 	public void moveBanner(int targetPage)
 	{
+		PageNext = targetPage;
+		movePosBase = new Vector2 (-bannerPagesGrid.cellWidth * targetPage, 0);
+		onFinishedMoveBanner ();
 	}
 
 	//--------------------------------------------------------
 	public void onFinishedMoveBanner()
 	{
+		PageNow = pageNext;
+		updatePageOn (pageNow);
+		setAutoNextPageTime ();
 	}
 
 }

@@ -33,15 +33,29 @@ public class UI_SelectMaterialItem : MyMonoBehaviour, MaterialGrid.IMaterial
 	}
 	#endregion
 
+	/// <summary>
+	/// One row under parent.
+	/// </summary>
+	public static void create(GameObject parent, Item material)
+	{
+		GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_SELECT_MATERIAL_ITEM_PREFAB);
+		NGUITools.AddChild(parent, prefab).GetComponent<UI_SelectMaterialItem>().MaterialData = material;
+	}
+
 	#region private method
 	private void setMaterialData(Item material)
 	{
+		name.text = material.Name;
+		count.text = "x" + material.Count;
+		newObject.SetActive(material.IsNew);
 	}
 	#endregion
 
 	#region callback
 	public void onClick_SelectMaterialItem()
 	{
+		MenuController.Instance.getMenu<UI_Custom_Material_Selected>(MenuController.Menu_Custom_Material_Selected).MaterialData = materialData;
+		MenuController.Instance.select(MenuController.Menu_Custom_Material_Selected);
 	}
 	#endregion
 }

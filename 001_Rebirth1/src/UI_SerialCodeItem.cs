@@ -34,7 +34,26 @@ public class UI_SerialCodeItem : MyMonoBehaviour
         } }
 	#endregion
 
+	/// <summary>
+	/// A row of the gifts a serial code gave, under parent.
+	/// </summary>
+	public static void create(GameObject target, GameObject parent, Gift gift)
+	{
+		GameObject obj = new GameObject(gift.Name);
+		obj.transform.parent = parent.transform;
+		UI_SerialCodeItem node = obj.AddComponent<UI_SerialCodeItem>();
+		node.Target = target;
+		node.GiftData = gift;
+	}
+
 	private void setData(Gift gift)
 	{
+		icon.spriteName = gift.AssetName;
+		name.text = gift.Name;
+		count.text = "x" + gift.Count;
+		for (int i = 0; i < rarity.Length; i++)
+		{
+			rarity[i].SetActive(i == (int)gift.Rarity);
+		}
     }
 }

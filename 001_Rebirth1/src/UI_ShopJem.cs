@@ -72,6 +72,8 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	{
 		set
 		{
+			birthYear = value;
+			birthYearLabel.text = value.ToString();
 		}
 	}
 
@@ -82,6 +84,8 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	{
 		set
 		{
+			birthMonth = value;
+			birthMonthLabel.text = value.ToString();
 		}
 	}
 
@@ -94,11 +98,21 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	public override void onEnter(CompleteEventHandler handler)
 	{
+		setClickBackHandler(onClick_Back);
+		setJemCount();
+		onClick_WindowButton();
+		setBirthdayCheck.SetActive(false);
+		setBirthdayInput.SetActive(false);
+		setBirthdaySubmit.SetActive(false);
+		campaign.SetActive(false);
+		initializePurchae();
+		RequestHelper.getShopItemList(this);
 	}
 
 	// 宝石数設定 
 	private void setJemCount()
 	{
+		TextUtil.setLabelText(FreeCountJem, gv.Instance.My.Crystal.ToString());
 	}
 
 	/// <summary>
@@ -106,6 +120,7 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	public override void onLeave(CompleteEventHandler handler)
 	{
+		Purchase.Instance.terminate();
 	}
 
 	/// <summary>
@@ -113,6 +128,7 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	private void initializePurchae ()
 	{
+		Purchase.Instance.initializePurchae(this);
 	}
 	
 	// ********************************************************
@@ -120,6 +136,23 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	// ********************************************************
 	public void onGetShopItemList(List<ShopItem> result)
 	{
+		foreach (Transform child in jemsParent.transform)
+		{
+			GameObject.Destroy(child.gameObject);
+		}
+		List<string> productKeys = new List<string>();
+		foreach (ShopItem item in result)
+		{
+			GameObject row = new GameObject(item.ProductKey);
+			row.transform.parent = jemsParent.transform;
+			row.AddComponent<UI_ShopJemItem>().setShopItemData(item);
+			UIButtonMessage button = row.AddComponent<UIButtonMessage>();
+			button.target = row;
+			button.functionName = "onClick_JemItem";
+			productKeys.Add(item.ProductKey);
+		}
+		// ストアで買える商品か確かめる
+		Purchase.Instance.checkProductList(productKeys.ToArray());
 	}
 	
 	// ********************************************************
@@ -127,6 +160,7 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	// ********************************************************
 	public void onGetShopItem(ShopItem result, string receipt, string purchaseInfo, string signature)
 	{
+		Purchase.Instance.purchase(result.ProductKey, bridgeTransId);
 	}
 	
 	// ********************************************************
@@ -134,6 +168,7 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	// ********************************************************
 	public void onGetDeveloperPayload(GetDeveloperPayloadResponse response)
 	{
+		Purchase.Instance.purchase(response.ProductId, response.DeveloperPayload);
 	}
 	
 	// ********************************************************
@@ -141,6 +176,8 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	// ********************************************************
 	public void onGetDeveloperPayloadFailed(int errorCode)
 	{
+		bridgeTransId = null;
+		MessageBox.create(MessageResource.getText(MessageResource.UiCommon.BILLING_FAILURE), MessageResource.getText(MessageResource.UiCommon.BILLING_PURCHASE_CHECK));
 	}	
 
 	// ********************************************************
@@ -149,57 +186,74 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	
 	// 決済方法をクリックしたとき
 	public void onClick_Settlement() 
-	{		
+	{
+		fundSettlementMethod.SetActive(true);
 	}	
 	
 	// 特定商取引に関する法律をクリックしたとき
 	public void onClick_SpecifiedCommercialTransaction() 
-	{		
+	{
+		specificTrade.SetActive(true);
 	}
 	
 	// 購入決定の開始処理
 	public void onClick_SetBirthdayStartInput()
 	{
+		setBirthdayCheck.SetActive(false);
+		BirthYear = System.DateTime.Now.Year - 20;
+		BirthMonth = 1;
+		setBirthdayInput.SetActive(true);
 	}
 	
 	// 購入決定の終了処理
 	public void onClick_SetBirthdayFinishInput()
 	{
+		setBirthdayInput.SetActive(false);
+		checkBirthYearMonth.text = birthYear + "/" + birthMonth;
+		setBirthdaySubmit.SetActive(true);
 	}
 	
 	// 誕生年UP
 	public void onClick_UpBirthYear()
 	{
+		BirthYear = System.Math.Min(birthYear + 1, System.DateTime.Now.Year);
 	}
 	
 	// 誕生年DOWN
 	public void onClick_DownBirthYear()
 	{
+		BirthYear = System.Math.Max(birthYear - 1, 1900);
 	}
 
 	// 誕生月UP
 	public void onClick_UpBirthMonth()
 	{
+		BirthMonth = birthMonth % 12 + 1;
 	}
 	
 	// 誕生月DOWN
 	public void onClick_DownBirthMonth()
 	{
+		BirthMonth = (birthMonth + 10) % 12 + 1;
 	}
 	
 	// 購入決定ボタンを押したとき処理
 	public void onClick_SetBirthdaySubmit()
 	{
+		setBirthday();
 	}
 	
 	// 購入決定ボタンを押したとき戻り処理
 	public void onClick_SetBirthdaySubmitBack()
 	{
+		setBirthdaySubmit.SetActive(false);
+		setBirthdayInput.SetActive(true);
 	}
 	
 	// 誕生年月設定
 	private void setBirthday()
 	{
+		SetBirthdayRequest.send(new SetBirthdayListener(this), birthYear, birthMonth);
 	}
 	
 	// ********************************************************
@@ -207,6 +261,13 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	// ********************************************************
 	public void onSetBirthday(SetBirthdayResponse response)
 	{
+		gv.Instance.IsBirthYearMonth = true;
+		setBirthdaySubmit.SetActive(false);
+		// 年齢の確認が済んだので, 選んでいた宝石の購入へ
+		if (shopItem != null)
+		{
+			onClick_JemItem(shopItem);
+		}
 	}
 	
 	// ********************************************************
@@ -214,6 +275,8 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	// ********************************************************
 	public void onSetBirthdayFailed(int errorCode)
 	{
+		setBirthdaySubmit.SetActive(false);
+		CommonErrorHelper.execute(errorCode, null);
 	}
 
 	/// <summary>
@@ -222,15 +285,26 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	public void onClick_JemItem(ShopItem jemItem)
 	{
+		shopItem = jemItem;
+		// 購入の前に誕生年月 (年齢) の確認
+		if (!gv.Instance.IsBirthYearMonth)
+		{
+			setBirthdayCheck.SetActive(true);
+			return;
+		}
+		StartBridgeTransactionRequest.send(new StartBridgeTransactionListener(this, jemItem, "", "", ""), jemItem.Id);
 	}
 	// ウィンドウボタンを押した時の処理
 	public void onClick_WindowButton()
 	{
+		fundSettlementMethod.SetActive(false);
+		specificTrade.SetActive(false);
 	}
 	
 	// 戻るボタンを押した時の処理
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 	
 	// ********************************************************
@@ -244,6 +318,7 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	public void onPurchaseFailed()
 	{
+		MessageBox.create("", MessageResource.getText(MessageResource.UiCommon.BILLING_FAILURE));
 	}
 	
 	/// <summary>
@@ -251,6 +326,7 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	public void onPurchaseCancel()
 	{
+		// 取り消しは宝石の一覧に戻るだけ
 	}
 	
 	/// <summary>
@@ -258,6 +334,8 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	public void onPurchaseStoreSuccess( string productId, string receipt, string purchaseInfo, string signature )
 	{
+		// 付与はサーバーがレシートを確かめてから
+		FinishBridgeTransactionRequest.send(new FinishBridgeTransactionListener(this), bridgeTransId, shopItem.Id, receipt, purchaseInfo, signature);
 	}
 	
 #endregion
@@ -285,6 +363,7 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	public void onInitializeFailed_NoConsumedPurchaseExecute (string errorMessage)
 	{
+		MessageBox.create("", MessageResource.getText(MessageResource.UiCommon.BILLING_FAILURE));
 	}
 
 	public void onCheckProductListSuccess ()
@@ -296,6 +375,7 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	public void onCheckProductListFailed (string error)
 	{
+		MessageBox.create("", MessageResource.getText(MessageResource.UiCommon.GOODS_RANGE_OUT));
 	}
 
 	/// <summary>
@@ -303,6 +383,7 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	public void queryInventorySucceeded(string purchaseInfo, string signature)
 	{
+		FinishBridgeTransactionRequest.send(new FinishBridgeTransactionListener(this), bridgeTransId, shopItem.Id, "", purchaseInfo, signature);
 	}
 
 	/// <summary>
@@ -319,6 +400,8 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	// ********************************************************
 	public void onStartBridgeTransaction(StartBridgeTransactionResponse response, ShopItem shopItem, string receipt, string purchaseInfo, string signature)
 	{
+		bridgeTransId = response.BridgeTransId;
+		GetDeveloperPayloadRequest.send(new GetDeveloperPayloadListener(this), shopItem.ProductKey);
 	}
 	
 	// ********************************************************
@@ -326,6 +409,12 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	// ********************************************************
 	public void onStartBridgeTransactionFailed(int errorCode)
 	{
+		if (errorCode == ErrorCode.Error_Already_Granted)
+		{
+			MessageBox.create("", MessageResource.getText(MessageResource.UiCommon.BILLING_ALREADY));
+			return;
+		}
+		CommonErrorHelper.execute(errorCode, null);
 	}
 	
 	// ********************************************************
@@ -333,6 +422,9 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	// ********************************************************
 	public void onFinishBridgeTransaction(FinishBridgeTransactionResponse response)
 	{
+		Purchase.Instance.complete();
+		bridgeTransId = null;
+		MessageBox.create("", MessageResource.getText(MessageResource.UiCommon.PURCHASE_COMPLETION));
 	}
 	
 	// ********************************************************
@@ -340,6 +432,9 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	// ********************************************************
 	public void onFinishBridgeTransactionFailed(int errorCode)
 	{
+		// 記録されなかった取引はストアに残す (complete しない)
+		bridgeTransId = null;
+		MessageBox.create(MessageResource.getText(MessageResource.UiCommon.BILLING_FAILURE), MessageResource.getText(MessageResource.UiCommon.BILLING_PURCHASE_CHECK));
 	}
 	
 	#region デュエルのバックボタン
@@ -350,6 +445,8 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// <param name="button"></param>
 	public void setDuelBackButton(mbDuelBackButton button)
 	{
+		m_DuelBackButton = button;
+		m_DuelBackButton.setCallBack(onClick_Back);
 	}
 
 	#endregion
@@ -362,5 +459,6 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	private void setClickBackHandler(CommonInformation.ClickBackHandler handle)
 	{
+		CommonInformation.Instance.setClickBackHandler(handle);
 	}
 }

@@ -24,9 +24,16 @@ public class UI_ShopJemItem : MyMonoBehaviour
 
     public void setShopItemData(ShopItem shopItem)
     {
+        jemItem = shopItem;
+        Target = GetComponentInParent<UI_ShopJem>().gameObject;
+        icon.name = shopItem.Name;
+        iconCount.text = shopItem.Name;
+        count.text = "x" + (shopItem.Count + shopItem.ExtraCount);
+        price.text = shopItem.Price.ToString();
     }
 
     public void onClick_JemItem()
     {
+        Target.SendMessage("onClick_JemItem", jemItem);
     }
 }

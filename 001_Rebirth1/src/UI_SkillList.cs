@@ -25,8 +25,8 @@ public class UI_SkillList : MenuContents, GetSupporterSkillListListener.IEventLi
 	// Private
 	// ********************************************************
 	
-	// 選択中キャラクター
-	private Supporter		SelectedSupporter;
+	// 選択中キャラクター (キャラクター情報から渡される)
+	public Supporter		SelectedSupporter;
 
 	// ********************************************************
 	// 内部メソッド
@@ -39,6 +39,11 @@ public class UI_SkillList : MenuContents, GetSupporterSkillListListener.IEventLi
 	/// </param>
 	public override void onEnter(MenuContents.CompleteEventHandler handler)
 	{
+		HandleErrorSupporter_s = handleErrorSupporter;
+		TextUtil.setLabelText(supportName, SelectedSupporter.Name);
+		TextUtil.setLabelText(supportLevel, "Lv " + SelectedSupporter.Level);
+		RequestHelper.getSupporterSkillList(this, SelectedSupporter.Id);
+		base.onEnter(handler);
 	}
 
 	#region GetSupporterSkillListのイベントリスナー
@@ -49,6 +54,7 @@ public class UI_SkillList : MenuContents, GetSupporterSkillListListener.IEventLi
 	/// </summary>
 	public void onGetSupporterSkillList(List<SupporterSkill> result)
 	{
+		createSkillList(result);
 	}
 	
 	/// <summary>
@@ -56,6 +62,7 @@ public class UI_SkillList : MenuContents, GetSupporterSkillListListener.IEventLi
 	/// </summary>
 	public void onGetSupporterSkillListFailed()
 	{
+		CommonErrorHelper.execute(ErrorCode.Error_Data_Get_Failed, HandleErrorSupporter_s);
 	}
 	
 	#endregion
@@ -63,6 +70,16 @@ public class UI_SkillList : MenuContents, GetSupporterSkillListListener.IEventLi
 	// キャラクターの技を生成
 	private void createSkillList(List<SupporterSkill> list)
 	{
+		destroyAllChilds(parent);
+		foreach (SupporterSkill skill in list)
+		{
+			// 行の表示は UI_SkillListItem の子 (スキル名, スキルレベル, 必要レベル, スキル説明)
+			Transform item = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_SKILL_LIST_ITEM_PREFAB)).transform;
+			TextUtil.setLabelText(item.Find("skillName").gameObject, skill.Name);
+			TextUtil.setLabelText(item.Find("skilllevel").gameObject, "Lv " + skill.Level);
+			TextUtil.setLabelText(item.Find("needLevel").gameObject, skill.IsLearned ? "" : skill.NeedFriendlyLevel.ToString());
+			TextUtil.setLabelText(item.Find("skillDescription").gameObject, skill.Description);
+		}
 	}
 
 	// ********************************************************
@@ -79,6 +96,7 @@ public class UI_SkillList : MenuContents, GetSupporterSkillListListener.IEventLi
 	/// </summary>
 	private static void handleErrorSupporter(CommonErrorHelper.Type type)
 	{
+		MenuController.Instance.back();
 	}
 
 	#endregion
@@ -90,6 +108,7 @@ public class UI_SkillList : MenuContents, GetSupporterSkillListListener.IEventLi
 	/// </summary>
 	public void onClick_Back()
 	{
+		MenuController.Instance.back();
 	}
 
 	#endregion

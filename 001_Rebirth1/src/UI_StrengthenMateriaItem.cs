@@ -81,6 +81,7 @@ public class UI_StrengthenMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
 	{
         set
         {
+            target = value;
         }
     }
 	
@@ -101,6 +102,7 @@ public class UI_StrengthenMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
     {
         set
         {
+            isBase = value;
         }
     }
 
@@ -112,6 +114,7 @@ public class UI_StrengthenMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
     {
         set
         {
+            isProtectData = value;
         }
     }
 
@@ -123,21 +126,59 @@ public class UI_StrengthenMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
     {
         set
         {
+            selectNumber = value;
         }
     }
+
+	/// <summary>
+	/// One cell under parent; a click goes to target.
+	/// </summary>
+	public static void create(GameObject target, GameObject parent, Materia materia, bool isBase)
+	{
+		UI_StrengthenMateriaItem node = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_STRENGTHEN_MATERIA_ITEM_PREFAB)).GetComponent<UI_StrengthenMateriaItem>();
+		node.Target = target;
+		node.IsBase = isBase;
+		node.MateriaData = materia;
+		node.setMateriaData(materia);
+	}
 
 	// ********************************************************
 	// 内部メソッド
 	// ********************************************************
 	private void setMateriaData (Materia materia)
 	{
+		IsProtect = materia.Protected;
+		name.text = materia.Name;
+		level.text = "Lv " + materia.Level;
+		cost.text = materia.StrengthenCost.ToString();
+		isEquip.SetActive(materia.IsEquipped);
+		isProtect.SetActive(materia.Protected);
+		isNew.SetActive(materia.IsNew);
+		baseFilter.SetActive(isBase);
+		setSelectNumber(0);
 	}
 	
 	public void onClick_StrengthenMateriaItem()
 	{
+		// ベース・装備中・保護中は素材にできない
+		if (isBase || isProtectData || materiaData.IsEquipped)
+		{
+			return;
+		}
+		UI_Custom_Materia_Strengthen screen = target.GetComponent<UI_Custom_Materia_Strengthen>();
+		if (selectNumber > 0)
+		{
+			screen.removeSelectMateriaItem(this);
+		}
+		else
+		{
+			screen.addSelectMateriaItem(this);
+		}
 	}
 
     public void setSelectNumber(int number)
     {
+    	SelectNumber = number;
+    	selectFilter.SetActive(number > 0);
     }
 }

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System;
 using Rebirth1.Model;
 using Rebirth1.Network;
 using System.Collections.Generic;
@@ -30,6 +31,7 @@ public class UI_SupportItem : MonoBehaviour, GetSupporterSkillListListener.IEven
 	{
 		set
 		{
+			target = value;
 		}
 	}
 
@@ -51,20 +53,34 @@ public class UI_SupportItem : MonoBehaviour, GetSupporterSkillListListener.IEven
 	{
 		set
 		{
+			isUpdateTimeValue = value;
 		}
 	}
 	
 	// タップアニメーション用
 	static public void create (GameObject target, GameObject parent, Supporter supporter)
 	{
+		UI_SupportItem node = NGUITools.AddChild(parent, Resources.Load<GameObject>(Constants.ResourcePath.UI_SUPPORT_ITEM_PREFAB)).GetComponent<UI_SupportItem>();
+		node.Target = target;
+		node.setData(supporter);
 	}
 
     void Update()
     {
+		if (isUpdateTimeValue)
+		{
+			updateTimeValue();
+		}
     }
 	
 	public void setData (Supporter supporter)
 	{
+		SupporterData = supporter;
+		supportName.text = supporter.Name;
+		supportLevel.text = "Lv " + supporter.Level;
+		IsUpdateTimeValue = true;
+		updateTimeValue();
+		RequestHelper.getSupporterSkillList(this, supporter.Id);
 	}
 
 
@@ -74,19 +90,34 @@ public class UI_SupportItem : MonoBehaviour, GetSupporterSkillListListener.IEven
 	/// </summary>
 	public void onGetSupporterSkillList (List<SupporterSkill> list)
 	{
+		for (int i = 0; i < SupportSlillLvText.Length; i++)
+		{
+			SupportSlillLvText[i].text = i < list.Count ? list[i].Name : "";
+		}
 	}
 	
 	public void onGetSupporterSkillListFailed ()
 	{
+		HandleErrorSupporter_s = handleErrorSupporter;
+		HandleErrorSupporter_s(CommonErrorHelper.Type.NowNotAvalieble);
 	}
 	
 	private void updateTimeValue ()
 	{
+		// 会話・出撃ができるようになるまでの残り
+		TimeSpan talk = supporterData.TalkTime + supporterData.TalkRecoverySpan - DateTime.Now;
+		TimeSpan sortie = supporterData.SortieTime - DateTime.Now;
+		TalkSliderTime.text = talk > TimeSpan.Zero ? talk.ToString(@"hh\:mm\:ss") : "";
+		TalkSlider.value = talk > TimeSpan.Zero && supporterData.TalkRecoverySpan > TimeSpan.Zero ? (float)(talk.TotalSeconds / supporterData.TalkRecoverySpan.TotalSeconds) : 0f;
+		SortieSliderTime.text = sortie > TimeSpan.Zero ? sortie.ToString(@"hh\:mm\:ss") : "";
+		SortieSlider.value = sortie > TimeSpan.Zero ? 1f : 0f;
+		IsUpdateTimeValue = talk > TimeSpan.Zero || sortie > TimeSpan.Zero;
 	}
 
 
 	public void onClick_SupportItem ()
 	{
+		target.SendMessage("onClick_Supporter", supporterData);
 	}
 
 	// ********************************************************
@@ -102,6 +133,7 @@ public class UI_SupportItem : MonoBehaviour, GetSupporterSkillListListener.IEven
 	/// </summary>
 	private static void handleErrorSupporter (CommonErrorHelper.Type type)
 	{
+		CommonErrorHelper.showError(type);
 	}
 
 	#endregion

@@ -25,6 +25,10 @@ public class GameSetting
 	/// </summary>
 	public static int BgmVolume
 	{
+		get
+		{
+			return PlayerPrefs.GetInt("BgmVolume", 100);
+		}
 		set
 		{
 			PlayerPrefs.SetInt("BgmVolume", value);
@@ -36,6 +40,10 @@ public class GameSetting
 	/// </summary>
 	public static int SeVolume
 	{
+		get
+		{
+			return PlayerPrefs.GetInt("SeVolume", 100);
+		}
 		set
 		{
 			PlayerPrefs.SetInt("SeVolume", value);
@@ -47,6 +55,10 @@ public class GameSetting
 	/// </summary>
 	public static int VoiceVolume
 	{
+		get
+		{
+			return PlayerPrefs.GetInt("VoiceVolume", 100);
+		}
 		set
 		{
 			PlayerPrefs.SetInt("VoiceVolume", value);
@@ -58,6 +70,10 @@ public class GameSetting
 	/// </summary>
 	public static bool GyroSensor
 	{
+		get
+		{
+			return PlayerPrefs.GetInt("GyroSensor", 0) == 1;
+		}
 		set
 		{
 			PlayerPrefs.SetInt("GyroSensor", value ? 1 : 0);
@@ -69,6 +85,10 @@ public class GameSetting
 	/// </summary>
 	public static bool PushNotification
 	{
+		get
+		{
+			return PlayerPrefs.GetInt("PushNotification", 1) == 1;
+		}
 		set
 		{
 			PlayerPrefs.SetInt("PushNotification", value ? 1 : 0);
@@ -92,6 +112,10 @@ public class GameSetting
 	/// </summary>
 	public static string LocalizationLanguage
 	{
+		get
+		{
+			return PlayerPrefs.GetString("LocalizationLanguage", GameConfig.Localization_Japanese_String);
+		}
 		set
 		{
 			PlayerPrefs.SetString("LocalizationLanguage", value);

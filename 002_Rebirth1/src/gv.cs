@@ -179,6 +179,9 @@ public partial class gv : UniqueComponent<gv> {
 	}
 	
 	public bool IsBirthYearMonth {
+		get {
+			return isBirthYearMonth;
+		}
 		set {
 			isBirthYearMonth=value;
 		}
@@ -269,6 +272,9 @@ public partial class gv : UniqueComponent<gv> {
 	}
 	
 	public Weapon StrengthenWeaponResult {
+		get {
+			return strengthenWeaponResult;
+		}
 		set {
 			strengthenWeaponResult=value;
 		}
@@ -344,6 +350,9 @@ public partial class gv : UniqueComponent<gv> {
 	}
 	
 	public List<Item> DecomposeMaterials {
+		get {
+			return decomposeMaterials;
+		}
 		set {
 			decomposeMaterials=value;
 		}
@@ -792,6 +801,9 @@ public partial class gv : UniqueComponent<gv> {
 		}
 
 		public long AP {
+			get {
+				return ap;
+			}
 			set {
 				ap=value;	
 			}

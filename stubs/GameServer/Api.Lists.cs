@@ -152,7 +152,46 @@ namespace GameServer
 			return Reply("Result", list);
 		}
 
-		// The event's missions, with the player's event points as their count.
+		// The mission's first-clear and clear gifts as the client's Reward rows.
+		public Dictionary<string, object> GetClearReward(Dictionary<string, object> post)
+		{
+			Me();
+			string missionId = S(post, "missionId");
+			Dictionary<string, object> mission = MasterRow("missions", "Id", missionId, ErrorCode.Error_Mission_Not_Exist);
+			List<object> list = new List<object>();
+			foreach (string gifts in new string[] { "FirstGifts", "ClearGifts" })
+			{
+				foreach (Dictionary<string, object> gift in MasterData.Rows(mission[gifts]))
+				{
+					list.Add(Reply("ItemId", gift["ItemId"], "Name", gift["Name"], "Count", gift["Count"], "Rarity", gift["Rarity"],
+						"MissionId", missionId, "IsFirst", gifts == "FirstGifts", "AssetName", gift["AssetName"]));
+				}
+			}
+			return Reply("Result", list);
+		}
+
+		// The bosses of the mission.
+		public Dictionary<string, object> GetMissionBossList(Dictionary<string, object> post)
+		{
+			Me();
+			Dictionary<string, object> mission = MasterRow("missions", "Id", S(post, "missionId"), ErrorCode.Error_Mission_Not_Exist);
+			List<object> list = new List<object>();
+			foreach (object bossId in List(mission, "BossList"))
+			{
+				list.Add(MasterRow("bosses", "Id", bossId, ErrorCode.Error_Mission_Not_Exist));
+			}
+			return Reply("Result", list);
+		}
+
+		// The ordinary enemies of the mission.
+		public Dictionary<string, object> GetMissionEnemyList(Dictionary<string, object> post)
+		{
+			Me();
+			return Reply("Result", List(MasterRow("missions", "Id", S(post, "missionId"), ErrorCode.Error_Mission_Not_Exist), "Enemies"));
+		}
+
+		// The event's missions, with the player's event points as their count (and IsAchieved
+		// on the reward quotas those points reach).
 		public Dictionary<string, object> GetEventMissionListFromEventId(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
@@ -163,6 +202,14 @@ namespace GameServer
 				{
 					Dictionary<string, object> eventMission = Copy(row);
 					eventMission["Count"] = me.EventPoint;
+					List<object> quotas = new List<object>();
+					foreach (Dictionary<string, object> quota in MasterData.Rows(row.ContainsKey("EventQuota") ? row["EventQuota"] : new List<object>()))
+					{
+						Dictionary<string, object> reached = Copy(quota);
+						reached["IsAchieved"] = me.EventPoint >= L(quota, "QuotaCount");
+						quotas.Add(reached);
+					}
+					eventMission["EventQuota"] = quotas;
 					list.Add(eventMission);
 				}
 			}

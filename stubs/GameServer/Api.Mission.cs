@@ -349,12 +349,13 @@ namespace GameServer
 			return Reply("AssistantList", list);
 		}
 
-		// The event's ranking of the other players' scores and the player's event points.
+		// The ranking of the other players' scores and the player's event points, for the event of
+		// that type (the client's EventInfo knows its type as EventMenuType).
 		// GetRankingResponse: RankingList [{EventId, EventType, RankingNo, RankingValue, UserId, Name, Level, IconId}].
 		public Dictionary<string, object> GetRanking(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
-			Dictionary<string, object> info = m_Master.Row("events", "EventType", L(post, "eventType"));
+			Dictionary<string, object> info = m_Master.Row("events", "EventMenuType", L(post, "eventType"));
 			if (info == null)
 			{
 				throw new ApiError(ErrorCode.Error_Event_Time_Over);

@@ -61,6 +61,13 @@ namespace GameServer
 			me.User["Limited" + kind + "Count"] = L(me.User, "Limited" + kind + "Count") + count;
 		}
 
+		// The crystal products.
+		public Dictionary<string, object> GetShopItemList(Dictionary<string, object> post)
+		{
+			Me();
+			return Reply("Result", m_Master.Table("shopItems"));
+		}
+
 		// GetDeveloperPayloadResponse: ProductId, DeveloperPayload.
 		public Dictionary<string, object> GetDeveloperPayload(Dictionary<string, object> post)
 		{

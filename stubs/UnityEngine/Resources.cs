@@ -67,12 +67,21 @@ namespace UnityEngine
 				if (script != null)
 				{
 					prefab.AddComponent(script);
-					// A row's button, as the prefab wires it: a click goes to its first onClick_ method.
-					MethodInfo click = Array.Find(script.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
+					// A row's buttons, as the prefab wires them: one onClick_ method is the row's own
+					// click; several are each a child named by the method.
+					MethodInfo[] clicks = Array.FindAll(script.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly),
 						m => m.Name.StartsWith("onClick_") && m.GetParameters().Length == 0);
-					if (click != null)
+					foreach (MethodInfo click in clicks)
 					{
-						((UIButtonMessage)prefab.AddComponent(typeof(UIButtonMessage))).functionName = click.Name;
+						GameObject button = prefab;
+						if (clicks.Length > 1)
+						{
+							button = new GameObject(click.Name, true);
+							button.transform.parent = prefab.transform;
+						}
+						UIButtonMessage message = (UIButtonMessage)button.AddComponent(typeof(UIButtonMessage));
+						message.target = prefab;
+						message.functionName = click.Name;
 					}
 				}
 				if (typeof(Component).IsAssignableFrom(type))

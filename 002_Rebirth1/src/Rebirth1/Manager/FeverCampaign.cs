@@ -13,5 +13,13 @@ namespace Rebirth1.Manager
         {
             _feverInfo = feverInfo;
         }
+
+        public Dictionary<string, object> FeverInfo
+        {
+            get
+            {
+                return _feverInfo;
+            }
+        }
     }
 }

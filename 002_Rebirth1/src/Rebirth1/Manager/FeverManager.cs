@@ -26,6 +26,11 @@ namespace Rebirth1.Manager
         public void createServerRecvData(FeverCampaign feverCampaign)
         {
             _serverRecvData = feverCampaign;
+            // The fever gauge of the menus reads the player's fever from gv.
+            if (feverCampaign.FeverInfo != null)
+            {
+                gv.Instance.MyFeverInfo = new gv.FeverTime(feverCampaign.FeverInfo);
+            }
         }
     }
 }

@@ -26,11 +26,11 @@ namespace Rebirth1.Model
 		#region PROPERTY
 		public string Id { get { return this._Id; } set { this._Id = value; } }
 		public GameEnum.AchievementType Type { set { this._type = value; } }
-		public long ConditionCount { set { this._ConditionCount = value; } }
-		public long Point { set { this._Point = value; } }
-		public long CurrentCount { set { this._CurrentCount = value; } }
-		public bool IsClear { set { this._IsClear = value; } }
-		public bool IsReceipt { set { this._IsReceipt = value; } }
+		public long ConditionCount { get { return this._ConditionCount; } set { this._ConditionCount = value; } }
+		public long Point { get { return this._Point; } set { this._Point = value; } }
+		public long CurrentCount { get { return this._CurrentCount; } set { this._CurrentCount = value; } }
+		public bool IsClear { get { return this._IsClear; } set { this._IsClear = value; } }
+		public bool IsReceipt { get { return this._IsReceipt; } set { this._IsReceipt = value; } }
 		#endregion
 
 

@@ -89,6 +89,7 @@ namespace Rebirth1.Model
 		}
 		public string Name
 		{
+			get { return m_name; }
 			set { m_name = value; }
 		}
 		public long Rarity
@@ -105,6 +106,7 @@ namespace Rebirth1.Model
 		}
 		public long Hp
 		{
+			get { return m_hp; }
 			set { m_hp = value; }
 		}
 		

@@ -46,10 +46,12 @@ namespace Rebirth1.Model
         }
         public string TargetName
         {
+            get { return m_targetName; }
             set { m_targetName = value; }
         }
         public long NeedValue
         {
+            get { return m_needValue; }
             set { m_needValue = value; }
         }
         public string AssetName

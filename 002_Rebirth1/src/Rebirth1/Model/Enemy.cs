@@ -77,6 +77,7 @@ namespace Rebirth1.Model
         }
         public string Name
         {
+            get { return m_name; }
             set { m_name = value; }
         }
         public long Rarity

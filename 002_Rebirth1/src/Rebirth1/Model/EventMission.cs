@@ -165,6 +165,9 @@ namespace Rebirth1.Model
 				}
 
 				public long QuotaCount {
+					get {
+						return this.quotaCount;
+					}
 					set {
 						this.quotaCount = value;
 					}
@@ -180,6 +183,9 @@ namespace Rebirth1.Model
 				}
 
 				public bool IsAchieved {
+					get {
+						return this.isAchieved;
+					}
 					set {
 						this.isAchieved = value;
 					}
@@ -230,6 +236,9 @@ namespace Rebirth1.Model
 				}
 
 				public string ItemName {
+					get {
+						return this.itemName;
+					}
 					set {
 						this.itemName = value;
 					}
@@ -248,6 +257,9 @@ namespace Rebirth1.Model
 				}
 
 				public long ItemCount {
+					get {
+						return this.itemCount;
+					}
 					set {
 						this.itemCount = value;
 					}

@@ -120,6 +120,9 @@ namespace Rebirth1.Model
 		}
 
 		public string AssetName {
+			get {
+				return this.assetName;
+			}
 			set {
 				this.assetName = value;
 			}

@@ -26,6 +26,9 @@ namespace Rebirth1.Model
 		}
 
 		public string Id {
+			get {
+				return this.id;
+			}
 			set {
 				this.id = value;
 			}

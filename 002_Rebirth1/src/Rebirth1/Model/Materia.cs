@@ -235,18 +235,27 @@ namespace Rebirth1.Model
 		}
 
 		public long StrengthenAddExp {
+			get {
+				return this.strengthenAddExp;
+			}
 			set {
 				this.strengthenAddExp = value;
 			}
 		}
 
 		public long StrengthenAddExpSameElement {
+			get {
+				return this.strengthenAddExpSameElement;
+			}
 			set {
 				this.strengthenAddExpSameElement = value;
 			}
 		}
 
 		public long StrengthenCost {
+			get {
+				return this.strengthenCost;
+			}
 			set {
 				this.strengthenCost = value;
 			}

@@ -23,15 +23,15 @@ namespace Rebirth1.Model
 		private long itemType;
 		public ShopItem() {}
 		public string Id { get { return id; } set{ id = value; } }
-		public string Name { set{ name = value; } }
+		public string Name { get { return name; } set{ name = value; } }
 		public string Description { set{ description = value; } }
-		public long Price { set{ price = value; } }
+		public long Price { get { return price; } set{ price = value; } }
 		/// <summary>
 		/// Setting DiscountPrice does not set IsDiscount; the two are stored separately.
 		/// </summary>
 		public long DiscountPrice { set{ discountPrice = value; } }
-		public long Count { set{ count = value; } }
-		public long ExtraCount { set{ extraCount = value; } }
+		public long Count { get { return count; } set{ count = value; } }
+		public long ExtraCount { get { return extraCount; } set{ extraCount = value; } }
 		public string ProductKey { get { return productKey; } set{ productKey = value; } }
 		/// <summary>
 		/// Converted to device local time. An Unspecified kind is taken as UTC.

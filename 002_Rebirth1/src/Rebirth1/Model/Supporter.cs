@@ -28,7 +28,7 @@ namespace Rebirth1.Model
 		public string Id { get { return id; } set { id = value; } }
 		public string SupporterId { set { supporterId = value; } }
 		public string Name { get { return name; } set { name = value; } }
-		public string Description { set { description = value; } }
+		public string Description { get { return description; } set { description = value; } }
 		public long Level { get { return level; } set { level = value; } }
 		public GameEnum.Rarity Rarity { get { return rarity; } set { rarity = value; } }
 		public long Exp { set { exp = value; } }
@@ -42,15 +42,15 @@ namespace Rebirth1.Model
 		/// Stored in local time, so a UTC 12:00 on a device at UTC+9 becomes 21:00. An Unspecified
 		/// kind is taken as UTC.
 		/// </summary>
-		public DateTime SortieTime { set { sortieTime = value.ToLocalTime(); } }
+		public DateTime SortieTime { get { return sortieTime; } set { sortieTime = value.ToLocalTime(); } }
 		/// <summary>
 		/// Spans are stored unchanged. Only the DateTime values are shifted to local time.
 		/// </summary>
 		public TimeSpan SortieRecoverySpan { set { sortieRecoverySpan = value; } }
-		public DateTime TalkTime { set { talkTime = value.ToLocalTime(); } }
-		public TimeSpan TalkRecoverySpan { set { talkRecoverySpan = value; } }
-		public long TalkAP { set { talkAP = value; } }
-		public long TalkCountUntilLevelUp { set { talkCountUntilLevelUp = value; } }
+		public DateTime TalkTime { get { return talkTime; } set { talkTime = value.ToLocalTime(); } }
+		public TimeSpan TalkRecoverySpan { get { return talkRecoverySpan; } set { talkRecoverySpan = value; } }
+		public long TalkAP { get { return talkAP; } set { talkAP = value; } }
+		public long TalkCountUntilLevelUp { get { return talkCountUntilLevelUp; } set { talkCountUntilLevelUp = value; } }
 
 		protected override void setSchema(List<UnityLibs.Schema> param) {
 			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));

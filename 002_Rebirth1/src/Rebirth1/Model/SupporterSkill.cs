@@ -31,17 +31,17 @@ namespace Rebirth1.Model
 		public GameEnum.Rarity Rarity { set { rarity = value; } }
 		public GameEnum.SupporterSkillType SkillType { set { skillType = value; } }
 		public long EffectValue { set { effectValue = value; } }
-		public long Level { set { level = value; } }
+		public long Level { get { return level; } set { level = value; } }
 		public string AssetName { set{ assetName = value; } }
 		/// <summary>
 		/// No check against any supporter level is made when this is set.
 		/// </summary>
-		public long NeedFriendlyLevel { set { needFriendlyLevel = value; } }
+		public long NeedFriendlyLevel { get { return needFriendlyLevel; } set { needFriendlyLevel = value; } }
 		/// <summary>
 		/// IsLearned and IsNowUse are stored as given. Nothing here keeps IsNowUse false while
 		/// IsLearned is false.
 		/// </summary>
-		public bool IsLearned { set { isLearned = value; } }
+		public bool IsLearned { get { return isLearned; } set { isLearned = value; } }
 		public bool IsNowUse { set { isNowUse = value; } }
 
 		protected override void setSchema(List<UnityLibs.Schema> param) {

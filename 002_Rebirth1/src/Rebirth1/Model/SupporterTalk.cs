@@ -19,7 +19,7 @@ namespace Rebirth1.Model
 		public string SupporterId { set{ supporterId = value; } }
 		public long FriendlyLevel { set{ friendlyLevel = value; } }
 		public GameEnum.SupporterTalkState TalkState { set{ talkState = value; } }
-		public string Message { set{ message = value; } }
+		public string Message { get{ return message; } set{ message = value; } }
 
 		protected override void setSchema(List<UnityLibs.Schema> param) {
 			param.Add(new UnityLibs.Schema(UnityLibs.Schema.Type_String, "id", UnityLibs.Schema.Attribute.Primary_Key));

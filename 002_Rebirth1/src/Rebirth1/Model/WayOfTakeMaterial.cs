@@ -35,10 +35,10 @@ namespace Rebirth1.Model {
         public string ItemId { set { _itemId = value; } }
         public GameEnum.MissionCategory MissionCategory { set { _missionCategory = value; } }
         public string ChapterId { set { _chapterId = value; } }
-        public string ChapterName { set { _chapterName = value; } }
+        public string ChapterName { set { _chapterName = value; } get { return _chapterName; } }
         public string MissionId { set { _missionId = value; } }
-        public string MissionName { set { _missionName = value; } }
-        public long Gasoline { set { _gasoline = value; } }
+        public string MissionName { set { _missionName = value; } get { return _missionName; } }
+        public long Gasoline { set { _gasoline = value; } get { return _gasoline; } }
         public GameEnum.EnemyType EnemyType1 { set { _enemyType1 = value; } }
         public string EnemyId1 { set { _enemyId1 = value; } }
         public string EnemyAssetBundleName1 { set { _enemyAssetBundleName1 = value; } }

@@ -644,6 +644,9 @@ namespace Rebirth1.Model
 				}
 
 				public long StrengthenCost {
+						get {
+								return strengthenCost;
+						}
 						set {
 								strengthenCost = value;
 						}

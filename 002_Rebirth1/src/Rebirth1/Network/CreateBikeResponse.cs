@@ -21,6 +21,10 @@ namespace Rebirth1.Network
         /// </summary>
         public Bike Result
         {
+            get
+            {
+                return _bike;
+            }
             set
             {
                 _bike = value;

@@ -21,6 +21,10 @@ namespace Rebirth1.Network
         /// </summary>
         public List<Item> Materials
         {
+            get
+            {
+                return _materials;
+            }
             set
             {
                 _materials = value;

@@ -22,6 +22,10 @@ namespace Rebirth1.Network
         /// </summary>
         public List<Item> Materials
         {
+            get
+            {
+                return _materials;
+            }
             set
             {
                 _materials = value;

@@ -30,12 +30,14 @@ namespace Rebirth1.Network
 			}
 			string rankingNo;
 			public string RankingNo {
+				get { return this.rankingNo; }
 				set {
 					this.rankingNo = value;
 				}
 			}
 			string rankingValue;
 			public string RankingValue {
+				get { return this.rankingValue; }
 				set {
 					this.rankingValue = value;
 				}
@@ -48,12 +50,14 @@ namespace Rebirth1.Network
 			}
 			string name;
 			public string Name {
+				get { return this.name; }
 				set {
 					this.name = value;
 				}
 			}
 			string level;
 			public string Level {
+				get { return this.level; }
 				set {
 					this.level = value;
 				}
@@ -68,6 +72,7 @@ namespace Rebirth1.Network
 
 		List<Ranking> rankingList;
 		public List<Ranking> RankingList {
+			get { return this.rankingList; }
 			set {
 				this.rankingList = value;
 			}

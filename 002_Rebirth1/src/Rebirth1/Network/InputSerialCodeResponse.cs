@@ -14,6 +14,9 @@ namespace Rebirth1.Network
 		/// later changes show here.
 		/// </summary>
 		public List<Gift> getGifts {
+			get {
+				return this.gifts;
+			}
 			set {
 				this.gifts = value;
 			}

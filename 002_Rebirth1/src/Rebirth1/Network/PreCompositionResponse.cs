@@ -50,6 +50,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long Level
             {
+                get
+                {
+                    return _level;
+                }
                 set
                 {
                     _level = value;
@@ -72,6 +76,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long AttackPower
             {
+                get
+                {
+                    return _power;
+                }
                 set
                 {
                     _power = value;
@@ -83,6 +91,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long AttackingSpeed
             {
+                get
+                {
+                    return _interval;
+                }
                 set
                 {
                     _interval = value;
@@ -263,6 +275,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long Level
             {
+                get
+                {
+                    return _level;
+                }
                 set
                 {
                     _level = value;
@@ -285,6 +301,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long Experience
             {
+                get
+                {
+                    return _exp;
+                }
                 set
                 {
                     _exp = value;
@@ -605,6 +625,10 @@ namespace Rebirth1.Network
         
         public PreWeaponValue PreWeaponResult
         {
+            get
+            {
+                return _preWeaponResult;
+            }
             set
             {
                 _preWeaponResult = value;
@@ -629,6 +653,10 @@ namespace Rebirth1.Network
         
         public int GreatSuccessProb
         {
+            get
+            {
+                return _greatSuccessProb;
+            }
             set
             {
                 _greatSuccessProb = value;

@@ -397,7 +397,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this GetRankingListener.IEventListener listener, List<GetRankingResponse.Ranking> arg0)
         {
-            listener.onGetRanking(new GetRankingResponse());
+            listener.onGetRanking(new GetRankingResponse { RankingList = arg0 });
         }
 
         public static void onFailed(this GetReceivedGiftListListener.IEventListener listener, int errorType, string message, string errors)

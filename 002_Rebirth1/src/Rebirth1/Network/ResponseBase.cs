@@ -76,6 +76,7 @@ namespace Rebirth1.Network
         public static ResponseBase Create(DefaultRequestListener listener, string time, Dictionary<string, object> result)
         {
             Type type = Type.GetType(typeof(ResponseBase).Namespace + "." + listener.GetType().Name.Replace("Listener", "Response"));
+            gv.Instance.Now = new gv.TimeNow(time);
             Instance = (ResponseBase)createObject(type, result);
             Instance.Client = new ClientInfo(HttpClient.APP_VERSION);
             return Instance;

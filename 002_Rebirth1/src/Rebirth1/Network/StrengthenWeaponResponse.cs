@@ -20,6 +20,10 @@ namespace Rebirth1.Network
         /// </summary>
         public Weapon Result
         {
+            get
+            {
+                return _strengthenedWeapon;
+            }
             set
             {
                 _strengthenedWeapon = value;

@@ -1,0 +1,243 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using GameServer;
+using UnityEngine;
+using Xunit;
+
+namespace Rebirth1.Tests.Bike
+{
+	// Jobs 8, 9 and 16 to 20: the custom hub and its fever gauge, the equipment change, and the bike
+	// list, detail, create, strengthen, decompose and over-limit, played through the console host
+	// from the start against the server stand-in on a loopback port.
+	[Collection("Player loop")]
+	public class BikeTests
+	{
+		static int FreePort()
+		{
+			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			return port;
+		}
+
+		// The master rows, with more for a new player to start with ("Kind", "ItemId", "Count").
+		static MasterData Master(params object[] start)
+		{
+			MasterData master = MasterData.Load();
+			List<object> rows = (List<object>)master.Section("newUser")["Start"];
+			for (int i = 0; i < start.Length; i += 3)
+			{
+				rows.Add(new Dictionary<string, object> { { "Kind", start[i] }, { "ItemId", start[i + 1] }, { "Count", Convert.ToInt64(start[i + 2]) } });
+			}
+			return master;
+		}
+
+		// A new player from the entry to the custom tab.
+		static void PlayToCustom(MasterData master, Action play)
+		{
+			Server server = new Server(FreePort(), master);
+			server.Start();
+			try
+			{
+				Player.Reset();
+				Environment.SetEnvironmentVariable("REBIRTH1_SERVER_PORT", server.Port.ToString());
+				GameStart.Boot();
+				Player.RunFrames(Player.FramesPerCommand);
+				Player.Execute("wait 120");
+				Player.Execute("tap SELECT SERVER");
+				Player.Execute("tap LOCAL");
+				Player.Execute("touch 360 640");
+				Player.Execute("wait 10");
+				Player.Execute("type 名前 Rider");
+				Player.Execute("tap OK");
+				Player.Execute("wait 20");
+				Player.Execute("tap CUSTOM");
+				Player.Execute("wait 5");
+				play();
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("REBIRTH1_SERVER_PORT", null);
+				server.Stop();
+			}
+		}
+
+		static string Screen()
+		{
+			return Player.Execute("screen").Replace("\r", "");
+		}
+
+		static bool Shows(string menuName)
+		{
+			return GameObject.Find(menuName) != null && GameObject.Find(menuName).activeInHierarchy;
+		}
+
+		[Fact]
+		public void ACrystalFillsTheFeverGaugeOfTheCustomHub()
+		{
+			PlayToCustom(MasterData.Load(), () =>
+			{
+				Assert.True(Shows("Menu_Custom"));
+				Assert.Contains("2/100", Screen());
+				long crystal = gv.Instance.My.Crystal;
+
+				Player.Execute("tap UI_Fever");
+				Player.Execute("tap Label_MessageBox_Yes");
+				Player.Execute("wait 10");
+				Assert.Contains("100/100", Screen());
+				Assert.Equal(100, gv.Instance.MyFeverInfo.Point);
+			});
+		}
+
+		[Fact]
+		public void TheFirstBikeShowsItsDetailBecomesAFavouriteAndIsViewed()
+		{
+			PlayToCustom(MasterData.Load(), () =>
+			{
+				Player.Execute("tap onClick_Bike");
+				Player.Execute("wait 10");
+				string list = Screen();
+				Assert.Contains("Road Bike", list);
+				Assert.Contains("1/20", list);
+
+				Player.Execute("tap Road Bike");
+				Player.Execute("wait 5");
+				Assert.Contains("Road Bike\n1 / 10\n500\n50\n50\n30\nBoost\nSTRENGTH\n", Screen());
+
+				Player.Execute("tap onClick_Favorite");
+				Player.Execute("wait 10");
+				Player.Execute("tap onClick_Back");
+				Player.Execute("wait 10");
+				Player.Execute("tap Road Bike");
+				Player.Execute("wait 5");
+				Assert.True(Shows("Menu_Custom_Bike_Selected"));
+				Assert.True(GameObject.Find("Menu_Custom_Bike_Selected").transform.Find("isProtect").gameObject.activeSelf);
+
+				Player.Execute("tap onClick_ViewBike");
+				Player.Execute("wait 5");
+				Assert.True(Shows("Menu_Custom_Bike_View"));
+			});
+		}
+
+		[Fact]
+		public void ACreatedBikeComesOutOfItsRecipe()
+		{
+			PlayToCustom(Master("material", "5002", 3, "material", "5003", 1), () =>
+			{
+				Player.Execute("tap onClick_Bike");
+				Player.Execute("wait 10");
+				Player.Execute("tap onClick_CreateBike");
+				Player.Execute("wait 10");
+				Player.Execute("tap Heavy Bike");
+				Player.Execute("wait 10");
+				Assert.Contains("800", Screen());
+				Player.Execute("tap onClick_Execute");
+				Player.Execute("wait 10");
+				Assert.True(Shows("Menu_Custom_Bike_ResultCreate"));
+				Assert.Contains("Heavy Bike", Screen());
+			});
+		}
+
+		[Fact]
+		public void AStrengthenedBikeRisesALevelAndWithoutMaterialsItIsRefused()
+		{
+			PlayToCustom(MasterData.Load(), () =>
+			{
+				Player.Execute("tap onClick_Bike");
+				Player.Execute("wait 10");
+				Player.Execute("tap Road Bike");
+				Player.Execute("wait 5");
+				Player.Execute("tap STRENGTH");
+				Player.Execute("wait 10");
+				Player.Execute("tap onClick_Execute");
+				Player.Execute("wait 10");
+				Assert.Contains("SHOP_LIMITOVER", Screen());
+			});
+			PlayToCustom(Master("material", "5002", 1), () =>
+			{
+				Player.Execute("tap onClick_Bike");
+				Player.Execute("wait 10");
+				Player.Execute("tap Road Bike");
+				Player.Execute("wait 5");
+				Player.Execute("tap STRENGTH");
+				Player.Execute("wait 10");
+				Player.Execute("tap onClick_Execute");
+				Player.Execute("wait 10");
+				Assert.True(Shows("Menu_Custom_Bike_ResultStrengthen"));
+				Assert.Contains("2 / 10", Screen());
+			});
+		}
+
+		[Fact]
+		public void OnlyABikeNotEquippedIsDecomposed()
+		{
+			PlayToCustom(Master("bike", "2002", 1), () =>
+			{
+				Player.Execute("tap onClick_Bike");
+				Player.Execute("wait 10");
+				Player.Execute("tap Road Bike");
+				Player.Execute("wait 5");
+				Player.Execute("tap onClick_Decomposition");
+				Player.Execute("wait 5");
+				Assert.False(Shows("Menu_Custom_Bike_Decomposition"));
+
+				Player.Execute("tap Heavy Bike");
+				Player.Execute("wait 5");
+				Player.Execute("tap onClick_Decomposition");
+				Player.Execute("wait 5");
+				Player.Execute("tap onClick_Execute");
+				Player.Execute("wait 10");
+				Assert.True(Shows("Menu_Custom_Bike_ResultDecomposition"));
+				Player.Execute("tap onClick_Confirm");
+				Player.Execute("wait 10");
+				Assert.DoesNotContain("Heavy Bike", Screen());
+			});
+		}
+
+		[Fact]
+		public void ASecondBikeOfTheKindRaisesTheLimit()
+		{
+			MasterData master = Master("bike", "2001", 1);
+			master.Table("bikes")[0]["LimitLevel"] = 1L;
+			PlayToCustom(master, () =>
+			{
+				Player.Execute("tap onClick_Bike");
+				Player.Execute("wait 10");
+				Player.Execute("tap Road Bike");
+				Player.Execute("wait 5");
+				Player.Execute("tap OVER LIMIT");
+				Player.Execute("wait 10");
+				Player.Execute("tap onClick_SelectBikeMaterial");
+				Player.Execute("wait 10");
+				Player.Execute("tap Road Bike");
+				Player.Execute("tap Label_MessageBox_Yes");
+				Player.Execute("wait 10");
+				Assert.True(Shows("Menu_Custom_Bike_ResultOverLimit"));
+				Assert.Contains("1 / 6", Screen());
+			});
+		}
+
+		[Fact]
+		public void AnotherBikeIsEquippedFromTheEquipmentScreen()
+		{
+			PlayToCustom(Master("bike", "2002", 1), () =>
+			{
+				Player.Execute("tap onClick_ChangeEquip");
+				Player.Execute("wait 10");
+				Assert.Contains("Road Bike", Screen());
+				Player.Execute("tap onClick_ChangeEquipBike");
+				Player.Execute("wait 10");
+				Player.Execute("tap Heavy Bike");
+				Player.Execute("tap Label_MessageBox_Yes");
+				Player.Execute("wait 10");
+				Assert.True(Shows("Menu_Custom_ChangeEquip"));
+				string hub = Screen();
+				Assert.Contains("Heavy Bike", hub);
+				Assert.DoesNotContain("Road Bike", hub);
+			});
+		}
+	}
+}

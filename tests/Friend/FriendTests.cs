@@ -1,0 +1,106 @@
+using UnityEngine;
+using Xunit;
+
+namespace Rebirth1.Tests.Friend
+{
+	// Jobs 28 to 32: supporters, achievements, friends and friend requests (a new player has one
+	// request from Sora, user 20003). A row's button, which its prefab would wire, is pressed by
+	// sending the row its method.
+	[Collection("Player loop")]
+	public class FriendTests
+	{
+		static T[] Rows<T>(string menuName) where T : Component
+		{
+			return GameObject.Find(menuName).GetComponentsInChildren<T>();
+		}
+
+		static void Press(Component row, string method)
+		{
+			row.SendMessage(method);
+			Player.Execute("wait 10");
+		}
+
+		static void AcceptSora(MenuPlay play)
+		{
+			play.Run("tap FRIEND", "wait 5", "tap onClick_FriendAccept", "wait 10");
+			Press(Rows<UI_FriendReceiveUser>(MenuController.Menu_Friend_AcceptList)[0], "onClick_Approval");
+		}
+
+		[Fact]
+		public void ATalkUsesTheSupportersAPAndItsSkillsAreListed()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				Assert.Contains("Navigator\nLv 1\n10\n", play.Run("tap TALK", "wait 10"));
+				Assert.Contains("Navigator\nLv 1\nWatch the road, I'll call the turns.\n1\n3\n", play.Run("tap Navigator", "wait 10"));
+				// One talk of the three to the next level, for 1 AP.
+				Assert.Contains("1\n2\nNavigator Lv 1\n", play.Run("tap onClick_Talk", "wait 10"));
+				Assert.Equal(9, gv.Instance.My.AP);
+				play.Run("tap onClick_SupportSkillList", "wait 10");
+				Assert.Equal(2, Rows<UI_SkillListItem>(MenuController.Menu_Address_SkillList).Length);
+			}
+		}
+
+		[Fact]
+		public void AReachedAchievementGivesItsAPOnce()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				// None reached yet: the server refuses.
+				play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10");
+				Press(Rows<UI_AchievementItem>(MenuController.Menu_Others_AchievementList)[0], "onClick_Receive");
+				Assert.DoesNotContain("AchievementReceived", play.Run("tap yesLabel", "wait 10"));
+				Assert.Equal(10, gv.Instance.My.AP);
+
+				AcceptSora(play);
+				Assert.Contains("AchievementCondition_3\n5\n1/1\nAchievementReceive\n", play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10"));
+				Press(Rows<UI_AchievementItem>(MenuController.Menu_Others_AchievementList)[0], "onClick_Receive");
+				Assert.Contains("AchievementCondition_3\n5\n1/1\nAchievementReceived\n", play.Run("tap yesLabel", "wait 10"));
+				Assert.Equal(15, gv.Instance.My.AP);
+			}
+		}
+
+		[Fact]
+		public void AFriendIsListedTheCapExtendedAndTheFriendRemoved()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				AcceptSora(play);
+				Assert.Contains("Sora\n3\n", play.Run("tap onClick_Back", "tap onClick_FriendList", "wait 10"));
+				play.Run("tap onClick_ExtendFriend", "tap yesLabel", "wait 10");
+				Assert.Equal(15, gv.Instance.My.LimitedFriendCount);
+				Assert.Equal(9, gv.Instance.My.Crystal);
+				Press(Rows<UI_FriendListItem>(MenuController.Menu_Friend_FriendList)[0], "onClick_FriendReject");
+				Assert.DoesNotContain("Sora\n", play.Run("tap yesLabel", "wait 10"));
+			}
+		}
+
+		[Fact]
+		public void AUserFoundByIdIsSentARequestThatCanBeCancelled()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				play.Run("tap FRIEND", "wait 5", "tap onClick_IDSearch", "wait 5");
+				// What the player types shows in the search field's label.
+				GameObject.Find("userId").GetComponent<UILabel>().text = "20001";
+				Assert.Contains("Kaito\n", play.Run("tap onClick_IdSearch", "wait 10"));
+				play.Run("tap yesLabel", "wait 10", "tap okLabel", "wait 5", "tap onClick_Back", "tap onClick_Back", "tap onClick_FriendRequest", "wait 10");
+				UI_FriendReceiveUser[] sent = Rows<UI_FriendReceiveUser>(MenuController.Menu_Friend_RequestList);
+				Assert.Single(sent);
+				Press(sent[0], "onClick_Cancel");
+				Assert.Empty(Rows<UI_FriendReceiveUser>(MenuController.Menu_Friend_RequestList));
+			}
+		}
+
+		[Fact]
+		public void AReceivedRequestIsAcceptedOrRefused()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				AcceptSora(play);
+				Assert.Empty(Rows<UI_FriendReceiveUser>(MenuController.Menu_Friend_AcceptList));
+				Assert.Equal(1, gv.Instance.My.FriendCount);
+			}
+		}
+	}
+}
