@@ -217,6 +217,8 @@ public static class GameStart
 	static readonly string[][] s_ScreenParts = {
 		new string[] { "Menu_Mission", "tabs", "CarouselObjectDB" },
 		new string[] { "Menu_Shop_Jem", "FreeCountJem", "UILabel" },
+		new string[] { "Menu_Others", "CooperationButtons", "0" },
+		new string[] { "Menu_Others", "gpgsButtonMessage", "UILabel" },
 		new string[] { "Menu_MissionSelect", "missionName", "UILabel" },
 		new string[] { "Menu_MissionSelect", "useGasoline", "UILabel" },
 		new string[] { "Menu_MissionSelect", "sponsorDescription", "UILabel" },
@@ -243,6 +245,24 @@ public static class GameStart
 		new string[] { "Menu_Custom_Weapon_ResultStrengthen", "materiaLockIcon", "4" },
 		new string[] { "Menu_Custom_Weapon_ResultStrengthen", "materiaBackGround", "4" },
 		new string[] { "Menu_Custom_Weapon_Decomposition", "feverParent", "FeverGauge" },
+		new string[] { "Menu_Custom_Weapon_OverLimitWeaponMaterial", "scrollView", "UIScrollView" },
+		new string[] { "Menu_Custom_Weapon_OverLimitWeaponMaterial", "scrollView", "UIGrid" },
+		new string[] { "Menu_Custom_Weapon_OverLimitWeaponMaterial", "feverParent", "FeverGauge" },
+		new string[] { "Menu_Custom_Weapon_ResultOverLimit", "materiaLock", "4" },
+		new string[] { "Menu_Custom_Weapon_ResultOverLimit", "materiaBackGround", "4" },
+		new string[] { "Menu_Custom_Weapon_ChangeMateria", "materiaIcons", "4 UI_Icon" },
+		new string[] { "Menu_Custom_Weapon_ChangeMateria", "weaponMateriaLock", "4" },
+		new string[] { "Menu_Custom_Weapon_ChangeMateria", "materiaBackGround", "4" },
+		new string[] { "Menu_Custom_Weapon_ChangeMateria", "materiaConnections", "4" },
+		new string[] { "Menu_Custom_Weapon_ChangeMateria", "materiaValues", "4" },
+		new string[] { "Menu_Custom_Weapon_ChangeMateria", "materiaLevels", "4" },
+		new string[] { "Menu_Custom_Weapon_ChangeMateria", "equipMateriaButton", "4" },
+		new string[] { "Menu_Custom_Weapon_ChangeMateria", "customBoxParent", "ChangeWeaponMateriaGrid" },
+		new string[] { "Menu_Custom_Weapon_ChangeMateria", "scrollView", "UIDraggablePanel" },
+		new string[] { "Menu_Custom_Weapon_ChangeMateria", "equipMateriaIcon", "UI_Icon" },
+		new string[] { "Menu_Custom_Weapon_ChangeMateria", "equipMateriaName", "UILabel" },
+		new string[] { "Menu_Custom_Weapon_ChangeMateria", "equipMateriaLevel", "UILabel" },
+		new string[] { "Menu_Custom_Weapon_ChangeMateria", "equipMateriaInfo", "UILabel" },
 		new string[] { "Menu_Custom_Weapon_Decomposition", "materia", "4" },
 		new string[] { "Menu_Custom_Weapon_Decomposition", "materiaLock", "4" },
 		new string[] { "Menu_Custom_Weapon_Decomposition", "materiaBackGround", "4" },
@@ -283,10 +303,11 @@ public static class GameStart
 			if (part[0] != screen.gameObject.name) {
 				continue;
 			}
-			if (int.TryParse(part[2], out count)) {
-				// 数のときは, その数の空の子を並べた配列 (GameObject の子はスロットの絵: UISprite 付き)
+			string[] spec = part[2].Split(' ');
+			if (int.TryParse(spec[0], out count)) {
+				// 数のときは, その数の空の子を並べた配列かリスト (GameObject の子はスロットの絵: UISprite と, あればその後の部品付き)
 				FieldInfo field = screen.GetType().GetField(part[1], BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-				Type element = field.FieldType.GetElementType();
+				Type element = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType.GetGenericArguments()[0];
 				Array array = Array.CreateInstance(element, count);
 				for (int i = 0; i < count; i++) {
 					GameObject child = new GameObject(part[1] + i);
@@ -294,9 +315,12 @@ public static class GameStart
 					array.SetValue(element == typeof(GameObject) ? (object)child : child.AddComponent(element), i);
 					if (element == typeof(GameObject)) {
 						child.AddComponent<UISprite>();
+						if (spec.Length > 1) {
+							child.AddComponent(typeof(MenuController).Assembly.GetType(spec[1]));
+						}
 					}
 				}
-				field.SetValue(screen, array);
+				field.SetValue(screen, field.FieldType.IsArray ? array : Activator.CreateInstance(field.FieldType, array));
 			} else {
 				object field = Field(screen, part[1]);
 				GameObject owner = field is Component ? ((Component)field).gameObject : (GameObject)field;

@@ -19,6 +19,8 @@ public class Constants
 		public const string UI_EVENT_BANNER_ITEM_PREFAB				= "UI/Prefab/Home/UI_EventBannerItem";
 		public const string UI_CREATE_WEAPON_ITEM_PREFAB			= "UI/Prefab/Weapon/UI_CreateWeaponItem";
 		public const string UI_STRENGTHEN_WEAPON_ITEM_PREFAB		= "UI/Prefab/Weapon/UI_StrengthenWeaponItem";
+		public const string UI_CHANGE_MATERIA_ITEM_PREFAB			= "UI/Prefab/Weapon/UI_ChangeMateriaItem";
+		public const string UI_STRENGTHEN_MATERIAL_ITEM_PREFAB		= "UI/Prefab/Weapon/UI_StrengthenMaterialItem";
 		public const string UI_OVER_LIMIT_MATERIAL_ITEM_PREFAB		= "UI/Prefab/Custom/UI_OverLimitMaterialItem";
 		public const string UI_FEVER_GAUGE_PREFAB					= "UI/Prefab/Custom/FeverGauge";
 		public const string UI_BIKE_STRENGTHEN_MATERIAL_ITEM_PREFAB	= "UI/Prefab/Custom/UI_BikeStrengthenMaterialItem";
@@ -27,6 +29,7 @@ public class Constants
 		public const string DIRECTION_EVOLUTION_BIKE				= "UI/Prefab/Direction/DirectionEvolutionBike";
 		public const string UI_STRENGTHEN_BIKE_ITEM_PREFAB			= "UI/Prefab/Custom/UI_StrengthenBikeItem";
 		public const string UI_CREATE_BIKE_ITEM_PREFAB				= "UI/Prefab/Custom/UI_CreateBikeItem";
+		public const string UI_BIKE_CREATE_MATERIAL_ITEM_PREFAB		= "UI/Prefab/Custom/UI_BikeCreateMaterialItem";
 		public const string UI_CHANGE_EQUIP_BIKE_ITEM_PREFAB		= "UI/Prefab/Custom/UI_ChangeEquipBikeItem";
 		public const string UI_CHANGE_EQUIP_WEAPON_ITEM_PREFAB		= "UI/Prefab/Custom/UI_ChangeEquipWeaponItem";
 		public const string UI_CUSTOM_BOX_PREFAB					= "UI/Prefab/Custom/UI_CustomBox";

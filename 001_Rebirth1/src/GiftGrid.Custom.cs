@@ -19,12 +19,14 @@ public partial class GiftGrid
 	}
 
 	/// <summary>
-	/// An item filter keeps the gifts whose item kind has its name.
+	/// An item filter keeps the gifts (unreceived or received) whose item kind has its name.
 	/// </summary>
 	protected override bool customFilter(Transform obj)
 	{
-		Gift gift = obj.GetComponent<IGift>().GiftData;
-		return isRarityMatch(gift.Rarity) && (ItemFilter == ItemFilterType.None || string.Compare(ItemFilter.ToString(), gift.ItemType.ToString(), true) == 0);
+		IGift item = obj.GetComponent<IGift>();
+		GameEnum.Rarity rarity = item.GiftData != null ? item.GiftData.Rarity : item.ReceivedGiftData.Rarity;
+		GameEnum.Item itemType = item.GiftData != null ? item.GiftData.ItemType : item.ReceivedGiftData.ItemType;
+		return isRarityMatch(rarity) && (ItemFilter == ItemFilterType.None || string.Compare(ItemFilter.ToString(), itemType.ToString(), true) == 0);
 	}
 
 }

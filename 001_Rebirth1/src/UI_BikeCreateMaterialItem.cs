@@ -14,4 +14,10 @@ public class UI_BikeCreateMaterialItem : MyMonoBehaviour
 	[SerializeField]
 	private UILabel count;
 	#endregion
+
+	public void setData(string assetName, long count)
+	{
+		this.icon.spriteName = assetName;
+		this.count.text = "x" + count;
+	}
 }

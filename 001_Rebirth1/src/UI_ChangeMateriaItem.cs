@@ -75,6 +75,7 @@ public class UI_ChangeMateriaItem : MyMonoBehaviour, ChangeWeaponMateriaGrid.IMa
 	private GameObject mTarget = null;
 	private GameObject Target {
 		set {
+			mTarget = value;
 		}
 	}
 
@@ -104,13 +105,32 @@ public class UI_ChangeMateriaItem : MyMonoBehaviour, ChangeWeaponMateriaGrid.IMa
 		}
 	}
 	
+	/// <summary>
+	/// One row under parent; a tap goes to target's onClick_ChangeMateriaItem with its order.
+	/// </summary>
+	public static void create(GameObject target, GameObject parent, Materia materia, int order){
+		GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_CHANGE_MATERIA_ITEM_PREFAB);
+		UI_ChangeMateriaItem node = NGUITools.AddChild(parent, prefab).GetComponent<UI_ChangeMateriaItem>();
+		node.Target = target;
+		node.Order = order;
+		node.setMateriaData(materia);
+	}
+
 	public void setMateriaData(Materia materia){
+		MateriaData = materia;
+		name.text = materia.Name;
+		level.text = "Lv " + materia.Level;
+		effectValue.text = "+" + materia.EffectValue;
+		isEquip.SetActive(materia.IsEquipped);
+		isProtect.SetActive(materia.Protected);
+		isNew.SetActive(materia.IsNew);
 	}
 	
 	/// <summary>
 	/// マテリア選択ボタンタップ
 	/// </summary>
 	public void onClick_ChangeMateriaItem() {
+		mTarget.SendMessage("onClick_ChangeMateriaItem", Order);
 	}
 	
 	/// <summary>

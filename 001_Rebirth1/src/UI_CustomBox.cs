@@ -4,11 +4,12 @@
  * methods also belong to it.
  */
 using UnityEngine;
+using Rebirth1.Network;
 
 /// <summary>
 /// カスタム用ボタン
 /// </summary>
-public class UI_CustomBox : MyMonoBehaviour {
+public class UI_CustomBox : MyMonoBehaviour, GetUserDataListener.IEventListener {
     /// <summary>
     /// Members take the implicit values 0 to 4 in declared order, so reordering them changes any
     /// stored integer value.
@@ -82,15 +83,33 @@ public class UI_CustomBox : MyMonoBehaviour {
     /// Takes a GameEnum.Shop to choose which shop the message box concerns.
     /// </summary>
     private void openShopMessageBox( GameEnum.Shop shopType ) {
-		ShopMessageBox.Instance.open(shopType, onSelectedShopMessageBox);
+		ShopMessageBox messageBox = ShopMessageBox.Instance;
+		messageBox.Purpose = PrideTix.GStringUtil.getText("MessageBox", "message_shop_expansion_0");
+		messageBox.Cost = shopType == GameEnum.Shop.EXPAND_WEAPON ? GameEnum.balance.Cost_EXPAND_WEAPON
+			: shopType == GameEnum.Shop.EXPAND_MATERIA ? GameEnum.balance.Cost_EXPAND_MATERIA : GameEnum.balance.Cost_EXPAND_BIKE;
+		messageBox.ShopType = shopType;
+		messageBox.setCompleteHandler(onSelectedShopMessageBox);
 	}
 
     /// <summary>
     /// Receives the ShopMessageBox.Selected choice from the box that openShopMessageBox opens.
     /// </summary>
     private void onSelectedShopMessageBox(ShopMessageBox.Selected selected) {
-		setCustomData();
+		if (selected != ShopMessageBox.Selected.Yes) {
+			return;
+		}
+		// 拡張後の上限はユーザー情報で受け取る
+		new UseCrystalRequest().send(ShopMessageBox.Instance.ShopType, delegate { RequestHelper.getUserData(this); },
+			delegate(int errorCode, string message, string errors) { CommonErrorHelper.execute(errorCode, null); });
     }
+
+	public void onGetUserData(gv.User result) {
+		gv.Instance.My = result;
+		setCustomData();
+	}
+
+	public void onGetUserDataFailed() {
+	}
 
     #endregion ShopMessageBox
 }

@@ -75,6 +75,9 @@ public class UI_Custom_Bike_Create : MenuContents, PreCompositionListener.IEvent
     /// </summary>
     UnlockBike SelectedBikeData = null;
 
+    // 素材ごとの所持数
+    List<long> mHeldCounts = new List<long>();
+
     /// <summary>
     /// Starts as an empty list, not null, so it can be walked before any material exists.
     /// </summary>
@@ -203,7 +206,9 @@ public class UI_Custom_Bike_Create : MenuContents, PreCompositionListener.IEvent
 	
 	// サーバから結果を受け取る.
 	public void onGetItem(Item response) {
+		mHeldCounts.Add(response.Count);
 		GetMaterialIndex = mGetMaterialIndex + 1;
+		getMaterialData();
 	}
 	
 	// サーバから値を受け取ることが出来ませんでした.
@@ -214,6 +219,18 @@ public class UI_Custom_Bike_Create : MenuContents, PreCompositionListener.IEvent
 
 	// PreCompositionレスポンス.
 	public void onPreComposition(PreCompositionResponse response) {
+		destroyAllChilds(materialParent);
+		MaterialObjectList = new List<GameObject>();
+		GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_BIKE_CREATE_MATERIAL_ITEM_PREFAB);
+		foreach (UnlockBike.CreateMaterial material in SelectedBikeData.Materials) {
+			GameObject slot = NGUITools.AddChild(materialParent, prefab);
+			slot.GetComponent<UI_BikeCreateMaterialItem>().setData(material.AssetName, material.Count);
+			mMaterialObjectList.Add(slot);
+		}
+		mHeldCounts = new List<long>();
+		GetMaterialIndex = 0;
+		IsMaterialDataGetting = true;
+		getMaterialData();
 		successValue.text = UICommon.PreCompositionResult.GreatSuccessProb + "%";
 		onChargeFeverGauge(UICommon.PreCompositionResult.GreatSuccessProb);
 	}
@@ -237,9 +254,35 @@ public class UI_Custom_Bike_Create : MenuContents, PreCompositionListener.IEvent
 			CommonErrorHelper.execute(ErrorCode.Error_Gil_Not_Enough, onCommonError);
 			return;
 		}
+		if (!isEnoughMaterials()) {
+			MessageBox.show(Message.SHOP_LIMITOVER, Message.SHOP_LIMITOVER_DESCRIPTION, MessageBox.Kind.YesNo, ConditionalCommonError);
+			return;
+		}
 		createNewBike();
 	}
 	
+	// 素材の所持数を順に取得
+	private void getMaterialData() {
+		if (mGetMaterialIndex >= SelectedBikeData.Materials.Length) {
+			IsMaterialDataGetting = false;
+			return;
+		}
+		RequestHelper.getItem(this, SelectedBikeData.Materials[mGetMaterialIndex].MaterialId);
+	}
+
+	// 素材が足りているか
+	private bool isEnoughMaterials() {
+		if (mIsMaterialDataGetting) {
+			return false;
+		}
+		for (int i = 0; i < SelectedBikeData.Materials.Length; i++) {
+			if (mHeldCounts[i] < SelectedBikeData.Materials[i].Count) {
+				return false;
+			}
+		}
+		return true;
+	}
+
 	// 実際に作成
 	private void createNewBike() {
 		CreateBikeRequest.send(new CreateBikeListener(this), SelectedBikeData);
@@ -303,6 +346,9 @@ public class UI_Custom_Bike_Create : MenuContents, PreCompositionListener.IEvent
 	/// it.
 	/// </summary>
 	private void ConditionalCommonError( MessageBox.Selected selected ) {
+		if (selected == MessageBox.Selected.Yes) {
+			MenuController.Instance.select(MenuController.Menu_Custom_TopMaterial);
+		}
 	}
 
     /// <summary>

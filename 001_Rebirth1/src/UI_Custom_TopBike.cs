@@ -94,7 +94,7 @@ public class UI_Custom_TopBike : MenuContents, GetBikeListListener.IEventListene
 	}
 	public void onClick_ExtendBikeBox()
 	{
-		ShopMessageBox.Instance.open(GameEnum.Shop.EXPAND_BIKE);
+		customBoxParent.GetComponentInChildren<UI_CustomBox>().onClick_Extend();
 	}
 	public void onClick_Filter()
 	{

@@ -201,6 +201,13 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     public void onGetMateriaList(List<Materia> list)
     {
         MateriaList = list;
+        // One row per materia the player holds; a row passes its order in this list.
+        destroyAllChilds(myGrid.gameObject);
+        for (int i = 0; i < list.Count; i++)
+        {
+            UI_ChangeMateriaItem.create(gameObject, myGrid.gameObject, list[i], i);
+        }
+        myGrid.Reposition();
         changeEquipMateria();
     }
 
@@ -458,6 +465,17 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     /// With an empty selected socket nothing happens and the list stays locked.
     /// </summary>
     public void onClick_ChangeMateriaItem(int order){
+        // An empty selected socket takes the tapped materia, and the sockets are sent.
+        if(equipmentMaterias[selectNumber] == null)
+        {
+            SelectedMateria = MateriaList[order];
+            equipmentMaterias[selectNumber] = selectedMateria;
+            cSe.PlayOneShot(audioClipMateriaExchange);
+            RequestHelper.changeEquipMateria(this, selectedWeapon.Id, new List<Materia>(Array.FindAll(equipmentMaterias, materia => materia != null)));
+            controlMateriaDisplay();
+            enableAllListMateria();
+            return;
+        }
         if(equipmentMaterias[selectNumber] != null)
         {
             changeEquipMateria();
@@ -614,8 +632,9 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     #region Button 化
     public void onClick_Back()
 	{
-		// Calls the handler kept in onEnter, so onEnter must have run first.
-		this.handler();
+		// The detail screen shows the weapon with its sockets as they are now.
+		gv.Instance.CustomSelectedWeapon = selectedWeapon;
+		MenuController.Instance.popMenuStack(MenuController.Menu_Custom_Weapon_Selected);
 	}
 	
 	private static void HandlerCommonErrorGetMateria(CommonErrorHelper.Type type)

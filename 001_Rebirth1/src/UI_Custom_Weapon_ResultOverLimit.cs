@@ -165,6 +165,10 @@ public class UI_Custom_Weapon_ResultOverLimit : MenuContents
     /// </summary>
     public override void onEnter (CompleteEventHandler handler)
     {
+        // The weapon as the limit break left it.
+        SelectedWeaponData = gv.Instance.CustomSelectedWeapon;
+        setWeaponData();
+        controlMateriaDisplay();
     }
 
     /// <summary>
@@ -172,7 +176,7 @@ public class UI_Custom_Weapon_ResultOverLimit : MenuContents
     /// </summary>
     public void onClick_Confirm()
     {
-
+        MenuController.Instance.popMenuStack(MenuController.Menu_Custom_Weapon_Selected);
     }
     
     /// <summary>
@@ -180,7 +184,18 @@ public class UI_Custom_Weapon_ResultOverLimit : MenuContents
     /// </summary>
     private void setWeaponData()
     {
-
+        for (int i = 0; i < rarity.Length; i++)
+        {
+            rarity[i].SetActive(i == (int)SelectedWeaponData.Rarity);
+        }
+        name.text = SelectedWeaponData.Name;
+        level.text = SelectedWeaponData.Level + " / " + SelectedWeaponData.LimitLevel;
+        attackPower.text = SelectedWeaponData.AttackPower.ToString();
+        attackSpeed.text = SelectedWeaponData.AttackingSpeed.ToString();
+        materia1Value.text = SelectedWeaponData.MateriaPerformance1.ToString();
+        materia2Value.text = SelectedWeaponData.MateriaPerformance2.ToString();
+        materia3Value.text = SelectedWeaponData.MateriaPerformance3.ToString();
+        materia4Value.text = SelectedWeaponData.MateriaPerformance4.ToString();
     }
 
 
@@ -189,6 +204,12 @@ public class UI_Custom_Weapon_ResultOverLimit : MenuContents
     /// </summary>
     private void controlMateriaDisplay()
     {
-
+        for (int i = 0; i < MateriaSlotCount; ++i)
+        {
+            materiaLock[i].SetActive(i >= SelectedWeaponData.UnlockMateriaSlotNum);
+            materiaBackGround[i].SetActive(i < SelectedWeaponData.UnlockMateriaSlotNum);
+        }
+        materiaConnection1.SetActive(SelectedWeaponData.UnlockMateriaSlotNum >= 2);
+        materiaConnection2.SetActive(SelectedWeaponData.UnlockMateriaSlotNum >= 4);
     }
 }

@@ -352,6 +352,14 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
         IsRunDirection = false;
         createCommonObject();
         controlMateriaDisplay();
+
+        // One row per material the strengthening uses, with the count held.
+        destroyAllChilds(materialParent);
+        MaterialObjectList = new List<GameObject>();
+        foreach (Weapon.CompositionMaterial material in strengthenWeaponData.StrengthenMaterials)
+        {
+            materialObjectList.Add(UI_StrengthenMaterialItem.create(gameObject, materialParent, material.ItemId, material.Count).gameObject);
+        }
         PreCompositionRequest.send(new PreCompositionListener(this), strengthenWeaponData.Id, (int)GameEnum.CustomCategory.Weapon, (int)GameEnum.CustomExecuteType.Strengthen, null);
     }
 
@@ -480,6 +488,9 @@ public class UI_Custom_Weapon_Strengthen : MenuContents, IGetMateriaListListener
     /// </summary>
     public void onClick_MaterialIcon(Item selectedMaterial)
     {
+        // The tapped item is kept in gv for the material screen that opens next.
+        gv.Instance.CustomSelectedMaterial = selectedMaterial;
+        MenuController.Instance.select(MenuController.Menu_Custom_Material_Selected);
     }
     
     /// <summary>

@@ -82,6 +82,8 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
     private void changeTabs()
     {
         var newTabsList = new List<GameObject>();
+        // 画面は残るので前に入った時のタブは消しておく
+        destroyAllChilds(tabs);
         // One tab object is made per entry in currentTabList, so tabsList needs at
         // least that many prefabs.
         for(var i = 0; i < currentTabList.Count; i++)
@@ -221,7 +223,6 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
 
         // 選んだタブの一覧へ
         onClick_BackChapter();
-        changeTabsNodeList();
 
     }
 
@@ -245,7 +246,6 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
 
         // 選んだタブの一覧へ
         onClick_BackChapter();
-        changeTabsNodeList();
 
     }
 
@@ -268,7 +268,6 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
 
         // 選んだタブの一覧へ
         onClick_BackChapter();
-        changeTabsNodeList();
 
     }
 
@@ -294,9 +293,10 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
     // IGetMissionListListener
     private void createMissionList(List<Mission> list)
     {
-        // チャプター未選択の時はタブの一覧のまま
+        // チャプター未選択の時は選んでいるタブの一覧
         if (SelectChapter == null)
         {
+            changeTabsNodeList();
             return;
         }
         destroyAllChilds(parent);

@@ -96,7 +96,7 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
 
     public void onGetNationalityListFailed()
     {
-
+        CommonErrorHelper.showError(CommonErrorHelper.Type.NETWORK);
     }
 
     public void onChangeNationality(ChangeNationalityResponse response)

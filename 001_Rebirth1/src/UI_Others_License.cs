@@ -13,6 +13,7 @@ public class UI_Others_License : MenuContents
 
 	#region MenuContents Override
 	public override void onEnter (CompleteEventHandler handler)	{
+		parent.SetActive(true);
     }
 
 	#endregion

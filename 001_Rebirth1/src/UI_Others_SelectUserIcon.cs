@@ -44,7 +44,7 @@ public class UI_Others_SelectUserIcon : MenuContents, GetUserIconListListener.IE
 	}
 
 	public void onGetUserIconListFailed () {
-		CommonErrorHelper.showError(CommonErrorHelper.Type.NETWORK);
+		onCloseListErrorDialog(CommonErrorHelper.Type.NETWORK);
 	}
 	#endregion
 
@@ -112,8 +112,10 @@ public class UI_Others_SelectUserIcon : MenuContents, GetUserIconListListener.IE
 	/// change-error callback is an instance method.
 	/// </summary>
 	private static void onCloseListErrorDialog(CommonErrorHelper.Type type) {
+		MenuController.Instance.back();
 	}
 
 	private void onCloseChangeErrorDialog(CommonErrorHelper.Type type) {
+		afterIcon.spriteName = beforeIcon.spriteName;
 	}
 }

@@ -42,9 +42,20 @@ public class UI_OverLimitWeaponMaterialItem : MyMonoBehaviour
 	//このitemが持っているWeaponを渡すメソッド。GridItemを生成してstartメソッドを走らせている
 	public void setWeaponData(Weapon weapon)
     {
+        WeaponData = weapon;
+        name.text = weapon.Name;
+        level.text = weapon.Level + " / " + weapon.LimitLevel;
+        isEquip.SetActive(weapon.Id == gv.Instance.My.EquipWeaponId);
+        isProtect.SetActive(weapon.Protected);
+        isNew.SetActive(weapon.IsNew);
+        for (int i = 0; i < rarity.Length; i++)
+        {
+            rarity[i].SetActive(i == (int)weapon.Rarity);
+        }
     }
 
     public void onClick_WeaponMaterialItem()
 	{
+		Target.SendMessage("onClick_WeaponMaterialItem", WeaponData);
     }
 }

@@ -111,7 +111,6 @@ public class UI_SellMateriaItem : MyMonoBehaviour, MateriaGrid.IMateria
 		SelectNumber = number;
 		IsSell = number > 0;
 		selectFilter.SetActive(isSell);
-		selectNumberSprite.spriteName = isSell ? "number_" + number : "";
     }
     #endregion
 

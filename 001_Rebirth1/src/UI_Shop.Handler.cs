@@ -41,6 +41,7 @@ public partial class UI_Shop : UseCrystalListener.IEventListener, GetUserDataLis
 
 	public void onGetUserDataFailed()
 	{
+		CommonErrorHelper.showError(CommonErrorHelper.Type.NETWORK);
 	}
 
 	/// <summary>

@@ -349,6 +349,7 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	public void onInitializeSuccess ()
 	{
+		// 商品の確認は一覧が届いてから
 	}
 
 	/// <summary>
@@ -356,6 +357,7 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	public void onInitializeSuccess_NoCosumedPurchaseExisted ()
 	{
+		// Noop
 	}
 
 	/// <summary>
@@ -368,6 +370,7 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 
 	public void onCheckProductListSuccess ()
 	{
+		// 一覧の商品はどれも買える
 	}
 
 	/// <summary>
@@ -391,6 +394,7 @@ public class UI_ShopJem : MenuContents, IPurchaseNotify
 	/// </summary>
 	public void queryInventorySucceededNothing ()
 	{
+		// Noop
 	}
 	
 #endregion

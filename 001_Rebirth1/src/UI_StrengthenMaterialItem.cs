@@ -51,6 +51,7 @@ public class UI_StrengthenMaterialItem : MyMonoBehaviour, GetItemListener.IEvent
 	{
         set
         {
+            materialId = value;
         }
     }
 	
@@ -62,6 +63,7 @@ public class UI_StrengthenMaterialItem : MyMonoBehaviour, GetItemListener.IEvent
 	{
 		set
         {
+            itemData = value;
         }
     }
 	
@@ -73,6 +75,7 @@ public class UI_StrengthenMaterialItem : MyMonoBehaviour, GetItemListener.IEvent
 	{
         set
         {
+            needCountData = value;
         }
     }
 	
@@ -81,6 +84,20 @@ public class UI_StrengthenMaterialItem : MyMonoBehaviour, GetItemListener.IEvent
 	// ********************************************************
 	
 	/// <summary>
+	/// One row under parent for a material the strengthening needs; its held count is fetched.
+	/// </summary>
+	public static UI_StrengthenMaterialItem create (GameObject target, GameObject parent, string materialId, long needCount)
+	{
+		GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_STRENGTHEN_MATERIAL_ITEM_PREFAB);
+		UI_StrengthenMaterialItem node = NGUITools.AddChild(parent, prefab).GetComponent<UI_StrengthenMaterialItem>();
+		node.target = target;
+		node.MaterialId = materialId;
+		node.NeedCount = needCount;
+		node.getItem();
+		return node;
+	}
+
+	/// <summary>
 	/// アイテムデータをセットし、各ウィジットに反映する
 	/// </summary>
 	/// <param name='item'>
@@ -88,6 +105,11 @@ public class UI_StrengthenMaterialItem : MyMonoBehaviour, GetItemListener.IEvent
 	/// </param>
 	public void setItemData (Item item)
 	{
+		// The count held against the count needed; too few shows the filter.
+		ItemData = item;
+		count.text = item.Count.ToString();
+		needCount.text = needCountData.ToString();
+		filter.SetActive(item.Count < needCountData);
 	}
 	
 	/// <summary>
@@ -95,6 +117,7 @@ public class UI_StrengthenMaterialItem : MyMonoBehaviour, GetItemListener.IEvent
 	/// </summary>
 	public void onClick_StrengthenMaterialItem ()
 	{
+		target.SendMessage("onClick_MaterialIcon", itemData);
 	}
 
 	/// <summary>
@@ -102,6 +125,7 @@ public class UI_StrengthenMaterialItem : MyMonoBehaviour, GetItemListener.IEvent
 	/// </summary>
 	void getItem ()
 	{
+		RequestHelper.getItem(this, materialId);
 	}
 
 	/// <summary>
@@ -112,6 +136,7 @@ public class UI_StrengthenMaterialItem : MyMonoBehaviour, GetItemListener.IEvent
 	/// </param>
 	public void onGetItem (Item response)
 	{
+		setItemData(response);
 	}
 
 	/// <summary>
@@ -119,6 +144,9 @@ public class UI_StrengthenMaterialItem : MyMonoBehaviour, GetItemListener.IEvent
 	/// </summary>
 	public void onGetItemFailed ()
 	{
+		if (HandleError_s == null)
+			HandleError_s = handleError;
+		HandleError_s(CommonErrorHelper.Type.Abort);
 	}
 
 	// ********************************************************
@@ -133,5 +161,7 @@ public class UI_StrengthenMaterialItem : MyMonoBehaviour, GetItemListener.IEvent
 	/// </summary>
 	private static void handleError (CommonErrorHelper.Type type)
 	{
+		GlobalFilter.Instance.hide();
+		CommonErrorHelper.showError(type);
 	}
 }

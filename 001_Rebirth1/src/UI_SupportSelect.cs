@@ -277,10 +277,11 @@ public class UI_SupportSelect : MenuContents,
 	/// </summary>
 	void Update ()
 	{
-		if (isTap && supporterData != null && (DateTime.Now - pressStartTime).TotalSeconds >= ExecutePressTime)
+		// 選んでいるサポーターを長押しし続けたら詳細へ
+		if (isTap && slectSupporter != null && (DateTime.Now - pressStartTime).TotalSeconds >= ExecutePressTime)
 		{
 			IsTap = false;
-			onLongPress_Support(supporterData);
+			onLongPress_Support(slectSupporter);
 		}
 	}
 	

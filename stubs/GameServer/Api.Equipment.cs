@@ -1,4 +1,4 @@
-// Stand-in for the game's server: weapons, bikes, materia and materials (equip, favourite, create, strengthen, over-limit, evolve, decompose, sell, library).
+// Stand-in for the game's server: weapons, bikes, materia and materials (list, equip, favourite, create, strengthen, over-limit, evolve, decompose, sell, library, where to get).
 using System;
 using System.Collections.Generic;
 using Rebirth1.Network;

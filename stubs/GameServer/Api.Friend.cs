@@ -121,11 +121,12 @@ namespace GameServer
 			return Reply("Result", list);
 		}
 
-		// Another player as the client's OtherUser (Id = the user id).
+		// Another player as the client's OtherUser (Id = the user id; UpdateDate, the last login: the
+		// other players are always on here).
 		private static Dictionary<string, object> OtherUser(Dictionary<string, object> user)
 		{
 			return Reply("Id", user["UserId"], "UserId", user["UserId"], "Name", user["Name"], "Level", user["Level"],
-				"Introduction", user["Introduction"], "IconId", user["IconId"]);
+				"Introduction", user["Introduction"], "IconId", user["IconId"], "UpdateDate", Now());
 		}
 	}
 }

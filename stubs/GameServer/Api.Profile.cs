@@ -26,6 +26,12 @@ namespace GameServer
 			return Reply("Result", UserView(me));
 		}
 
+		public Dictionary<string, object> GetNationalityList(Dictionary<string, object> post)
+		{
+			Me();
+			return Reply("Result", m_Master.Table("nationalities"));
+		}
+
 		public Dictionary<string, object> ChangeNationality(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();

@@ -417,10 +417,11 @@ namespace UnityEngine
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
 					Type type = f.FieldType;
-					// Unity keeps no serialised array as null: one the scene left out is empty.
-					if (type.IsArray && IsSerialized(f) && ReferenceEquals(f.GetValue(component), null))
+					// Unity keeps no serialised array or list as null: one the scene left out is empty.
+					bool isList = type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>);
+					if ((type.IsArray || isList) && IsSerialized(f) && ReferenceEquals(f.GetValue(component), null))
 					{
-						f.SetValue(component, Array.CreateInstance(type.GetElementType(), 0));
+						f.SetValue(component, isList ? Activator.CreateInstance(type) : Array.CreateInstance(type.GetElementType(), 0));
 						continue;
 					}
 					bool isObject = type == typeof(GameObject) || (typeof(Component).IsAssignableFrom(type) && (!type.IsAbstract || type == typeof(Transform)));

@@ -167,7 +167,7 @@ namespace Rebirth1.Tests.Bike
 				Player.Execute("tap onClick_Execute");
 				Player.Execute("wait 10");
 				Assert.True(Shows("Menu_Custom_Bike_ResultStrengthen"));
-				Assert.Contains("2 / 10", Screen());
+				Assert.Contains("Road Bike\n1 / 10\n+2\n500\n+520\n", Screen());
 			});
 		}
 
@@ -184,6 +184,8 @@ namespace Rebirth1.Tests.Bike
 				Player.Execute("wait 5");
 				Assert.False(Shows("Menu_Custom_Bike_Decomposition"));
 
+				Player.Execute("tap onClick_Back");
+				Player.Execute("wait 5");
 				Player.Execute("tap Heavy Bike");
 				Player.Execute("wait 5");
 				Player.Execute("tap onClick_Decomposition");
@@ -221,9 +223,9 @@ namespace Rebirth1.Tests.Bike
 		}
 
 		[Fact]
-		public void AnotherBikeIsEquippedFromTheEquipmentScreen()
+		public void AnotherBikeAndWeaponAreEquippedFromTheEquipmentScreen()
 		{
-			PlayToCustom(Master("bike", "2002", 1), () =>
+			PlayToCustom(Master("bike", "2002", 1, "weapon", "1002", 1), () =>
 			{
 				Player.Execute("tap onClick_ChangeEquip");
 				Player.Execute("wait 10");
@@ -237,6 +239,15 @@ namespace Rebirth1.Tests.Bike
 				string hub = Screen();
 				Assert.Contains("Heavy Bike", hub);
 				Assert.DoesNotContain("Road Bike", hub);
+
+				Player.Execute("tap onClick_ChangeEquipWeapon");
+				Player.Execute("wait 10");
+				Player.Execute("tap Long Sword");
+				Player.Execute("tap Label_MessageBox_Yes");
+				Player.Execute("wait 10");
+				hub = Screen();
+				Assert.Contains("Long Sword\n1 / 15\n", hub);
+				Assert.DoesNotContain("Short Sword", hub);
 			});
 		}
 	}

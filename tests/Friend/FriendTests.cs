@@ -4,8 +4,7 @@ using Xunit;
 namespace Rebirth1.Tests.Friend
 {
 	// Jobs 28 to 32: supporters, achievements, friends and friend requests (a new player has one
-	// request from Sora, user 20003). A row's button, which its prefab would wire, is pressed by
-	// sending the row its method.
+	// request from Sora, user 20003), played through the console host.
 	[Collection("Player loop")]
 	public class FriendTests
 	{
@@ -14,16 +13,9 @@ namespace Rebirth1.Tests.Friend
 			return GameObject.Find(menuName).GetComponentsInChildren<T>();
 		}
 
-		static void Press(Component row, string method)
-		{
-			row.SendMessage(method);
-			Player.Execute("wait 10");
-		}
-
 		static void AcceptSora(MenuPlay play)
 		{
-			play.Run("tap FRIEND", "wait 5", "tap onClick_FriendAccept", "wait 10");
-			Press(Rows<UI_FriendReceiveUser>(MenuController.Menu_Friend_AcceptList)[0], "onClick_Approval");
+			play.Run("tap FRIEND", "wait 5", "tap onClick_FriendAccept", "wait 10", "tap onClick_Approval", "wait 10");
 		}
 
 		[Fact]
@@ -47,15 +39,13 @@ namespace Rebirth1.Tests.Friend
 			using (MenuPlay play = new MenuPlay())
 			{
 				// None reached yet: the server refuses.
-				play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10");
-				Press(Rows<UI_AchievementItem>(MenuController.Menu_Others_AchievementList)[0], "onClick_Receive");
+				play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10", "tap AchievementCondition_1");
 				Assert.DoesNotContain("AchievementReceived", play.Run("tap yesLabel", "wait 10"));
 				Assert.Equal(10, gv.Instance.My.AP);
 
 				AcceptSora(play);
 				Assert.Contains("AchievementCondition_3\n5\n1/1\nAchievementReceive\n", play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10"));
-				Press(Rows<UI_AchievementItem>(MenuController.Menu_Others_AchievementList)[0], "onClick_Receive");
-				Assert.Contains("AchievementCondition_3\n5\n1/1\nAchievementReceived\n", play.Run("tap yesLabel", "wait 10"));
+				Assert.Contains("AchievementCondition_3\n5\n1/1\nAchievementReceived\n", play.Run("tap AchievementCondition_3", "tap yesLabel", "wait 10"));
 				Assert.Equal(15, gv.Instance.My.AP);
 			}
 		}
@@ -70,8 +60,7 @@ namespace Rebirth1.Tests.Friend
 				play.Run("tap onClick_ExtendFriend", "tap yesLabel", "wait 10");
 				Assert.Equal(15, gv.Instance.My.LimitedFriendCount);
 				Assert.Equal(9, gv.Instance.My.Crystal);
-				Press(Rows<UI_FriendListItem>(MenuController.Menu_Friend_FriendList)[0], "onClick_FriendReject");
-				Assert.DoesNotContain("Sora\n", play.Run("tap yesLabel", "wait 10"));
+				Assert.DoesNotContain("Sora\n", play.Run("tap Sora", "tap yesLabel", "wait 10"));
 			}
 		}
 
@@ -87,7 +76,7 @@ namespace Rebirth1.Tests.Friend
 				play.Run("tap yesLabel", "wait 10", "tap okLabel", "wait 5", "tap onClick_Back", "tap onClick_Back", "tap onClick_FriendRequest", "wait 10");
 				UI_FriendReceiveUser[] sent = Rows<UI_FriendReceiveUser>(MenuController.Menu_Friend_RequestList);
 				Assert.Single(sent);
-				Press(sent[0], "onClick_Cancel");
+				play.Run("tap onClick_Cancel", "wait 10");
 				Assert.Empty(Rows<UI_FriendReceiveUser>(MenuController.Menu_Friend_RequestList));
 			}
 		}

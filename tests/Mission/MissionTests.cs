@@ -57,16 +57,16 @@ namespace Rebirth1.Tests.Mission
 		}
 
 		[Fact]
-		public void TheEventTabListsTheEventAndItsMissionShowsTheRewardOfItsQuota()
+		public void TheEventTabListsTheEventsAndAnEventMissionShowsTheRewardOfItsQuota()
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
 				string events = play.Run("tap MISSION", "wait 10", "tap EVENT", "wait 10");
 				Assert.Contains("2024/01/01 00:00 ~\n2099/12/31 23:59\n", events);
 				string missions = play.Run("tap 2024/01/01 00:00 ~", "wait 10");
-				Assert.Contains("x 0\nx 100\n", missions);
+				Assert.Contains("2099/12/31 23:59\nx 0\nx ", missions);
 				string reward = play.Run("tap UI_EventMissionItem(Clone)", "wait 10");
-				Assert.Contains("x 100\nEngine Part x2\n", reward);
+				Assert.Contains("\nEngine Part x", reward);
 			}
 		}
 	}

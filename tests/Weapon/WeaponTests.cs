@@ -7,8 +7,9 @@ using Xunit;
 
 namespace Rebirth1.Tests.Weapon
 {
-	// Jobs 10 to 13: the weapon list, detail, favourite, create, strengthen and decompose, played
-	// through the console host from the start against the server stand-in on a loopback port.
+	// Jobs 10 to 13 and 15: the weapon list, detail, favourite, create, strengthen, decompose and
+	// materia sockets, played through the console host from the start against the server stand-in
+	// on a loopback port.
 	[Collection("Player loop")]
 	public class WeaponTests
 	{
@@ -110,6 +111,23 @@ namespace Rebirth1.Tests.Weapon
 				Player.Execute("tap onClick_Confirm");
 				Player.Execute("wait 5");
 				Assert.Contains("Short Sword\n2 / 10\n110\n", Player.Execute("screen").Replace("\r", ""));
+			});
+		}
+
+		[Fact]
+		public void AMateriaSetInTheFirstSocketShowsOnTheDetail()
+		{
+			PlayToWeaponList(() =>
+			{
+				Player.Execute("tap Short Sword Lv 1");
+				Player.Execute("tap onClick_EquipMateria");
+				Player.Execute("wait 10");
+				Player.Execute("tap onClick_MateriaSlot1");
+				Player.Execute("tap Fire");
+				Player.Execute("wait 10");
+				Player.Execute("tap onClick_Back");
+				Player.Execute("wait 5");
+				Assert.Contains("+10\n10\n0\n0\n0\n", Player.Execute("screen").Replace("\r", ""));
 			});
 		}
 

@@ -92,6 +92,9 @@ namespace Rebirth1.Manager
         {
             _gil = gil;
             _crystal = crystal;
+            // 画面が読むのはgvのユーザー情報
+            gv.Instance.My.Gil = gil;
+            gv.Instance.My.Crystal = crystal;
             if (user != null)
             {
                 _user = user;

@@ -27,10 +27,10 @@ namespace Rebirth1.Model {
                 Count = Convert.ToInt64(param["count"]);
             }
 
-            public string MaterialId { set { _materialId = value; } }
-            public string AssetName { set { _assetName = value; } }
+            public string MaterialId { get { return _materialId; } set { _materialId = value; } }
+            public string AssetName { get { return _assetName; } set { _assetName = value; } }
             public GameEnum.Rarity Rarity { set { _rarity = value; } }
-            public long Count { set { _count = value; } }
+            public long Count { get { return _count; } set { _count = value; } }
         }
 
         /// <summary>
@@ -91,10 +91,7 @@ namespace Rebirth1.Model {
         private List<string> _optionIds = new List<string>();
         public bool IsCreate { get { return _isCreate; } set { _isCreate = value; } }
         public string AssetName { set { _assetName = value; } }
-        /// <summary>
-        /// Write-only: values can be assigned but not read back through it.
-        /// </summary>
-        public CreateMaterial[] Materials { set { _materials = value; } }
+        public CreateMaterial[] Materials { get { return _materials; } set { _materials = value; } }
 
         protected override void setSchema(List<Schema> param) {
             param.Add(new Schema(Schema.Type_String, "id", Schema.Attribute.Primary_Key));

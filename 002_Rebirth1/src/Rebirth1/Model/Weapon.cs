@@ -131,6 +131,9 @@ namespace Rebirth1.Model
 
 						#region Public Properties
 						public string ItemId {
+								get {
+										return itemId;
+								}
 								set {
 										itemId = value;
 								}
@@ -143,6 +146,9 @@ namespace Rebirth1.Model
 						}
 
 						public long Count {
+								get {
+										return count;
+								}
 								set {
 										count = value;
 								}
@@ -653,6 +659,9 @@ namespace Rebirth1.Model
 				}
 
 				public List<CompositionMaterial> StrengthenMaterials {
+						get {
+								return strengthenMaterials;
+						}
 						set {
 								strengthenMaterials = value;
 						}

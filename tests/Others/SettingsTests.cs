@@ -1,0 +1,41 @@
+using Xunit;
+
+namespace Rebirth1.Tests.Others
+{
+	// Jobs 36 and 37: the settings and the language under ETC are kept; help, credits and the
+	// data backup open and go back (the backup needs the Play Games sign-in, which is signed out).
+	[Collection("Player loop")]
+	public class SettingsTests
+	{
+		[Fact]
+		public void GyroPushAndLanguageAreSwitchedAndKept()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				Assert.Contains("OFF\nON\n", play.Run("tap ETC", "wait 5", "tap onClick_GameSetting", "wait 5"));
+				Assert.Contains("ON\nOFF\n", play.Run("tap onClick_GyroSensor", "tap onClick_PushNotification"));
+				Assert.True(GameSetting.GyroSensor);
+				Assert.False(GameSetting.PushNotification);
+
+				Assert.Contains("Japanese\n", play.Run("tap onClick_BackButton", "tap onClick_SelectLanguage", "wait 5"));
+				Assert.Contains("English\n", play.Run("tap onClick_English"));
+				Assert.Equal("English", GameSetting.LocalizationLanguage);
+				Assert.Contains("ON\nOFF\n", play.Run("tap onClick_Back", "tap onClick_GameSetting", "wait 5"));
+			}
+		}
+
+		[Fact]
+		public void HelpCreditsAndBackupOpenAndGoBack()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				Assert.Contains("GPGS_TITLE", play.Run("tap ETC", "wait 5"));
+				play.Run("tap onClick_Help", "wait 5", "tap onClick_Back", "tap onClick_Credit", "wait 5", "tap onClick_Back", "wait 5");
+				Assert.Contains("GPGS_TITLE", play.Run("tap onClick_License", "wait 5", "tap onClick_Back", "wait 5"));
+				Assert.Contains("Msg_Error_LoginFailed", play.Run("tap onClick_DataBackup", "wait 5"));
+				play.Run("tap noLabel", "wait 5");
+				Assert.Equal("Title", UnityEngine.Application.loadedLevelName);
+			}
+		}
+	}
+}
