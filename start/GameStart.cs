@@ -98,6 +98,7 @@ public static class GameStart
 				contents.AddComponent(screen);
 				WireButtons(contents, screen);
 				WireParts(contents.GetComponent(screen));
+				SortWindow(contents.GetComponent(screen));
 			}
 		}
 		MissionTabs(menu.transform.Find(MenuController.Menu_Mission).GetComponent<UI_Mission>());
@@ -295,6 +296,27 @@ public static class GameStart
 		new string[] { "Menu_Address_SkillList", "supportName", "UILabel" },
 		new string[] { "Menu_Address_SkillList", "supportLevel", "UILabel" },
 	};
+
+	//!< 並べ替えの窓: 画面, 画面の sortWindow に付いていた部品, 部品の一覧の親のフィールド, 画面のそのフィールド (target は画面)
+	static readonly string[][] s_SortWindows = {
+		new string[] { "Menu_Custom_TopBike", "UI_StrengthenBikeSortWindow", "bikeParent", "bikeParent" },
+		new string[] { "Menu_Custom_Bike_CreateList", "UI_CreateBikeSortWindow", null, null },
+		new string[] { "Menu_Custom_ChangeEquip_Weapon", "UI_ChangeEquipWeaponSortWindow", "weaponParent", "parent" },
+	};
+
+	static void SortWindow(Component screen)
+	{
+		foreach (string[] row in s_SortWindows) {
+			if (row[0] != screen.gameObject.name) {
+				continue;
+			}
+			Component window = ((GameObject)Field(screen, "sortWindow")).AddComponent(typeof(MenuController).Assembly.GetType(row[1]));
+			Wire(window, "target", screen.gameObject);
+			if (row[2] != null) {
+				Wire(window, row[2], Field(screen, row[3]));
+			}
+		}
+	}
 
 	static void WireParts(Component screen)
 	{

@@ -20,12 +20,19 @@ public class UI_CreateBikeSortWindow : MyMonoBehaviour {
 
     // Use this for initialization
     void OnEnable () {
+		createSortList();
 	}
 
 	/// <summary>
 	/// 武器のソートリストを作成
 	/// </summary>
 	public void createSortList() {
+		destroyAllChilds(sortParent);
+		sortList = new List<GridBase.SortType> { GridBase.SortType.Rarity, GridBase.SortType.HitPoint, GridBase.SortType.Handling,
+			GridBase.SortType.Acceleration, GridBase.SortType.Defence, GridBase.SortType.Price, GridBase.SortType.Name };
+		foreach (GridBase.SortType sortType in sortList) {
+			UI_FilterItem.createItem(gameObject, sortParent, Constants.ResourcePath.UI_FILTER_ITEM_PREFAB, "onClick_Sort", sortType);
+		}
 	}
 	
 	/// <summary>
@@ -33,6 +40,7 @@ public class UI_CreateBikeSortWindow : MyMonoBehaviour {
 	/// </summary>
 	/// <param name="sortType">選択したソートタイプ</param>
 	public void onClick_Sort( GridBase.SortType sortType) {
+		target.SendMessage("onChangeActiveSort", sortType);
 	}
 	
 	/// <summary>

@@ -43,6 +43,7 @@ public class UI_StrengthenBikeSortWindow : MyMonoBehaviour
 	
 	void OnEnable()
 	{
+		createSortList();
 	}
 	
 	#endregion
@@ -53,6 +54,13 @@ public class UI_StrengthenBikeSortWindow : MyMonoBehaviour
 	// ソート項目生成
 	public void createSortList ()
 	{
+		destroyAllChilds(sortParent);
+		sortList = new List<GridBase.SortType> { GridBase.SortType.Rarity, GridBase.SortType.Level, GridBase.SortType.HitPoint, GridBase.SortType.Handling,
+			GridBase.SortType.Acceleration, GridBase.SortType.Defence, GridBase.SortType.Name };
+		foreach (GridBase.SortType sortType in sortList)
+		{
+			UI_FilterItem.createItem(gameObject, sortParent, Constants.ResourcePath.UI_FILTER_ITEM_PREFAB, "onClick_Sort", sortType);
+		}
 	}
 	
 	/// <summary>
@@ -60,9 +68,14 @@ public class UI_StrengthenBikeSortWindow : MyMonoBehaviour
 	/// </summary>
 	public void onClick_Sort(GridBase.SortType sortType)
 	{
+		target.SendMessage("onChangeActiveSort", sortType);
 	}
 	
 	public void onClick_Favorite()
 	{
+		// お気に入り優先の切り替え
+		bool favoritePrior = favoriteOnOff.text != "ON";
+		favoriteOnOff.text = favoritePrior ? "ON" : "OFF";
+		bikeParent.GetComponent<BikeGrid>().FavoritePrior = favoritePrior;
 	}
 }

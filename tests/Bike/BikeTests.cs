@@ -102,6 +102,10 @@ namespace Rebirth1.Tests.Bike
 				string list = Screen();
 				Assert.Contains("Road Bike", list);
 				Assert.Contains("1/20", list);
+				Player.Execute("tap onClick_ExtendBikeBox");
+				Player.Execute("tap yesButton");
+				Player.Execute("wait 10");
+				Assert.Contains("1/25", Screen());
 
 				Player.Execute("tap Road Bike");
 				Player.Execute("wait 5");

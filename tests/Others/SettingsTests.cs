@@ -7,20 +7,29 @@ namespace Rebirth1.Tests.Others
 	[Collection("Player loop")]
 	public class SettingsTests
 	{
+		static string Shown(bool on)
+		{
+			return on ? "ON" : "OFF";
+		}
+
 		[Fact]
 		public void GyroPushAndLanguageAreSwitchedAndKept()
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
-				Assert.Contains("OFF\nON\n", play.Run("tap ETC", "wait 5", "tap onClick_GameSetting", "wait 5"));
-				Assert.Contains("ON\nOFF\n", play.Run("tap onClick_GyroSensor", "tap onClick_PushNotification"));
-				Assert.True(GameSetting.GyroSensor);
-				Assert.False(GameSetting.PushNotification);
+				// The settings are kept on the device, so they start as an earlier run left them.
+				bool gyro = GameSetting.GyroSensor;
+				bool push = GameSetting.PushNotification;
+				Assert.Contains(Shown(gyro) + "\n" + Shown(push) + "\n", play.Run("tap ETC", "wait 5", "tap onClick_GameSetting", "wait 5"));
+				Assert.Contains(Shown(!gyro) + "\n" + Shown(!push) + "\n", play.Run("tap onClick_GyroSensor", "tap onClick_PushNotification"));
+				Assert.Equal(!gyro, GameSetting.GyroSensor);
+				Assert.Equal(!push, GameSetting.PushNotification);
 
-				Assert.Contains("Japanese\n", play.Run("tap onClick_BackButton", "tap onClick_SelectLanguage", "wait 5"));
-				Assert.Contains("English\n", play.Run("tap onClick_English"));
+				Assert.Contains("English\n", play.Run("tap onClick_BackButton", "tap onClick_SelectLanguage", "wait 5", "tap onClick_English"));
 				Assert.Equal("English", GameSetting.LocalizationLanguage);
-				Assert.Contains("ON\nOFF\n", play.Run("tap onClick_Back", "tap onClick_GameSetting", "wait 5"));
+				Assert.Contains("Japanese\n", play.Run("tap onClick_Japanese"));
+				Assert.Contains(Shown(!gyro) + "\n" + Shown(!push) + "\n", play.Run("tap onClick_Back", "tap onClick_GameSetting", "wait 5"));
+				play.Run("tap onClick_GyroSensor", "tap onClick_PushNotification");
 			}
 		}
 
