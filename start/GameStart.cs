@@ -39,6 +39,7 @@ public static class GameStart
 		GameObject manager = new GameObject("GameManager");
 		manager.AddComponent<BindDontDestroyOnLoad>();
 		manager.AddComponent<gv>();
+		manager.AddComponent<BgmController>();
 		Wire(manager.AddComponent<RegularHttpRequest>(), "IgnoreScenes", new List<string> { "Entry", "Title", "Startup" });
 
 		Application.LoadLevel("Entry");
@@ -64,7 +65,12 @@ public static class GameStart
 			main.AddComponent<cGameMain>();
 			main.AddComponent<cMakeMap>();
 		});
-		SceneTable.Register("Duel", () => new GameObject("DuelMode").AddComponent<mbDuelMode>());
+		SceneTable.Register("Duel", () => {
+			// 攻撃レベル1の QTE: 3回のタップ
+			new GameObject("DemoParamPlayer").AddComponent<mbDuelDemoParameter>().QTE_LV1 = new cQtePlayData[] {
+				new cQtePlayData { EndTime = 2f }, new cQtePlayData { EndTime = 3.5f }, new cQtePlayData { EndTime = 5f } };
+			new GameObject("DuelMode").AddComponent<mbDuelMode>();
+		});
 		SceneTable.Register("Roulette", () => new GameObject("RouletteManager").AddComponent<mbRouletteManager>());
 		SceneTable.Register("Skit", () => new GameObject("SkitMain").AddComponent<mbSkit>());
 		SceneTable.Register("DebugSetting", () => new GameObject("DebugSettingMain").AddComponent<mbDebugSettingMain>());

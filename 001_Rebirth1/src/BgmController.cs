@@ -11,7 +11,24 @@ public class BgmController : UniqueComponent<BgmController>
 	{
 	};
 
+	// 常駐: SE と BGM をこのオブジェクトの AudioSource で鳴らし, 毎フレーム進める
+	protected override void initialize()
+	{
+		Rebirth1.Sys.cSe.Init(gameObject);
+		Rebirth1.Sys.cBgm.Init(gameObject);
+	}
+
+	void Update()
+	{
+		Rebirth1.Sys.cSe.Update();
+		Rebirth1.Sys.cBgm.Update();
+	}
+
 	public void setBgm(string menuName)
 	{
+		int bgmId;
+		if (CorrespondingTable.TryGetValue(menuName, out bgmId)) {
+			Rebirth1.Sys.cBgm.Play((Rebirth1.Sys.eBgmId)bgmId);
+		}
 	}
 }

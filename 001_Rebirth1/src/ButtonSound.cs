@@ -11,5 +11,6 @@ public class ButtonSound : MyMonoBehaviour
 	//----------------------------------------------------------------
 	void OnClick()
 	{
+		Rebirth1.Sys.cSe.PlayOneShot(clip);
 	}
 }

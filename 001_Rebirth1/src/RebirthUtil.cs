@@ -6,12 +6,13 @@ using UnityEngine;
 public class RebirthUtil
 {
 	/// <summary>
-	/// The text for a localisation key. No table is loaded in this build, so a key is shown as
-	/// itself.
+	/// The text for a localisation key in the display language (the table is read again when the
+	/// language setting changes); a key the table lacks is shown as itself.
 	/// </summary>
 	public static string getLocalizedMessage( string key )
 	{
-		return key;
+		Rebirth1.Sys.International.inst().update();
+		return Rebirth1.Sys.cLocalization.GetText( key );
 	}
 
 	/// <summary>

@@ -90,6 +90,11 @@ public partial class cChasePlayer : MonoBehaviour
     void CurveSteer3() {
     }
 
-    void SteerInput2() {
+    /// <summary>
+    /// タッチのハンドル (-200～200) を左右の入力 (-1～1) に
+    /// </summary>
+    public void SteerInput2() {
+        m_SteerInputOld = m_SteerInput;
+        m_SteerInput = m_input != null ? m_input.handle / 200f : 0f;
     }
 }

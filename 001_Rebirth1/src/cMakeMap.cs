@@ -321,6 +321,65 @@ public class cMakeMap : MonoBehaviour {
 	public void SetIsRestart(bool val) {
 		m_IsRestart = val;
 	}
+
+	// 出撃したミッションのコースを走り始める: 入力, プレイヤーのバイク, ゴール (ステージのボスの逃走距離), ポーズ
+	void Start() {
+		m_input = new Rebirth1.Chase.cChaseInput();
+		m_ChaseEnemies = new ArrayList();
+		m_ChasePlayer = new GameObject("ChasePlayer").AddComponent<Rebirth1.Chase.cChaseBike001001>();
+		m_ChasePlayer.m_MakeMapObject = gameObject;
+		m_ChasePlayer.m_MakeMap = this;
+		m_ChasePlayer.m_input = m_input;
+		m_CameraSpeed = CAMERA_SPEED;
+		m_GoalLine = 0;
+		if (Rebirth1.Manager.MissionStatus.missionData.Stages != null) {
+			foreach (Rebirth1.Network.StartMissionResponse.Stage stage in Rebirth1.Manager.MissionStatus.missionData.Stages) {
+				if (stage.BossData != null) m_GoalLine += stage.BossData.EscapeDistance;
+			}
+		}
+		m_TotalDistance = m_GoalLine;
+		m_DistanceToGoal = m_GoalLine;
+		Rebirth1.Sys.cPauseManager.Setup();
+		Rebirth1.Sys.cPauseManager.Start();
+		m_raceStat = eRaceStat.RACE;
+	}
+
+	// 1フレーム: 入力, バイク, 距離 (カメラ速度×フレーム), ゴールで終了を送って結果を待つ
+	void Update() {
+		Rebirth1.Sys.cPauseManager.Update();
+		switch (m_raceStat) {
+		case eRaceStat.RACE:
+			m_input.Update();
+			m_ChasePlayer.SteerInput2();
+			m_ChasePlayer.UpdatePlayer(m_CameraSpeed);
+			m_GameTime += Time.deltaTime;
+			m_FrameLastSum = m_FrameSum;
+			m_FrameSum += m_CameraSpeed * Time.deltaTime * SEC2FRAME;
+			m_OdoMeter = m_FrameSum * FRAME_2_METER;
+			m_DistanceToGoal = m_GoalLine - m_OdoMeter;
+			if (m_DistanceToGoal <= 0) {
+				m_raceStat = eRaceStat.CLOSING;
+				Rebirth1.Sys.cPauseManager.End();
+				EndMissionRequest.MissionResultBase result = new EndMissionRequest.MissionResultBase();
+				result.ResultType = EndMissionRequest.RESULT_CLEAR;
+				result.ClearTime = m_GameTime;
+				result.OdoMeter = (long)m_OdoMeter;
+				result.SurvivalDistance = m_OdoMeter;
+				result.Chain = m_Chain;
+				result.LimitBurstDefeatCount = m_LimitBurstDefeatCount;
+				result.KilledEnemy = new System.Collections.Generic.List<long>();
+				cMissionEndBridge.send(result);
+			}
+			break;
+		case eRaceStat.CLOSING:
+			if (cMissionEndBridge.done) {
+				m_raceStat = eRaceStat.INIT;
+				Rebirth1.Manager.MissionStatus.completeMission(cMissionEndBridge.cleared);
+				Application.LoadLevel("Menu");
+			}
+			break;
+		}
+	}
 	public float m_OdoMeter;
 	public float m_DistanceMax;
 	public float m_DistanceToGoal;

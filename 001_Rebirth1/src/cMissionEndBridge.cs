@@ -18,6 +18,24 @@ public class cMissionEndBridge : EndMissionListener.IEventListener {
 	/// succeeded.
 	/// </summary>
 	private static bool s_done = false;
+	public static bool done {
+		get { return cMissionEndBridge.s_done; }
+	}
+	/// <summary>
+	/// True when the finished request came back with a result.
+	/// </summary>
+	public static bool cleared {
+		get { return cMissionEndBridge.s_endMissionRes != null; }
+	}
+	/// <summary>
+	/// Sends the stage's result for the mission in gv, item counts all 0.
+	/// </summary>
+	public static void send(EndMissionRequest.MissionResultBase result) {
+		cMissionEndBridge.s_done = false;
+		cMissionEndBridge.s_endMissionRes = null;
+		Rebirth1.Model.Mission mission = gv.Instance.MissionData;
+		EndMissionRequest.send(new EndMissionListener(cMissionEndBridge.s_inst), mission.Id, new long[ITEM_NUM], result, mission.EventMissionId == Rebirth1.Model.Mission.Not_Event_Mission_Id ? null : mission.EventMissionId);
+	}
 	public void onEndMission(EndMissionResponse res) {
 		cMissionEndBridge.s_endMissionRes = res;
 		// The reward list is kept separately as well as inside the whole response.

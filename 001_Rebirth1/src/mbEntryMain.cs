@@ -116,6 +116,9 @@ public class mbEntryMain : MonoBehaviour
 		if (GUILayout.Button("DEBUG SETTING")) {
 			StartCoroutine(ChangeScene("DebugSetting"));
 		}
+		if (GUILayout.Button("SKIT")) {
+			StartCoroutine(ChangeScene("Skit"));
+		}
     }
     
 

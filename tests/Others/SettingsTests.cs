@@ -38,10 +38,10 @@ namespace Rebirth1.Tests.Others
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
-				Assert.Contains("GPGS_TITLE", play.Run("tap ETC", "wait 5"));
+				Assert.Contains("Google Play ゲームでログイン", play.Run("tap ETC", "wait 5"));
 				play.Run("tap onClick_Help", "wait 5", "tap onClick_Back", "tap onClick_Credit", "wait 5", "tap onClick_Back", "wait 5");
-				Assert.Contains("GPGS_TITLE", play.Run("tap onClick_License", "wait 5", "tap onClick_Back", "wait 5"));
-				Assert.Contains("Msg_Error_LoginFailed", play.Run("tap onClick_DataBackup", "wait 5"));
+				Assert.Contains("Google Play ゲームでログイン", play.Run("tap onClick_License", "wait 5", "tap onClick_Back", "wait 5"));
+				Assert.Contains("ログインに失敗しました", play.Run("tap onClick_DataBackup", "wait 5"));
 				play.Run("tap noLabel", "wait 5");
 				Assert.Equal("Title", UnityEngine.Application.loadedLevelName);
 			}

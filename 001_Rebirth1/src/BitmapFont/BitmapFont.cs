@@ -24,6 +24,15 @@ namespace BitmapFont
 		public short sheetHeight;
 
 		public Header(BinaryReader br) {
+			fontheader = new short[5];
+			for (int i = 0; i < fontheader.Length; i++) {
+				fontheader[i] = br.ReadInt16();
+			}
+			fontSize = fontheader[0];
+			fontAscent = fontheader[1];
+			metricCount = fontheader[2];
+			sheetWidth = fontheader[3];
+			sheetHeight = fontheader[4];
 		}
 	}
 
@@ -46,6 +55,14 @@ namespace BitmapFont
 		}
 
 		public Metric(BinaryReader br) {
+			kanjicode = br.ReadUInt16();
+			advance = br.ReadInt16();
+			u = br.ReadInt16();
+			v = br.ReadInt16();
+			bearingX = br.ReadSByte();
+			bearingY = br.ReadSByte();
+			width = br.ReadByte();
+			height = br.ReadByte();
 		}
 	}
 
@@ -56,7 +73,28 @@ namespace BitmapFont
 		public Metric[] metrics;
 		public string textureName;
 
+		/// <summary>
+		/// Header, metricCount glyphs (sorted by code) and the texture name in the rest of the
+		/// bytes. indecies[high byte of the code] gives where that byte's glyphs start and how many.
+		/// </summary>
 		public Data(byte[] bytes) {
+			BinaryReader br = new BinaryReader(new MemoryStream(bytes));
+			header = new Header(br);
+			metrics = new Metric[header.metricCount];
+			for (int i = 0; i < metrics.Length; i++) {
+				metrics[i] = new Metric(br);
+			}
+			System.Array.Sort(metrics, new Renderer.compKanji());
+			textureName = System.Text.Encoding.UTF8.GetString(br.ReadBytes(bytes.Length - (int)br.BaseStream.Position)).TrimEnd('\0');
+			indecies = new Indecies[256];
+			for (int i = 0; i < indecies.Length; i++) {
+				indecies[i] = new Indecies();
+			}
+			for (int i = metrics.Length - 1; i >= 0; i--) {
+				Indecies idx = indecies[metrics[i].kanjicode >> 8];
+				idx.offset = (short)i;
+				idx.size++;
+			}
 		}
 	}
 

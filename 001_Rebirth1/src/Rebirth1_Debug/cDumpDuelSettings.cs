@@ -1,4 +1,5 @@
 using UnityEngine;
+using Rebirth1.Duel;
 
 namespace Rebirth1_Debug
 {
@@ -48,6 +49,9 @@ namespace Rebirth1_Debug
 		//!< constructor
 		public cDumpDuelSettings()
 		{
+			m_PlayerUnions = System.Enum.GetNames(typeof(eDuelPlayerUnion));
+			m_EnemyUnions = System.Enum.GetNames(typeof(eDuelEnemyUnion));
+			m_NextScene = "Duel";
 		}
 
 		//-------------------------------------------------------------------------------------
@@ -63,12 +67,34 @@ namespace Rebirth1_Debug
 		//-------------------------------------------------------------------------------------
 		void end()
 		{
+			// 選んだ組でデュエルへ
+			cDuelSettingParam param = new cDuelSettingParam();
+			param.prepareDefault();
+			param.PlayerUnion = new cDuelPrefabUnion((eDuelPlayerUnion)System.Enum.Parse(typeof(eDuelPlayerUnion), m_PlayerUnions[m_PlayerSelect]));
+			param.EnemyUnion = new cDuelPrefabUnion((eDuelEnemyUnion)System.Enum.Parse(typeof(eDuelEnemyUnion), m_EnemyUnions[m_EnemySelect]));
+			mbDuelMode.Settings = param;
+			m_End = true;
+			FileManager.Instance.ChangeScene(m_NextScene);
 		}
 
 		//-------------------------------------------------------------------------------------
 		//!< GUI
 		public override void OnGUI()
 		{
+			if (m_End) {
+				return;
+			}
+			GUILayout.Label("PLAYER : " + m_PlayerUnions[m_PlayerSelect]);
+			if (GUILayout.Button("PLAYER >")) {
+				m_PlayerSelect = (m_PlayerSelect + 1) % m_PlayerUnions.Length;
+			}
+			GUILayout.Label("ENEMY : " + m_EnemyUnions[m_EnemySelect]);
+			if (GUILayout.Button("ENEMY >")) {
+				m_EnemySelect = (m_EnemySelect + 1) % m_EnemyUnions.Length;
+			}
+			if (GUILayout.Button("DUEL START")) {
+				end();
+			}
 		}
 	}
 }

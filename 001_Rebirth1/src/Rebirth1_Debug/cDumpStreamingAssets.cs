@@ -28,12 +28,26 @@ namespace Rebirth1_Debug
 		//!< constructor
 		public cDumpStreamingAssets()
 		{
+			m_wid = GUILayout.Width(400);
+			m_hei = GUILayout.Height(24);
+			m_list = new List<string[]>();
+			if (System.IO.Directory.Exists(Application.streamingAssetsPath)) {
+				foreach (string path in System.IO.Directory.GetFiles(Application.streamingAssetsPath, "*", System.IO.SearchOption.AllDirectories)) {
+					m_list.Add(new string[] { path.Substring(Application.streamingAssetsPath.Length), new System.IO.FileInfo(path).Length.ToString() });
+				}
+			}
 		}
 
 		//-------------------------------------------------------------------------------------
 		//!< GUI
 		public override void OnGUI()
 		{
+			foreach (string[] row in m_list) {
+				GUILayout.BeginHorizontal();
+				GUILayout.Label(row[0], m_wid, m_hei);
+				GUILayout.Label(row[1], m_hei);
+				GUILayout.EndHorizontal();
+			}
 		}
 	}
 }

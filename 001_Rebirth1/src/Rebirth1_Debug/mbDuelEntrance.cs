@@ -21,6 +21,9 @@ namespace Rebirth1_Debug
 		//!< mb start
 		void Start()
 		{
+			m_CharacterSetting = new cDumpDuelSettings();
+			m_SubSetting = new cDumpDuelSettingsSub();
+			m_SubSetting.linkCharacterSetting( m_CharacterSetting );
 		}
 		
 		//-------------------------------------------------------------------------------------
@@ -36,6 +39,8 @@ namespace Rebirth1_Debug
 		//!< GUI
 		void OnGUI()
 		{
+			m_CharacterSetting.OnGUI();
+			if( m_SubSetting.Activation ) m_SubSetting.onGUI();
 		}
 
 		//-------------------------------------------------------------------------------------

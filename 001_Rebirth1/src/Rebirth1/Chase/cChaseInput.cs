@@ -132,6 +132,12 @@ namespace Rebirth1.Chase
 		{
 		}
 
+		// ハンドルの値 (-200～200, 右が正)
+		public int handle
+		{
+			get { return m_handle; }
+		}
+
 		public void Update()
 		{
 			// SWIPE MODE
@@ -563,7 +569,7 @@ namespace Rebirth1.Chase
 				// offset past 30, wk is 50, diffY is 50 × 20 = 1000 and m_handle is 1000 × 50 /
 				// 1000 = 50. After 0.3 seconds it reaches 100 × 20 × 100 / 1000 = 200.
 				int wk = (int)Mathf.Min( (t.handleTime / HANDLE_TIME_END) * 100f, 100f );
-				diffY = wk * diffX;	// 角度計算x切り捨て100
+				diffY = wk * diffX * ((diffY<0)?-1:1);	// 角度計算x切り捨て100 (向きは diffY の符号)
 				m_handle = diffY * wk / 1000;	// 滑らかさ計算切り捨て10 (誤差注意:0.001*100)
 
 				m_prevKey = true;

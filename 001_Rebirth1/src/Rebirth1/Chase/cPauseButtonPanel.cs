@@ -50,18 +50,63 @@ namespace Rebirth1.Chase
 		// コンストラクタ
 		public cPauseButtonPanel()
 		{
+			m_dummy = new GameObject( "PauseButtonPanel" );
+			m_obj = new GameObject( "PauseButton" );
+			m_obj.AddComponent<UILabel>().text = "PAUSE";
+			m_obj.transform.parent = m_dummy.transform;
+			m_back = new GameObject( "PauseBack" );
+			m_back.AddComponent<UILabel>().text = "BACK";
+			m_back.transform.parent = m_dummy.transform;
+			setVisible( false );
+			setBackVisible( false );
+		}
+
+		// 左上のアイコン (ICON_W x ICON_H) の中で指が下りたか
+		private static bool touchIcon()
+		{
+			foreach( Touch t in Input.touches )
+			{
+				if( t.phase == TouchPhase.Began && t.position.x < ICON_W && t.position.y > Screen.height - ICON_H ) return true;
+			}
+			return false;
+		}
+
+		// ボタンが押された (表示中だけ)
+		public bool isTap
+		{
+			get
+			{
+				m_isTap = m_visible && touchIcon();
+				return m_isTap;
+			}
+		}
+
+		// 戻るが押された (表示中だけ)
+		public bool isBackTap
+		{
+			get
+			{
+				m_backTap = m_backVisible && touchIcon();
+				return m_backTap;
+			}
 		}
 
 		public void Destroy()
 		{
+			if( m_dummy != null ) Object.Destroy( m_dummy );
+			m_dummy = m_obj = m_back = null;
 		}
 
 		public void setVisible( bool f )
 		{
+			m_visible = f;
+			m_obj.SetActive( m_visible );
 		}
 
 		public void setBackVisible( bool f )
 		{
+			m_backVisible = f;
+			m_back.SetActive( m_backVisible );
 		}
 	}
 }

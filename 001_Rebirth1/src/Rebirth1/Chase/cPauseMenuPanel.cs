@@ -54,18 +54,38 @@ namespace Rebirth1.Chase
 		// コンストラクタ
 		public cPauseMenuPanel()
 		{
+			m_obj = new GameObject( "PauseMenuPanel" );
+			m_script = m_obj.AddComponent<mbPauseMenuPanel>();
+			setVisible( false );
 		}
 
 
 		// 破棄
 		public void Destroy()
 		{
+			if( m_obj != null ) Object.Destroy( m_obj );
+			m_obj = null;
+			m_script = null;
 		}
 
 
 		// 表示フラグのセット
 		public void setVisible( bool f )
 		{
+			m_visible = f;
+			m_script.m_select = ePauseMenu.NONE;
+			m_obj.SetActive( m_visible );
+		}
+
+		// 選ばれた項目 (読むと NONE に戻る)
+		public ePauseMenu select
+		{
+			get
+			{
+				m_select = m_script.m_select;
+				m_script.m_select = ePauseMenu.NONE;
+				return m_select;
+			}
 		}
 	}
 }

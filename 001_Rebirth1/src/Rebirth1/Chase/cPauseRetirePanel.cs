@@ -53,16 +53,36 @@ namespace Rebirth1.Chase
 		// コンストラクタ
 		public cPauseRetirePanel()
 		{
+			m_obj = new GameObject( "PauseRetirePanel" );
+			m_script = m_obj.AddComponent<mbPauseRetirePanel>();
+			setVisible( false );
 		}
 
 		// 破棄
 		public void Destroy()
 		{
+			if( m_obj != null ) Object.Destroy( m_obj );
+			m_obj = null;
+			m_script = null;
 		}
 
 		// 表示フラグのセット
 		public void setVisible( bool f )
 		{
+			m_visible = f;
+			m_script.m_select = ePauseRetire.NONE;
+			m_obj.SetActive( m_visible );
+		}
+
+		// 選ばれたボタン (読むと NONE に戻る)
+		public ePauseRetire select
+		{
+			get
+			{
+				m_select = m_script.m_select;
+				m_script.m_select = ePauseRetire.NONE;
+				return m_select;
+			}
 		}
 	}
 }

@@ -6,5 +6,7 @@ namespace Rebirth1.Chase
 	public enum ePauseMenu
 	{
 		NONE = 0,
+		RETIRE,
+		CONFIG,
 	}
 }

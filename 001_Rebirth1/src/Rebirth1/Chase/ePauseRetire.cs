@@ -6,5 +6,7 @@ namespace Rebirth1.Chase
 	public enum ePauseRetire
 	{
 		NONE = 0,
+		CANCEL,
+		DECIDE,
 	}
 }

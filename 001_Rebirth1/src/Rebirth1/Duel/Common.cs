@@ -2,6 +2,7 @@ using UnityEngine;
 using Rebirth1.GM;
 using Rebirth1.Sys;
 using Rebirth1.Common;
+using Rebirth1.Manager;
 
 namespace Rebirth1.Duel
 {
@@ -85,12 +86,30 @@ namespace Rebirth1.Duel
 			// This guards against repeated initialization. Once s_Initialized is true, every later
 			// call returns at once.
 			if( s_Initialized == true ) return;
+			s_Initialized = true;
+			CalcData = new cCalcData();
 		}
 		
 		//-------------------------------------------------------------------------------------
 		//!< 演出繰返し防止の為にここで
 		public static void initializeScene()
 		{
+			Result = eBattleResult.None;
+			MissionStatus.MissionData mission = MissionStatus.missionData;
+			Player = new cBattler();
+			Player.BattleParam = new cBattlePlayerParam();
+			Player.BattleParam.attack = mission.Weapon.AttackPower;
+			Rebirth1.Model.Boss boss = mission.Stages[0].BossData;
+			Enemy = new cBattler();
+			Enemy.BattleParam = new cBattlePlayerParam( (int)boss.Hp, false );
+			Enemy.BattleParam.defense = boss.DefencePower;
+			CalcData.Attacker = Player;
+			CalcData.Defender = Enemy;
+			CalcData.Damage = 0;
+			GameObject param = GameObject.Find( "DemoParamPlayer" );
+			DemoParamPlayer = param != null ? param.GetComponent<mbDuelDemoParameter>() : null;
+			QuickTimeEvent = new GameObject( "QuickTimeEvent" ).AddComponent<mbQuickTimeEvent>();
+			QuickTimeEvent.initialize();
 		}
 		
 		//-------------------------------------------------------------------------------------
@@ -103,6 +122,12 @@ namespace Rebirth1.Duel
 		//!< 演出繰返し防止の為にRelease
 		public static void releaseAll()
 		{
+			if( Player != null ) Player.destroy();
+			if( Enemy != null ) Enemy.destroy();
+			if( QuickTimeEvent != null ) QuickTimeEvent.destroy();
+			Player = null;
+			Enemy = null;
+			QuickTimeEvent = null;
 		}
 		
 		//-------------------------------------------------------------------------------------

@@ -34,6 +34,7 @@ namespace Rebirth1.Duel
 		//!< game object 登録
 		public void setGameObject( GameObject game_object )
 		{
+			m_GameObject = game_object;
 		}
 		
 		//-------------------------------------------------------------------------------------
@@ -50,7 +51,7 @@ namespace Rebirth1.Duel
 
 		//-------------------------------------------------------------------------------------
 		//!< Battler info
-		public cBattlePlayerParam BattleParam	{ set{} }
+		public cBattlePlayerParam BattleParam	{ get{ return m_BattleParam; } set{ m_BattleParam = value; } }
 		
 		//-------------------------------------------------------------------------------------
 		public void setSlotRealNumber( int number )
@@ -61,12 +62,15 @@ namespace Rebirth1.Duel
 		//!< ユニオンをセットする
 		public void setUnion( cDuelPrefabUnion union )
 		{
+			m_Union = union;
 		}
 
 		//-------------------------------------------------------------------------------------
 		//!< prefab 破棄
 		public void destroy()
 		{
+			if( m_GameObject != null ) Object.Destroy( m_GameObject );
+			m_GameObject = null;
 		}
 	}
 }

@@ -7,6 +7,10 @@ using UnityEngine;
 namespace Rebirth1.Duel
 {
 public class cDuelPhase {
+	protected bool m_IsEnd;
+
+	public bool IsEnd { get { return m_IsEnd; } }
+
 	public virtual void update()
 	{
 	}

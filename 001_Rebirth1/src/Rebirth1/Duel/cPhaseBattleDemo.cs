@@ -4,6 +4,7 @@
  */
 using UnityEngine;
 using Rebirth1.Sys;
+using Rebirth1.GM;
 
 namespace Rebirth1.Duel
 {
@@ -21,14 +22,36 @@ public class cPhaseBattleDemo : cDuelPhase {
 
     public override void update()
     {
+		m_Time += Time.deltaTime;
+		if( Common.QuickTimeEvent.IsPlaying ) return;
+		if( m_MessageReserve1 == false ) {
+			// QTE 終了: ダメージを与えて勝敗を決める
+			m_MessageReserve1 = true;
+			m_Time = 0f;
+			cBattlePlayerParam defender = Common.CalcData.Defender.BattleParam;
+			defender.setHp( defender.hp - Common.CalcData.Damage );
+			Common.Result = defender.hp == 0 ? eBattleResult.WIN : eBattleResult.LOSE;
+			m_Caption = new GameObject( "Damage" );
+			m_Caption.AddComponent<UILabel>().text = Common.CalcData.Damage.ToString();
+		}
+		if( m_Time >= 1f ) m_IsEnd = true;
 	}
 	
 	public override void start()
 	{
+		m_Time = 0f;
+		mbDuelDemoParameter param = Common.DemoParamPlayer;
+		switch( mbDuelMode.Settings.PlayerAttack ) {
+		case eDuelAttack.LV2:	Common.QuickTimeEvent.play( param.QTE_LV2 );	break;
+		case eDuelAttack.LV3:	Common.QuickTimeEvent.play( param.QTE_LV3 );	break;
+		case eDuelAttack.Large:	Common.QuickTimeEvent.play( param.QTE_Large );	break;
+		default:				Common.QuickTimeEvent.play( param.QTE_LV1 );	break;
+		}
 	}
 	
 	public override void end()
 	{
+		Object.Destroy( m_Caption );
 	}
 	
 	public override void onGUI()

@@ -25,14 +25,22 @@ public class cPhaseMissionStart : cDuelPhase {
 
 	public override void update()
 	{
+		m_Time += Time.deltaTime;
+		if( Input.GetMouseButtonDown( 0 ) ) m_Skipped = true;
+		// 演出 (mission_start) が終わるか, スキップで次へ
+		if( m_Skipped || m_Time >= 2.5f ) m_IsEnd = true;
 	}
 	
 	public override void start()
 	{
+		m_Time = 0f;
+		m_Enemy2D = new GameObject( "MissionStartEnemy" );
+		m_Enemy2D.AddComponent<UILabel>().text = Rebirth1.Manager.MissionStatus.missionData.Stages[0].BossData.Name;
 	}
 	
 	public override void end()
 	{
+		Object.Destroy( m_Enemy2D );
 	}
 	
 	public override void onGUI()

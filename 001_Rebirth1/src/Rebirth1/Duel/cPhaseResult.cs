@@ -30,14 +30,22 @@ public class cPhaseResult : cDuelPhase {
 
     public override void update()
     {
+		m_Time += Time.deltaTime;
+		if( Input.GetMouseButtonDown( 0 ) ) m_Skipped = true;
+		if( m_Skipped || m_Time >= m_EndTime ) m_IsEnd = true;
 	}
 	
 	public override void start()
 	{
+		m_Time = 0f;
+		m_EndTime = 3f;
+		m_Obj = new GameObject( "DuelResult" );
+		m_Obj.AddComponent<UILabel>().text = Common.Result.ToString();
 	}
 
 	public override void end()
 	{
+		Object.Destroy( m_Obj );
 	}
 	
 	public override void onGUI()

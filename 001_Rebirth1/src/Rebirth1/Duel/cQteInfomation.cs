@@ -29,25 +29,53 @@ namespace Rebirth1.Duel {
 		
 		// リセット（何回でもやって大丈夫）
 		public void reset() {
+			m_DamageRatio = 1f;
+			m_Time = 0f;
 		}
 
 		// クリーン（消去）
 		public void clean() {
+			if( m_2dObj != null ) Object.Destroy( m_2dObj );
+			m_2dObj = m_NumberObj = m_TextObj = null;
 		}
 		
 		// 登場（何回でもやって大丈夫）
 		public void enter() {
+			if( m_2dObj == null ) {
+				m_2dObj = new GameObject( "QteInfomation" );
+				m_NumberObj = new GameObject( "Number" );
+				m_TextObj = new GameObject( "Ratio" );
+				m_NumberObj.transform.parent = m_TextObj.transform.parent = m_2dObj.transform;
+				m_NumberObj.transform.localPosition = new Vector3( DMG_TEXT_X, DMG_TEXT_Y, 0f );
+				m_TextObj.transform.localPosition = new Vector3( RATIO_TEXT_X, RATIO_TEXT_Y, 0f );
+				m_TextObj.AddComponent<UILabel>();
+			}
+			m_EnterEject = true;
+			m_EnteringTime = 0f;
 		}
 		
 		public void eject() {
+			m_EnterEject = false;
+			m_EnteringTime = 0f;
 		}
 		
 		///* ダメージ量の乗数　ベース250
 		public void addRatio( float ratio ) {
+			m_DamageRatio += ratio;
 		}
+
+		public float DamageRatio { get { return m_DamageRatio; } }
 
 		// 更新
 		public void update() {
+			m_Time += Time.deltaTime;
+			m_EnteringTime += Time.deltaTime;
+			if( m_2dObj == null ) return;
+			if( !m_EnterEject && m_EnteringTime >= ENTERING_TIME ) {
+				clean();
+				return;
+			}
+			m_TextObj.GetComponent<UILabel>().text = RATIO_TEXT + m_DamageRatio.ToString( "0.0" );
 		}
 	}
 }

@@ -32,22 +32,47 @@ namespace Rebirth1.Duel {
 		protected eQteType m_Type;
 		
 		public virtual void update() {
+			m_Time += Time.deltaTime;
+			switch( m_Phase ) {
+			case ePhase.Wait:
+				if( m_Time >= m_StartTime ) {
+					m_Phase = ePhase.Action;
+					startAction();
+				}
+				break;
+			case ePhase.Action:
+				updateAction();
+				if( m_ActionEnd ) {
+					m_Phase = ePhase.End;
+					updateEnd();
+				}
+				break;
+			}
 		}
 
 		protected virtual void updateEnd() {
 		}
 		
 		public virtual void clear() {
+			m_Time = 0f;
+			m_Phase = ePhase.Wait;
+			m_Result = eResult.None;
+			m_ActionEnd = false;
 		}
 		
 		public virtual void setEndTime( float time ) {
+			m_EndTime = time;
+			m_StartTime = time - m_ActionTime;
 		}
+
+		public bool IsEnd { get { return m_Phase == ePhase.End; } }
 
 		public void linkInfomation( cQteInfomation info ) {
 			m_Info = info;
 		}
 
 		protected void addRatio( float ratio ) {
+			m_Info.addRatio( ratio );
 		}
 		
 		public void setType( eQteType type ) {

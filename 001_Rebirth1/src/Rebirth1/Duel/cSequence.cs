@@ -26,10 +26,20 @@ public class cSequence {
 	/// </summary>
 	public void update()
 	{
+		if( m_CurrentPhase == null ) changePhase( eSequence.MissionStart );
+		m_CurrentPhase.update();
+		if( m_CurrentPhase.IsEnd == false ) return;
+		switch( m_Status ) {
+		case eSequence.MissionStart:	changePhase( eSequence.BattleDemo );	break;
+		case eSequence.BattleDemo:		changePhase( eSequence.Result );		break;
+		}
 	}
+
+	public bool IsEnd { get { return m_Status == eSequence.Result && m_CurrentPhase.IsEnd; } }
 	
 	public void onGUI()
 	{
+		if( m_CurrentPhase != null ) m_CurrentPhase.onGUI();
 	}
 	
 	/// <summary>
@@ -38,6 +48,14 @@ public class cSequence {
 	/// <param name="phase">Status.</param>
 	private void changePhase(eSequence phase)
 	{
+		if( m_CurrentPhase != null ) m_CurrentPhase.end();
+		m_Status = phase;
+		switch( phase ) {
+		case eSequence.MissionStart:	m_CurrentPhase = new cPhaseMissionStart();	break;
+		case eSequence.BattleDemo:		calcDamage(); m_CurrentPhase = new cPhaseBattleDemo();	break;
+		case eSequence.Result:			m_CurrentPhase = new cPhaseResult();		break;
+		}
+		m_CurrentPhase.start();
 	}
 
 	private void changeDemo(mbDuelDemoDebugger.eDemo demo)
@@ -46,6 +64,9 @@ public class cSequence {
 
 	private void calcDamage()
 	{
+		// 基本ダメージ. QTE の倍率で再計算される (mbQuickTimeEvent.end)
+		cCalcData calc = Common.CalcData;
+		calc.Damage = (int)System.Math.Max( 1, calc.Attacker.BattleParam.attack - calc.Defender.BattleParam.defense );
     }
 }
 }

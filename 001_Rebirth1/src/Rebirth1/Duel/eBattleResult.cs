@@ -6,5 +6,7 @@ namespace Rebirth1.Duel
 	public enum eBattleResult
 	{
 		None = 0,
+		WIN,
+		LOSE,
 	}
 }

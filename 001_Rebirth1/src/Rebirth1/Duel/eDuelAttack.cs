@@ -6,5 +6,9 @@ namespace Rebirth1.Duel
 	public enum eDuelAttack
 	{
 		None = 0,
+		LV1,		// mbDuelDemoParameter.QTE_LV1
+		LV2,
+		LV3,
+		Large,
 	}
 }

@@ -31,6 +31,13 @@ namespace Rebirth1.Duel{
 
 		// Use this for initialization
 		void Start () {
+			if( s_Settings == null ) {
+				s_Settings = new cDuelSettingParam();
+				s_Settings.prepareDefault();
+			}
+			Common.initialize();
+			Common.initializeScene();
+			m_Sequence = new cSequence();
 		}
 		// 直接制御するところ
 		void FixedUpdate()
@@ -40,10 +47,25 @@ namespace Rebirth1.Duel{
 		// Update is called once per frame
 		void Update()
 		{
+			if( m_End ) return;
+			m_Sequence.update();
+			if( m_Sequence.IsEnd == false ) return;
+			// 勝てばルーレット, 負ければメニューへ
+			m_End = true;
+			m_isWinSeq = Common.Result == eBattleResult.WIN;
+			if( m_isWinSeq ) {
+				mbRouletteManager.NextScene = "Menu";
+				m_NextScene = "Roulette";
+			} else {
+				m_NextScene = "Menu";
+			}
+			Common.releaseAll();
+			Application.LoadLevel( m_NextScene );
 		}
 		
 		//-----------------------------------------------------------------------
 		void OnGUI() {
+			if( m_Sequence != null ) m_Sequence.onGUI();
 		}
 
 
@@ -71,6 +93,7 @@ namespace Rebirth1.Duel{
 		
 		public static cDuelSettingParam Settings {
 			// Logs on every assignment and replaces the shared settings for all later readers.
+			get { return s_Settings; }
 			set { MonoBehaviour.print("set cDuelSettingParam"); s_Settings = value; }
 		}
 	}
@@ -94,6 +117,7 @@ namespace Rebirth1.Duel{
 		}
 		
 		public void prepareDefault() {
+			PlayerAttack = eDuelAttack.LV1;
 		}
 		
 		public void solveAuto() {

@@ -7,9 +7,9 @@ namespace Rebirth1.Duel {
 		/// Only JUST_TIME is public, so other classes may read it; the other timings stay private.
 		/// </summary>
 		public const float JUST_TIME = 0.8f;
-		const float JUST_BEFORE_TIME = 0.1f;
-		const float JUST_AFTER_TIME = 0.4f;
-		const float END_TIME = 1.25f;
+		public const float JUST_BEFORE_TIME = 0.1f;
+		public const float JUST_AFTER_TIME = 0.4f;
+		public const float END_TIME = 1.25f;
 
 		GameObject m_ActiveCircle;
 		GameObject m_FixedCircle;

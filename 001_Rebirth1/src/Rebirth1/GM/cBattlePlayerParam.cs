@@ -57,12 +57,16 @@ public class cBattlePlayerParam {
 	static int				m_EnergySlotBorder;
 	
     public cBattlePlayerParam(int hp, bool isPlayer) {
+		init(hp, isPlayer);
 	}
 	public cBattlePlayerParam() {
     }
 	
     private void init(int hp, bool isPlayer)
     {
+		m_isPlayer = isPlayer;
+		m_hpMax = hp;
+		m_hp = hp;
     }
     
     public void stageStart()
@@ -80,11 +84,15 @@ set {
 }
 	}
     public long hp {
+get { return m_hp; }
 set {
+m_hp = value;
 }
 	}
     public long hpMax {
+get { return m_hpMax; }
 set {
+m_hpMax = value;
 }
 	}
 
@@ -131,12 +139,16 @@ set {
 	}
 	
     public long attack {
+get { return m_Attack; }
 set {
+m_Attack = value;
 }
 	}
 
     public long defense {
+get { return m_Defense; }
 set {
+m_Defense = value;
 }
 	}	
 	
@@ -157,6 +169,7 @@ set {
     
     public void setHp(long value)
     {
+		m_hp = System.Math.Max(0, System.Math.Min(value, m_hpMax));
 	}
     
 	public void setHpDown(float[] div)

@@ -28,6 +28,7 @@ namespace Rebirth1.Sys {
 		public cAtlasManager(string prefabPath) {
 		}
 		public cAtlasManager(mbAtlas script) {
+			m_script = script;
 		}
 
 		private mbAtlas m_script;

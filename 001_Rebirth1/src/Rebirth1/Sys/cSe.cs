@@ -58,9 +58,27 @@ namespace Rebirth1.Sys
 		private static bool s_pauseFlag;
 
 		public static void Init(GameObject obj) {
+			s_active = new List<cSePlayer>();
+			s_clip = new List<string>();
+			s_delete = new List<cSePlayer>();
+			s_slot = new cSePlayer[SLOT_SIZE];
+			for (int i = 0; i < SLOT_SIZE; i++) {
+				AudioSource audio = obj.AddComponent<AudioSource>();
+				initAudio(audio);
+				s_slot[i] = new cSePlayer(audio);
+			}
+			AudioSource oneShot = obj.AddComponent<AudioSource>();
+			initAudio(oneShot);
+			s_oneShot = new cSePlayer(oneShot);
+			s_pauseFlag = false;
+			setVolumePercent(GameSetting.SeVolume);
 		}
 
 		private static void changeVolume() {
+			if (s_oneShot == null) return;
+			s_oneShot.volume = s_volume;
+			foreach (cSePlayer player in s_slot) player.volume = s_volume;
+			foreach (cSePlayer player in s_active) player.volume = s_volume;
 		}
 
 		/// <summary>
@@ -69,13 +87,17 @@ namespace Rebirth1.Sys
 		/// </summary>
 		public static float volume {
 			set {
+				s_volume = Mathf.Clamp01(value);
+				changeVolume();
 			}
 		}
 
 		public static void setVolumePercent(int vol) {
+			volume = vol / 100.0f;
 		}
 
 		private static void addPlayer(cSePlayer player) {
+			s_active.Add(player);
 		}
 
 		private static void pauseEnter() {
@@ -85,9 +107,19 @@ namespace Rebirth1.Sys
 		}
 
 		private static void delete() {
+			foreach (cSePlayer player in s_delete) s_active.Remove(player);
+			s_delete.Clear();
 		}
 
+		// 毎フレーム: 同じフレームに鳴らしたクリップの記録を消し, 鳴り終わったプレイヤーを外す
 		public static void Update() {
+			if (s_oneShot == null) return;
+			s_clip.Clear();
+			foreach (cSePlayer player in s_active) {
+				player.update(Time.deltaTime);
+				if (!player.isPlaying) s_delete.Add(player);
+			}
+			delete();
 		}
 
 		public static void StopAll() {
@@ -100,12 +132,15 @@ namespace Rebirth1.Sys
 		}
 
 		public static void PlayOneShot(eSeId id) {
+			PlayOneShot(null, id);
 		}
 
 		public static void PlayOneShot(string seAssetPath) {
+			PlayOneShot(null, seAssetPath);
 		}
 
 		public static void PlayOneShot(AudioClip clip) {
+			PlayOneShot(null, clip);
 		}
 
 		/// <summary>
@@ -113,18 +148,38 @@ namespace Rebirth1.Sys
 		/// or a clip.
 		/// </summary>
 		public static void PlayOneShot(GameObject obj, eSeId id) {
+			if (id == eSeId.NONE || id >= eSeId.MAX) return;
+			PlayOneShot(obj, SE_ASSET_PATH + id.ToString().ToLower() + ".wav");
 		}
 
 		public static void PlayOneShot(GameObject obj, string seAssetPath) {
+			PlayOneShot(obj, Resources.Load<AudioClip>(seAssetPath));
 		}
 
+		// 同じクリップは 1 フレームに 1 度だけ. obj があればその AudioSource で鳴らす
 		public static void PlayOneShot(GameObject obj, AudioClip clip) {
+			if (s_oneShot == null || clip == null || s_pauseFlag || s_clip.Contains(clip.name)) return;
+			s_clip.Add(clip.name);
+			if (obj == null) {
+				s_oneShot.PlayOneShot(clip);
+				return;
+			}
+			AudioSource audio = obj.GetComponent<AudioSource>();
+			if (audio == null) {
+				audio = obj.AddComponent<AudioSource>();
+				initAudio(audio);
+			}
+			cSePlayer player = new cSePlayer(audio);
+			player.PlayOneShot(clip);
+			addPlayer(player);
 		}
 
 		private static void _3dSetting(AudioSource audio) {
 		}
 
 		private static void initAudio(AudioSource audio) {
+			audio.loop = false;
+			audio.volume = s_volume;
 		}
 	}
 }

@@ -12,6 +12,11 @@ namespace Rebirth1.Sys
 			m_audio = audio;
 		}
 
+		public void PlayOneShot(AudioClip clip)
+		{
+			m_audio.PlayOneShot(clip);
+		}
+
 		public void Stop()
 		{
 			m_audio.Stop();

@@ -25,6 +25,8 @@ namespace Rebirth1.Manager
                 _data = data;
             }
 
+            public long AttackPower { get { return System.Convert.ToInt64(_data["AttackPower"]); } }
+
             public List<Gimmick> WeaponMaterias { get; set; }
 
             public List<StartMissionResponse.WeaponSkill> WeaponSkills { get; set; }

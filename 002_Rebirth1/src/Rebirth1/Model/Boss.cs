@@ -124,6 +124,7 @@ namespace Rebirth1.Model
 		}
 		public long DefencePower
 		{
+			get { return m_defencePower; }
 			set { m_defencePower = value; }
 		}
 		
@@ -141,6 +142,7 @@ namespace Rebirth1.Model
 		}
 		public long EscapeDistance
 		{
+			get { return m_escapeDistance; }
 			set { m_escapeDistance = value; }
 		}
 		public long MaxEscapeDistance

@@ -31,6 +31,7 @@ namespace Rebirth1.Network
             /// </summary>
             public Boss BossData
             {
+                get { return _bossData; }
                 set
                 {
                     _bossData = value;

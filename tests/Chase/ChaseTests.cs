@@ -1,0 +1,48 @@
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+namespace Rebirth1.Tests.Chase
+{
+	// Jobs 40-42: the chase stage from a started mission, its pause and retire, and its end,
+	// played through the console host against the server stand-in on a loopback port.
+	[Collection("Player loop")]
+	public class ChaseTests
+	{
+		// From the home: the first mission of chapter 1 with the first supporter, into the chase.
+		static void StartMission(MenuPlay play)
+		{
+			play.Run("tap MISSION", "wait 10", "tap NORMAL", "wait 10", "tap Chapter 1", "wait 10", "tap The Highway", "wait 10");
+			play.Run("tap onClick_Ready", "wait 10", "tap Navigator", "wait 10", "tap onClick_MissionStart", "wait 20");
+			Assert.Equal("Chase", Application.loadedLevelName);
+		}
+
+		static float Field(Object o, string name)
+		{
+			return (float)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+		}
+
+		[Fact]
+		public void TheBikeRidesForwardSteersByTouchAndTheGoalEndsTheMission()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				StartMission(play);
+				cMakeMap map = Object.FindObjectOfType<cMakeMap>();
+				play.Run("wait 30");
+				float odo = map.m_OdoMeter;
+				Assert.True(odo > 0);
+				Assert.True(map.TotalDistance > odo);
+
+				play.Run("drag 1300 400 1300 400");
+				object pos = typeof(cChasePlayer).GetField("m_2dPosition", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Object.FindObjectOfType<cChasePlayer>());
+				Assert.True((float)pos.GetType().GetField("x").GetValue(pos) > 0);
+
+				play.Run("wait " + (int)(map.TotalDistance / 0.3f / 1.5432099f / 2f + 60));
+				Assert.Equal("Menu", Application.loadedLevelName);
+				Assert.True(cMissionEndBridge.done);
+				Assert.True(cMissionEndBridge.cleared);
+			}
+		}
+	}
+}
