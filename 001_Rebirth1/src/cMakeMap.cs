@@ -327,6 +327,7 @@ public class cMakeMap : MonoBehaviour {
 		m_input = new Rebirth1.Chase.cChaseInput();
 		m_ChaseEnemies = new ArrayList();
 		m_ChasePlayer = new GameObject("ChasePlayer").AddComponent<Rebirth1.Chase.cChaseBike001001>();
+		if (m_ChasePlayer.m_MakeMap != null) DestroyImmediate(m_ChasePlayer.m_MakeMap.gameObject);
 		m_ChasePlayer.m_MakeMapObject = gameObject;
 		m_ChasePlayer.m_MakeMap = this;
 		m_ChasePlayer.m_input = m_input;
@@ -338,6 +339,7 @@ public class cMakeMap : MonoBehaviour {
 			}
 		}
 		m_TotalDistance = m_GoalLine;
+Debug.Log("DBG goal " + m_GoalLine + " " + (Rebirth1.Manager.MissionStatus.missionData.Stages == null));
 		m_DistanceToGoal = m_GoalLine;
 		Rebirth1.Sys.cPauseManager.Setup();
 		Rebirth1.Sys.cPauseManager.Start();
@@ -368,6 +370,7 @@ public class cMakeMap : MonoBehaviour {
 				result.Chain = m_Chain;
 				result.LimitBurstDefeatCount = m_LimitBurstDefeatCount;
 				result.KilledEnemy = new System.Collections.Generic.List<long>();
+Debug.Log("DBG send " + m_OdoMeter);
 				cMissionEndBridge.send(result);
 			}
 			break;

@@ -44,7 +44,13 @@ namespace GameServer
 			foreach (object bossId in List(mission, "BossList"))
 			{
 				Dictionary<string, object> boss = MasterRow("bosses", "Id", bossId, ErrorCode.Error_Mission_Not_Exist);
-				stages.Add(Reply(JsonKey.BOSS, boss));
+				// The stage's Boss model reads its fields under lowerCamel names.
+				Dictionary<string, object> stageBoss = new Dictionary<string, object>();
+				foreach (KeyValuePair<string, object> field in boss)
+				{
+					stageBoss[char.ToLowerInvariant(field.Key[0]) + field.Key.Substring(1)] = field.Value;
+				}
+				stages.Add(Reply(JsonKey.BOSS, stageBoss));
 				bosses.Add(boss);
 			}
 			List<object> conditions = new List<object>();

@@ -17,13 +17,15 @@ namespace Rebirth1.Tests.Chase
 			Assert.Equal("Chase", Application.loadedLevelName);
 		}
 
-		static float Field(Object o, string name)
+		static float PlayerX()
 		{
-			return (float)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+			cChasePlayer player = Object.FindObjectOfType<cChasePlayer>();
+			object pos = typeof(cChasePlayer).GetField("m_2dPosition", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(player);
+			return (float)pos.GetType().GetField("x").GetValue(pos);
 		}
 
 		[Fact]
-		public void TheBikeRidesForwardSteersByTouchAndTheGoalEndsTheMission()
+		public void TheBikeRidesForwardAndATouchRightOfCentreSteersItRight()
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
@@ -32,12 +34,44 @@ namespace Rebirth1.Tests.Chase
 				play.Run("wait 30");
 				float odo = map.m_OdoMeter;
 				Assert.True(odo > 0);
-				Assert.True(map.TotalDistance > odo);
+				Assert.Equal(5000f, map.TotalDistance);
+				Assert.Contains("PAUSE", play.Run("wait 1"));
 
 				play.Run("drag 1300 400 1300 400");
-				object pos = typeof(cChasePlayer).GetField("m_2dPosition", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Object.FindObjectOfType<cChasePlayer>());
-				Assert.True((float)pos.GetType().GetField("x").GetValue(pos) > 0);
+				Assert.True(PlayerX() > 0);
+				Assert.True(map.m_OdoMeter > odo);
+			}
+		}
 
+		[Fact]
+		public void PauseStopsTheRideAndRetireEndsTheMissionOnTheServer()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				StartMission(play);
+				cMakeMap map = Object.FindObjectOfType<cMakeMap>();
+				string menu = play.Run("touch 20 1270", "wait 5");
+				Assert.Contains("RETIRE", menu);
+				float odo = map.m_OdoMeter;
+				play.Run("wait 30");
+				Assert.Equal(odo, map.m_OdoMeter);
+
+				Assert.Contains("YES", play.Run("tap RETIRE", "wait 5"));
+				play.Run("tap NO", "wait 5", "touch 20 1270", "wait 5");
+				Assert.True(map.m_OdoMeter > odo);
+
+				play.Run("touch 20 1270", "wait 5", "tap RETIRE", "wait 5", "tap YES", "wait 20");
+				Assert.Equal("Menu", Application.loadedLevelName);
+			}
+		}
+
+		[Fact]
+		public void TheGoalSendsTheResultAndTheRewardsComeBackBeforeTheMenu()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				StartMission(play);
+				cMakeMap map = Object.FindObjectOfType<cMakeMap>();
 				play.Run("wait " + (int)(map.TotalDistance / 0.3f / 1.5432099f / 2f + 60));
 				Assert.Equal("Menu", Application.loadedLevelName);
 				Assert.True(cMissionEndBridge.done);

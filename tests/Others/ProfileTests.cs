@@ -12,8 +12,8 @@ namespace Rebirth1.Tests.Others
 			using (MenuPlay play = new MenuPlay())
 			{
 				Assert.Contains("10001\nRider\nJapan\n", play.Run("tap ETC", "wait 5", "tap onClick_UserSetting", "wait 10"));
-				Assert.Contains("UserNameConfirm", play.Run("tap onClick_ChangeName", "type name Speedster", "tap onClick_Decide"));
-				Assert.Contains("UserNameChanged", play.Run("tap yesLabel", "wait 10"));
+				Assert.Contains("この名前でよろしいですか？", play.Run("tap onClick_ChangeName", "type name Speedster", "tap onClick_Decide"));
+				Assert.Contains("名前を変更しました", play.Run("tap yesLabel", "wait 10"));
 				Assert.Contains("10001\nSpeedster\n", play.Run("tap okLabel", "wait 5"));
 
 				play.Run("tap onClick_ChangeIcon", "wait 10", "tap icon_1", "tap onClick_Decide", "wait 10", "tap onClick_BackButton");
@@ -35,8 +35,8 @@ namespace Rebirth1.Tests.Others
 			using (MenuPlay play = new MenuPlay())
 			{
 				string empty = play.Run("tap ETC", "wait 5", "tap onClick_UserSetting", "wait 10", "tap onClick_ChangeName", "type name    ", "tap onClick_Decide", "wait 10");
-				Assert.Contains("InputNameEmpty", empty);
-				Assert.DoesNotContain("UserNameConfirm", empty);
+				Assert.Contains("名前を入力してください", empty);
+				Assert.DoesNotContain("この名前でよろしいですか？", empty);
 				Assert.Equal("Rider", gv.Instance.My.Name);
 			}
 		}

@@ -76,9 +76,35 @@ namespace Rebirth1.Duel {
 		private static dProcessThumb s_ProcessThumb3;
 
 		public cResultRoulette( cRouletteData data) {
+			m_RouletteData = data;
+			arrangeRouletteData( data );
+			m_Parent = new GameObject( "ResultRoulette" );
+			m_Stage = m_Parent.AddComponent<mbRouletteStage>();
+			m_IndexLabels = new GameObject[ITEM_NUM];
+			for( int i = 0; i < ITEM_NUM; i++ ){
+				m_IndexLabels[i] = new GameObject( "Item" + i );
+				m_IndexLabels[i].transform.parent = m_Parent.transform;
+				m_IndexLabels[i].AddComponent<UILabel>().text = ( i + 1 ) + ": " + data.NormalItems[i].ID + " x" + data.NormalItems[i].Number;
+			}
+			m_Phase = ePhase.ShowNumber;
+			m_SelectPermission = true;
 		}
 
 		public void update(){
+			switch( m_Phase ){
+			case ePhase.ShowNumber:
+				// 回転中. タップで抽選済みの位置 (LotteryIndex) に止める
+				m_Stage.setTableTurn( Angles[ ( Time.frameCount / 2 ) % ITEM_NUM ] );
+				if( m_SelectPermission && Input.GetMouseButtonDown( 0 ) ){
+					m_SelectPermission = false;
+					selectFix( m_RouletteData.LotteryIndex );
+					m_Phase = ePhase.Select;
+				}
+				break;
+			case ePhase.Select:
+				if( Input.GetMouseButtonDown( 0 ) ) m_IsEnd = true;
+				break;
+			}
 		}
 
 		public void onGUI(){
@@ -88,6 +114,14 @@ namespace Rebirth1.Duel {
 		/// Static: works on the data alone, without a roulette instance.
 		/// </summary>
 		public static void arrangeRouletteData( cRouletteData data ){
+			if( Angles == null ){
+				Angles = new float[ITEM_NUM];
+				for( int i = 0; i < ITEM_NUM; i++ ) Angles[i] = 360f * i / ITEM_NUM;
+			}
+			// お宝を指定の位置へ
+			for( int i = 0; data.Treasures != null && i < data.Treasures.Length; i++ ){
+				data.NormalItems[ data.TreasureIndexes[i] ] = data.Treasures[i];
+			}
 		}
 
 		private void updateThumbnailStatus(){
@@ -109,6 +143,11 @@ namespace Rebirth1.Duel {
 		}
 		
 		private void selectFix( int index ){
+			m_SelectedIndex = index;
+			m_Stage.setTableTurn( Angles[index] );
+			m_SelectMarkers = new GameObject[] { new GameObject( "Selected" ) };
+			m_SelectMarkers[0].transform.parent = m_Parent.transform;
+			m_SelectMarkers[0].AddComponent<UILabel>().text = "GET " + m_IndexLabels[index].GetComponent<UILabel>().text;
 		}
 		
 		private void prepareSelect(){
@@ -128,13 +167,17 @@ namespace Rebirth1.Duel {
 
 		public void Finalize()
 		{
+			if( m_Parent != null ) Object.Destroy( m_Parent );
+			m_Parent = null;
 		}
 
 		/// <summary>
 		/// Write-only: outside code can mark the roulette ended but cannot read the flag here.
 		/// </summary>
 		public bool IsEnd{
+			get{ return m_IsEnd; }
 			set{
+				m_IsEnd = value;
 			}
 		}
 	}

@@ -33,24 +33,37 @@ namespace Rebirth1.Duel {
 		/// Unity calls Awake before Start whatever their order in this file.
 		/// </summary>
 		private void Start(){
+			Initialize();
 		}
 		
 		private void Awake(){
 		}
 		
 		private void Update(){
+			if( m_Finalized ) return;
+			if( m_Roulette != null ) m_Roulette.update();
+			if( m_Roulette != null && m_Roulette.IsEnd == false ) return;
+			m_Finalized = true;
+			if( m_Roulette != null ) m_Roulette.Finalize();
+			Finalize();
+			Application.LoadLevel( s_NextScene );
 		}
 
 		private void OnGUI(){
 		}
 
 		public void Initialize(){
+			if( m_Initializaed ) return;
+			m_Initializaed = true;
+			// ルーレットの無い勝利はそのまま次へ
+			if( s_RouletteData != null ) m_Roulette = new cResultRoulette( s_RouletteData );
 		}
 
 		/// <summary>
 		/// Static, so it runs without a manager instance and reaches only static state.
 		/// </summary>
 		public static void Finalize(){
+			s_RouletteData = null;
 		}
 
 		/// <summary>

@@ -48,6 +48,9 @@ namespace Rebirth1.GM {
 		/// </summary>
 		public void setParam(GameEnum.Item type, System.Int32 id, GameEnum.Rarity rarity, System.Int32 num)
 		{
+			ID = id;
+			ItemRarity = rarity;
+			Number = num;
 		}
 		public void loadIcon()
 		{

@@ -27,7 +27,7 @@ namespace Rebirth1.Sys {
       _setup();
     }
 
-    // キーの文. 表にない, または表示言語の欄が空なら日本語, それもなければキーのまま
+    // キーの文 (表示言語の欄が空なら日本語). 表にないキーはそのまま
     public static string GetText(string key) {
       string text;
       if (s_isDone && key != null && s_text.TryGetValue(key, out text)) {
@@ -49,7 +49,7 @@ namespace Rebirth1.Sys {
             continue;
           }
           string text = (column < cols.Length && cols[column].Length > 0) ? cols[column] : cols[1];
-          s_text[cols[0]] = text.Replace("\\n", "\n");
+          s_text[cols[0]] = text;
         }
       }
       s_isDone = true;
