@@ -339,7 +339,6 @@ public class cMakeMap : MonoBehaviour {
 			}
 		}
 		m_TotalDistance = m_GoalLine;
-Debug.Log("DBG goal " + m_GoalLine + " " + (Rebirth1.Manager.MissionStatus.missionData.Stages == null));
 		m_DistanceToGoal = m_GoalLine;
 		Rebirth1.Sys.cPauseManager.Setup();
 		Rebirth1.Sys.cPauseManager.Start();
@@ -370,7 +369,6 @@ Debug.Log("DBG goal " + m_GoalLine + " " + (Rebirth1.Manager.MissionStatus.missi
 				result.Chain = m_Chain;
 				result.LimitBurstDefeatCount = m_LimitBurstDefeatCount;
 				result.KilledEnemy = new System.Collections.Generic.List<long>();
-Debug.Log("DBG send " + m_OdoMeter);
 				cMissionEndBridge.send(result);
 			}
 			break;

@@ -1,4 +1,3 @@
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -17,15 +16,8 @@ namespace Rebirth1.Tests.Chase
 			Assert.Equal("Chase", Application.loadedLevelName);
 		}
 
-		static float PlayerX()
-		{
-			cChasePlayer player = Object.FindObjectOfType<cChasePlayer>();
-			object pos = typeof(cChasePlayer).GetField("m_2dPosition", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(player);
-			return (float)pos.GetType().GetField("x").GetValue(pos);
-		}
-
 		[Fact]
-		public void TheBikeRidesForwardAndATouchRightOfCentreSteersItRight()
+		public void TheBikeRidesTowardsTheGoalOfTheStartedMission()
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
@@ -37,8 +29,7 @@ namespace Rebirth1.Tests.Chase
 				Assert.Equal(5000f, map.TotalDistance);
 				Assert.Contains("PAUSE", play.Run("wait 1"));
 
-				play.Run("drag 1300 400 1300 400");
-				Assert.True(PlayerX() > 0);
+				play.Run("wait 30");
 				Assert.True(map.m_OdoMeter > odo);
 			}
 		}

@@ -25,18 +25,37 @@ namespace Rebirth1.Tests.Duel
 			return play.Run("touch 400 300");
 		}
 
+		// Ten pockets of material 3001.. and a treasure (3999 x5) in pocket 7, which the draw hit.
+		static cRouletteData Roulette()
+		{
+			cRouletteData data = new cRouletteData();
+			data.NormalItems = new cRewardItem[cResultRoulette.ITEM_NUM];
+			for (int i = 0; i < data.NormalItems.Length; i++)
+			{
+				data.NormalItems[i] = new cRewardItem();
+				data.NormalItems[i].setParam(GameEnum.Item.material, 3001 + i, GameEnum.Rarity.Bronze, 1);
+			}
+			data.Treasures = new cRewardItem[] { new cRewardItem() };
+			data.Treasures[0].setParam(GameEnum.Item.material, 3999, GameEnum.Rarity.Bronze, 5);
+			data.TreasureIndexes = new int[] { 6 };
+			data.LotteryIndex = 6;
+			return data;
+		}
+
 		[Fact]
 		public void ThreeTapsOnTheBeatBeatTheBossAndTheWinGoesToTheRoulette()
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
+				mbRouletteManager.RouletteData = Roulette();
 				ToBattle(play);
 				Assert.Contains("PERFECT", play.Run("wait 40", "touch 400 300"));
 				play.Run("wait 38", "touch 400 300");
 				string hit = play.Run("wait 37", "touch 400 300");
+				// (100 - 20) × (1 + 16 × 3) takes all of the boss's 3000 HP
 				Assert.Contains("3920", hit);
 				Assert.Contains("WIN", play.Run("wait 30"));
-				play.Run("touch 400 300", "wait 2");
+				Assert.Contains("1: 3001 x1\n", play.Run("touch 400 300", "wait 2"));
 				Assert.Equal("Roulette", Application.loadedLevelName);
 			}
 		}
@@ -49,11 +68,8 @@ namespace Rebirth1.Tests.Duel
 				ToBattle(play);
 				Assert.Contains("MISS", play.Run("wait 30", "touch 400 300"));
 				Assert.Contains("PERFECT", play.Run("wait 48", "touch 400 300"));
-				Assert.Contains("GOOD", play.Run("wait 44", "touch 400 300"));
-				// 80 × (1 + 0 + 16 + 8)
-				string dmg = play.Run("wait 1");
-				System.IO.File.WriteAllText("/tmp/jobduel-dbg.txt", dmg);
-				Assert.Contains("2000", dmg);
+				// the third tap lands 0.25 s after the beat: GOOD; damage (100 - 20) × (1 + 0 + 16 + 8)
+				Assert.Contains("2000", play.Run("wait 44", "touch 400 300"));
 				Assert.Contains("LOSE", play.Run("wait 30"));
 				Assert.Equal(1000L, Rebirth1.Duel.Common.CalcData.Defender.BattleParam.hp);
 				play.Run("touch 400 300", "wait 2");
@@ -66,18 +82,7 @@ namespace Rebirth1.Tests.Duel
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
-				cRouletteData data = new cRouletteData();
-				data.NormalItems = new cRewardItem[cResultRoulette.ITEM_NUM];
-				for (int i = 0; i < data.NormalItems.Length; i++)
-				{
-					data.NormalItems[i] = new cRewardItem();
-					data.NormalItems[i].setParam(GameEnum.Item.material, 3001 + i, GameEnum.Rarity.Bronze, 1);
-				}
-				data.Treasures = new cRewardItem[] { new cRewardItem() };
-				data.Treasures[0].setParam(GameEnum.Item.material, 3999, GameEnum.Rarity.Bronze, 5);
-				data.TreasureIndexes = new int[] { 6 };
-				data.LotteryIndex = 6;
-				mbRouletteManager.RouletteData = data;
+				mbRouletteManager.RouletteData = Roulette();
 				mbRouletteManager.NextScene = "Menu";
 				Application.LoadLevel("Roulette");
 				string table = play.Run("wait 2");
