@@ -327,6 +327,7 @@ public class cMakeMap : MonoBehaviour {
 		m_input = new Rebirth1.Chase.cChaseInput();
 		m_ChaseEnemies = new ArrayList();
 		m_ChasePlayer = new GameObject("ChasePlayer").AddComponent<Rebirth1.Chase.cChaseBike001001>();
+		// プレハブで空のままの部品 (コース) は捨てて, このコースにつなぐ
 		if (m_ChasePlayer.m_MakeMap != null) DestroyImmediate(m_ChasePlayer.m_MakeMap.gameObject);
 		m_ChasePlayer.m_MakeMapObject = gameObject;
 		m_ChasePlayer.m_MakeMap = this;
@@ -350,6 +351,8 @@ public class cMakeMap : MonoBehaviour {
 		Rebirth1.Sys.cPauseManager.Update();
 		switch (m_raceStat) {
 		case eRaceStat.RACE:
+			// ポーズ中 (時間が止まっている) は走らない
+			if (Time.timeScale <= 0f) break;
 			m_input.Update();
 			m_ChasePlayer.SteerInput2();
 			m_ChasePlayer.UpdatePlayer(m_CameraSpeed);
