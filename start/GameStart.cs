@@ -223,6 +223,7 @@ public static class GameStart
 	//!< シーンで画面のフィールドのオブジェクトに付いていた部品: 画面, フィールド, 部品のクラス
 	static readonly string[][] s_ScreenParts = {
 		new string[] { "Menu_Mission", "tabs", "CarouselObjectDB" },
+		new string[] { "Menu_Friend_IDSearch", "userId", "UIInput" },
 		new string[] { "Menu_Shop_Jem", "FreeCountJem", "UILabel" },
 		new string[] { "Menu_Others", "CooperationButtons", "0" },
 		new string[] { "Menu_Others", "gpgsButtonMessage", "UILabel" },

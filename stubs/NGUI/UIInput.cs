@@ -1,14 +1,24 @@
 // Stand-in for NGUI (UIInput): see README.md, "Stand-ins".
 using UnityEngine;
 
-// A text field. The console host's "type" command writes value.
+// A text field. The console host's "type" command writes value; the label shows it (its own, or the one beside it).
 public class UIInput : MonoBehaviour
 {
+	public UILabel label;
+
 	private string mValue = "";
 
 	public string value
 	{
 		get { return mValue; }
-		set { mValue = value ?? ""; }
+		set
+		{
+			mValue = value ?? "";
+			UILabel shown = label != null ? label : GetComponent<UILabel>();
+			if (shown != null)
+			{
+				shown.text = mValue;
+			}
+		}
 	}
 }

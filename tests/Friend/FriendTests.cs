@@ -70,9 +70,7 @@ namespace Rebirth1.Tests.Friend
 			using (MenuPlay play = new MenuPlay())
 			{
 				play.Run("tap FRIEND", "wait 5", "tap onClick_IDSearch", "wait 5");
-				// What the player types shows in the search field's label.
-				GameObject.Find("userId").GetComponent<UILabel>().text = "20001";
-				Assert.Contains("Kaito\n", play.Run("tap onClick_IdSearch", "wait 10"));
+				Assert.Contains("Kaito\n", play.Run("type userId 20001", "tap onClick_IdSearch", "wait 10"));
 				play.Run("tap yesLabel", "wait 10", "tap okLabel", "wait 5", "tap onClick_Back", "tap onClick_Back", "tap onClick_FriendRequest", "wait 10");
 				UI_FriendReceiveUser[] sent = Rows<UI_FriendReceiveUser>(MenuController.Menu_Friend_RequestList);
 				Assert.Single(sent);
