@@ -83,26 +83,47 @@ public class CommonErrorHelper : MyMonoBehaviour
 	//--------------------------------------------------
 	void maintenance()
 	{
+		showError(getText("CommonError_" + Type.Title), Type.Title);
 	}
 	void unknown()
 	{
+		// The codes a screen tells apart get their own kind; the rest abort.
+		Type type = Type.Abort;
+		switch (this.code)
+		{
+		case Rebirth1.Network.ErrorCode.Error_User_Not_Exist:
+			type = Type.TargetUserIsNotExist;
+			break;
+		case Rebirth1.Network.ErrorCode.Error_Friend_Count_Limit:
+			type = Type.NotEnoughFriendInviteLimit;
+			break;
+		case Rebirth1.Network.ErrorCode.Error_Invalid_Params:
+			type = Type.IllegalAccess;
+			break;
+		}
+		showError(getText("CommonError_" + type), type);
 	}
 	void accoundLock()
 	{
+		showError(getText("CommonError_" + Type.Title), Type.Title);
 	}
 	void notEnoughGem()
 	{
+		showError(getText("CommonError_" + Type.CRYSTAL_SHORTAGE), Type.CRYSTAL_SHORTAGE);
 	}
 	void assetBundleLoadFailed()
 	{
+		showError(getText("CommonError_" + Type.Retry), Type.Retry);
 	}
 	void sessionTimeOut()
 	{
+		showError(getText("CommonError_" + Type.Title), Type.Title);
 	}
 
 	//--------------------------------------------------
 	public void bridgeConnectionFailed ()
 	{
+		showError(getText("CommonError_" + Type.NETWORK), Type.NETWORK);
 	}
 	/// <summary>
 	/// Only the methods from here down are public; the error cases above can be reached only from
@@ -110,12 +131,15 @@ public class CommonErrorHelper : MyMonoBehaviour
 	/// </summary>
 	public void currentAppVersionNeedUpdate ()
 	{
+		showError(getText("CommonError_" + Type.Title), Type.Title);
 	}
 	public void dataGetFailed()
 	{
+		showError(getText("CommonError_" + Type.Abort), Type.Abort);
 	}
 	public void CommunicationFailed()
 	{
+		showError(getText("CommonError_" + Type.Retry), Type.Retry);
 	}
 
 	/// <summary>
@@ -186,6 +210,7 @@ public class CommonErrorHelper : MyMonoBehaviour
 		{
 			CreateCommonErrorObjects(new GameObject("CommonErrorHelper"));
 		}
+		current.Handler = null;
 		current.showError(getText("CommonError_" + type), type);
 	}
 
@@ -199,10 +224,28 @@ public class CommonErrorHelper : MyMonoBehaviour
 	//----------------------------------------------------------------
 	private void showError(string message, Type type)
 	{
+		CurrentType = type;
+		MessageBox.create("", message, onComplete);
 	}
 	//----------------------------------------------------------------
+	/// <summary>
+	/// The box is closed; the screen's handler hears the kind, then the kind's own way on is taken.
+	/// </summary>
 	private void onComplete (MessageBox.Selected selected)
 	{
+		if (errorHandler != null)
+		{
+			errorHandler(retryBtnType);
+		}
+		switch (retryBtnType)
+		{
+		case Type.Title:
+			MenuHelper.changeSceneTitle();
+			break;
+		case Type.CRYSTAL_SHORTAGE:
+			MenuController.Instance.select(MenuController.Menu_Shop_Jem);
+			break;
+		}
 	}
 	#endregion private methode
 }
