@@ -243,7 +243,11 @@ public class CommonErrorHelper : MyMonoBehaviour
 			MenuHelper.changeSceneTitle();
 			break;
 		case Type.CRYSTAL_SHORTAGE:
-			MenuController.Instance.select(MenuController.Menu_Shop_Jem);
+			// The gem shop is a menu screen; outside the menu the message alone is shown.
+			if (MenuController.Instance != null)
+			{
+				MenuController.Instance.select(MenuController.Menu_Shop_Jem);
+			}
 			break;
 		}
 	}

@@ -184,9 +184,17 @@ namespace GameServer
 			}
 			me.CurrentMission = null;
 			me.CurrentSupporter = null;
+			// The roulette's ten pockets, one of the materials each (the pocket number more of it), and the drawn one.
+			List<object> pockets = new List<object>();
+			List<Dictionary<string, object>> items = m_Master.Table("items");
+			for (int i = 0; i < 10; i++)
+			{
+				Dictionary<string, object> item = items[i % items.Count];
+				pockets.Add(Reply("ItemId", item["ItemId"], "Type", item["Type"], "Count", 1L + i / items.Count, "Rarity", item["Rarity"], "Name", item["Name"], "Pocket", (long)i));
+			}
 
-			return Reply("IsLevelUp", levelUps.Count > 0, "ClearRank", rank, "HitPocket", 0L, "Supporter", supporters, "RewardList", rewards,
-				"RoulettePockets", new List<object>(), "IsItemBonus", false, "ItemBonus", new List<object>(),
+			return Reply("IsLevelUp", levelUps.Count > 0, "ClearRank", rank, "HitPocket", (long)me.Random.Next(pockets.Count), "Supporter", supporters, "RewardList", rewards,
+				"RoulettePockets", pockets, "IsItemBonus", false, "ItemBonus", new List<object>(),
 				"MissionPoint", me.EventPoint, "AddMissionPoint", addPoint, "AddGil", mission["Gil"], "AddExperience", mission["Experience"],
 				"AddMateriaExperience", mission["MateriaExperience"], "PreLevel", preLevel, "PreExperience", preExp, "PreNextExperience", preNext,
 				"LevelUpHistory", levelUps, "MateriaParams", materiaParams, "TotalScore", total, "MaxTotalScore", record["Score"], "ScoreDetails", details);

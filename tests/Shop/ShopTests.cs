@@ -31,7 +31,7 @@ namespace Rebirth1.Tests.Shop
 				play.Run("tap onClick_ExtendBike", "tap yesButton", "wait 10", "tap onClick_ExtendBike", "tap yesButton", "wait 10");
 				Assert.Equal(0, gv.Instance.My.Crystal);
 				string shortage = play.Run("tap onClick_ExtendMateria", "tap yesButton", "wait 10");
-				Assert.Contains("CommonError_CRYSTAL_SHORTAGE", shortage);
+				Assert.Contains("クリスタルが足りません", shortage);
 				Assert.Contains("1/30\n", shortage);
 				play.Run("tap okLabel", "wait 5");
 				Assert.Equal(typeof(UI_ShopJem), FindActiveScreen());

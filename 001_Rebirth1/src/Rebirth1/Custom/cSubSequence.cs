@@ -38,6 +38,7 @@ namespace Rebirth1.Custom
 		
 		protected void startButtonWait()
 		{
+			m_isButtonWait = true;
 		}
 	}
 }

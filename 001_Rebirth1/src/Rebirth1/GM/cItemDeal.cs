@@ -13,6 +13,7 @@ public class cItemDeal
 	
 	public static void deleteMateria(ref cMateria materia)
 	{
+		materia = null;
 	}
 }
 }

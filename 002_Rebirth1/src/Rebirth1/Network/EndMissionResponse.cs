@@ -21,6 +21,7 @@ namespace Rebirth1.Network
 			/// </summary>
 			string itemId;
 			public string ItemId {
+				get { return this.itemId; }
 				set {
 					this.itemId = value;
 				}
@@ -37,12 +38,14 @@ namespace Rebirth1.Network
 			}
 			long count;
 			public long Count {
+				get { return this.count; }
 				set {
 					this.count = value;
 				}
 			}
 			GameEnum.Rarity rarity;
 			public GameEnum.Rarity Rarity {
+				get { return this.rarity; }
 				set {
 					this.rarity = value;
 				}
@@ -382,12 +385,14 @@ namespace Rebirth1.Network
 		}
 		long clearRank;
 		public long ClearRank {
+			get { return this.clearRank; }
 			set {
 				this.clearRank = value;
 			}
 		}
 		long hitPocket;
 		public long HitPocket {
+			get { return this.hitPocket; }
 			set {
 				this.hitPocket = value;
 			}
@@ -413,6 +418,7 @@ namespace Rebirth1.Network
 		/// </summary>
 		List<RoulettePocket> roulettePockets;
 		public List<RoulettePocket> RoulettePockets {
+			get { return this.roulettePockets; }
 			set {
 				this.roulettePockets = value;
 			}
@@ -443,12 +449,14 @@ namespace Rebirth1.Network
 		}
 		long addGil;
 		public long AddGil {
+			get { return this.addGil; }
 			set {
 				this.addGil = value;
 			}
 		}
 		long addExperience;
 		public long AddExperience {
+			get { return this.addExperience; }
 			set {
 				this.addExperience = value;
 			}
