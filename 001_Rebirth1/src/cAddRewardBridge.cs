@@ -14,6 +14,15 @@ public partial class cAddRewardBridge : AddRewardListener.IEventListener {
 	public cAddRewardBridge() {
 	}
 	private static bool s_done = false;
+	/// <summary>
+	/// Sends the roulette's prize for the mission in gv.
+	/// </summary>
+	public static void send(cRewardItem prize) {
+		AddRewardRequest.Item item = new AddRewardRequest.Item();
+		item.ItemId = prize.ID;
+		item.ItemCount = prize.Number;
+		AddRewardRequest.send(new AddRewardListener(cAddRewardBridge.s_inst), gv.Instance.MissionData.Id, new ArrayList { item }, new ArrayList());
+	}
 	public void onAddReward(AddRewardResponse res) {
 		Debug.Log("onAddReward");
 		this.testLog(res.reward);

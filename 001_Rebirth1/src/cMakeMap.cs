@@ -364,6 +364,12 @@ public class cMakeMap : MonoBehaviour {
 			if (m_DistanceToGoal <= 0) {
 				m_raceStat = eRaceStat.CLOSING;
 				Rebirth1.Sys.cPauseManager.End();
+				// ボスのいるミッションはデュエルへ (その勝ちが終了を送る)
+				if (m_GoalLine > 0) {
+					m_raceStat = eRaceStat.INIT;
+					Application.LoadLevel("Duel");
+					break;
+				}
 				EndMissionRequest.MissionResultBase result = new EndMissionRequest.MissionResultBase();
 				result.ResultType = EndMissionRequest.RESULT_CLEAR;
 				result.ClearTime = m_GameTime;

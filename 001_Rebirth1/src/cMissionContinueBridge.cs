@@ -11,6 +11,16 @@ public class cMissionContinueBridge : ContinueMissionListener.IEventListener {
 	/// </summary>
 	private static cMissionContinueBridge s_inst = new cMissionContinueBridge();
 	private static bool s_done = false;
+	public static bool done {
+		get { return cMissionContinueBridge.s_done; }
+	}
+	/// <summary>
+	/// Pays the gems to go on with the mission.
+	/// </summary>
+	public static void send() {
+		cMissionContinueBridge.s_done = false;
+		ContinueMissionRequest.send(new ContinueMissionListener(cMissionContinueBridge.s_inst));
+	}
 	public void onContinueMission() {
 		Debug.Log("onContinueMission");
 		// Set only on success. The failure path goes to the lobby bridge instead.

@@ -28,6 +28,28 @@ public class cMissionEndBridge : EndMissionListener.IEventListener {
 		get { return cMissionEndBridge.s_endMissionRes != null; }
 	}
 	/// <summary>
+	/// The finished request's result, null until it comes back.
+	/// </summary>
+	public static EndMissionResponse result {
+		get { return cMissionEndBridge.s_endMissionRes; }
+	}
+	/// <summary>
+	/// The roulette of the result: its pockets, stopped on the drawn one.
+	/// </summary>
+	public static cRouletteData rouletteData {
+		get {
+			cRouletteData data = new cRouletteData();
+			List<EndMissionResponse.RoulettePocket> pockets = cMissionEndBridge.s_endMissionRes.RoulettePockets;
+			data.NormalItems = new cRewardItem[pockets.Count];
+			for (int i = 0; i < pockets.Count; i++) {
+				data.NormalItems[i] = new cRewardItem();
+				data.NormalItems[i].setParam(GameEnum.Item.material, int.Parse(pockets[i].ItemId), pockets[i].Rarity, (int)pockets[i].Count);
+			}
+			data.LotteryIndex = (int)cMissionEndBridge.s_endMissionRes.HitPocket;
+			return data;
+		}
+	}
+	/// <summary>
 	/// Sends the stage's result for the mission in gv, item counts all 0.
 	/// </summary>
 	public static void send(EndMissionRequest.MissionResultBase result) {
