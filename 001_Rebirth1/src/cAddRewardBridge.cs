@@ -17,7 +17,11 @@ public partial class cAddRewardBridge : AddRewardListener.IEventListener {
 	/// <summary>
 	/// Sends the roulette's prize for the mission in gv.
 	/// </summary>
+	public static bool done {
+		get { return cAddRewardBridge.s_done; }
+	}
 	public static void send(cRewardItem prize) {
+		cAddRewardBridge.s_done = false;
 		AddRewardRequest.Item item = new AddRewardRequest.Item();
 		item.ItemId = prize.ID;
 		item.ItemCount = prize.Number;

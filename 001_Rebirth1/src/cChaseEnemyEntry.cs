@@ -160,16 +160,32 @@ public class mbChaseEnemyEntry : MonoBehaviour
 	// Use this for initialization
 	void Start()
 	{
+		m_MakeMap = GetComponent<cMakeMap>();
 	}
 
 	public void Setup()
 	{
 	}
+	// 出撃したミッションの敵 (StartMission の結果) を出現順に並べる
 	public void SetupFromMasterDB()
 	{
+		SetupInit();
+		List<Rebirth1.Model.Enemy> enemies = Rebirth1.Manager.MissionStatus.missionData.Bike == null ? null : Rebirth1.Manager.MissionStatus.missionData.Bike.BikeMaterias;
+		if (enemies == null) return;
+		foreach (Rebirth1.Model.Enemy enemy in enemies) {
+			cChaseEnemyOne e1 = new cChaseEnemyOne(cChaseItem.eItemKind.ENEMY_001_01, 0, 0, null, m_Table.Count, 0);
+			e1.ExEnable = true;
+			e1.ExHP = (int)enemy.Hp;
+			e1.ExDefencePower = (int)enemy.DefencePower;
+			m_Table.Add(e1);
+		}
 	}
 	void SetupInit()
 	{
+		m_Table = new ArrayList();
+		m_MapIdx = m_Group1 = m_Group2 = m_Group2Count = 0;
+		m_Var = new int[VAR_NUM];
+		m_Exists = new int[VAR_NUM];
 	}
 	//デバッグ用出現エントリ
 	void SetupDebug()
@@ -181,10 +197,30 @@ public class mbChaseEnemyEntry : MonoBehaviour
 	/// </summary>
 	IEnumerator EntryOne( cChaseEnemyOne e1 )
 	{
+		for (int i = 0; i < e1.delay; i++) {
+			yield return null;
+		}
+		cChaseEnemy enemy = new cChaseEnemy001(new GameObject("Enemy001"));
+		enemy.m_MakeMapObject = gameObject;
+		enemy.m_MakeMap = m_MakeMap;
+		enemy.m_Kind = e1.kind;
+		enemy.m_EnemyId = e1.index;
+		enemy.m_X = e1.lane * cMakeMap.LANE_SIZE;
+		enemy.HPMax = e1.ExHP;
+		enemy.m_Defense = e1.ExDefencePower;
+		m_MakeMap.ChaseEnemies.Add(enemy);
+		m_Exists[0]++;
+		m_Var[0] = 0;
 		yield return null;
 	}
 
+	// 前の敵がいなくなったら次の敵を出す
 	void Update()
 	{
+		if (m_Table == null || m_MakeMap == null || m_Var[0] != 0) return;
+		if (m_Group1 < m_Table.Count && m_MakeMap.ChaseEnemies.Count == 0) {
+			m_Var[0] = 1;
+			StartCoroutine(EntryOne((cChaseEnemyOne)m_Table[m_Group1++]));
+		}
 	}
 }

@@ -332,6 +332,14 @@ public class cMakeMap : MonoBehaviour {
 		m_ChasePlayer.m_MakeMapObject = gameObject;
 		m_ChasePlayer.m_MakeMap = this;
 		m_ChasePlayer.m_input = m_input;
+		// 敵はミッションの敵から順に出し, 攻撃は武器の攻撃力で当たる
+		m_TotalDeadCount = 0;
+		m_EntryEnemy = gameObject.AddComponent<mbChaseEnemyEntry>();
+		m_EntryEnemy.SetupFromMasterDB();
+		if (Rebirth1.Manager.MissionStatus.missionData.Weapon != null) m_WeaponAttackMax = (int)Rebirth1.Manager.MissionStatus.missionData.Weapon.AttackPower;
+		cChaseAttackInfo cai = m_ChasePlayer.gameObject.AddComponent<cChaseAttackInfo>();
+		cai.m_AttackType = cChaseAttackInfo.eType.ATTACK;
+		cai.m_Value = m_WeaponAttackMax;
 		m_CameraSpeed = CAMERA_SPEED;
 		m_GoalLine = 0;
 		if (Rebirth1.Manager.MissionStatus.missionData.Stages != null) {
@@ -356,6 +364,7 @@ public class cMakeMap : MonoBehaviour {
 			m_input.Update();
 			m_ChasePlayer.SteerInput2();
 			m_ChasePlayer.UpdatePlayer(m_CameraSpeed);
+			UpdateEnemies();
 			m_GameTime += Time.deltaTime;
 			m_FrameLastSum = m_FrameSum;
 			m_FrameSum += m_CameraSpeed * Time.deltaTime * SEC2FRAME;
@@ -388,6 +397,28 @@ public class cMakeMap : MonoBehaviour {
 				Application.LoadLevel("Menu");
 			}
 			break;
+		}
+	}
+
+	// 敵を動かし, 攻撃操作で ZAKO_RANGE_Z 内の一番近い敵に当てる
+	void UpdateEnemies() {
+		Vector3 pos = m_ChasePlayer.transform.position;
+		m_NearestEnemy = m_AimedEnemy = -1;
+		float nearest = float.MaxValue;
+		for (int i = 0; i < m_ChaseEnemies.Count; i++) {
+			Rebirth1.Chase.cChaseEnemy enemy = (Rebirth1.Chase.cChaseEnemy)m_ChaseEnemies[i];
+			enemy.UpdateEnemy(pos.x, pos.z);
+			float dist = Mathf.Abs(enemy.m_Z - pos.z);
+			if (dist < nearest) {
+				nearest = dist;
+				m_NearestEnemy = i;
+			}
+		}
+		System.Console.WriteLine("DBG2 " + Input.touches.Length + (Input.touches.Length > 0 ? Input.touches[0].phase.ToString() + Input.touches[0].deltaPosition.x : "") + " atk=" + m_input.attack);
+		m_EnemyAlive = m_ChaseEnemies.Count;
+		if (m_NearestEnemy >= 0 && nearest <= ZAKO_RANGE_Z) m_AimedEnemy = m_NearestEnemy;
+		if (m_AimedEnemy >= 0 && m_input.attack) {
+			((Rebirth1.Chase.cChaseEnemy)m_ChaseEnemies[m_AimedEnemy]).ExecuteDamage(m_ChasePlayer.GetComponent<cChaseAttackInfo>(), true);
 		}
 	}
 	public float m_OdoMeter;

@@ -10,5 +10,6 @@ public class mbResultPanel0 : MonoBehaviour
 
 	public void setAheadVisible(bool v)
 	{
+		m_ahead.SetActive(v);
 	}
 }

@@ -61,7 +61,7 @@ namespace UnityEngine
 			get { return s_Queue.Count; }
 		}
 
-		// The finger goes down at from, moves to to over steps frames, and lifts there.
+		// The finger goes down at from, moves to to over steps frames (held still: Stationary), and lifts there.
 		internal static void QueueDrag(Vector2 from, Vector2 to, int steps)
 		{
 			Queue(from, Vector2.zero, TouchPhase.Began);
@@ -69,7 +69,7 @@ namespace UnityEngine
 			for (int i = 1; i <= steps; i++)
 			{
 				Vector2 p = from + (to - from) * ((float)i / steps);
-				Queue(p, p - last, TouchPhase.Moved);
+				Queue(p, p - last, p == last ? TouchPhase.Stationary : TouchPhase.Moved);
 				last = p;
 			}
 			Queue(to, Vector2.zero, TouchPhase.Ended);

@@ -57,16 +57,14 @@ namespace Rebirth1.Tests.Chase
 		}
 
 		[Fact]
-		public void TheGoalSendsTheResultAndTheRewardsComeBackBeforeTheMenu()
+		public void TheGoalHandsTheMissionOverToItsBoss()
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
 				StartMission(play);
 				cMakeMap map = Object.FindObjectOfType<cMakeMap>();
 				play.Run("wait " + (int)(map.TotalDistance / 0.3f / 1.5432099f / 2f + 60));
-				Assert.Equal("Menu", Application.loadedLevelName);
-				Assert.True(cMissionEndBridge.done);
-				Assert.True(cMissionEndBridge.cleared);
+				Assert.Equal("Duel", Application.loadedLevelName);
 			}
 		}
 	}

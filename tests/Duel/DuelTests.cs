@@ -19,6 +19,8 @@ namespace Rebirth1.Tests.Duel
 		string ToBattle(MenuPlay play)
 		{
 			StartMissionRequest.send(new StartMissionListener(this), "101", "", null);
+			gv.Instance.MissionData = new Rebirth1.Model.Mission();
+			gv.Instance.MissionData.Id = "101";
 			play.Run("wait 10");
 			Application.LoadLevel("Duel");
 			Assert.Contains("Armoured Truck", play.Run("wait 1"));
@@ -47,7 +49,6 @@ namespace Rebirth1.Tests.Duel
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
-				mbRouletteManager.RouletteData = Roulette();
 				ToBattle(play);
 				Assert.Contains("PERFECT", play.Run("wait 40", "touch 400 300"));
 				play.Run("wait 38", "touch 400 300");
@@ -55,7 +56,9 @@ namespace Rebirth1.Tests.Duel
 				// (100 - 20) × (1 + 16 × 3) takes all of the boss's 3000 HP
 				Assert.Contains("3920", hit);
 				Assert.Contains("WIN", play.Run("wait 30"));
-				Assert.Contains("1: 3001 x1\n", play.Run("touch 400 300", "wait 2"));
+				// the win ends the mission; its result, then its roulette
+				Assert.Contains("GIL", play.Run("touch 400 300", "wait 10"));
+				Assert.Contains("1: 5001 x1\n", play.Run("touch 400 300", "wait 2"));
 				Assert.Equal("Roulette", Application.loadedLevelName);
 			}
 		}
@@ -72,7 +75,7 @@ namespace Rebirth1.Tests.Duel
 				Assert.Contains("2000", play.Run("wait 44", "touch 400 300"));
 				Assert.Contains("LOSE", play.Run("wait 30"));
 				Assert.Equal(1000L, Rebirth1.Duel.Common.CalcData.Defender.BattleParam.hp);
-				play.Run("touch 400 300", "wait 2");
+				play.Run("touch 400 300", "wait 2", "tap RETIRE", "wait 2", "tap YES", "wait 10");
 				Assert.Equal("Menu", Application.loadedLevelName);
 			}
 		}

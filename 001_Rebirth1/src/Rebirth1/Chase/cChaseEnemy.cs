@@ -231,6 +231,7 @@ namespace Rebirth1.Chase {
 
         public long HPMax {
             get { return m_MaxHP; }
+            set { m_MaxHP = m_HP = value; }
         }
 
         public void BarrierHit() {
@@ -438,18 +439,34 @@ namespace Rebirth1.Chase {
         }
 
         protected virtual void ExecDamage(long damageValue) {
+            m_HP -= damageValue;
+            if (m_HP <= 0) {
+                ExecDead();
+            }
         }
 
         private void AddThundaDamage(int value) {
         }
 
+        // ATTACK は m_Value, BREAK は残りHPすべて. 無敵・死亡後は受けない
         public void ExecuteDamage(cChaseAttackInfo cai, bool hitEffect) {
+            if (m_Invincible || m_IsBarrie || m_HP <= 0 || cai.m_NoHit) {
+                return;
+            }
+            m_LastDamageKind = cai.m_Kind;
+            ExecDamage(cai.m_AttackType == cChaseAttackInfo.eType.BREAK ? m_HP : cai.m_Value);
         }
 
         public void ExecuteDamage(cChaseCollision cc) {
         }
 
         protected void ExecDead() {
+            m_State = eAIState.AI_STATE_DEAD;
+            if (m_MakeMap != null) {
+                m_MakeMap.ChaseEnemies.Remove(this);
+            }
+            cMakeMap.m_TotalDeadCount++;
+            Object.Destroy(gameObject);
         }
 
         public void SetVisibleLockOn(bool f) {

@@ -22,14 +22,23 @@ namespace Rebirth1.Chase
 
 		private void SetDead(eCauseOfDeath deadType)
 		{
+			m_CauseOfDeath = deadType;
+			m_Eai = eEAI.EAI_DEAD;
+			ExecDead();
 		}
 
 		protected override void ExecDamage(long damageValue)
 		{
+			m_HP -= damageValue;
+			CheckDead();
 		}
 
 		private void CheckDead()
 		{
+			if (m_HP <= 0 && m_Eai != eEAI.EAI_DEAD)
+			{
+				SetDead(eCauseOfDeath.HIT_TO_WEAPON);
+			}
 		}
 
 		private void MoveY(float valY, float scale)
@@ -40,12 +49,32 @@ namespace Rebirth1.Chase
 		{
 		}
 
+		// 前方 ATK02_POS_ZEND から現れ, プレイヤーの横まで下がって並走する
 		private void UpdateA(float px, float pz)
 		{
+			switch (m_Eai)
+			{
+			case eEAI.EAI_NONE:
+				m_Z = pz + ATK02_POS_ZEND;
+				m_MoveSpeedZ = ATK02_POS_ZEND;
+				m_Eai = eEAI.EAI_02_APPEAR;
+				break;
+			case eEAI.EAI_02_APPEAR:
+				m_Z = Mathf.Max(m_Z - m_MoveSpeedZ * Time.deltaTime, pz);
+				if (m_Z <= pz) m_Eai = eEAI.EAI_02_RUN;
+				break;
+			case eEAI.EAI_02_RUN:
+				m_Z = pz;
+				break;
+			}
 		}
 
 		public override void UpdateEnemy(float px, float pz)
 		{
+			if (m_Eai == eEAI.EAI_DEAD) return;
+			m_Age += Time.deltaTime;
+			UpdateA(px, pz);
+			gameObject.transform.position = new Vector3(m_X, m_Y, m_Z);
 		}
 
 		/// <summary>

@@ -59,8 +59,9 @@ namespace Rebirth1.Chase
 		}
 
 		/// <summary>
-		/// A touch younger than this counts as fresh: a still one becomes TAP, and a moving one
-		/// goes straight to calcHandle.
+		/// A touch younger than this at the start of the frame counts as fresh (its first frame
+		/// after Began, at any frame rate): a still one becomes TAP, and a moving one goes
+		/// straight to calcHandle.
 		/// </summary>
 		private const float SWIPE_TIME = 0.02f;
 		/// <summary>
@@ -138,6 +139,19 @@ namespace Rebirth1.Chase
 			get { return m_handle; }
 		}
 
+		// このフレームの攻撃操作 (左右スワイプ・タップ)
+		public bool attack
+		{
+			get
+			{
+				foreach( eOperate op in m_operates )
+				{
+					if( op == eOperate.L_ATTACK || op == eOperate.R_ATTACK || op == eOperate.TAP ) return true;
+				}
+				return false;
+			}
+		}
+
 		public void Update()
 		{
 			// SWIPE MODE
@@ -193,7 +207,6 @@ namespace Rebirth1.Chase
 				}
 				m_touches[ i ].id = t.fingerId;
 				m_touches[ i ].phase = t.phase;
-				m_touches[ i ].began = false;
 
 				if( m_touches[ i ].phase == TouchPhase.Ended ||
 					m_touches[ i ].phase == TouchPhase.Canceled )
@@ -325,7 +338,7 @@ namespace Rebirth1.Chase
 			{
 				t.swipeTime = 0f;
 				t.isHandle = false;
-				t.began = false;
+				t.began = true;
 				t.touchTime = 0f;
 				t.handleTime = 0f;
 			}
@@ -349,7 +362,7 @@ namespace Rebirth1.Chase
 			{
 				// Within the first SWIPE_TIME seconds, a still touch zeroes touchTime and
 				// m_handle, while a moving touch goes to calcHandle at once.
-				if( t.swipeTime<=SWIPE_TIME ){
+				if( t.swipeTime - Time.deltaTime<=SWIPE_TIME ){
 					// pre-fetch: 一定時間スワイプしたらハンドルカウント開始
 					if( t.phase == TouchPhase.Stationary )
 					{
@@ -465,7 +478,7 @@ namespace Rebirth1.Chase
 			if( t.phase==TouchPhase.Stationary ){
 				// A still touch only gets here within SWIPE_TIME. It is recorded as TAP in the
 				// first free entry.
-				if( t.swipeTime<=SWIPE_TIME ){
+				if( t.swipeTime - Time.deltaTime<=SWIPE_TIME ){
 					if( m_operates[ 0 ] == eOperate.NONE )
 					{
 						m_operates[ 0 ] = eOperate.TAP;
@@ -614,7 +627,6 @@ namespace Rebirth1.Chase
 				}
 				m_touches[ i ].id = t.fingerId;
 				m_touches[ i ].phase = t.phase;
-				m_touches[ i ].began = false;
 
 				if( m_touches[ i ].phase == TouchPhase.Ended ||
 					m_touches[ i ].phase == TouchPhase.Canceled )

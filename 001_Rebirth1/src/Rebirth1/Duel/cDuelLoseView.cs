@@ -103,33 +103,66 @@ namespace Rebirth1.Duel
 		//! @param[in]		duel	sGuieView のコルーチン使用の為mbClassを渡しておく
 		public cDuelLoseView( MonoBehaviour duel )
 		{
+			m_ContinuePanel = new GameObject( "ContinuePanel" ).AddComponent<mbContinuePanel>();
+			setButton( m_ContinuePanel.m_ButtonContinue, "CONTINUE", delegate { tapContinue( null ); } );
+			setButton( m_ContinuePanel.m_ButtonCancel, "RETIRE", delegate { tapCancel( null ); } );
+			m_RetirePanel = new GameObject( "LoseRetirePanel" ).AddComponent<mbLoseRetirePanel>();
+			setButton( m_RetirePanel.m_ButtonRetire, "YES", delegate { tapRetire( null ); } );
+			setButton( m_RetirePanel.m_ButtonReturn, "NO", delegate { tapReturn( null ); } );
+			m_stat = eStat.CONTINUE_CONFIRM;
+			Show( true );
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< ボタンにする (キャプションとタップ先)
+		private void setButton( GameObject obj, string caption, CommonInformation.ClickBackHandler cb )
+		{
+			obj.AddComponent<UILabel>().text = caption;
+			obj.AddComponent<UIButtonMessage>().functionName = "onButtonBack";
+			obj.AddComponent<mbDuelBackButton>().setCallBack( cb );
+		}
+
+		//-------------------------------------------------------------------------------------
+		//!< コンティニューが済んだか
+		public bool IsContinued {
+			get { return m_TapContinue && cMissionContinueBridge.done; }
 		}
 
 		//-------------------------------------------------------------------------------------
 		//!< 終了時の破棄
 		public void Destroy()
 		{
+			UnityEngine.Object.Destroy( m_ContinuePanel.gameObject );
+			UnityEngine.Object.Destroy( m_RetirePanel.gameObject );
 		}
 
 		//-------------------------------------------------------------------------------------
 		//!< 表示／非表示
 		private void Show( bool f )
 		{
+			m_ContinuePanel.gameObject.SetActive( f && m_stat == eStat.CONTINUE_CONFIRM );
+			m_RetirePanel.gameObject.SetActive( f && m_stat == eStat.GAMEOVER_CONFIRM );
 		}
 
 		//-------------------------------------------------------------------------------------
 		private void hide()
 		{
+			Show( false );
 		}
 
 		//-------------------------------------------------------------------------------------
 		private void tapContinue( GameObject obj )
 		{
+			m_TapContinue = true;
+			hide();
+			cMissionContinueBridge.send();
 		}
 		
 		//-------------------------------------------------------------------------------------
 		private void tapCancel( GameObject obj )
 		{
+			m_stat = eStat.GAMEOVER_CONFIRM;
+			Show( true );
 		}
 
 		//-------------------------------------------------------------------------------------
@@ -140,11 +173,16 @@ namespace Rebirth1.Duel
 		//-------------------------------------------------------------------------------------
 		private void tapRetire( GameObject obj )
 		{
+			m_TapRetire = true;
+			hide();
+			retireMission();
 		}		
 		
 		//-------------------------------------------------------------------------------------
 		private void tapReturn( GameObject obj )
 		{
+			m_stat = eStat.CONTINUE_CONFIRM;
+			Show( true );
 		}
 
 		//-------------------------------------------------------------------------------------
@@ -157,6 +195,8 @@ namespace Rebirth1.Duel
 		// リタイヤメッセージ送信
 		void retireMission()
 		{
+			m_res = eRetireRes.EXEC;
+			RetireMissionRequest.send( new RetireMissionListener( this ), gv.Instance.MissionData );
 		}
 		
 
@@ -165,12 +205,17 @@ namespace Rebirth1.Duel
 		// @param[in]		res			リタイヤ情報
 		public void onRetireMission( RetireMissionResponse res )
 		{
+			m_res = eRetireRes.DONE;
+			m_stat = eStat.DONE;
+			Rebirth1.Manager.MissionStatus.completeMission( false );
+			Application.LoadLevel( "Menu" );
 		}
 
 		//-------------------------------------------------------------------------------------
 		//!< 通信エラー処理停止中
 		public void onRetireMissionFailed( int errorCode )
 		{
+			CommonErrorHelper.execute( errorCode, new CommonErrorHelper.CompleteHandler( retryRetire ) );
 		}
 		
         //-------------------------------------------------------------------------------------
@@ -178,6 +223,9 @@ namespace Rebirth1.Duel
         //! @param[in]        type        通信エラ〜の種類
 		private void retryRetire( CommonErrorHelper.Type type )
 		{
+			m_res = eRetireRes.RETRY;
+			m_stat = eStat.GAMEOVER_CONFIRM;
+			Show( true );
 		}
 	}
 }

@@ -66,18 +66,34 @@ namespace Rebirth1.Duel
 		//! コンストラクタ
 		public cDuelResultView( MonoBehaviour mb )
 		{
+			m_mb = mb;
 		}
 
 		//-------------------------------------------------------------------------------------
 		//!< 終了時の破棄
 		public void Destroy()
 		{
+			destroyPanel0();
+			destroyPanel2();
+			m_avail = false;
 		}
 
 		//-------------------------------------------------------------------------------------
 		//!< ルーレットまでは開始出来る
 		public void startBeforeRoulette()
 		{
+			Rebirth1.Network.EndMissionResponse res = cMissionEndBridge.result;
+			m_panel0 = new GameObject( "ResultPanel0" );
+			m_script0 = m_panel0.AddComponent<mbResultPanel0>();
+			m_script0.m_text.AddComponent<UILabel>().text = "RANK " + res.ClearRank;
+			m_script0.setAheadVisible( true );
+			cRewardItem[] items = new cRewardItem[res.RewardList.Count];
+			for( int i = 0; i < items.Length; i++ ) {
+				items[i] = new cRewardItem();
+				items[i].setParam( res.RewardList[i].ItemType, 0, res.RewardList[i].Rarity, (int)res.RewardList[i].Count );
+			}
+			setupPanel2( items, res.AddGil, res.AddExperience );
+			m_avail = true;
 		}
 		
 
@@ -172,24 +188,37 @@ namespace Rebirth1.Duel
 		//!< パネル2表示 報酬獲得表示
 		void setupPanel2( cRewardItem[] items, long gil, long exp )
 		{
+			m_panel2 = new GameObject( "ResultPanel2" );
+			mbResultPanel2 script = m_panel2.AddComponent<mbResultPanel2>();
+			setupPanel2_ExpReward( script.m_s1, exp );
+			setupPanel2_GilReward( script.m_s2, gil );
+			setupPanel2_ItemReward( script.m_s3, items );
 		}
 		
 		//-------------------------------------------------------------------------------------
 		//!< サブルーチン
 		void setupPanel2_ExpReward( mbPanel2Parts script, long exp )
 		{
+			script.m_title.AddComponent<UILabel>().text = "EXP";
+			script.m_value.AddComponent<UILabel>().text = exp.ToString();
 		}
 
 		//-------------------------------------------------------------------------------------
 		//!< サブルーチン
 		void setupPanel2_GilReward( mbPanel2Parts script, long gil )
 		{
+			script.m_title.AddComponent<UILabel>().text = "GIL";
+			script.m_value.AddComponent<UILabel>().text = gil.ToString();
 		}
 
 		//-------------------------------------------------------------------------------------
 		//!< サブルーチン
 		void setupPanel2_ItemReward( mbPanel2Parts script, cRewardItem[] items )
 		{
+			script.m_title.AddComponent<UILabel>().text = "ITEM";
+			string text = "";
+			foreach( cRewardItem item in items ) text += " x" + item.Number;
+			script.m_value.AddComponent<UILabel>().text = text;
 		}
 
 		
@@ -210,6 +239,9 @@ namespace Rebirth1.Duel
 		//!< パネル0
 		void destroyPanel0()
 		{
+			if( m_panel0 != null ) Object.Destroy( m_panel0 );
+			m_panel0 = null;
+			m_script0 = null;
 		}
 
 		//-------------------------------------------------------------------------------------
@@ -221,6 +253,8 @@ namespace Rebirth1.Duel
 		//!< パネル2
 		void destroyPanel2()
 		{
+			if( m_panel2 != null ) Object.Destroy( m_panel2 );
+			m_panel2 = null;
 		}
 		//-------------------------------------------------------------------------------------
 		//!< パネル3

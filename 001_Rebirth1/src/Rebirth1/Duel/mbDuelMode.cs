@@ -47,20 +47,60 @@ namespace Rebirth1.Duel{
 		// Update is called once per frame
 		void Update()
 		{
-			if( m_End ) return;
+			if( m_End ) {
+				updateEnd();
+				return;
+			}
 			m_Sequence.update();
 			if( m_Sequence.IsEnd == false ) return;
-			// 勝てばルーレット, 負ければメニューへ
+			// 勝てば終了を送って結果パネルからルーレットへ, 負ければコンティニューかリタイア
 			m_End = true;
 			m_isWinSeq = Common.Result == eBattleResult.WIN;
 			if( m_isWinSeq ) {
-				mbRouletteManager.NextScene = "Menu";
-				m_NextScene = "Roulette";
+				EndMissionRequest.MissionResultBase result = new EndMissionRequest.MissionResultBase();
+				result.ResultType = EndMissionRequest.RESULT_CLEAR;
+				result.DefeatBossCount = 1;
+				result.BossDamage = Common.CalcData.Damage;
+				result.KilledEnemy = new System.Collections.Generic.List<long>();
+				cMissionEndBridge.send( result );
 			} else {
-				m_NextScene = "Menu";
+				m_loseView = new cDuelLoseView( this );
 			}
+		}
+
+		void updateEnd()
+		{
+			if( m_loseView != null && m_loseView.IsContinued ) {
+				// 同じボスともう一度
+				m_loseView.Destroy();
+				m_loseView = null;
+				m_End = false;
+				m_Sequence = new cSequence();
+			}
+			if( m_isWinSeq == false || cMissionEndBridge.done == false || m_NextScene == "" ) return;
+			if( m_resultView == null && m_NextScene == null && cMissionEndBridge.cleared ) {
+				m_resultView = new cDuelResultView( this );
+				m_resultView.startBeforeRoulette();
+				return;
+			}
+			if( m_NextScene == null ) {
+				if( m_resultView != null && Input.GetMouseButtonDown( 0 ) == false ) return;
+				m_NextScene = "Menu";
+				if( m_resultView != null ) {
+					m_resultView.Destroy();
+					// 当たりのポケットは終了の結果で決まっている: その品をもらってからルーレットで見せる
+					cRouletteData roulette = cMissionEndBridge.rouletteData;
+					cAddRewardBridge.send( roulette.NormalItems[ roulette.LotteryIndex ] );
+					mbRouletteManager.RouletteData = roulette;
+					mbRouletteManager.NextScene = "Menu";
+					m_NextScene = "Roulette";
+				}
+				Rebirth1.Manager.MissionStatus.completeMission( cMissionEndBridge.cleared );
+			}
+			if( m_NextScene == "Roulette" && cAddRewardBridge.done == false ) return;
 			Common.releaseAll();
 			Application.LoadLevel( m_NextScene );
+			m_NextScene = "";
 		}
 		
 		//-----------------------------------------------------------------------

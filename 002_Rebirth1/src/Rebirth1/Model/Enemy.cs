@@ -86,6 +86,7 @@ namespace Rebirth1.Model
         }
         public long Hp
         {
+            get { return m_hp; }
             set { m_hp = value; }
         }
         public long Level
@@ -98,6 +99,7 @@ namespace Rebirth1.Model
         }
         public long DefencePower
         {
+            get { return m_defencePower; }
             set { m_defencePower = value; }
         }
         public GameEnum.Element[] WeakAttribute
