@@ -414,7 +414,6 @@ public class cMakeMap : MonoBehaviour {
 				m_NearestEnemy = i;
 			}
 		}
-		System.Console.WriteLine("DBG2 " + Input.touches.Length + (Input.touches.Length > 0 ? Input.touches[0].phase.ToString() + Input.touches[0].deltaPosition.x : "") + " atk=" + m_input.attack);
 		m_EnemyAlive = m_ChaseEnemies.Count;
 		if (m_NearestEnemy >= 0 && nearest <= ZAKO_RANGE_Z) m_AimedEnemy = m_NearestEnemy;
 		if (m_AimedEnemy >= 0 && m_input.attack) {

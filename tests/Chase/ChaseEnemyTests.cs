@@ -21,7 +21,6 @@ namespace Rebirth1.Tests.Chase
 				Assert.Equal(200, enemy.HPMax);
 
 				play.Run("drag 300 200 420 200", "wait 5");
-				System.Console.WriteLine("DBG hp=" + typeof(Rebirth1.Chase.cChaseEnemy).GetField("m_HP", System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Instance).GetValue(enemy) + " z=" + enemy.m_Z + " aimed=" + map.m_AimedEnemy + " near=" + map.m_NearestEnemy);
 				Assert.Single(map.ChaseEnemies);
 				play.Run("drag 300 200 420 200", "wait 5");
 				Assert.Empty(map.ChaseEnemies);

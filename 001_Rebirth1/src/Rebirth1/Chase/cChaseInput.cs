@@ -197,10 +197,10 @@ namespace Rebirth1.Chase
 			// begin
 			int i = 0;
 			// Touch i is paired with slot i. A slot already in handle mode keeps its data, and
-			// that touch is skipped.
+			// that touch is skipped until a new touch begins there.
 			foreach( Touch t in Input.touches )
 			{
-				if( m_touches[ i ].isHandle )
+				if( m_touches[ i ].isHandle && t.phase != TouchPhase.Began )
 				{
 					i++;
 					continue;
@@ -620,7 +620,7 @@ namespace Rebirth1.Chase
 			int i=0;
 			foreach( Touch t in Input.touches )
 			{
-				if( m_touches[ i ].isHandle )
+				if( m_touches[ i ].isHandle && t.phase != TouchPhase.Began )
 				{
 					i++;
 					continue;
