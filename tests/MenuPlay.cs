@@ -12,13 +12,13 @@ namespace Rebirth1.Tests
 	{
 		public readonly Server Server;
 
-		public MenuPlay(string name = "Rider")
+		public MenuPlay(string name = "Rider", MasterData master = null)
 		{
 			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
-			Server = new Server(port, MasterData.Load());
+			Server = new Server(port, master ?? MasterData.Load());
 			Server.Start();
 			Player.Reset();
 			Environment.SetEnvironmentVariable("REBIRTH1_SERVER_PORT", port.ToString());

@@ -6,8 +6,8 @@ using Rebirth1.Network;
 using Rebirth1.Network.Response;
 
 /// <summary>
-/// Preview for pushing a weapon past its limit. The request is keyed by getSelectedOverLimitWeapon,
-/// while rarity, stats and sockets are read from getSelectedWeapon.
+/// Preview for pushing a weapon past its limit. The request, rarity, stats and sockets are all read
+/// from the selected weapon.
 /// </summary>
 public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.IEventListener
 {
@@ -107,7 +107,8 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
     {
         createCommonObject();
 
-		NetworkManager.sendRequest(new PreCompositionBuilder(UserData.getSelectedOverLimitWeapon().getId()), this);
+		SelectedWeaponData = gv.Instance.CustomSelectedWeapon;
+		PreCompositionRequest.send(new PreCompositionListener(this), SelectedWeaponData.Id, (int)GameEnum.CustomCategory.Weapon, (int)GameEnum.CustomExecuteType.OverLimit, null);
     }
     /// <summary>
     /// Rarity markers are set before the stat labels; the fever gauge is reset last, with no
@@ -121,7 +122,7 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
         #region レアリティ表示
         for(int i = 0; i < rarity.Length; ++i)
 		{
-			if(UserData.getSelectedWeapon().getRarity() == i)
+			if((int)gv.Instance.CustomSelectedWeapon.Rarity == i)
 			{
 				rarity[i] .SetActive(true);
 			}
@@ -141,36 +142,47 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
     }
     public void onPreCompositionFailed(int errorCode)
 	{
+        // Error code -10 sends the player back to the title screen; any other code is shown as a
+        // message.
+        if (errorCode == -10)
+        {
+            MenuHelper.changeSceneTitle();
+        }
+        else
+        {
+            CommonErrorHelper.execute(errorCode, null);
+        }
 	}
     void setWeaponData(PreCompositionResponse response)
     {
-		name.text = GameUtility.getWeaponLanguage(SelectedWeaponData.getNameTxtId());
+		name.text = SelectedWeaponData.Name;
+		level.text = SelectedWeaponData.Level + " / " + SelectedWeaponData.LimitLevel;
+		attackPower.text = SelectedWeaponData.AttackPower.ToString();
+		attackSpeed.text = SelectedWeaponData.AttackingSpeed.ToString();
 
          #region アイコン上の表示
         /// プレコン時に処理(黒いと青いアイコンの下地の部分)
-            weaponMaterialLabel.text = "["+GameUtility.getCommonLanguage(49)+"]";//素材武器である（ごく一般的なゲーム上の表記）、
+            weaponMaterialLabel.text = "["+SelectedWeaponData.Name+"]";//素材武器である（同じ武器）、
 
-		float hpCurrent = (float)UserData.getSelectedWeapon().getHp();
-		// The over-limit list must hold "hp" as a boxed float; a missing key throws
-		// KeyNotFoundException. The label shows over divided by current: 50 over 200 gives
+		float hpCurrent = (float)gv.Instance.CustomSelectedWeapon.AttackPower;
+		// The label shows the previewed attack power divided by the current one: 50 over 200 gives
 		// "+0.25". A current value of 0 gives Infinity or NaN as text.
-		float hpOver    = (float)((Dictionary<string, object>)response.getData().getOverLimitExpertise().getList())["hp"];
+		float hpOver    = (float)UICommon.PreCompositionResult.PreWeaponResult.AttackPower;
 		attackPowerAddValue.text = "+" + (hpOver / hpCurrent).ToString();
 
-		float attackCurrent = (float)UserData.getSelectedWeapon().getAttack();
-		// Same rule for "attack": 30 over 120 shows "+0.25".
-		float attackOver    = (float)((Dictionary<string, object>)response.getData().getOverLimitExpertise().getList())["attack"];
+		float attackCurrent = (float)gv.Instance.CustomSelectedWeapon.AttackingSpeed;
+		// Same rule for the attack speed: 30 over 120 shows "+0.25".
+		float attackOver    = (float)UICommon.PreCompositionResult.PreWeaponResult.AttackingSpeed;
 		attackSpeedAddValue.text = "+" + (attackOver / attackCurrent).ToString();
 
 
 			// Skill gains are shown only for rarity 2 or 3; other rarities leave the three labels
-			// unchanged. "skill_value1" must be a boxed int and the returned list needs at least
-			// three strings.
-			if(UserData.getSelectedWeapon().getRarity() == 2 || UserData.getSelectedWeapon().getRarity() == 3 )
+			// unchanged. The three labels show the previewed skill values.
+			if((int)gv.Instance.CustomSelectedWeapon.Rarity == 2 || (int)gv.Instance.CustomSelectedWeapon.Rarity == 3 )
 			{
 						List<string> weaponSkillListShow=
-						GameUtility.getWeaponSkillString((int)((Dictionary<string,object>)response.getData().getOverLimitExpertise().getList())["skill_value1"]
-						                                 ,UserData.getSelectedWeapon().getWeaponSkillType());
+						new List<string> { "+" + UICommon.PreCompositionResult.PreWeaponResult.WeaponSkillValue1
+						                                 , "+" + UICommon.PreCompositionResult.PreWeaponResult.WeaponSkillValue2, "+" + UICommon.PreCompositionResult.PreWeaponResult.WeaponSkillValue3 };
 				
 				weaponSkillAddValue1.text = weaponSkillListShow[0];
 				weaponSkillAddValue2.text = weaponSkillListShow[1];
@@ -180,14 +192,14 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
         #endregion
 
 
-        // The success rate gets a percent sign appended: 80 becomes "80%".
-        successValue.text = response.getData().getSuccessRate() + "%";
-        costValue.text = response.getData().getUsePrice().ToString();
+        // The great-success rate gets a percent sign appended: 80 becomes "80%".
+        successValue.text = response.GreatSuccessProb + "%";
+        costValue.text = SelectedWeaponData.OverLimitCost.ToString();
 
 
         // Cost turns red only when it exceeds the player's money; an equal amount keeps the
         // default color.
-        if((int)response.getData().getUsePrice() > Misc.getGameMoney())
+        if(SelectedWeaponData.OverLimitCost > gv.Instance.My.Gil)
         {
             costValue.color= UIUtility.getRedDeforutColor();
         }
@@ -203,21 +215,27 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
     }
     
     /// <summary>
-    /// Each opened socket falls into one of five cases from the current and the feed materia: none
-    /// and none, feed only, current only, both with the same id, both with different ids, each with
-    /// its own slot color. Sockets at or above the slot count hide lock and background.
+    /// Each opened socket falls into one of five cases from the current and the feed materia value
+    /// (the feed is the preview's): none and none, feed only, current only, both the same, both
+    /// different, each with its own slot color. Sockets at or above the slot count hide lock and background.
     /// </summary>
     void controlMateriaDisplay(PreCompositionResponse response)
     {
+        PreCompositionResponse.PreWeaponValue pre = response.PreWeaponResult;
+        Weapon weapon = gv.Instance.CustomSelectedWeapon;
+        long[] feedValues = { pre.MateriaPerformance1, pre.MateriaPerformance2, pre.MateriaPerformance3, pre.MateriaPerformance4 };
+        bool[] feedReleases = { pre.IsMateriaRelease1, pre.IsMateriaRelease2, pre.IsMateriaRelease3, pre.IsMateriaRelease4 };
+        string[] currentIds = { weapon.EquippedMateriaId1, weapon.EquippedMateriaId2, weapon.EquippedMateriaId3, weapon.EquippedMateriaId4 };
+        long[] currentValues = { weapon.MateriaPerformance1, weapon.MateriaPerformance2, weapon.MateriaPerformance3, weapon.MateriaPerformance4 };
         for (int i = 0; i < MateriaSlotCount; ++i)
         {
-	        // The feed list is indexed before the slot count check, so it must hold four entries
-	        // even for a weapon with fewer sockets.
-	        Materia feedMaterial = response.getFeedMaterias()[i];	// 強化素材のマテリア
-	        Materia currentMaterial = UserData.getSelectedWeapon().getMateria(i);   // 元ウエポンのマテリア
+	        // The feed is the preview's value of a socket it has released; the current one that of
+	        // a socket holding a materia.
+	        long? feedMaterial = feedReleases[i] ? feedValues[i] : (long?)null;	// 限界突破後のマテリア
+	        long? currentMaterial = string.IsNullOrEmpty(currentIds[i]) ? (long?)null : currentValues[i];   // 元ウエポンのマテリア
 
 	        // マテリア表示用 上がる量のベースとなるもの
-			if (i >= UserData.getSelectedWeapon().getMateriaSlotCount())
+			if (i >= weapon.UnlockMateriaSlotNum)
 			{
 				materiaLock[i].SetActive(false);
 				materiaBackGround[i].SetActive(false);
@@ -237,28 +255,27 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
 					else
 					{
                         setMateriaSlotColor.setMateriaSlotColor_None_Compaund(materia[i]);
-                        // Every non-zero entry writes the label, so the last non-zero entry in
-                        // enumeration order wins: entries 0, 3, 0 show "(+3)". All zero leaves the
+                        // A non-zero feed value writes the label: 3 shows " (+3)". Zero leaves the
                         // label as it was.
-                        foreach (System.Collections.DictionaryEntry entry in feedMaterial.getCompositionChance())
+                        foreach (long entry in new long[] { feedMaterial.Value })
                         {
-                            if ((int)entry.Value != 0)
+                            if (entry != 0)
                             {
 								if (i == 0)
 								{
-									materia1Value.text = GameUtility.getCommonLanguage(feedMaterial.getLvTxtId()) + " (+" + entry.Value + ")";
+									materia1Value.text = " (+" + entry + ")";
 								}
 								else if (i == 1)
 								{
-									materia2Value.text = GameUtility.getCommonLanguage(feedMaterial.getLvTxtId()) + " (+" + entry.Value + ")";
+									materia2Value.text = " (+" + entry + ")";
 								}
 								else if (i == 2)
 								{
-									materia3Value.text = GameUtility.getCommonLanguage(feedMaterial.getLvTxtId()) + " (+" + entry.Value + ")";
+									materia3Value.text = " (+" + entry + ")";
 								}
 								else
 								{
-									materia4Value.text = GameUtility.getCommonLanguage(feedMaterial.getLvTxtId()) + " (+" + entry.Value + ")";
+									materia4Value.text = " (+" + entry + ")";
 								}
 							}
 						}
@@ -269,132 +286,129 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
 					if (feedMaterial == null)
 					{
 						setMateriaSlotColor.setMateriaSlotColor_AttachedMateria_None(materia[i]);
-				        IDictionary subList_1 = currentMaterial.getCompositionChance();
-						// The current value is unboxed as double; zero leaves the label unchanged.
-						double num = (double)subList_1[currentMaterial.getType()];
+						// The current value; zero leaves the label unchanged.
+						double num = currentMaterial.Value;
                         if (num != 0)
                         {
 						    if (i == 0)
 						    {
-							    materia1Value.text = (currentMaterial.getName()+ "(+" + num + ")");
+							    materia1Value.text = ("(+" + num + ")");
 							}
 							else if (i == 1)
 							{
-								materia2Value.text = (currentMaterial.getName()+ "(+" + num + ")");
+								materia2Value.text = ("(+" + num + ")");
 							}
 							else if (i == 2)
 							{
-								materia3Value.text = (currentMaterial.getName()+ "(+" + num + ")");
+								materia3Value.text = ("(+" + num + ")");
 							}
 							else
 							{
-								materia4Value.text = (currentMaterial.getName()+ "(+" + num + ")");
+								materia4Value.text = ("(+" + num + ")");
 							}
 						}
 
 					}
 					else
 					{
-						int currentId = currentMaterial.getId();
-	                    int feedId    = feedMaterial.getId();
+						long currentId = currentMaterial.Value;
+	                    long feedId    = feedMaterial.Value;
 
-	                    // Compares getId values, not UuIds.
+	                    // Compares the values now and in the preview.
 	                    if (currentId == feedId)
 	                    {
 							setMateriaSlotColor.setMateriaSlotColor_AttachedMateria_Compound1(materia[i]);
-							foreach (System.Collections.DictionaryEntry entry in feedMaterial.getCompositionChance())
+							foreach (long entry in new long[] { feedMaterial.Value })
 	                        {
-	                            if ((int)entry.Value != 0)
+	                            if (entry != 0)
 	                            {
 									if (i == 0)
 									{
-										materia1Value.text = GameUtility.getCommonLanguage(feedMaterial.getLvTxtId()) + " (+" + (int)entry.Value + ")";
+										materia1Value.text = " (+" + entry + ")";
 									}
 									else if (i == 1)
 									{
-										materia2Value.text = GameUtility.getCommonLanguage(feedMaterial.getLvTxtId()) + " (+" + (int)entry.Value + ")";
+										materia2Value.text = " (+" + entry + ")";
 									}
 									else if (i == 2)
 									{
-										materia3Value.text = GameUtility.getCommonLanguage(feedMaterial.getLvTxtId()) + " (+" + (int)entry.Value + ")";
+										materia3Value.text = " (+" + entry + ")";
 									}
 									else
 									{
-										materia4Value.text = GameUtility.getCommonLanguage(feedMaterial.getLvTxtId()) + " (+" + (int)entry.Value + ")";
+										materia4Value.text = " (+" + entry + ")";
 									}
 								}
 							}
 							// Written after the feed text, so a non-zero current value replaces it
-							// and only the current name and value stay visible.
-							IDictionary subList_2 = currentMaterial.getCompositionChance();
-							double num = (double)subList_2[currentMaterial.getType()];
+							// and only the current value stays visible.
+							double num = currentMaterial.Value;
 	                        if (num != 0)
 	                        {
 							    if (i == 0)
 							    {
-								    materia1Value.text = (currentMaterial.getName()+ "(+" + num + ")");
+								    materia1Value.text = ("(+" + num + ")");
 								}
 								else if (i == 1)
 								{
-									materia2Value.text = (currentMaterial.getName()+ "(+" + num + ")");
+									materia2Value.text = ("(+" + num + ")");
 								}
 								else if (i == 2)
 								{
-									materia3Value.text = (currentMaterial.getName()+ "(+" + num + ")");
+									materia3Value.text = ("(+" + num + ")");
 								}
 								else
 								{
-									materia4Value.text = (currentMaterial.getName()+ "(+" + num + ")");
+									materia4Value.text = ("(+" + num + ")");
 								}
 							}
 							
 	                    }
 	                    else
 	                    {
-							// Different ids take the Compound2 color; labels follow the same
+							// Different values take the Compound2 color; labels follow the same
 							// order, feed text first, then current text.
 							setMateriaSlotColor.setMateriaSlotColor_AttachedMateria_Compound2(materia[i]);
-                            foreach (System.Collections.DictionaryEntry entry in feedMaterial.getCompositionChance())
+                            foreach (long entry in new long[] { feedMaterial.Value })
                             {
-                                if ((int)entry.Value != 0)
+                                if (entry != 0)
                                 {
 									if (i == 0)
 									{
-										materia1Value.text = GameUtility.getCommonLanguage(feedMaterial.getLvTxtId()) + " (+" + entry.Value + ")";
+										materia1Value.text = " (+" + entry + ")";
 									}
 									else if (i == 1)
 									{
-										materia2Value.text = GameUtility.getCommonLanguage(feedMaterial.getLvTxtId()) + " (+" + entry.Value + ")";
+										materia2Value.text = " (+" + entry + ")";
 									}
 									else if (i == 2)
 									{
-										materia3Value.text = GameUtility.getCommonLanguage(feedMaterial.getLvTxtId()) + " (+" + entry.Value + ")";
+										materia3Value.text = " (+" + entry + ")";
 									}
 									else
 									{
-										materia4Value.text = GameUtility.getCommonLanguage(feedMaterial.getLvTxtId()) + " (+" + entry.Value + ")";
+										materia4Value.text = " (+" + entry + ")";
 									}
                                 }
                             }
-                            IDictionary subList_2 = currentMaterial.getCompositionChance();
-	                        double num = (double)subList_2[currentMaterial.getType()];
+	                        double num = currentMaterial.Value;
 	                        if (num != 0)
 	                        {
 							    if (i == 0)
 							    {
-								    materia1Value.text = (currentMaterial.getName()+ "(+" + num + ")");
+								    materia1Value.text = ("(+" + num + ")");
 								}
 								else if (i == 1)
 								{
-									materia2Value.text = (currentMaterial.getName()+ "(+" + num + ")");
+									materia2Value.text = ("(+" + num + ")");
 								}
 								else if (i == 2)
 								{
-									materia3Value.text = (currentMaterial.getName()+ "(+" + num + ")");
+									materia3Value.text = ("(+" + num + ")");
 								}
 								else
 								{
-									materia4Value.text = (currentMaterial.getName()+ "(+" + num + ")");
+									materia4Value.text = ("(+" + num + ")");
 								}
 							}
 							
@@ -406,7 +420,7 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
 
         // The first connection needs two sockets and the second four; three sockets show only the
         // first.
-        if(UserData.getSelectedWeapon().getMateriaSlotCount() >= 2)
+        if(weapon.UnlockMateriaSlotNum >= 2)
         {
             materiaConnection1.SetActive(true);
         }
@@ -414,7 +428,7 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
         {
             materiaConnection1.SetActive(false);
         }
-        if(UserData.getSelectedWeapon().getMateriaSlotCount() >= 4)
+        if(weapon.UnlockMateriaSlotNum >= 4)
         {
             materiaConnection2.SetActive(true);
         }
@@ -434,23 +448,22 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
     #region Button 化
     public void onClick_SelectedMaterialWeapon()
     {
-        Application.LoadLevel(GameScene.CustomMenu_WeaponExpansionMaterial);
+        MenuController.Instance.select(MenuController.Menu_Custom_Weapon_OverLimitWeaponMaterial);
     }//素材武器ボタンを押したとき
 
     public void onClick_Back()
     {
-		Application.LoadLevel(GameScene.CustomMenu_WeaponList);
+		MenuController.Instance.popMenuStack(MenuController.Menu_Custom_TopWeapon);
 	}
 	#endregion // Button 化
 	
 	private void HandlerCommonErrorGetUnlockMateriaList(CommonErrorHelper.Type type)
 	{
-        // Pops the trace stack first; every error type goes to the top menu.
-        BackMenuStackManager.popTraceStack();
+        // Every error type goes to the top menu.
 		switch(type)
 		{
 		default:
-			Application.LoadLevel(GameScene.TopMenu);
+			MenuController.Instance.popMenuStack(MenuController.Menu_Home);
 			break;
 		}
 	}

@@ -638,6 +638,9 @@ namespace Rebirth1.Model
 				}
 
 				public long OverLimitCost {
+						get {
+								return overLimitCost;
+						}
 						set {
 								overLimitCost = value;
 						}

@@ -106,6 +106,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long WeaponSkillValue1
             {
+                get
+                {
+                    return _wSkillValue1;
+                }
                 set
                 {
                     _wSkillValue1 = value;
@@ -117,6 +121,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long WeaponSkillValue2
             {
+                get
+                {
+                    return _wSkillValue2;
+                }
                 set
                 {
                     _wSkillValue2 = value;
@@ -128,6 +136,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long WeaponSkillValue3
             {
+                get
+                {
+                    return _wSkillValue3;
+                }
                 set
                 {
                     _wSkillValue3 = value;
@@ -139,6 +151,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long MateriaPerformance1
             {
+                get
+                {
+                    return _materiaPerformance1;
+                }
                 set
                 {
                     _materiaPerformance1 = value;
@@ -150,6 +166,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long MateriaPerformance2
             {
+                get
+                {
+                    return _materiaPerformance2;
+                }
                 set
                 {
                     _materiaPerformance2 = value;
@@ -161,6 +181,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long MateriaPerformance3
             {
+                get
+                {
+                    return _materiaPerformance3;
+                }
                 set
                 {
                     _materiaPerformance3 = value;
@@ -172,6 +196,10 @@ namespace Rebirth1.Network
             /// </summary>
             public long MateriaPerformance4
             {
+                get
+                {
+                    return _materiaPerformance4;
+                }
                 set
                 {
                     _materiaPerformance4 = value;
@@ -183,6 +211,10 @@ namespace Rebirth1.Network
             /// </summary>
             public bool IsMateriaRelease1
             {
+                get
+                {
+                    return _isMatRel1;
+                }
                 set
                 {
                     _isMatRel1 = value;
@@ -194,6 +226,10 @@ namespace Rebirth1.Network
             /// </summary>
             public bool IsMateriaRelease2
             {
+                get
+                {
+                    return _isMatRel2;
+                }
                 set
                 {
                     _isMatRel2 = value;
@@ -205,6 +241,10 @@ namespace Rebirth1.Network
             /// </summary>
             public bool IsMateriaRelease3
             {
+                get
+                {
+                    return _isMatRel3;
+                }
                 set
                 {
                     _isMatRel3 = value;
@@ -216,6 +256,10 @@ namespace Rebirth1.Network
             /// </summary>
             public bool IsMateriaRelease4
             {
+                get
+                {
+                    return _isMatRel4;
+                }
                 set
                 {
                     _isMatRel4 = value;
