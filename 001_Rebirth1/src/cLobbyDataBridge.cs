@@ -8,6 +8,11 @@ public class cLobbyDataBridge
 	/// </summary>
 	public static System.Action s_Retry = null;
 
+	/// <summary>
+	/// 取り消したときの戻り先
+	/// </summary>
+	public static System.Action s_Cancel = null;
+
 	public static void restart()
 	{
 		if (s_Retry != null) {
@@ -18,5 +23,8 @@ public class cLobbyDataBridge
 	public static void cancel()
 	{
 		s_Retry = null;
+		if (s_Cancel != null) {
+			s_Cancel();
+		}
 	}
 }

@@ -340,6 +340,7 @@ public class cMakeMap : MonoBehaviour {
 		cChaseAttackInfo cai = m_ChasePlayer.gameObject.AddComponent<cChaseAttackInfo>();
 		cai.m_AttackType = cChaseAttackInfo.eType.ATTACK;
 		cai.m_Value = m_WeaponAttackMax;
+		m_playerLimit = new Rebirth1.Chase.cPlayerLimitPanel();
 		m_CameraSpeed = CAMERA_SPEED;
 		m_GoalLine = 0;
 		if (Rebirth1.Manager.MissionStatus.missionData.Stages != null) {
@@ -365,6 +366,13 @@ public class cMakeMap : MonoBehaviour {
 			m_ChasePlayer.SteerInput2();
 			m_ChasePlayer.UpdatePlayer(m_CameraSpeed);
 			UpdateEnemies();
+			// 満タンのリミットゲージが押されたらリミットブレイク
+			if (m_playerLimit.isTap) {
+				m_LimitGauge = 0f;
+				m_playerLimit.setLimitGauge(m_LimitGauge);
+				m_playerLimit.isBreak = true;
+				Rebirth1.Chase.cChaseEnemy.FireLimitBurst(m_LimitLevel, gameObject);
+			}
 			m_GameTime += Time.deltaTime;
 			m_FrameLastSum = m_FrameSum;
 			m_FrameSum += m_CameraSpeed * Time.deltaTime * SEC2FRAME;
@@ -417,7 +425,14 @@ public class cMakeMap : MonoBehaviour {
 		m_EnemyAlive = m_ChaseEnemies.Count;
 		if (m_NearestEnemy >= 0 && nearest <= ZAKO_RANGE_Z) m_AimedEnemy = m_NearestEnemy;
 		if (m_AimedEnemy >= 0 && m_input.attack) {
-			((Rebirth1.Chase.cChaseEnemy)m_ChaseEnemies[m_AimedEnemy]).ExecuteDamage(m_ChasePlayer.GetComponent<cChaseAttackInfo>(), true);
+			Rebirth1.Chase.cChaseEnemy aimed = (Rebirth1.Chase.cChaseEnemy)m_ChaseEnemies[m_AimedEnemy];
+			cChaseAttackInfo cai = m_ChasePlayer.GetComponent<cChaseAttackInfo>();
+			// 当てた分 (敵の最大HPに対する割合) だけリミットゲージがたまる
+			if (!aimed.m_Invincible && aimed.HPMax > 0) {
+				m_LimitGauge = Mathf.Min(1f, m_LimitGauge + (float)cai.m_Value / aimed.HPMax);
+				m_playerLimit.setLimitGauge(m_LimitGauge);
+			}
+			aimed.ExecuteDamage(cai, true);
 		}
 	}
 	public float m_OdoMeter;
@@ -446,6 +461,8 @@ public class cMakeMap : MonoBehaviour {
 	private bool m_InTunnel;
 	private AudioSource m_TunnelAS;
 	private Rebirth1.Chase.cChaseRaceView m_raceView;
+	private Rebirth1.Chase.cPlayerLimitPanel m_playerLimit;
+	private float m_LimitGauge;
 	private eRaceStat m_raceStat;
 	private Rebirth1.GM.cBattleParam m_btlParam;
 	private Rebirth1.GM.cBattlePlayerParam m_btlPlayer;

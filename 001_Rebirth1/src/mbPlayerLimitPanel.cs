@@ -27,7 +27,13 @@ public class mbPlayerLimitPanel : MonoBehaviour {
     private Material m_lightMat2;
     private float m_blinkTime2;
 
+    public System.Action m_onTap;
+
     void Awake() {
+    }
+
+    void OnClick() {
+        if (m_onTap != null) m_onTap();
     }
 
     void OnDestroy() {
@@ -37,6 +43,8 @@ public class mbPlayerLimitPanel : MonoBehaviour {
     }
 
     public void setBurstLevel(int level) {
+        m_burstLevel = level;
+        if (m_burst != null) m_burst.SetActive(level > 0);
     }
 
     /// <summary>

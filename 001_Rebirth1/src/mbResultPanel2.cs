@@ -1,6 +1,6 @@
 /*
  * Result panel holding three row parts and rank bars; Start clears m_Time and m_DoneAll, and
- * Update advances m_Time until m_DoneAll is set.
+ * Update advances m_Time and sets m_DoneAll once EVAL_INTERVAL has passed.
  */
 using UnityEngine;
 
@@ -14,6 +14,8 @@ public class mbResultPanel2 : MonoBehaviour
 	public bool				m_DoneAll;
 
 	private float			m_Time;
+
+	private const float EVAL_INTERVAL = 1.0f;
 
 	// Use this for initialization
 	void Start()
@@ -30,5 +32,8 @@ public class mbResultPanel2 : MonoBehaviour
 		}
 
 		m_Time += Time.deltaTime;
+		if (m_Time >= EVAL_INTERVAL) {
+			m_DoneAll = true;
+		}
 	}
 }

@@ -1,6 +1,6 @@
 /*
  * Result panel holding an array of row parts and rank bars; Start clears m_Time and m_DoneAll, and
- * Update advances m_Time until m_DoneAll is set.
+ * Update advances m_Time and sets m_DoneAll once EVAL_INTERVAL has passed.
  */
 using UnityEngine;
 
@@ -12,6 +12,8 @@ public class mbResultPanel3 : MonoBehaviour
 	public bool				m_DoneAll;
 
 	private float m_Time;
+
+	private const float EVAL_INTERVAL = 1.0f;
 
 	// Use this for initialization
 	void Start()
@@ -28,5 +30,8 @@ public class mbResultPanel3 : MonoBehaviour
 		}
 
 		m_Time += Time.deltaTime;
+		if (m_Time >= EVAL_INTERVAL) {
+			m_DoneAll = true;
+		}
 	}
 }

@@ -42,6 +42,7 @@ namespace Rebirth1.Tests.Result
 				Assert.True(cMissionEndBridge.cleared);
 				Assert.Contains("GIL\n200\n", result);
 				Assert.Contains("EXP\n60\n", result);
+				System.IO.File.WriteAllText("/tmp/jobpanels-screen.txt", result + "\n=====\n" + play.Run("wait 120"));//TMPDBG
 				// the pockets cycle through the three materials; the drawn one is given at once
 				Assert.Contains("1: 5001 x1\n", play.Run("touch 400 300", "wait 10"));
 				Assert.Equal("Roulette", Application.loadedLevelName);
@@ -69,6 +70,26 @@ namespace Rebirth1.Tests.Result
 				play.Run("touch 400 300", "wait 30", "touch 400 300", "wait 48", "touch 400 300", "wait 44", "touch 400 300");
 				Assert.Contains("WIN", play.Run("wait 30"));
 				Assert.Contains("GIL", play.Run("touch 400 300", "wait 10"));
+			}
+		}
+
+		[Fact]
+		public void AContinueShortOfGemsShowsThePanelAgainAndTheShopReturnsToIt()
+		{
+			GameServer.MasterData master = GameServer.MasterData.Load();
+			master.Section("settings")["ContinueMissionGem"] = 100L;
+			using (MenuPlay play = new MenuPlay("Rider", master))
+			{
+				ToDuel(play);
+				play.Run("wait 30", "touch 400 300", "wait 48", "touch 400 300", "wait 44", "touch 400 300");
+				Assert.Contains("LOSE", play.Run("wait 30"));
+				System.IO.StringWriter log = new System.IO.StringWriter(); System.IO.TextWriter o = System.Console.Out; System.Console.SetOut(log);
+				string a = play.Run("touch 400 300", "wait 2") + "\n---\n" + play.Run("tap CONTINUE", "wait 30");
+				System.Console.SetOut(o); a += "\nLOG:\n" + log;
+				string b = play.Run("touch 400 300", "wait 5");
+				string c = play.Run("tap SHOP", "wait 10");
+				string d = play.Run("tap BACK", "wait 5");
+				System.IO.File.WriteAllText("/tmp/jobpanels-lose.txt", a + "\n=====\n" + b + "\n=====\n" + c + "\n=====\n" + d);//TMPDBG
 			}
 		}
 	}

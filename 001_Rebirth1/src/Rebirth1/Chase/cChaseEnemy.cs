@@ -435,7 +435,14 @@ namespace Rebirth1.Chase {
         public void SetHitEffect(GameObject emitter, float bodyRadius, cChaseAttackInfo cai, bool isBoss, float attributeEffect = 1f) {
         }
 
+        // リミットブレイク: レベルのバーストをコースに出す (自分は攻撃を受けない)
         public static void FireLimitBurst(int level, GameObject obj) {
+            GameObject go = new GameObject("LimitBurst");
+            cChaseEnemy burst = level >= 3 ? new cChaseLimitBurst003(go) : level == 2 ? (cChaseEnemy)new cChaseLimitBurst002(go) : new cChaseLimitBurst001(go);
+            burst.m_MakeMapObject = obj;
+            burst.m_MakeMap = obj.GetComponent<cMakeMap>();
+            burst.m_Invincible = true;
+            burst.m_MakeMap.ChaseEnemies.Add(burst);
         }
 
         protected virtual void ExecDamage(long damageValue) {

@@ -51,25 +51,40 @@ namespace Rebirth1.Chase
 
 		public cPlayerLimitPanel()
 		{
+			m_obj = new GameObject("PlayerLimitPanel");
+			m_script = m_obj.AddComponent<mbPlayerLimitPanel>();
+			registButton(m_obj);
+			setGauge(0.0f);
 		}
 
 		private void registButton(GameObject obj)
 		{
+			obj.GetComponent<mbPlayerLimitPanel>().m_onTap = () => { if( m_rate>=1.0f ) isTap = true; };
 		}
 
 		public void Destroy()
 		{
+			if( m_obj!=null ) Object.Destroy(m_obj);
+			m_obj = null;
 		}
 
 		public void setLimitGauge( float rate )
 		{
+			m_rate = rate;
+			if( m_pause ) return;
+			setGauge(rate);
+			setBlink(rate>=1.0f);
 		}
 
-		public bool isTap { set { m_isTap = value; } }
+		// ゲージが満タンのときに押されたか
+		public bool isTap { get { return m_isTap; } set { m_isTap = value; } }
 
 		public bool isTouch { set { m_isTouch = value; } }
 		// リミットを使ったとき
-		public bool isBreak { set { m_isBreak = value; } }
+		public bool isBreak { set {
+			m_isBreak = value;
+			if( value ) m_isTap = false;
+		} }
 
 		public void SetPause( bool pause )
 		{
@@ -84,10 +99,18 @@ namespace Rebirth1.Chase
 
 		private void setGauge( float rate )
 		{
+			// 1目盛りごとに進める
+			int level = Mathf.FloorToInt(Mathf.Clamp01(rate)*GAUGE_TO/GAUGE_STEP);
+			if( level!=w_level ) {
+				w_level = level;
+				m_script.setBurstLevel(level);
+			}
 		}
 
 		private void setBlink( bool f ) 
 		{
+			if( m_script.m_light!=null ) m_script.m_light.SetActive(f);
+			if( m_script.m_button!=null ) m_script.m_button.SetActive(f);
 		}
 	}
 }

@@ -106,6 +106,7 @@ namespace Rebirth1.Duel
 			m_ContinuePanel = new GameObject( "ContinuePanel" ).AddComponent<mbContinuePanel>();
 			setButton( m_ContinuePanel.m_ButtonContinue, "CONTINUE", delegate { tapContinue( null ); } );
 			setButton( m_ContinuePanel.m_ButtonCancel, "RETIRE", delegate { tapCancel( null ); } );
+			setButton( m_ContinuePanel.m_ButtonShop, "SHOP", delegate { tapShop( null ); } );
 			m_RetirePanel = new GameObject( "LoseRetirePanel" ).AddComponent<mbLoseRetirePanel>();
 			setButton( m_RetirePanel.m_ButtonRetire, "YES", delegate { tapRetire( null ); } );
 			setButton( m_RetirePanel.m_ButtonReturn, "NO", delegate { tapReturn( null ); } );
@@ -134,6 +135,7 @@ namespace Rebirth1.Duel
 		{
 			UnityEngine.Object.Destroy( m_ContinuePanel.gameObject );
 			UnityEngine.Object.Destroy( m_RetirePanel.gameObject );
+			cLobbyDataBridge.s_Cancel = null;
 		}
 
 		//-------------------------------------------------------------------------------------
@@ -155,6 +157,8 @@ namespace Rebirth1.Duel
 		{
 			m_TapContinue = true;
 			hide();
+			// 宝石が足りないなどで取り消されたらもう一度
+			cLobbyDataBridge.s_Cancel = delegate { m_TapContinue = false; Show( true ); };
 			cMissionContinueBridge.send();
 		}
 		
@@ -168,6 +172,15 @@ namespace Rebirth1.Duel
 		//-------------------------------------------------------------------------------------
 		private void tapShop( GameObject obj )
 		{
+			m_TapShop = true;
+			m_stat = eStat.GEM_SHOP;
+			hide();
+			m_GemShop = new GameObject( "ShopJem" ).AddComponent<UI_ShopJem>();
+			GameObject back = new GameObject( "DuelBackButton" );
+			back.transform.parent = m_GemShop.transform;
+			setButton( back, "BACK", setTapReturn );
+			m_DuelBackButton = back.GetComponent<mbDuelBackButton>();
+			m_GemShop.onEnter( null );
 		}
 
 		//-------------------------------------------------------------------------------------
@@ -188,6 +201,12 @@ namespace Rebirth1.Duel
 		//-------------------------------------------------------------------------------------
 		private void setTapReturn()
 		{
+			m_TapReturn = true;
+			UnityEngine.Object.Destroy( m_GemShop.gameObject );
+			m_GemShop = null;
+			m_DuelBackButton = null;
+			m_stat = eStat.CONTINUE_CONFIRM;
+			Show( true );
 		}
 
 		

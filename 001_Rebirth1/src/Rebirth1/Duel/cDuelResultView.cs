@@ -74,7 +74,9 @@ namespace Rebirth1.Duel
 		public void Destroy()
 		{
 			destroyPanel0();
+			destroyPanel1();
 			destroyPanel2();
+			destroyPanel3();
 			m_avail = false;
 		}
 
@@ -87,15 +89,26 @@ namespace Rebirth1.Duel
 			m_script0 = m_panel0.AddComponent<mbResultPanel0>();
 			m_script0.m_text.AddComponent<UILabel>().text = "RANK " + res.ClearRank;
 			m_script0.setAheadVisible( true );
+			setupPanel1A();
 			cRewardItem[] items = new cRewardItem[res.RewardList.Count];
 			for( int i = 0; i < items.Length; i++ ) {
 				items[i] = new cRewardItem();
 				items[i].setParam( res.RewardList[i].ItemType, 0, res.RewardList[i].Rarity, (int)res.RewardList[i].Count );
 			}
 			setupPanel2( items, res.AddGil, res.AddExperience );
+			m_mb.StartCoroutine( showPanel3( res.AddMateriaExperience ) );
 			m_avail = true;
 		}
 		
+
+		//-------------------------------------------------------------------------------------
+		//!< 報酬を見せ終えたらマテリアへ
+		System.Collections.IEnumerator showPanel3( long exp )
+		{
+			mbResultPanel2 script = m_panel2.GetComponent<mbResultPanel2>();
+			while( m_panel2 != null && script.m_DoneAll == false ) yield return null;
+			if( m_panel2 != null ) setupPanel3( exp );
+		}
 
 		//-------------------------------------------------------------------------------------
 		//!< 効果音
@@ -113,6 +126,26 @@ namespace Rebirth1.Duel
 		//!< パネル1表示 討伐任務
 		void setupPanel1A()
 		{
+			Rebirth1.Network.EndMissionResponse res = cMissionEndBridge.result;
+			m_panel1 = new GameObject( "ResultPanel1" );
+			mbResultPanel1 script = m_panel1.AddComponent<mbResultPanel1>();
+			script.m_ss = new mbRankBarParts[res.ScoreDetails.Count + 1];
+			for( int i = 0; i < res.ScoreDetails.Count; i++ ) {
+				script.m_ss[i] = newRankBar( res.ScoreDetails[i].Type.ToString() );
+				setupPanel1_Count( script.m_ss[i], (int)res.ScoreDetails[i].Score, (int)res.ScoreDetails[i].MaxScore, res.ScoreDetails[i].Score.ToString() );
+			}
+			script.m_ss[res.ScoreDetails.Count] = newRankBar( "TOTAL" );
+			setupPanel1_Count( script.m_ss[res.ScoreDetails.Count], (int)res.TotalScore, (int)res.MaxTotalScore, res.TotalScore.ToString() );
+		}
+
+		//!< 評価バー1本
+		mbRankBarParts newRankBar( string title )
+		{
+			GameObject obj = new GameObject( "RankBar" );
+			obj.transform.parent = m_panel1.transform;
+			mbRankBarParts script = obj.AddComponent<mbRankBarParts>();
+			script.m_title.AddComponent<UILabel>().text = title;
+			return script;
 		}
 
 		//-------------------------------------------------------------------------------------
@@ -161,6 +194,8 @@ namespace Rebirth1.Duel
 		//!< サブルーチン
 		void setupPanel1_Count( mbRankBarParts script, int score2, int score3, string str )
 		{
+			script.m_value.AddComponent<UILabel>().text = str;
+			script.m_score3.AddComponent<UILabel>().text = "/" + score3;
 		}
 
 		//-------------------------------------------------------------------------------------
@@ -226,12 +261,29 @@ namespace Rebirth1.Duel
 		//!< パネル3表示 マテリア獲得表示
 		void setupPanel3( long exp )
 		{
+			Rebirth1.Network.EndMissionResponse res = cMissionEndBridge.result;
+			m_panel3 = new GameObject( "ResultPanel3" );
+			mbResultPanel3 script = m_panel3.AddComponent<mbResultPanel3>();
+			script.m_mt = new mbPanel3Parts[res.MateriaParams.Count];
+			for( int i = 0; i < script.m_mt.Length; i++ ) {
+				GameObject obj = new GameObject( res.MateriaParams[i].Id );
+				obj.transform.parent = m_panel3.transform;
+				script.m_mt[i] = obj.AddComponent<mbPanel3Parts>();
+				cMateria materia = new cMateria();
+				materia.m_StrId = res.MateriaParams[i].Id;
+				materia.m_Exp = res.MateriaParams[i].Experience;
+				materia.m_NextExp = res.MateriaParams[i].NextExperience;
+				setupPanel3_Materia( script.m_mt[i], materia );
+				script.m_mt[i].m_ValuePlus.AddComponent<UILabel>().text = "+" + exp;
+			}
 		}
 
 		//-------------------------------------------------------------------------------------
 		//!< サブルーチン
 		void setupPanel3_Materia( mbPanel3Parts script, cMateria materia )
 		{
+			script.m_MtName.AddComponent<UILabel>().text = materia.m_StrId;
+			script.m_Value.AddComponent<UILabel>().text = materia.m_Exp + "/" + materia.m_NextExp;
 		}
 
 		
@@ -248,6 +300,8 @@ namespace Rebirth1.Duel
 		//!< パネル1
 		void destroyPanel1()
 		{
+			if( m_panel1 != null ) Object.Destroy( m_panel1 );
+			m_panel1 = null;
 		}
 		//-------------------------------------------------------------------------------------
 		//!< パネル2
@@ -260,6 +314,8 @@ namespace Rebirth1.Duel
 		//!< パネル3
 		void destroyPanel3()
 		{
+			if( m_panel3 != null ) Object.Destroy( m_panel3 );
+			m_panel3 = null;
 		}
 		
 		//-------------------------------------------------------------------------------------

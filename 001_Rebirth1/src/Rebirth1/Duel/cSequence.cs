@@ -32,6 +32,7 @@ public class cSequence {
 		switch( m_Status ) {
 		case eSequence.MissionStart:	changePhase( eSequence.BattleDemo );	break;
 		case eSequence.BattleDemo:		changePhase( eSequence.Result );		break;
+		case eSequence.Result:			m_CurrentPhase.end();					break;
 		}
 	}
 

@@ -83,6 +83,7 @@ namespace Rebirth1.Network
 			/// </summary>
 			GameEnum.EvaluationType type;
 			public GameEnum.EvaluationType Type {
+				get { return this.type; }
 				set {
 					this.type = value;
 				}
@@ -90,12 +91,14 @@ namespace Rebirth1.Network
 
 			long score;
 			public long Score {
+				get { return this.score; }
 				set {
 					this.score = value;
 				}
 			}
 			long maxScore;
 			public long MaxScore {
+				get { return this.maxScore; }
 				set {
 					this.maxScore = value;
 				}
@@ -125,6 +128,7 @@ namespace Rebirth1.Network
 			/// </summary>
 			string id;
 			public string Id {
+				get { return this.id; }
 				set {
 					this.id = value;
 				}
@@ -167,12 +171,14 @@ namespace Rebirth1.Network
 			}
 			long experience;
 			public long Experience {
+				get { return this.experience; }
 				set {
 					this.experience = value;
 				}
 			}
 			long nextExperience;
 			public long NextExperience {
+				get { return this.nextExperience; }
 				set {
 					this.nextExperience = value;
 				}
@@ -463,6 +469,7 @@ namespace Rebirth1.Network
 		}
 		long addMateriaExperience;
 		public long AddMateriaExperience {
+			get { return this.addMateriaExperience; }
 			set {
 				this.addMateriaExperience = value;
 			}
@@ -500,6 +507,7 @@ namespace Rebirth1.Network
 		}
 		List<MateriaGrowthParameter> materiaParams;
 		public List<MateriaGrowthParameter> MateriaParams {
+			get { return this.materiaParams; }
 			set {
 				this.materiaParams = value;
 			}
@@ -510,18 +518,21 @@ namespace Rebirth1.Network
 		/// </summary>
 		long totalScore;
 		public long TotalScore {
+			get { return this.totalScore; }
 			set {
 				this.totalScore = value;
 			}
 		}		
 		long maxTotalScore;
 		public long MaxTotalScore {
+			get { return this.maxTotalScore; }
 			set {
 				this.maxTotalScore = value;
 			}
 		}		
 		List<EvaluationParameter> scoreDetails;
 		public List<EvaluationParameter> ScoreDetails {
+			get { return this.scoreDetails; }
 			set {
 				this.scoreDetails = value;
 			}
