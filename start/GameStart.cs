@@ -70,6 +70,8 @@ public static class GameStart
 			new GameObject("DemoParamPlayer").AddComponent<mbDuelDemoParameter>().QTE_LV1 = new cQtePlayData[] {
 				new cQtePlayData { EndTime = 2f }, new cQtePlayData { EndTime = 3.5f }, new cQtePlayData { EndTime = 5f } };
 			new GameObject("DuelMode").AddComponent<mbDuelMode>();
+			// コンティニューの通信エラーを見せるメッセージボックス
+			Dialog(new GameObject("MessageBox").AddComponent<MessageBox>(), "okLabel", "onClick_Ok", "confirmObject", "yesLabel", "onClick_Yes", "yesNoObject", "noLabel", "onClick_No", "yesNoObject");
 		});
 		SceneTable.Register("Roulette", () => new GameObject("RouletteManager").AddComponent<mbRouletteManager>());
 		SceneTable.Register("Skit", () => new GameObject("SkitMain").AddComponent<mbSkit>());

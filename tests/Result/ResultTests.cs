@@ -42,7 +42,11 @@ namespace Rebirth1.Tests.Result
 				Assert.True(cMissionEndBridge.cleared);
 				Assert.Contains("GIL\n200\n", result);
 				Assert.Contains("EXP\n60\n", result);
-				System.IO.File.WriteAllText("/tmp/jobpanels-screen.txt", result + "\n=====\n" + play.Run("wait 120"));//TMPDBG
+				// the rank bars, one an evaluation and the total; the materia panel once the rewards are shown
+				Assert.Contains("TOTAL\n4000\n/4000\n", result);
+				Assert.Null(GameObject.Find("ResultPanel3"));
+				play.Run("wait 90");
+				Assert.NotNull(GameObject.Find("ResultPanel3"));
 				// the pockets cycle through the three materials; the drawn one is given at once
 				Assert.Contains("1: 5001 x1\n", play.Run("touch 400 300", "wait 10"));
 				Assert.Equal("Roulette", Application.loadedLevelName);
@@ -63,7 +67,9 @@ namespace Rebirth1.Tests.Result
 				Assert.Contains("LOSE", play.Run("wait 30"));
 				Assert.Contains("CONTINUE", play.Run("touch 400 300", "wait 2"));
 				Assert.Contains("YES", play.Run("tap RETIRE", "wait 2"));
-				Assert.Contains("Armoured Truck", play.Run("tap NO", "wait 2", "tap CONTINUE", "wait 5"));
+				string again = play.Run("tap NO", "wait 2", "tap CONTINUE", "wait 5");
+				Assert.Contains("Armoured Truck", again);
+				Assert.DoesNotContain("LOSE", again);
 				Assert.Equal(1000L, Rebirth1.Duel.Common.CalcData.Defender.BattleParam.hp);
 
 				// the same taps again take its last 1000 HP
@@ -83,13 +89,11 @@ namespace Rebirth1.Tests.Result
 				ToDuel(play);
 				play.Run("wait 30", "touch 400 300", "wait 48", "touch 400 300", "wait 44", "touch 400 300");
 				Assert.Contains("LOSE", play.Run("wait 30"));
-				System.IO.StringWriter log = new System.IO.StringWriter(); System.IO.TextWriter o = System.Console.Out; System.Console.SetOut(log);
-				string a = play.Run("touch 400 300", "wait 2") + "\n---\n" + play.Run("tap CONTINUE", "wait 30");
-				System.Console.SetOut(o); a += "\nLOG:\n" + log;
-				string b = play.Run("touch 400 300", "wait 5");
-				string c = play.Run("tap SHOP", "wait 10");
-				string d = play.Run("tap BACK", "wait 5");
-				System.IO.File.WriteAllText("/tmp/jobpanels-lose.txt", a + "\n=====\n" + b + "\n=====\n" + c + "\n=====\n" + d);//TMPDBG
+				// 100 gems a continue: the error box, then the panel again; its shop goes back to it
+				Assert.Contains("Label_MessageBox_Ok", play.Run("touch 400 300", "wait 2", "tap CONTINUE", "wait 5"));
+				Assert.Contains("SHOP", play.Run("tap Label_MessageBox_Ok", "wait 5"));
+				Assert.Contains("10 Crystals", play.Run("tap SHOP", "wait 10"));
+				Assert.Contains("CONTINUE", play.Run("tap BACK", "wait 5"));
 			}
 		}
 	}
