@@ -278,6 +278,8 @@ public static class GameStart
 		new string[] { "Menu_Custom_Weapon_Decomposition", "materiaBackGround", "4" },
 		new string[] { "Menu_Custom_TopBike", "bikeParent", "BikeGrid" },
 		new string[] { "Menu_Custom_Bike_Selected", "icon", "UI_Icon" },
+		new string[] { "Menu_Custom_Materia_Evolve", "beforeIcon", "UI_Icon" },
+		new string[] { "Menu_Custom_Materia_Evolve", "afterIcon", "UI_Icon" },
 		new string[] { "Menu_Custom_Bike_View", "icon", "UI_Icon" },
 		new string[] { "Menu_Custom_Bike_ResultStrengthen", "icon", "UI_Icon" },
 		new string[] { "Menu_Custom_Bike_ResultCreate", "icon", "UI_Icon" },
