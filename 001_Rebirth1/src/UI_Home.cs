@@ -270,7 +270,7 @@ public class UI_Home : MenuContents,
     {
 		Purchase.Instance.complete();
 		
-		// Cleared only after finishPurchase has run.
+		// Cleared only after the purchase is completed.
 		bridgeTransId = null;
     }
 
