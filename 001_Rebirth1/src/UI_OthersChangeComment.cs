@@ -21,9 +21,18 @@ public class UI_OthersChangeComment : MenuContents, ChangeSelfIntroductionListen
 
     public void onSubmit_InputComment()
     {
-        // Input over maxCommentLength is cut back to it. onClick_Decide sends comment.value
-        // without this check.
-        if (comment.value.Length > maxCommentLength) comment.value = comment.value.Substring(0, maxCommentLength);
+        // Input over maxCommentLength is not previewed. onClick_Decide sends comment.value without
+        // this check.
+        if (comment.value.Length > maxCommentLength) return;
+        preview(comment.value);
+    }
+
+    /// <summary>
+    /// 入力欄にコメントを表示する
+    /// </summary>
+    private void preview(string text)
+    {
+        comment.value = text;
     }
 
     public void onClick_Decide()
@@ -54,7 +63,7 @@ public class UI_OthersChangeComment : MenuContents, ChangeSelfIntroductionListen
     {
         // The user's introduction already holds any value sent by changeSelfIntroduction, even
         // before the server replies.
-        comment.value = gv.Instance.My.Introduction;
+        preview(gv.Instance.My.Introduction);
     }
 
     public void onClick_Back()
