@@ -193,7 +193,9 @@ namespace GameServer
 				pockets.Add(Reply("ItemId", item["ItemId"], "Type", item["Type"], "Count", 1L + i / items.Count, "Rarity", item["Rarity"], "Name", item["Name"], "Pocket", (long)i));
 			}
 
-			return Reply("IsLevelUp", levelUps.Count > 0, "ClearRank", rank, "HitPocket", (long)me.Random.Next(pockets.Count), "Supporter", supporters, "RewardList", rewards,
+			long hit = me.Random.Next(pockets.Count);
+			me.DrawnPocket = (Dictionary<string, object>)pockets[(int)hit];
+			return Reply("IsLevelUp", levelUps.Count > 0, "ClearRank", rank, "HitPocket", hit, "Supporter", supporters, "RewardList", rewards,
 				"RoulettePockets", pockets, "IsItemBonus", false, "ItemBonus", new List<object>(),
 				"MissionPoint", me.EventPoint, "AddMissionPoint", addPoint, "AddGil", mission["Gil"], "AddExperience", mission["Experience"],
 				"AddMateriaExperience", mission["MateriaExperience"], "PreLevel", preLevel, "PreExperience", preExp, "PreNextExperience", preNext,
@@ -237,17 +239,20 @@ namespace GameServer
 			{
 				throw new ApiError(ErrorCode.Error_Add_Reward_Invalid);
 			}
+			// Only the pocket EndMission drew is given, once; no item bonus is drawn.
+			Dictionary<string, object> drawn = me.DrawnPocket;
 			List<object> reward = new List<object>();
 			foreach (Dictionary<string, object> row in MasterData.Rows(post.ContainsKey("rewards") ? post["rewards"] : new List<object>()))
 			{
-				reward.Add(Copy(AddItem(me, S(row, "ItemId"), L(row, "ItemCount"))));
+				if (drawn == null || S(row, "ItemId") != S(drawn, "ItemId"))
+				{
+					throw new ApiError(ErrorCode.Error_Add_Reward_Invalid);
+				}
+				reward.Add(Copy(AddItem(me, S(drawn, "ItemId"), L(drawn, "Count"))));
+				drawn = null;
 			}
-			List<object> bonus = new List<object>();
-			foreach (Dictionary<string, object> row in MasterData.Rows(post.ContainsKey("itemBonus") ? post["itemBonus"] : new List<object>()))
-			{
-				bonus.Add(Copy(AddItem(me, S(row, "ItemId"), L(row, "ItemCount"))));
-			}
-			return Reply("reward", reward, "itemBonus1", bonus);
+			me.DrawnPocket = null;
+			return Reply("reward", reward, "itemBonus1", new List<object>());
 		}
 
 		// Fills the gasoline for crystals.

@@ -33,6 +33,8 @@ namespace GameServer
 		public string CurrentEventMission;
 		public string CurrentSupporter;
 		public bool Continued;
+		// The roulette pocket EndMission drew, until AddReward takes it.
+		public Dictionary<string, object> DrawnPocket;
 		public long EventPoint;
 		// The fever gauge once a crystal has filled it (-1: the master's point).
 		public long FeverPoint = -1;
