@@ -41,6 +41,9 @@ public static class GameStart
 		manager.AddComponent<gv>();
 		manager.AddComponent<BgmController>();
 		Wire(manager.AddComponent<RegularHttpRequest>(), "IgnoreScenes", new List<string> { "Entry", "Title", "Startup" });
+		// 行のプレハブの部品 (プレハブはどのシーンでも同じもの)
+		WireParts(Resources.Load<GameObject>(Constants.ResourcePath.UI_SUPPORT_ITEM_PREFAB).GetComponent<UI_SupportItem>());
+		WireParts(Resources.Load<GameObject>(Constants.ResourcePath.UI_SKILL_LIST_ITEM_PREFAB).GetComponent<UI_SkillListItem>());
 
 		Application.LoadLevel("Entry");
 	}
@@ -107,12 +110,16 @@ public static class GameStart
 				WireButtons(contents, screen);
 				WireParts(contents.GetComponent(screen));
 				SortWindow(contents.GetComponent(screen));
+				Windows(contents.GetComponent(screen));
 			}
 		}
 		MissionTabs(menu.transform.Find(MenuController.Menu_Mission).GetComponent<UI_Mission>());
 		BikeStrengthenButton(menu.transform.Find(MenuController.Menu_Custom_Bike_Selected).GetComponent<UI_Custom_Bike_Selected>());
 		SupportSelected(menu.transform.Find(MenuController.Menu_Mission_SupportSelect).GetComponent<UI_SupportSelect>());
 		Profile(menu.transform);
+		Sliders(menu.transform.Find(MenuController.Menu_Others_GameSetting).GetComponent<UI_Others_GameSetting>());
+		// 宝石の購入の前の誕生年月の確認の文
+		((GameObject)Field(menu.transform.Find(MenuController.Menu_Shop_Jem).GetComponent<UI_ShopJem>(), "setBirthdayCheck")).AddComponent<UILabel>().text = RebirthUtil.getLocalizedMessage("ShopJem_BIRTHDAY_CHECK");
 		menu.AddComponent<MenuController>();
 		menu.SetActive(true);
 
@@ -211,6 +218,14 @@ public static class GameStart
 		select.selected = selected;
 	}
 
+	//!< 音量のスライダー: 値が変わると画面の onValueChange_*
+	static void Sliders(UI_Others_GameSetting setting)
+	{
+		foreach (string kind in new string[] { "Bgm", "Se", "Voice" }) {
+			((UISlider)Field(setting, kind.ToLower() + "Slider")).onChange.Add(new EventDelegate(setting, "onValueChange_" + kind));
+		}
+	}
+
 	//!< プロフィール: 名前とコメントの長さの上限, ユーザー設定の中の国籍の窓
 	static void Profile(Transform menu)
 	{
@@ -222,7 +237,7 @@ public static class GameStart
 		WireButtons(window, typeof(UI_NationalityWindow));
 	}
 
-	//!< シーンで画面のフィールドのオブジェクトに付いていた部品: 画面, フィールド, 部品のクラス
+	//!< シーン (行はプレハブ) で画面のフィールドのオブジェクトに付いていた部品: 画面 (またはプレハブの名前), フィールド, 部品のクラス
 	static readonly string[][] s_ScreenParts = {
 		new string[] { "Menu_Mission", "tabs", "CarouselObjectDB" },
 		new string[] { "Menu_Friend_IDSearch", "userId", "UIInput" },
@@ -306,7 +321,34 @@ public static class GameStart
 		new string[] { "Menu_Address_CharacterInfo", "talkResult", "UILabel" },
 		new string[] { "Menu_Address_SkillList", "supportName", "UILabel" },
 		new string[] { "Menu_Address_SkillList", "supportLevel", "UILabel" },
+		new string[] { "Menu_Address_CharacterInfo", "supportSkill", "2 UILabel" },
+		new string[] { "UI_SupportItem", "SupportSlillLvText", "2" },
+		new string[] { "UI_SkillListItem", "skillName", "UILabel" },
+		new string[] { "UI_SkillListItem", "skilllevel", "UILabel" },
+		new string[] { "UI_SkillListItem", "needLevel", "UILabel" },
+		new string[] { "UI_SkillListItem", "skillDescription", "UILabel" },
 	};
+
+	//!< 画面の中の窓 (隠れて始まる) に入っていた部品: 画面, 窓のフィールド, 中のもの (フィールドかボタンの名前)
+	static readonly string[][] s_Windows = {
+		new string[] { "Menu_Shop_Jem", "setBirthdayCheck", "onClick_SetBirthdayStartInput" },
+		new string[] { "Menu_Shop_Jem", "setBirthdayInput", "birthYearLabel", "birthMonthLabel", "onClick_UpBirthYear", "onClick_DownBirthYear", "onClick_UpBirthMonth", "onClick_DownBirthMonth", "onClick_SetBirthdayFinishInput" },
+		new string[] { "Menu_Shop_Jem", "setBirthdaySubmit", "checkBirthYearMonth", "onClick_SetBirthdaySubmit", "onClick_SetBirthdaySubmitBack" },
+		new string[] { "Menu_Others_SelectUserIcon", "confirmWindow", "beforeIcon", "afterIcon", "onClick_Decide", "onClick_Cancel" },
+	};
+
+	static void Windows(Component screen)
+	{
+		foreach (string[] row in s_Windows) {
+			if (row[0] != screen.gameObject.name) {
+				continue;
+			}
+			Transform window = ((GameObject)Field(screen, row[1])).transform;
+			for (int i = 2; i < row.Length; i++) {
+				screen.transform.Find(row[i]).parent = window;
+			}
+		}
+	}
 
 	//!< 並べ替えの窓: 画面, 画面の sortWindow に付いていた部品, 部品の一覧の親のフィールド, 画面のそのフィールド (target は画面)
 	static readonly string[][] s_SortWindows = {
@@ -349,7 +391,7 @@ public static class GameStart
 					if (element == typeof(GameObject)) {
 						child.AddComponent<UISprite>();
 						if (spec.Length > 1) {
-							child.AddComponent(typeof(MenuController).Assembly.GetType(spec[1]));
+							child.AddComponent(typeof(MenuController).Assembly.GetType(spec[1]) ?? typeof(UIScrollView).Assembly.GetType(spec[1]));
 						}
 					}
 				}

@@ -9,6 +9,7 @@ public class BgmController : UniqueComponent<BgmController>
 	/// </summary>
 	static Dictionary<string, int> CorrespondingTable = new Dictionary<string, int>()
 	{
+		{ MenuController.Menu_Home, (int)Rebirth1.Sys.eBgmId.BGM_HOME },
 	};
 
 	// 常駐: SE と BGM をこのオブジェクトの AudioSource で鳴らし, 毎フレーム進める

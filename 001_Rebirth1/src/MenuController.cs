@@ -222,6 +222,8 @@ public class MenuController : UniqueComponent<MenuController>
 		this.fadeInTarget.Enable = true;
 		this.fadeInTarget.Alpha = 1f;
 		this.fadeInTarget.onEnter( delegate(){} );
+		// 画面ごとの BGM
+		BgmController.Instance.setBgm( name );
 	}
 	
 	

@@ -40,6 +40,6 @@ public class UI_Friend : MenuContents
 
 	public void onClick_InvitationCord ()
 	{
-
+		MenuController.Instance.select( MenuController.Menu_Friend_InviteCode );
 	}
 }

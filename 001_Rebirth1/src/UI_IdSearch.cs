@@ -82,7 +82,7 @@ public class UI_IdSearch : MenuContents, RequestFriendListener.IEventListener, S
     {
         // 登録
         // OK on the success message goes on to the friend list.
-        MessageBox.create("", RebirthUtil.getLocalizedMessage("FriendRequestSuccess"), delegate { MenuController.Instance.select(MenuController.Menu_Friend_FriendList); });
+        MessageBox.create("", MessageResource.getText(MessageResource.UiCommon.REQUEST_ALREADY_COMPLETION), delegate { MenuController.Instance.select(MenuController.Menu_Friend_FriendList); });
     }
 
     public void onRequestFriendFailed(int errorCode)

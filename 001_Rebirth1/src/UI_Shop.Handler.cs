@@ -27,7 +27,7 @@ public partial class UI_Shop : UseCrystalListener.IEventListener, GetUserDataLis
 	{
 		if (errorCode == UseCrystalListener.NOT_ENOUGH_WALLET)
 		{
-			MessageBox.createForShop(RebirthUtil.getLocalizedMessage("CommonError_" + CommonErrorHelper.Type.CRYSTAL_SHORTAGE), this.gameObject, delegate { createForGem(this.gameObject); });
+			MessageBox.createForShop(MessageResource.getText(MessageResource.Common.GEM_SHOP_SHORTAGE), this.gameObject, delegate { createForGem(this.gameObject); });
 			return;
 		}
 		CommonErrorHelper.execute(errorCode, null);

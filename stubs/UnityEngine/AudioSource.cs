@@ -32,8 +32,12 @@ namespace UnityEngine
 			m_Playing = false;
 		}
 
+		// The stand-in's record of the last clip played as a one-shot (none is heard).
+		public AudioClip oneShotClip { get; private set; }
+
 		public void PlayOneShot(AudioClip clip)
 		{
+			oneShotClip = clip;
 		}
 	}
 

@@ -7,9 +7,10 @@ using System.Text;
 
 namespace UnityEngine
 {
-	// Commands, one to a line: tap <caption or object name>, type <object name> <text>,
-	// touch <x> <y>, drag <x1> <y1> <x2> <y2>, wait <frames>, screen, quit. Each command but wait
-	// and screen is followed by its input frames and then FramesPerCommand frames.
+	// Commands, one to a line: tap <caption or object name>, type <object name> <text> (a
+	// slider's value for a slider), touch <x> <y>, drag <x1> <y1> <x2> <y2>, wait <frames>, screen,
+	// quit. Each command but wait and screen is followed by its input frames and then
+	// FramesPerCommand frames.
 	public static partial class Player
 	{
 		public const int FramesPerCommand = 5;
@@ -158,8 +159,8 @@ namespace UnityEngine
 			return false;
 		}
 
-		// UIInput.value of the active object of that name, or the IMGUI text field shown after
-		// that caption (or holding that text).
+		// UIInput.value (or UISlider.value, from 0 to 1) of the active object of that name, or the
+		// IMGUI text field shown after that caption (or holding that text).
 		private static void TypeText(string name, string text, TextWriter output)
 		{
 			foreach (GameObject go in AllObjects())
@@ -170,7 +171,7 @@ namespace UnityEngine
 				}
 				foreach (Component c in go.m_Components)
 				{
-					if (IsA(c, "UIInput") && SetMember(c, "value", text))
+					if ((IsA(c, "UIInput") || IsA(c, "UISlider")) && SetMember(c, "value", text))
 					{
 						return;
 					}
@@ -253,6 +254,12 @@ namespace UnityEngine
 			if (p != null && p.PropertyType == typeof(string) && p.CanWrite)
 			{
 				p.SetValue(c, value);
+				return true;
+			}
+			float number;
+			if (p != null && p.PropertyType == typeof(float) && p.CanWrite && float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+			{
+				p.SetValue(c, number);
 				return true;
 			}
 			FieldInfo f = c.GetType().GetField(member, BindingFlags.Instance | BindingFlags.Public);

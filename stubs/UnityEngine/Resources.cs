@@ -3,13 +3,15 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Text.Json;
 
 namespace UnityEngine
 {
 	// The game's art is missing, so an asset is a blank placeholder of the asked class: a prefab
 	// is an object carrying the MonoBehaviour named like the asset's file (where the game has
 	// one). A text asset is read from the shipped data: Application.dataPath + "/Resources/" +
-	// path, ending in .txt, .json, .bytes or .csv.
+	// path, ending in .txt, .json, .bytes or .csv; so is a data asset (ScriptableObject), as the
+	// JSON of its fields.
 	public static class Resources
 	{
 		private static readonly string[] s_TextEndings = { ".txt", ".json", ".bytes", ".csv" };
@@ -58,6 +60,17 @@ namespace UnityEngine
 				if (text != null || type == typeof(TextAsset))
 				{
 					return text;
+				}
+			}
+			if (readText && typeof(ScriptableObject).IsAssignableFrom(type))
+			{
+				// A data asset shipped as the JSON of its serialised fields.
+				TextAsset data = ReadText(path, file);
+				if (data != null)
+				{
+					Object asset = (Object)JsonSerializer.Deserialize(data.text, type, new JsonSerializerOptions { IncludeFields = true });
+					asset.name = file;
+					return asset;
 				}
 			}
 			if (type == typeof(Object) || type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type))

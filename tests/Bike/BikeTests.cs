@@ -85,7 +85,7 @@ namespace Rebirth1.Tests.Bike
 				long crystal = gv.Instance.My.Crystal;
 
 				Player.Execute("tap UI_Fever");
-				Player.Execute("tap Label_MessageBox_Yes");
+				Player.Execute("tap yesLabel");
 				Player.Execute("wait 10");
 				Assert.Contains("100/100", Screen());
 				Assert.Equal(100, gv.Instance.MyFeverInfo.Point);
@@ -158,7 +158,7 @@ namespace Rebirth1.Tests.Bike
 				Player.Execute("wait 10");
 				Player.Execute("tap onClick_Execute");
 				Player.Execute("wait 10");
-				Assert.Contains("SHOP_LIMITOVER", Screen());
+				Assert.Contains("素材が足りません", Screen());
 			});
 			PlayToCustom(Master("material", "5002", 1), () =>
 			{
@@ -219,7 +219,7 @@ namespace Rebirth1.Tests.Bike
 				Player.Execute("tap onClick_SelectBikeMaterial");
 				Player.Execute("wait 10");
 				Player.Execute("tap Road Bike");
-				Player.Execute("tap Label_MessageBox_Yes");
+				Player.Execute("tap yesLabel");
 				Player.Execute("wait 10");
 				Assert.True(Shows("Menu_Custom_Bike_ResultOverLimit"));
 				Assert.Contains("1 / 6", Screen());
@@ -237,7 +237,7 @@ namespace Rebirth1.Tests.Bike
 				Player.Execute("tap onClick_ChangeEquipBike");
 				Player.Execute("wait 10");
 				Player.Execute("tap Heavy Bike");
-				Player.Execute("tap Label_MessageBox_Yes");
+				Player.Execute("tap yesLabel");
 				Player.Execute("wait 10");
 				Assert.True(Shows("Menu_Custom_ChangeEquip"));
 				string hub = Screen();
@@ -247,7 +247,7 @@ namespace Rebirth1.Tests.Bike
 				Player.Execute("tap onClick_ChangeEquipWeapon");
 				Player.Execute("wait 10");
 				Player.Execute("tap Long Sword");
-				Player.Execute("tap Label_MessageBox_Yes");
+				Player.Execute("tap yesLabel");
 				Player.Execute("wait 10");
 				hub = Screen();
 				Assert.Contains("Long Sword\n1 / 15\n", hub);

@@ -118,20 +118,56 @@ namespace Rebirth1.Tests.Debug
 		}
 
 		[Fact]
-		public void TheDuelEntranceStartsTheDuelWithThePickedUnions()
+		public void TheDebugDuelPlaysThePickedPairToItsResult()
 		{
 			Play(() => {
-				Rebirth1.Duel.mbDuelMode.Settings = null;
-				new GameObject("DuelEntrance").AddComponent<Rebirth1_Debug.mbDuelEntrance>();
-				Player.Execute("wait 2");
-				Assert.Contains("PLAYER : None", Player.Execute("screen"));
+				Player.Execute("tap DEBUG SETTING");
+				Player.Execute("tap DUEL");
+				Assert.Contains("PLAYER : None\n[PLAYER >]\nENEMY : None\n", Player.Execute("screen"));
 				Player.Execute("tap PLAYER >");
+				Player.Execute("tap ENEMY >");
+				Assert.Contains("PLAYER : KURO\n[PLAYER >]\nENEMY : e001001\n", Player.Execute("screen"));
 				Player.Execute("tap DUEL START");
-				Player.Execute("wait 5");
+				Player.Execute("wait 1");
 				Assert.Equal("Duel", Application.loadedLevelName);
-				Assert.NotNull(Rebirth1.Duel.mbDuelMode.Settings.PlayerUnion);
-				Assert.NotNull(Rebirth1.Duel.mbDuelMode.Settings.EnemyUnion);
+				Assert.Contains("e001001", Player.Execute("screen"));
+				Player.Execute("touch 400 300");	// skips the mission start
+				// Three taps on the beat: (100 - 20) × (1 + 16 × 3) beats the debug boss's 1000 HP.
+				foreach (string wait in new string[] { "wait 40", "wait 38", "wait 37" }) {
+					Player.Execute(wait);
+					Player.Execute("touch 400 300");
+				}
+				Assert.Contains("3920", Player.Execute("screen"));
+				Player.Execute("wait 30");
+				Assert.Contains("WIN", Player.Execute("screen"));
+				Player.Execute("wait 100");
+				Assert.Equal("DebugSetting", Application.loadedLevelName);
 			});
+		}
+
+		[Fact]
+		public void TheDumpsShowTheDeviceQualityRenderSettingsAndThePlayersItems()
+		{
+			Play(() => {
+				Player.Execute("tap DEBUG SETTING");
+				Player.Execute("tap IPHONE SETTINGS");
+				Assert.Contains("operatingSystem : " + SystemInfo.operatingSystem, Player.Execute("screen"));
+				Player.Execute("tap BACK");
+				Player.Execute("tap QUALITY SETTINGS");
+				Assert.Contains("3 Good *\n", Player.Execute("screen"));
+				Player.Execute("tap BACK");
+				Player.Execute("tap RENDER SETTINGS");
+				Assert.Contains("fogMode : ExponentialSquared\n", Player.Execute("screen"));
+				Player.Execute("tap BACK");
+				Player.Execute("tap ITEM");
+				Assert.Contains("NO USER", Player.Execute("screen"));
+			});
+			// After a login the items are the user's.
+			using (MenuPlay play = new MenuPlay())
+			{
+				Application.LoadLevel("DebugSetting");
+				Assert.Contains("GIL : " + gv.Instance.My.Gil + "\nCRYSTAL : 10\n", play.Run("wait 1", "tap ITEM"));
+			}
 		}
 	}
 }

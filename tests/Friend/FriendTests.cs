@@ -23,13 +23,13 @@ namespace Rebirth1.Tests.Friend
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
-				Assert.Contains("Navigator\nLv 1\n10\n", play.Run("tap TALK", "wait 10"));
-				Assert.Contains("Navigator\nLv 1\nWatch the road, I'll call the turns.\n1\n3\n", play.Run("tap Navigator", "wait 10"));
+				Assert.Contains("Navigator\nLv 1\nRoad Call\nShort Cut\n10\n", play.Run("tap TALK", "wait 10"));
+				Assert.Contains("Navigator\nLv 1\nWatch the road, I'll call the turns.\n1\n3\nRoad Call\nShort Cut\n", play.Run("tap Navigator", "wait 10"));
 				// One talk of the three to the next level, for 1 AP.
 				Assert.Contains("1\n2\nNavigator Lv 1\n", play.Run("tap onClick_Talk", "wait 10"));
 				Assert.Equal(9, gv.Instance.My.AP);
-				play.Run("tap onClick_SupportSkillList", "wait 10");
-				Assert.Equal(2, Rows<UI_SkillListItem>(MenuController.Menu_Address_SkillList).Length);
+				// The second skill opens at friendly level 2.
+				Assert.Contains("Road Call\nLv 1\nShows the enemies ahead\nShort Cut\nLv 1\n2\nShortens the time taken\n", play.Run("tap onClick_SupportSkillList", "wait 10"));
 			}
 		}
 
@@ -39,13 +39,13 @@ namespace Rebirth1.Tests.Friend
 			using (MenuPlay play = new MenuPlay())
 			{
 				// None reached yet: the server refuses.
-				play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10", "tap AchievementCondition_1");
-				Assert.DoesNotContain("AchievementReceived", play.Run("tap yesLabel", "wait 10"));
+				play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10", "tap ミッションを1回クリアする");
+				Assert.DoesNotContain("受け取り済み", play.Run("tap yesLabel", "wait 10"));
 				Assert.Equal(10, gv.Instance.My.AP);
 
 				AcceptSora(play);
-				Assert.Contains("AchievementCondition_3\n5\n1/1\nAchievementReceive\n", play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10"));
-				Assert.Contains("AchievementCondition_3\n5\n1/1\nAchievementReceived\n", play.Run("tap AchievementCondition_3", "tap yesLabel", "wait 10"));
+				Assert.Contains("フレンドを1人つくる\n5\n1/1\n受け取る\n", play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10"));
+				Assert.Contains("フレンドを1人つくる\n5\n1/1\n受け取り済み\n", play.Run("tap フレンドを1人つくる", "tap yesLabel", "wait 10"));
 				Assert.Equal(15, gv.Instance.My.AP);
 			}
 		}

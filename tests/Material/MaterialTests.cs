@@ -26,10 +26,10 @@ namespace Rebirth1.Tests.Material
 			{
 				play.Run("tap CUSTOM", "wait 5", "tap onClick_Material", "wait 10", "tap Scrap Iron", "wait 5", "tap onClick_Sell", "wait 5");
 				Assert.Contains("5\n10\n5\n50\n", play.Run("tap onClick_TenPlus"));
-				Assert.Contains("Scrap Iron\nx2\n", play.Run("tap onClick_OneMinus", "tap onClick_OneMinus", "tap onClick_Execute", "wait 2", "tap Label_MessageBox_Yes", "wait 10"));
+				Assert.Contains("Scrap Iron\nx2\n", play.Run("tap onClick_OneMinus", "tap onClick_OneMinus", "tap onClick_Execute", "wait 2", "tap yesLabel", "wait 10"));
 				play.Run("tap onClick_MultiSell", "wait 10");
 				Assert.Contains("20Gil\n", play.Run("tap onClick_OnePlus", "tap onClick_OnePlus"));
-				Assert.DoesNotContain("Scrap Iron", play.Run("tap onClick_Execute", "wait 2", "tap Label_MessageBox_Yes", "wait 10"));
+				Assert.DoesNotContain("Scrap Iron", play.Run("tap onClick_Execute", "wait 2", "tap yesLabel", "wait 10"));
 			}
 		}
 

@@ -13,26 +13,25 @@ namespace Rebirth1.Tests.Others
 			using (MenuPlay play = new MenuPlay())
 			{
 				play.Run("tap ETC", "wait 5", "tap onClick_SerialCode", "wait 5");
-				Assert.Contains("SerialCodeNotAvailable", play.Run("type serialCode NOSUCHCODE", "tap onClick_SerialCode", "wait 10"));
+				Assert.Contains("このシリアルコードは使えません", play.Run("type serialCode NOSUCHCODE", "tap onClick_SerialCode", "wait 10"));
 				string gifts = play.Run("tap okLabel", "type serialCode WELCOME2024", "tap onClick_SerialCode", "wait 10");
 				Assert.Contains("Crystal\nx10\n", gifts);
-				Assert.Contains("SerialCodeAlreadyInput", play.Run("tap onClick_ReEnter", "type serialCode WELCOME2024", "tap onClick_SerialCode", "wait 10"));
+				Assert.Contains("このシリアルコードは入力済みです", play.Run("tap onClick_ReEnter", "type serialCode WELCOME2024", "tap onClick_SerialCode", "wait 10"));
 			}
 		}
 
-		// No screen of the first commit opens the invite code screen yet; it is selected here as
-		// the friend screens would select it.
+		// The invite code screen opens from the friend screen.
 		[Fact]
 		public void AnInviteCodeIsTakenOnce()
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
-				MenuController.Instance.select(MenuController.Menu_Friend_InviteCode);
-				Assert.Contains("InviteCodeNotExist", play.Run("type inviteCode R99999", "tap onClick_Decide", "wait 10"));
-				Assert.Contains("InviteCodeAccepted", play.Run("tap okLabel", "type inviteCode R20001", "tap onClick_Decide", "wait 10"));
+				play.Run("tap FRIEND", "wait 5", "tap onClick_InvitationCord", "wait 5");
+				Assert.Contains("この招待コードは見つかりません", play.Run("type inviteCode R99999", "tap onClick_Decide", "wait 10"));
+				Assert.Contains("招待コードを受け付けました", play.Run("tap okLabel", "type inviteCode R20001", "tap onClick_Decide", "wait 10"));
 				play.Run("tap okLabel", "wait 10");
-				MenuController.Instance.select(MenuController.Menu_Friend_InviteCode);
-				Assert.Contains("InviteCodeAlreadyInput", play.Run("type inviteCode R20002", "tap onClick_Decide", "wait 10"));
+				play.Run("tap FRIEND", "wait 5", "tap onClick_InvitationCord", "wait 5");
+				Assert.Contains("招待コードは入力済みです", play.Run("type inviteCode R20002", "tap onClick_Decide", "wait 10"));
 			}
 		}
 	}

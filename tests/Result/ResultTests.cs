@@ -90,8 +90,8 @@ namespace Rebirth1.Tests.Result
 				play.Run("wait 30", "touch 400 300", "wait 48", "touch 400 300", "wait 44", "touch 400 300");
 				Assert.Contains("LOSE", play.Run("wait 30"));
 				// 100 gems a continue: the error box, then the panel again; its shop goes back to it
-				Assert.Contains("Label_MessageBox_Ok", play.Run("touch 400 300", "wait 2", "tap CONTINUE", "wait 5"));
-				Assert.Contains("SHOP", play.Run("tap Label_MessageBox_Ok", "wait 5"));
+				Assert.Contains("OK", play.Run("touch 400 300", "wait 2", "tap CONTINUE", "wait 5"));
+				Assert.Contains("SHOP", play.Run("tap okLabel", "wait 5"));
 				Assert.Contains("10 Crystals", play.Run("tap SHOP", "wait 10"));
 				Assert.Contains("CONTINUE", play.Run("tap BACK", "wait 5"));
 			}

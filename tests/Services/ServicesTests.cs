@@ -35,7 +35,7 @@ namespace Rebirth1.Tests.Services
 			{
 				GameSetting.LocalizationLanguage = "French";
 				Assert.Equal("確認", RebirthUtil.getLocalizedMessage("Confirmation"));
-				Assert.Equal("SortType_Rarity", RebirthUtil.getLocalizedMessage("SortType_Rarity"));
+				Assert.Equal("NoSuchKey", RebirthUtil.getLocalizedMessage("NoSuchKey"));
 			}
 			finally
 			{

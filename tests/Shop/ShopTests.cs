@@ -13,10 +13,10 @@ namespace Rebirth1.Tests.Shop
 			using (MenuPlay play = new MenuPlay())
 			{
 				Assert.Contains("1/20\n", play.Run("tap SHOP", "wait 5"));
-				Assert.Contains("message_shop_expansion_0", play.Run("tap onClick_ExtendWeapon"));
+				Assert.Contains("クリスタルを使って所持枠を拡張しますか？", play.Run("tap onClick_ExtendWeapon"));
 				string shop = play.Run("tap yesButton", "wait 10");
 				Assert.Contains("1/25\n", shop);
-				Assert.DoesNotContain("message_shop_expansion_0", shop);
+				Assert.DoesNotContain("クリスタルを使って所持枠を拡張しますか？", shop);
 				Assert.Equal(5, gv.Instance.My.Crystal);
 			}
 		}

@@ -1,5 +1,8 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Rebirth1.Duel;
+using Rebirth1.Manager;
+using Rebirth1.Network;
 
 namespace Rebirth1_Debug
 {
@@ -11,6 +14,12 @@ namespace Rebirth1_Debug
 
 	public class cDumpDuelSettings : cDumpSettingsBase
 	{
+		//-------------------------------------------------------------------------------------
+		//!< デバッグの対戦の攻撃力とボスの HP, 防御力
+		const long	DEBUG_ATTACK		= 100;
+		const long	DEBUG_BOSS_HP		= 1000;
+		const long	DEBUG_BOSS_DEFENCE	= 20;
+
 		//-------------------------------------------------------------------------------------
 		bool		m_End;
 		/// <summary>
@@ -73,6 +82,13 @@ namespace Rebirth1_Debug
 			param.PlayerUnion = new cDuelPrefabUnion((eDuelPlayerUnion)System.Enum.Parse(typeof(eDuelPlayerUnion), m_PlayerUnions[m_PlayerSelect]));
 			param.EnemyUnion = new cDuelPrefabUnion((eDuelEnemyUnion)System.Enum.Parse(typeof(eDuelEnemyUnion), m_EnemyUnions[m_EnemySelect]));
 			mbDuelMode.Settings = param;
+			// サーバーのミッションの代わりに, 選んだ敵がボスのステージ 1 つ (デバッグの値)
+			Dictionary<string, object> boss = new Dictionary<string, object> {
+				{ "name", m_EnemyUnions[m_EnemySelect] }, { "hp", DEBUG_BOSS_HP }, { "defencePower", DEBUG_BOSS_DEFENCE } };
+			MissionStatus.missionData = new MissionStatus.MissionData();
+			MissionStatus.missionData.Weapon = new WeaponStatus.Equip(new Dictionary<string, object> { { "AttackPower", DEBUG_ATTACK } });
+			MissionStatus.missionData.Stages = new List<StartMissionResponse.Stage> {
+				new StartMissionResponse.Stage(new Dictionary<string, object> { { JsonKey.BOSS, boss } }) };
 			m_End = true;
 			FileManager.Instance.ChangeScene(m_NextScene);
 		}

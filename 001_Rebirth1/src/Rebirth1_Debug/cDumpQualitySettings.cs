@@ -22,22 +22,34 @@ namespace Rebirth1_Debug
 		//!< constructor
 		public cDumpQualitySettings()
 		{
+			string[] names = QualitySettings.names;
+			initList(names.Length);
+			for (int i = 0; i < m_size; i++) {
+				setList(i, names[i]);
+			}
 		}
 
 		//-------------------------------------------------------------------------------------
 		void initList( int size )
 		{
+			m_size = size;
+			m_list = new List<string[]>();
 		}
 
 		//-------------------------------------------------------------------------------------
 		void setList( int idx, string name )
 		{
+			// 今のレベルに印
+			m_list.Add(new string[] { idx + " " + name, idx == QualitySettings.GetQualityLevel() ? "*" : "" });
 		}
 
 		//-------------------------------------------------------------------------------------
 		//!< GUI
 		public override void OnGUI()
 		{
+			foreach (string[] row in m_list) {
+				GUILayout.Label(row[0] + " " + row[1]);
+			}
 		}
 	}
 }

@@ -6,5 +6,7 @@ namespace Rebirth1.Duel
     public enum eDuelPlayerUnion
     {
         None = 0,
+        KURO,       // eCharaId のキャラクター
+        POLYM,
     }
 }

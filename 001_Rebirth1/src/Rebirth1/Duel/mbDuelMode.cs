@@ -56,6 +56,13 @@ namespace Rebirth1.Duel{
 			// 勝てば終了を送って結果パネルからルーレットへ, 負ければコンティニューかリタイア
 			m_End = true;
 			m_isWinSeq = Common.Result == eBattleResult.WIN;
+			if( gv.Instance.MissionData == null ) {
+				// ミッションのない対戦 (デバッグの入口から): 結果を見せたらデバッグの画面へ
+				Common.releaseAll();
+				Application.LoadLevel( "DebugSetting" );
+				m_NextScene = "";
+				return;
+			}
 			if( m_isWinSeq ) {
 				EndMissionRequest.MissionResultBase result = new EndMissionRequest.MissionResultBase();
 				result.ResultType = EndMissionRequest.RESULT_CLEAR;
