@@ -110,7 +110,7 @@ public static class GameStart
 				WireButtons(contents, screen);
 				WireParts(contents.GetComponent(screen));
 				SortWindow(contents.GetComponent(screen));
-				Windows(contents.GetComponent(screen));
+				WindowContents(contents.GetComponent(screen));
 			}
 		}
 		MissionTabs(menu.transform.Find(MenuController.Menu_Mission).GetComponent<UI_Mission>());
@@ -330,16 +330,16 @@ public static class GameStart
 	};
 
 	//!< 画面の中の窓 (隠れて始まる) に入っていた部品: 画面, 窓のフィールド, 中のもの (フィールドかボタンの名前)
-	static readonly string[][] s_Windows = {
+	static readonly string[][] s_WindowContents = {
 		new string[] { "Menu_Shop_Jem", "setBirthdayCheck", "onClick_SetBirthdayStartInput" },
 		new string[] { "Menu_Shop_Jem", "setBirthdayInput", "birthYearLabel", "birthMonthLabel", "onClick_UpBirthYear", "onClick_DownBirthYear", "onClick_UpBirthMonth", "onClick_DownBirthMonth", "onClick_SetBirthdayFinishInput" },
 		new string[] { "Menu_Shop_Jem", "setBirthdaySubmit", "checkBirthYearMonth", "onClick_SetBirthdaySubmit", "onClick_SetBirthdaySubmitBack" },
 		new string[] { "Menu_Others_SelectUserIcon", "confirmWindow", "beforeIcon", "afterIcon", "onClick_Decide", "onClick_Cancel" },
 	};
 
-	static void Windows(Component screen)
+	static void WindowContents(Component screen)
 	{
-		foreach (string[] row in s_Windows) {
+		foreach (string[] row in s_WindowContents) {
 			if (row[0] != screen.gameObject.name) {
 				continue;
 			}

@@ -7,10 +7,9 @@ using System.Text;
 
 namespace UnityEngine
 {
-	// Commands, one to a line: tap <caption or object name>, type <object name> <text> (a
-	// slider's value for a slider), touch <x> <y>, drag <x1> <y1> <x2> <y2>, wait <frames>, screen,
-	// quit. Each command but wait and screen is followed by its input frames and then
-	// FramesPerCommand frames.
+	// Commands, one to a line: tap <caption or object name>, type <object name> <text>,
+	// touch <x> <y>, drag <x1> <y1> <x2> <y2>, wait <frames>, screen, quit. Each command but wait
+	// and screen is followed by its input frames and then FramesPerCommand frames.
 	public static partial class Player
 	{
 		public const int FramesPerCommand = 5;
@@ -159,8 +158,8 @@ namespace UnityEngine
 			return false;
 		}
 
-		// UIInput.value (or UISlider.value, from 0 to 1) of the active object of that name, or the
-		// IMGUI text field shown after that caption (or holding that text).
+		// UIInput.value of the active object of that name, or the IMGUI text field shown after
+		// that caption (or holding that text).
 		private static void TypeText(string name, string text, TextWriter output)
 		{
 			foreach (GameObject go in AllObjects())
@@ -171,7 +170,12 @@ namespace UnityEngine
 				}
 				foreach (Component c in go.m_Components)
 				{
-					if ((IsA(c, "UIInput") || IsA(c, "UISlider")) && SetMember(c, "value", text))
+					// A slider takes its value, from 0 to 1.
+					if (IsA(c, "UISlider") && SetMember(c, "value", text))
+					{
+						return;
+					}
+					if (IsA(c, "UIInput") && SetMember(c, "value", text))
 					{
 						return;
 					}
