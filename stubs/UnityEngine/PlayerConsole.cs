@@ -170,6 +170,11 @@ namespace UnityEngine
 				}
 				foreach (Component c in go.m_Components)
 				{
+					// A slider takes its value, from 0 to 1.
+					if (IsA(c, "UISlider") && SetMember(c, "value", text))
+					{
+						return;
+					}
 					if (IsA(c, "UIInput") && SetMember(c, "value", text))
 					{
 						return;
@@ -253,6 +258,12 @@ namespace UnityEngine
 			if (p != null && p.PropertyType == typeof(string) && p.CanWrite)
 			{
 				p.SetValue(c, value);
+				return true;
+			}
+			float number;
+			if (p != null && p.PropertyType == typeof(float) && p.CanWrite && float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+			{
+				p.SetValue(c, number);
 				return true;
 			}
 			FieldInfo f = c.GetType().GetField(member, BindingFlags.Instance | BindingFlags.Public);
