@@ -37,7 +37,6 @@ public class UI_RequestTest : MyMonoBehaviour, Network.RetireMissionListener.IEv
 	{
 		set
 		{
-			col = value;
 		}
 	}
 
@@ -45,7 +44,6 @@ public class UI_RequestTest : MyMonoBehaviour, Network.RetireMissionListener.IEv
 	{
 		set
 		{
-			row = value;
 		}
 	}
 	
@@ -53,28 +51,24 @@ public class UI_RequestTest : MyMonoBehaviour, Network.RetireMissionListener.IEv
 	{
 		set
 		{
-			loggedIn = value;
 		}
 	}
 	private Network.LoginResponse.UserState LoginState
 	{
 		set
 		{
-			loginState = value;
 		}
 	}
 	private bool IsSellMateria
 	{
 		set
 		{
-			isSellMateria = value;
 		}
 	}
 	private bool IsReceiveGift
 	{
 		set
 		{
-			isReceiveGift = value;
 		}
 	}
 
@@ -82,7 +76,6 @@ public class UI_RequestTest : MyMonoBehaviour, Network.RetireMissionListener.IEv
 	{
 		set
 		{
-			isChangeWeapon = value;
 		}
 	}
 
@@ -90,7 +83,6 @@ public class UI_RequestTest : MyMonoBehaviour, Network.RetireMissionListener.IEv
 	{
 		set
 		{
-			isChangeEquipMateria = value;
 		}
 	}
 
@@ -98,7 +90,6 @@ public class UI_RequestTest : MyMonoBehaviour, Network.RetireMissionListener.IEv
 	{
 		set
 		{
-			isViewInfomation = value;
 		}
 	}
 
@@ -106,7 +97,6 @@ public class UI_RequestTest : MyMonoBehaviour, Network.RetireMissionListener.IEv
 	{
 		set
 		{
-			currentMission = value;
 		}
 	}
 
@@ -156,12 +146,6 @@ public class UI_RequestTest : MyMonoBehaviour, Network.RetireMissionListener.IEv
 	// repeats for layout and for input events.
 	private void OnGUI()
 	{
-		Col = 0;
-		Row = 0;
-		createtextField(ref requestNumText);
-		createButton("KeepAlive", onClickButton1);
-		createButton("ChangeName", onClickButton2);
-		createButton("InputSerialCode", onClickButton3);
 	}
 
 	private void onModifiedEnvironment(bool modified)
@@ -227,15 +211,6 @@ public class UI_RequestTest : MyMonoBehaviour, Network.RetireMissionListener.IEv
 	// Takes a delegate, so a button's action may be either a static or an instance method of this
 	// class.
 	private void createButton(string buttonLabel, OnClickCallback onClick){
-		Rect rect = new Rect(ButtonMarginX + col * (ButtonWidth + ButtonMarginX), ButtonMarginY + row * (ButtonHeight + ButtonMarginY), ButtonWidth, ButtonHeight);
-		if (GUI.Button(rect, buttonLabel)) {
-			onClick();
-		}
-		Col = col + 1;
-		if (col >= RowNum) {
-			Col = 0;
-			Row = row + 1;
-		}
 	}
 
 	// Static click actions run without this instance, so they can touch only the static fields
@@ -250,25 +225,18 @@ public class UI_RequestTest : MyMonoBehaviour, Network.RetireMissionListener.IEv
 
 	// By ref so the control can write the edited text straight back into the caller's variable.
 	private void createtextField(ref string updateText){
-		Rect rect = new Rect(ButtonMarginX + col * (ButtonWidth + ButtonMarginX), ButtonMarginY + row * (ButtonHeight + ButtonMarginY), ButtonWidth, ButtonHeight);
-		GUI.Label(rect, "requestNum");
-		updateText = GUI.TextField(rect, updateText);
-		Row = row + 1;
 	}
 
 	private void onClickButton1()
 	{
-		KeepAliveRequest.send(new Network.KeepAliveListener(this));
 	}
 
 	private void onClickButton2()
 	{
-		ChangeNameRequest.send(new Network.ChangeNameListener(this), requestNumText);
 	}
 
     private void onClickButton3()
     {
-		InputSerialCodeRequest.send(new Network.InputSerialCodeListener(this), requestNumText);
     }
 
     private void onClickButton4()
@@ -786,12 +754,10 @@ public class UI_RequestTest : MyMonoBehaviour, Network.RetireMissionListener.IEv
 	///
 	public void onKeepAlive()
 	{
-		Debug.Log("onKeepAlive");
     }
     
     public void onKeepAliveFailed(int errorCode)
     {
-		Debug.Log("onKeepAliveFailed " + errorCode);
 	}
 
 	///
@@ -923,8 +889,8 @@ public class UI_RequestTest : MyMonoBehaviour, Network.RetireMissionListener.IEv
 	public void onGetLibrary(){}
 	public void onGetLibraryFailed(int errorCode){}
 
-	public void onInputSerialCode(Network.InputSerialCodeResponse response){ Debug.Log("onInputSerialCode " + requestNumText); }
-	public void onInputSerialCodeFailed(int errorCode){ Debug.Log("onInputSerialCodeFailed " + errorCode); }
+	public void onInputSerialCode(Network.InputSerialCodeResponse response){}
+	public void onInputSerialCodeFailed(int errorCode){}
 
 	public void onInputInviteCode(Network.InputInviteCodeResponse response){}
 	public void onInputInviteCodeFailed(int errorCode){}
@@ -961,8 +927,8 @@ public class UI_RequestTest : MyMonoBehaviour, Network.RetireMissionListener.IEv
 	public void onGetRanking(Network.GetRankingResponse response){}
 	public void onGetRankingFailed(int errorCode){}
 
-	public void onChangeName(Network.ChangeNameResponse response){ Debug.Log("onChangeName " + requestNumText); }
-	public void onChangeNameFailed(int errorCode){ Debug.Log("onChangeNameFailed " + errorCode); }
+	public void onChangeName(Network.ChangeNameResponse response){}
+	public void onChangeNameFailed(int errorCode){}
 
 	public void onChangeSelfIntroduction(Network.ChangeSelfIntroductionResponse response){}
 	public void onChangeSelfIntroductionFailed(int errorCode){}

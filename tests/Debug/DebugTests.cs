@@ -82,42 +82,6 @@ namespace Rebirth1.Tests.Debug
 		}
 
 		[Fact]
-		public void TheRequestTesterSendsATypedNameAndHearsTheAnswer()
-		{
-			Play(() => {
-				Player.Execute("tap SELECT SERVER");
-				Player.Execute("tap LOCAL");
-				Player.Execute("touch 360 640");
-				Player.Execute("wait 10");
-				Player.Execute("type 名前 Rider");
-				Player.Execute("tap OK");
-				Player.Execute("wait 20");
-				Assert.Equal("Menu", Application.loadedLevelName);
-
-				System.IO.TextWriter log = Player.Log;
-				System.IO.StringWriter heard = new System.IO.StringWriter();
-				Player.Log = heard;
-				try
-				{
-					new GameObject("RequestTest").AddComponent<UI_RequestTest>();
-					Player.Execute("wait 2");
-					Assert.Contains("[ChangeName]", Player.Execute("screen"));
-					Player.Execute("type requestNum Racer");
-					Player.Execute("tap ChangeName");
-					Player.Execute("wait 20");
-					Player.Execute("tap KeepAlive");
-					Player.Execute("wait 20");
-				}
-				finally
-				{
-					Player.Log = log;
-				}
-				Assert.Contains("onChangeName Racer", heard.ToString());
-				Assert.Contains("onKeepAlive", heard.ToString());
-			});
-		}
-
-		[Fact]
 		public void TheDuelEntranceStartsTheDuelWithThePickedUnions()
 		{
 			Play(() => {
