@@ -34,13 +34,7 @@ namespace Rebirth1.Shop
 		/// from the order the fields are declared in.
 		/// </summary>
 		public cShopItem(eTexScrap icon, int number, int value, string bonus_text, eTexScrap bonus_frame)
-		{
-			Icon = icon;
-			Number = number;
-			Value = value;
-			BonusText = bonus_text;
-			BonusFrame = bonus_frame;
-		}
+		{}
 		#endregion
 		#endregion
 	};
@@ -237,78 +231,38 @@ namespace Rebirth1.Shop
 		
 		// Use this for initialization
 		void Awake()
-		{
-			m_Instance = this;
-			m_List = new cCrystalShopList();
-		}
+		{}
 		
 		#region 初期化関数
 		void Start()
-		{
-			m_Parent = new GameObject("CrystalShopParent");
-			m_Parent.transform.parent = transform;
-			m_ButtonCreated = false;
-		}
+		{}
 		#endregion
 		#region 更新処理
 		void Update()
-		{
-			if (!m_ButtonCreated) {
-				createButtons();
-			}
-			m_List.update();
-		}
+		{}
 		
 		void OnGUI()
 		{}
 		#endregion
 		#region その他
 		void createButtons()
-		{
-			// 決済と取引の法律表記, 一つずつボタンとアイコン.
-			int max = (int)eInformation.Max;
-			m_Buttons = new cCustomButton[max];
-			m_ButtonIcons = new GameObject[max];
-			m_SelectingIcons = new GameObject[max];
-			for (int i = 0; i < max; ++i) {
-				m_Buttons[i] = new cCustomButton();
-				m_ButtonIcons[i] = new GameObject(((eInformation)i).ToString());
-				m_ButtonIcons[i].transform.parent = m_Parent.transform;
-				m_SelectingIcons[i] = new GameObject(((eInformation)i).ToString() + "Selecting");
-				m_SelectingIcons[i].transform.parent = m_ButtonIcons[i].transform;
-				m_SelectingIcons[i].SetActive(false);
-			}
-			m_ButtonCreated = true;
-		}
+		{}
 		#endregion
 		
 		#region 商品リスト操作
 		public	void	startSequence()
-		{
-			m_List.listup();
-			m_List.createView();
-		}
+		{}
 		#endregion
 		
 		#region インスタンス操作
 		/// <summary>
 		///インスタンス作成.
 		/// </summary>
-		public	static	void	createInstance(){
-			if (m_Instance == null) {
-				new GameObject("CrystalShop").AddComponent<mbCrystalShop>();
-			}
-		}
+		public	static	void	createInstance(){}
 		/// <summary>
 		/// インスタンス解放
 		/// </summary>
-		public	static	void	deleteInstance(){
-			if (m_Instance != null) {
-				m_Instance.m_List.destroyView();
-				Destroy(m_Instance.gameObject);
-				m_Instance = null;
-			}
-		}
+		public	static	void	deleteInstance(){}
 		#endregion
 	}
 	#endregion
@@ -318,11 +272,7 @@ namespace Rebirth1.Shop
 		mbCrystalShop	m_Shop;
 
 		void Start()
-		{
-			mbCrystalShop.createInstance();
-			m_Shop = (mbCrystalShop)FindObjectOfType(typeof(mbCrystalShop));
-			m_Shop.startSequence();
-		}
+		{}
 
 		void Update()
 		{}
