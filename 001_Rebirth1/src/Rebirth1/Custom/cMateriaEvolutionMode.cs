@@ -25,28 +25,14 @@ namespace Rebirth1.Custom
 		
 		public override void start()
 		{
-			m_IsEnd = false;
-			m_Phase = ePhase.SelectBase;
 		}
 		
 		public override void end()
 		{
-			m_Phase = ePhase.None;
 		}
 		
 		public override void back()
 		{
-			switch( m_Phase ) {
-			case ePhase.SelectBase:
-				m_IsEnd = true;
-				break;
-			case ePhase.SelectIngredient:
-				m_Phase = ePhase.SelectBase;
-				break;
-			case ePhase.Preview:
-				m_Phase = ePhase.SelectIngredient;
-				break;
-			}
 		}
 		
 		public override void update()

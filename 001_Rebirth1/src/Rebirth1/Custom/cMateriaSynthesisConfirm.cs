@@ -35,18 +35,14 @@ namespace Rebirth1.Custom
 		
 		public void show()
 		{
-			m_Result = eSelection.Max;
-			Activation = true;
 		}
 		
 		public void hide()
 		{
-			Activation = false;
 		}
 		
 		public bool Activation {
 			set {
-				m_Active = value;
 			}
 		}
 		

@@ -34,18 +34,14 @@ namespace Rebirth1.Custom
 		
 		public void show()
 		{
-			m_Result = eSelection.Max;
-			Activation = true;
 		}
 		
 		public void hide()
 		{
-			Activation = false;
 		}
 		
 		public bool Activation {
 			set {
-				m_Active = value;
 			}
 		}
 		
@@ -55,27 +51,14 @@ namespace Rebirth1.Custom
 		
 		public void setIngredients( cMateria[] materias, int num )
 		{
-			destroyIngredients();
-			m_Ingredients = new cMateriaThumbnailOld[num];
-			for( int i = 0; i < num; i++ ) {
-				m_Ingredients[i] = new cMateriaThumbnailOld();
-				m_Ingredients[i].createView();
-				m_Ingredients[i].setData( materias[i] );
-			}
 		}
 		
 		public void destroyIngredients()
 		{
-			if( m_Ingredients == null ) return;
-			foreach( cMateriaThumbnailOld thumb in m_Ingredients ) {
-				thumb.destroyView();
-			}
-			m_Ingredients = null;
 		}
 		
 		public eSelection Result {
 			set {
-				m_Result = value;
 			}
 		}
 	}

@@ -38,7 +38,6 @@ namespace Rebirth1.Custom
 		
 		protected void startButtonWait()
 		{
-			m_isButtonWait = true;
 		}
 	}
 }

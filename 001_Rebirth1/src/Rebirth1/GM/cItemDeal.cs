@@ -13,7 +13,6 @@ public class cItemDeal
 	
 	public static void deleteMateria(ref cMateria materia)
 	{
-		materia = null;
 	}
 }
 }

@@ -44,27 +44,14 @@ public class cMateria
 	
 public void setFlag(eMateriaFlag flag, bool sw)
 {
-	if (sw) m_Flags |= (int)flag;
-	else m_Flags &= ~(int)flag;
 }
 	
 	public void initialize(eMateria id, int serial)
 	{
-		m_ID = id;
-		m_SerialNumber = serial;
-		m_Level = 1;
-		m_Exp = 0;
-		m_Flags = 0;
 	}
 	
 	public void initialize(Rebirth1.Model.Materia mat)
     {
-		m_materia = mat;
-		m_StrId = mat.Id;
-		m_name = mat.Name;
-		m_Level = (int)mat.Level;
-		m_Exp = mat.Exp;
-		m_RecoveryTime = mat.RecoveryTime;
 	}
 }
 }

@@ -19,10 +19,6 @@ public class cMateriaBox
 
     public cMateriaBox()
     {
-		s_BoxSize = BOX_MAX_SIZE;
-		m_Box = new cMateria[s_BoxSize];
-		m_Gottens = new bool[s_BoxSize];
-		m_Number = 0;
     }
 }
 }

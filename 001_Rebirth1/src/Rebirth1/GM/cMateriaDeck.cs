@@ -12,16 +12,13 @@ namespace Rebirth1.GM
 		#region 定数・メンバー変数
 		public const int MATERIA_NUMBER	= 5;	// デッキのマテリア数.
 
-		cMateria[]	m_Array = new cMateria[MATERIA_NUMBER];
+		cMateria[]	m_Array;
 		int			m_Number;
 		#endregion
 
 		#region メソッド
 		public	void	removeAll()		// 全部外す.
-		{
-			for( int i = 0; i < MATERIA_NUMBER; i++ ) m_Array[i] = null;
-			m_Number = 0;
-		}
+		{}
 		#endregion
 	}
 }
