@@ -16,12 +16,6 @@ public abstract class UITweener : MonoBehaviour
 		Sample(0f);
 	}
 
-	// Plays the tween from where it is to its end (reached at the next frame).
-	public void PlayForward()
-	{
-		enabled = true;
-	}
-
 	// Applies the state at factor 0 (start) to 1 (end).
 	protected abstract void Sample(float factor);
 }

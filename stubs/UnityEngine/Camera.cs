@@ -68,14 +68,5 @@ namespace UnityEngine
 			return new Vector3(rect.x * Screen.width + (nx + 1f) * 0.5f * pixelWidth,
 				rect.y * Screen.height + (ny + 1f) * 0.5f * pixelHeight, v.z);
 		}
-
-		public Vector3 ScreenToWorldPoint(Vector3 position)
-		{
-			float nx = pixelWidth > 0 ? (position.x - rect.x * Screen.width) / pixelWidth * 2f - 1f : 0f;
-			float ny = pixelHeight > 0 ? (position.y - rect.y * Screen.height) / pixelHeight * 2f - 1f : 0f;
-			float halfHeight = HalfHeight(position.z);
-			Vector3 v = new Vector3(nx * halfHeight * aspect, ny * halfHeight, position.z);
-			return transform.position + transform.rotation * v;
-		}
 	}
 }

@@ -203,11 +203,6 @@ namespace UnityEngine
 			Player.AddInvoke(this, methodName, time, -1f);
 		}
 
-		public void InvokeRepeating(string methodName, float time, float repeatRate)
-		{
-			Player.AddInvoke(this, methodName, time, repeatRate);
-		}
-
 		public void CancelInvoke()
 		{
 			Player.CancelInvoke(this, null);

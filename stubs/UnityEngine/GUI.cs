@@ -265,15 +265,6 @@ namespace UnityEngine
 		{
 		}
 
-		public static Vector2 BeginScrollView(Vector2 scrollPosition, params GUILayoutOption[] options)
-		{
-			return scrollPosition;
-		}
-
-		public static void EndScrollView()
-		{
-		}
-
 		public static GUILayoutOption Width(float width)
 		{
 			return new GUILayoutOption();

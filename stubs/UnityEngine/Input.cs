@@ -51,11 +51,6 @@ namespace UnityEngine
 			return button == 0 && s_Button;
 		}
 
-		public static bool GetMouseButtonUp(int button)
-		{
-			return button == 0 && s_ButtonUp;
-		}
-
 		internal static int QueuedFrames
 		{
 			get { return s_Queue.Count; }
