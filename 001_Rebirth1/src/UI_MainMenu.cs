@@ -5,7 +5,7 @@ public class UI_MainMenu : MyMonoBehaviour {
     private void Awake()
 	{
         // 右下のユーザー情報にデータを反映させる
-        RequestHelper.getUserData(new GetUserDataListener.beginInputSerialCodeListener());
+        RequestHelper.getUserData(new GetUserDataListener.beginMainMenuListener());
     }
 
     private void OnDestroy()

@@ -36,5 +36,12 @@ namespace Rebirth1.Network
         public class beginInputInviteCodeListener : beginInputSerialCodeListener
         {
         }
+
+        /// <summary>
+        /// メニューを開いた時のユーザー情報の取り直し (UI_MainMenu)
+        /// </summary>
+        public class beginMainMenuListener : beginInputSerialCodeListener
+        {
+        }
     }
 }
