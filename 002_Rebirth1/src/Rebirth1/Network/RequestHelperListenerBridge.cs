@@ -6,7 +6,7 @@ namespace Rebirth1.Network
 {
     /// <summary>
     /// RequestHelperが呼ぶ通知(onSuccess/onFailedなど)を、各リスナーの通知先の本来の通知へつなぐ
-    /// 失敗の通知が無い通知先には失敗は届かない
+    /// レスポンスは受け取った応答から作る。失敗の通知が無い通知先の失敗は共通のエラー表示で知らせる
     /// </summary>
     public static class RequestHelperListenerBridge
     {
@@ -17,7 +17,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this AcceptFriendListener.IEventListener listener)
         {
-            listener.onAcceptFriend(new AcceptFriendResponse());
+            listener.onAcceptFriend(RequestHelperResponse.Received<AcceptFriendResponse>());
         }
 
         public static void onFailed(this AddRewardListener.IEventListener listener, int errorType, string message, string errors)
@@ -27,7 +27,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this AddRewardListener.IEventListener listener)
         {
-            listener.onAddReward(new AddRewardResponse());
+            listener.onAddReward(RequestHelperResponse.Received<AddRewardResponse>());
         }
 
         public static void onFailed(this ChangeEquipBikeListener.IEventListener listener, int errorType, string message, string errors)
@@ -37,7 +37,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this ChangeEquipBikeListener.IEventListener listener)
         {
-            listener.onChangeEquipBike(new ChangeEquipBikeResponse());
+            listener.onChangeEquipBike(RequestHelperResponse.Received<ChangeEquipBikeResponse>());
         }
 
         public static void onFailed(this ChangeEquipMateriaListener.IEventListener listener, int errorType, string message, string errors)
@@ -47,7 +47,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this ChangeEquipMateriaListener.IEventListener listener, Weapon arg0)
         {
-            listener.onChangeEquipMateria(new ChangeEquipMateriaResponse());
+            listener.onChangeEquipMateria(RequestHelperResponse.Received<ChangeEquipMateriaResponse>());
         }
 
         public static void onFailed(this ChangeEquipUserIconListener.IEventListener listener, int errorType, string message, string errors)
@@ -67,7 +67,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this ChangeEquipWeaponListener.IEventListener listener)
         {
-            listener.onChangeEquipWeapon(new ChangeEquipWeaponResponse());
+            listener.onChangeEquipWeapon(RequestHelperResponse.Received<ChangeEquipWeaponResponse>());
         }
 
         public static void onFailed(this ChangeFavoriteBikeListener.IEventListener listener, int errorType, string message, string errors)
@@ -77,7 +77,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this ChangeFavoriteBikeListener.IEventListener listener)
         {
-            listener.onChangeFavoriteBike(new ChangeFavoriteBikeResponse());
+            listener.onChangeFavoriteBike(RequestHelperResponse.Received<ChangeFavoriteBikeResponse>());
         }
 
         public static void onFailed(this ChangeFavoriteWeaponListener.IEventListener listener, int errorType, string message, string errors)
@@ -87,7 +87,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this ChangeFavoriteWeaponListener.IEventListener listener)
         {
-            listener.onChangeFavoriteWeapon(new ChangeFavoriteWeaponResponse());
+            listener.onChangeFavoriteWeapon(RequestHelperResponse.Received<ChangeFavoriteWeaponResponse>());
         }
 
         public static void onFailed(this ChangeNameListener.IEventListener listener, int errorType, string message, string errors)
@@ -97,7 +97,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this ChangeNameListener.IEventListener listener)
         {
-            listener.onChangeName(new ChangeNameResponse());
+            listener.onChangeName(RequestHelperResponse.Received<ChangeNameResponse>());
         }
 
         public static void onFailed(this ChangeNationalityListener.IEventListener listener, int errorType, string message, string errors)
@@ -107,7 +107,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this ChangeNationalityListener.IEventListener listener)
         {
-            listener.onChangeNationality(new ChangeNationalityResponse());
+            listener.onChangeNationality(RequestHelperResponse.Received<ChangeNationalityResponse>());
         }
 
         public static void onFailed(this ChangeProtectedMateriaListener.IEventListener listener, int errorType, string message, string errors)
@@ -117,7 +117,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this ChangeProtectedMateriaListener.IEventListener listener)
         {
-            listener.onChangeProtectedMateria(new ChangeProtectedMateriaResponse());
+            listener.onChangeProtectedMateria(RequestHelperResponse.Received<ChangeProtectedMateriaResponse>());
         }
 
         public static void onFailed(this ChangeSelfIntroductionListener.IEventListener listener, int errorType, string message, string errors)
@@ -127,12 +127,12 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this ChangeSelfIntroductionListener.IEventListener listener)
         {
-            listener.onChangeSelfIntroduction(new ChangeSelfIntroductionResponse());
+            listener.onChangeSelfIntroduction(RequestHelperResponse.Received<ChangeSelfIntroductionResponse>());
         }
 
         public static void onChangeSuccess(this ChangeUserIconListener.IEventListener listener)
         {
-            listener.onChangeUserIcon(new ChangeUserIconResponse());
+            listener.onChangeUserIcon(RequestHelperResponse.Received<ChangeUserIconResponse>());
         }
 
         public static void onFailed(this ChangeUserIconListener.IEventListener listener, int errorType, string message, string errors)
@@ -157,7 +157,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this CreateBikeListener.IEventListener listener, Bike arg0)
         {
-            listener.onCreateBike(new CreateBikeResponse());
+            listener.onCreateBike(RequestHelperResponse.Received<CreateBikeResponse>());
         }
 
         public static void onFailed(this CreateCharacterListener.IEventListener listener, int errorType, string message, string errors)
@@ -167,7 +167,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this CreateCharacterListener.IEventListener listener)
         {
-            listener.onCreateCharacter(new CreateCharacterResponse());
+            listener.onCreateCharacter(RequestHelperResponse.Received<CreateCharacterResponse>());
         }
 
         public static void onFailed(this CreateWeaponListener.IEventListener listener, int errorType, string message, string errors)
@@ -177,7 +177,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this CreateWeaponListener.IEventListener listener, Weapon arg0)
         {
-            listener.onCreateWeapon(new CreateWeaponResponse());
+            listener.onCreateWeapon(RequestHelperResponse.Received<CreateWeaponResponse>());
         }
 
         public static void onFailed(this DecomposeBikeListener.IEventListener listener, int errorType, string message, string errors)
@@ -187,7 +187,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this DecomposeBikeListener.IEventListener listener)
         {
-            listener.onDecomposeBike(new DecomposeBikeResponse());
+            listener.onDecomposeBike(RequestHelperResponse.Received<DecomposeBikeResponse>());
         }
 
         public static void onFailed(this DecomposeWeaponListener.IEventListener listener, int errorType, string message, string errors)
@@ -197,12 +197,12 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this DecomposeWeaponListener.IEventListener listener)
         {
-            listener.onDecomposeWeapon(new DecomposeWeaponResponse());
+            listener.onDecomposeWeapon(RequestHelperResponse.Received<DecomposeWeaponResponse>());
         }
 
         public static void onChange(this EndMissionListener.IEventListener listener, EndMissionResult arg0)
         {
-            listener.onEndMission(new EndMissionResponse());
+            listener.onEndMission(RequestHelperResponse.Received<EndMissionResponse>());
         }
 
         public static void onFailed(this EndMissionListener.IEventListener listener, int errorType, string message, string errors)
@@ -217,7 +217,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this EndMissionListener.IEventListener listener, EndMissionResult arg0)
         {
-            listener.onEndMission(new EndMissionResponse());
+            listener.onEndMission(RequestHelperResponse.Received<EndMissionResponse>());
         }
 
         public static void onFailed(this EvolveMateriaListener.IEventListener listener, int errorType, string message, string errors)
@@ -227,7 +227,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this EvolveMateriaListener.IEventListener listener, Materia arg0)
         {
-            listener.onEvolveMateria(new EvolveMateriaResponse());
+            listener.onEvolveMateria(RequestHelperResponse.Received<EvolveMateriaResponse>());
         }
 
         public static void onFailed(this FinishBridgeTransactionListener.IEventListener listener, int errorType, string message, string errors)
@@ -237,7 +237,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this FinishBridgeTransactionListener.IEventListener listener, Dictionary<string, object> arg0)
         {
-            listener.onFinishBridgeTransaction(new FinishBridgeTransactionResponse());
+            listener.onFinishBridgeTransaction(RequestHelperResponse.Received<FinishBridgeTransactionResponse>());
         }
 
         public static void onFailed(this GetAchievementListListener.IEventListener listener, int errorType, string message, string errors)
@@ -257,7 +257,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this GetAssistantListener.IEventListener listener)
         {
-            listener.onGetAssistant(new GetAssistantResponse());
+            listener.onGetAssistant(RequestHelperResponse.Received<GetAssistantResponse>());
         }
 
         public static void onFailed(this GetBikeListListener.IEventListener listener, int errorType, string message, string errors)
@@ -287,7 +287,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this GetDeveloperPayloadListener.IEventListener listener, string arg0)
         {
-            listener.onGetDeveloperPayload(new GetDeveloperPayloadResponse());
+            listener.onGetDeveloperPayload(RequestHelperResponse.Received<GetDeveloperPayloadResponse>());
         }
 
         public static void onFailed(this GetEventInfoListListener.IEventListener listener, int errorType, string message, string errors)
@@ -367,7 +367,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this GetMateriaLibraryListener.IEventListener listener)
         {
-            listener.onGetMateriaLibrary(new GetMateriaLibraryResponse());
+            listener.onGetMateriaLibrary(RequestHelperResponse.Received<GetMateriaLibraryResponse>());
         }
 
         public static void onFailed(this GetMaterialListListener.IEventListener listener, int errorType, string message, string errors)
@@ -397,7 +397,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this GetRankingListener.IEventListener listener, List<GetRankingResponse.Ranking> arg0)
         {
-            listener.onGetRanking(new GetRankingResponse { RankingList = arg0 });
+            listener.onGetRanking(RequestHelperResponse.Received<GetRankingResponse>());
         }
 
         public static void onFailed(this GetReceivedGiftListListener.IEventListener listener, int errorType, string message, string errors)
@@ -412,6 +412,7 @@ namespace Rebirth1.Network
 
         public static void onFailed(this GetShopItemListListener.IEventListener listener, int errorType, string message, string errors)
         {
+            CommonErrorHelper.execute(errorType, null);
         }
 
         public static void onSuccess(this GetShopItemListListener.IEventListener listener, List<ShopItem> arg0)
@@ -421,6 +422,7 @@ namespace Rebirth1.Network
 
         public static void onFailed(this GetShopItemListener.IEventListener listener, int errorType, string message, string errors)
         {
+            CommonErrorHelper.execute(errorType, null);
         }
 
         public static void onSuccess(this GetShopItemListener.IEventListener listener, ShopItem arg0)
@@ -440,7 +442,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this GetSupportPageUrlListener.IEventListener listener)
         {
-            listener.onGetSupportPageUrl(new GetSupportPageUrlResponse());
+            listener.onGetSupportPageUrl(RequestHelperResponse.Received<GetSupportPageUrlResponse>());
         }
 
         public static void onFailed(this GetSupporterListListener.IEventListener listener, int errorType, string message, string errors)
@@ -565,7 +567,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this GetWeaponLibraryListener.IEventListener listener)
         {
-            listener.onGetWeaponLibrary(new GetWeaponLibraryResponse());
+            listener.onGetWeaponLibrary(RequestHelperResponse.Received<GetWeaponLibraryResponse>());
         }
 
         public static void onFailed(this GetWeaponListListener.IEventListener listener, int errorType, string message, string errors)
@@ -590,6 +592,7 @@ namespace Rebirth1.Network
 
         public static void onFailed(this IGetChapterListListener listener, int errorType, string message, string errors)
         {
+            CommonErrorHelper.execute(errorType, null);
         }
 
         public static void onSuccess(this IGetChapterListListener listener, List<Chapter> arg0)
@@ -599,6 +602,7 @@ namespace Rebirth1.Network
 
         public static void onFailed(this IGetClearConditionListener listener, int errorType, string message, string errors)
         {
+            CommonErrorHelper.execute(errorType, null);
         }
 
         public static void onSuccess(this IGetClearConditionListener listener, List<ClearCondition> arg0)
@@ -608,6 +612,7 @@ namespace Rebirth1.Network
 
         public static void onFailed(this IGetClearRewardListener listener, int errorType, string message, string errors)
         {
+            CommonErrorHelper.execute(errorType, null);
         }
 
         public static void onSuccess(this IGetClearRewardListener listener, List<Reward> arg0)
@@ -617,6 +622,7 @@ namespace Rebirth1.Network
 
         public static void onFailed(this IGetEventMissionListListener listener, int errorType, string message, string errors)
         {
+            CommonErrorHelper.execute(errorType, null);
         }
 
         public static void onSuccess(this IGetEventMissionListListener listener, List<EventMission> arg0)
@@ -645,6 +651,7 @@ namespace Rebirth1.Network
 
         public static void onFailed(this IGetMissionBossListListener listener, int errorType, string message, string errors)
         {
+            CommonErrorHelper.execute(errorType, null);
         }
 
         public static void onSuccess(this IGetMissionBossListListener listener, List<Boss> arg0)
@@ -654,6 +661,7 @@ namespace Rebirth1.Network
 
         public static void onFailed(this IGetMissionEnemyListListener listener, int errorType, string message, string errors)
         {
+            CommonErrorHelper.execute(errorType, null);
         }
 
         public static void onSuccess(this IGetMissionEnemyListListener listener, List<Enemy> arg0)
@@ -663,6 +671,7 @@ namespace Rebirth1.Network
 
         public static void onFailed(this IGetMissionGimmickListListener listener, int errorType, string message, string errors)
         {
+            CommonErrorHelper.execute(errorType, null);
         }
 
         public static void onSuccess(this IGetMissionGimmickListListener listener, List<Gimmick> arg0)
@@ -672,6 +681,7 @@ namespace Rebirth1.Network
 
         public static void onFailed(this IGetMissionListListener listener, int errorType, string message, string errors)
         {
+            CommonErrorHelper.execute(errorType, null);
         }
 
         public static void onSuccess(this IGetMissionListListener listener, List<Mission> arg0)
@@ -696,7 +706,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this InputInviteCodeListener.IEventListener listener)
         {
-            listener.onInputInviteCode(new InputInviteCodeResponse());
+            listener.onInputInviteCode(RequestHelperResponse.Received<InputInviteCodeResponse>());
         }
 
         public static void onFailed(this InputSerialCodeListener.IEventListener listener, int errorType, string message, string errors)
@@ -706,7 +716,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this InputSerialCodeListener.IEventListener listener)
         {
-            listener.onInputSerialCode(new InputSerialCodeResponse());
+            listener.onInputSerialCode(RequestHelperResponse.Received<InputSerialCodeResponse>());
         }
 
         public static void onFailed(this KeepAliveListener.IEventListener listener, int errorType, string message, string errors)
@@ -731,7 +741,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this LaunchListener.IEventListener listener)
         {
-            listener.onLaunch(new LaunchResponse());
+            listener.onLaunch(RequestHelperResponse.Received<LaunchResponse>());
         }
 
         public static void onFailed(this LoginListener.IEventListener listener, int errorType, string message, string errors)
@@ -741,7 +751,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this LoginListener.IEventListener listener)
         {
-            listener.onLogin(new LoginResponse());
+            listener.onLogin(RequestHelperResponse.Received<LoginResponse>());
         }
 
         public static void onUpdateRequired(this LoginListener.IEventListener listener)
@@ -756,7 +766,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this OverLimitBikeListener.IEventListener listener)
         {
-            listener.onOverLimitBike(new OverLimitBikeResponse());
+            listener.onOverLimitBike(RequestHelperResponse.Received<OverLimitBikeResponse>());
         }
 
         public static void onFailed(this OverLimitWeaponListener.IEventListener listener, int errorType, string message, string errors)
@@ -766,7 +776,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this OverLimitWeaponListener.IEventListener listener)
         {
-            listener.onOverLimitWeapon(new OverLimitWeaponResponse());
+            listener.onOverLimitWeapon(RequestHelperResponse.Received<OverLimitWeaponResponse>());
         }
 
         public static void onFailed(this PreCompositionListener.IEventListener listener, int errorType, string message, string errors)
@@ -776,7 +786,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this PreCompositionListener.IEventListener listener, Dictionary<string,object> arg0)
         {
-            listener.onPreComposition(new PreCompositionResponse());
+            listener.onPreComposition(RequestHelperResponse.Received<PreCompositionResponse>());
         }
 
         public static void onFailed(this ReceiveAchievementListener.IEventListener listener, int errorType, string message, string errors)
@@ -786,7 +796,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this ReceiveAchievementListener.IEventListener listener)
         {
-            listener.onReceiveAchievement(new ReceiveAchievementResponse());
+            listener.onReceiveAchievement(RequestHelperResponse.Received<ReceiveAchievementResponse>());
         }
 
         public static void onFailed(this ReceiveGiftListener.IEventListener listener, int errorType, string message, string errors)
@@ -796,7 +806,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this ReceiveGiftListener.IEventListener listener)
         {
-            listener.onReceiveGift(new ReceiveGiftResponse());
+            listener.onReceiveGift(RequestHelperResponse.Received<ReceiveGiftResponse>());
         }
 
         public static void onFailed(this RecoverySupporterListener.IEventListener listener, int errorType, string message, string errors)
@@ -806,7 +816,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this RecoverySupporterListener.IEventListener listener)
         {
-            listener.onRecoverySupporter(new RecoverySupporterResponse());
+            listener.onRecoverySupporter(RequestHelperResponse.Received<RecoverySupporterResponse>());
         }
 
         public static void onFailed(this RejectFriendListener.IEventListener listener, int errorType, string message, string errors)
@@ -816,7 +826,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this RejectFriendListener.IEventListener listener)
         {
-            listener.onRejectFriend(new RejectFriendResponse());
+            listener.onRejectFriend(RequestHelperResponse.Received<RejectFriendResponse>());
         }
 
         public static void onFailed(this RequestCancelFriendListener.IEventListener listener, int errorType, string message, string errors)
@@ -826,7 +836,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this RequestCancelFriendListener.IEventListener listener)
         {
-            listener.onRequestCancelFriend(new RequestCancelFriendResponse());
+            listener.onRequestCancelFriend(RequestHelperResponse.Received<RequestCancelFriendResponse>());
         }
 
         public static void onFailed(this RequestFriendListener.IEventListener listener, int errorType, string message, string errors)
@@ -836,7 +846,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this RequestFriendListener.IEventListener listener)
         {
-            listener.onRequestFriend(new RequestFriendResponse());
+            listener.onRequestFriend(RequestHelperResponse.Received<RequestFriendResponse>());
         }
 
         public static void onFailed(this RequestRejectFriendListener.IEventListener listener, int errorType, string message, string errors)
@@ -846,7 +856,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this RequestRejectFriendListener.IEventListener listener)
         {
-            listener.onRequestRejectFriend(new RequestRejectFriendResponse());
+            listener.onRequestRejectFriend(RequestHelperResponse.Received<RequestRejectFriendResponse>());
         }
 
         public static void onFailed(this RetireMissionListener.IEventListener listener, int errorType, string message, string errors)
@@ -856,7 +866,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this RetireMissionListener.IEventListener listener)
         {
-            listener.onRetireMission(new RetireMissionResponse());
+            listener.onRetireMission(RequestHelperResponse.Received<RetireMissionResponse>());
         }
 
         public static void onFailed(this SearchUserListener.IEventListener listener, int errorType, string message, string errors)
@@ -866,7 +876,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this SearchUserListener.IEventListener listener, List<OtherUser> arg0)
         {
-            listener.onSearchUser(new SearchUserResponse());
+            listener.onSearchUser(RequestHelperResponse.Received<SearchUserResponse>());
         }
 
         public static void onFailed(this SellMateriaListener.IEventListener listener, int errorType, string message, string errors)
@@ -876,7 +886,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this SellMateriaListener.IEventListener listener, int arg0)
         {
-            listener.onSellMateria(new SellMateriaResponse());
+            listener.onSellMateria(RequestHelperResponse.Received<SellMateriaResponse>());
         }
 
         public static void onFailed(this SellMaterialListener.IEventListener listener, int errorType, string message, string errors)
@@ -886,7 +896,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this SellMaterialListener.IEventListener listener, int arg0)
         {
-            listener.onSellMaterial(new SellMaterialResponse());
+            listener.onSellMaterial(RequestHelperResponse.Received<SellMaterialResponse>());
         }
 
         public static void onFailed(this SendReceiptListener.IEventListener listener, int errorType, string message, string errors)
@@ -896,7 +906,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this SendReceiptListener.IEventListener listener)
         {
-            listener.onSendReceipt(new SendReceiptResponse());
+            listener.onSendReceipt(RequestHelperResponse.Received<SendReceiptResponse>());
         }
 
         public static void onFailed(this SetBirthdayListener.IEventListener listener, int errorType, string message, string errors)
@@ -906,7 +916,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this SetBirthdayListener.IEventListener listener)
         {
-            listener.onSetBirthday(new SetBirthdayResponse());
+            listener.onSetBirthday(RequestHelperResponse.Received<SetBirthdayResponse>());
         }
 
         public static void onFailed(this StartBridgeTransactionListener.IEventListener listener, int errorType, string message, string errors)
@@ -916,7 +926,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this StartBridgeTransactionListener.IEventListener listener, string arg0)
         {
-            listener.onStartBridgeTransaction(new StartBridgeTransactionResponse(), null, "", "", "");
+            listener.onStartBridgeTransaction(RequestHelperResponse.Received<StartBridgeTransactionResponse>(), null, "", "", "");
         }
 
         public static void onFailed(this StartMissionListener.IEventListener listener, int errorType, string message, string errors)
@@ -926,7 +936,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this StartMissionListener.IEventListener listener)
         {
-            listener.onStartMission(new StartMissionResponse());
+            listener.onStartMission(RequestHelperResponse.Received<StartMissionResponse>());
         }
 
         public static void onFailed(this StrengthenBikeListener.IEventListener listener, int errorType, string message, string errors)
@@ -936,7 +946,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this StrengthenBikeListener.IEventListener listener)
         {
-            listener.onStrengthenBike(new StrengthenBikeResponse());
+            listener.onStrengthenBike(RequestHelperResponse.Received<StrengthenBikeResponse>());
         }
 
         public static void onFailed(this StrengthenMateriaListener.IEventListener listener, int errorType, string message, string errors)
@@ -946,7 +956,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this StrengthenMateriaListener.IEventListener listener)
         {
-            listener.onStrengthenMateria(new StrengthenMateriaResponse());
+            listener.onStrengthenMateria(RequestHelperResponse.Received<StrengthenMateriaResponse>());
         }
 
         public static void onFailed(this StrengthenWeaponListener.IEventListener listener, int errorType, string message, string errors)
@@ -956,7 +966,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this StrengthenWeaponListener.IEventListener listener)
         {
-            listener.onStrengthenWeapon(new StrengthenWeaponResponse());
+            listener.onStrengthenWeapon(RequestHelperResponse.Received<StrengthenWeaponResponse>());
         }
 
         public static void onFailed(this TalkSupporterListener.IEventListener listener, int errorType, string message, string errors)
@@ -966,7 +976,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this TalkSupporterListener.IEventListener listener)
         {
-            listener.onTalkSupporter(new TalkSupporterResponse());
+            listener.onTalkSupporter(RequestHelperResponse.Received<TalkSupporterResponse>());
         }
 
         public static void onFailed(this UseCrystalListener.IEventListener listener, int errorType, string message, string errors)
@@ -976,7 +986,7 @@ namespace Rebirth1.Network
 
         public static void onSuccess(this UseCrystalListener.IEventListener listener)
         {
-            listener.onUseCrystal(new UseCrystalResponse());
+            listener.onUseCrystal(RequestHelperResponse.Received<UseCrystalResponse>());
         }
     }
 }
