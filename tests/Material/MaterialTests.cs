@@ -4,7 +4,8 @@ namespace Rebirth1.Tests.Material
 {
 	// Jobs 25 to 27: the material list and where a material is won (GetMaterialList,
 	// GetWayOfTakeMaterialList), selling materials one kind or several (SellMaterial), and the costume
-	// tab. A new player has five Scrap Iron.
+	// tab (its list's requests are not offered: it replaces the material list and opens its sort).
+	// A new player has five Scrap Iron.
 	[Collection("Player loop")]
 	public class MaterialTests
 	{
@@ -34,12 +35,16 @@ namespace Rebirth1.Tests.Material
 		}
 
 		[Fact]
-		public void TheCostumeTabOpensFromTheCustomHub()
+		public void TheCostumeTabTakesTheMaterialListsPlaceAndOpensItsSort()
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
-				play.Run("tap CUSTOM", "wait 5", "tap onClick_Costume", "wait 5");
-				Assert.True(MenuController.Instance.getMenu<UI_Custom_TopCostume>(MenuController.Menu_Custom_TopCostume).gameObject.activeInHierarchy);
+				Assert.Contains("Scrap Iron\nx5\n", play.Run("tap CUSTOM", "wait 5", "tap onClick_Material", "wait 10"));
+				Assert.DoesNotContain("Scrap Iron", play.Run("tap CUSTOM", "wait 5", "tap onClick_Costume", "wait 5"));
+				UnityEngine.Transform sortWindow = MenuController.Instance.getMenu<UI_Custom_TopCostume>(MenuController.Menu_Custom_TopCostume).transform.Find("sortWindow");
+				bool shown = sortWindow.gameObject.activeSelf;
+				play.Run("tap onClick_Sort");
+				Assert.NotEqual(shown, sortWindow.gameObject.activeSelf);
 			}
 		}
 	}

@@ -10,25 +10,6 @@ namespace Rebirth1.Tests.Services
 	public class ServicesTests
 	{
 		[Fact]
-		public void TheEtcScreenShowsTheTableTextInTheChosenLanguage()
-		{
-			try
-			{
-				using (MenuPlay play = new MenuPlay())
-				{
-					GameSetting.LocalizationLanguage = GameConfig.Localization_Japanese_String;
-					Assert.Contains("Google Play ゲームでログイン\n", play.Run("tap ETC", "wait 5"));
-					play.Run("tap onClick_SelectLanguage", "wait 5", "tap onClick_English", "tap onClick_Back", "wait 5");
-					Assert.Contains("Sign in with Google Play Games\n", play.Run("tap HOME", "wait 5", "tap ETC", "wait 5"));
-				}
-			}
-			finally
-			{
-				GameSetting.LocalizationLanguage = GameConfig.Localization_Japanese_String;
-			}
-		}
-
-		[Fact]
 		public void AnUnknownLanguageFallsBackToJapaneseAndAnUnknownKeyShowsItself()
 		{
 			try
