@@ -200,7 +200,7 @@ namespace UnityEngine
 		// In frame time (Time.time), like coroutines.
 		public void Invoke(string methodName, float time)
 		{
-			Player.AddInvoke(this, methodName, time, -1f);
+			Player.AddInvoke(this, methodName, time);
 		}
 
 		public void CancelInvoke()

@@ -33,7 +33,6 @@ namespace UnityEngine
 			public MonoBehaviour target;
 			public string methodName;
 			public double time;
-			public float repeatRate;
 		}
 
 		public static void Frame()
@@ -585,13 +584,12 @@ namespace UnityEngine
 
 		// ---- Invoke ----
 
-		internal static void AddInvoke(MonoBehaviour target, string methodName, float time, float repeatRate)
+		internal static void AddInvoke(MonoBehaviour target, string methodName, float time)
 		{
 			InvokeCall call = new InvokeCall();
 			call.target = target;
 			call.methodName = methodName;
 			call.time = Time.s_Time + time;
-			call.repeatRate = repeatRate;
 			s_Invokes.Add(call);
 		}
 
@@ -618,14 +616,7 @@ namespace UnityEngine
 				{
 					continue;
 				}
-				if (call.repeatRate > 0f)
-				{
-					call.time += call.repeatRate;
-				}
-				else
-				{
-					s_Invokes.Remove(call);
-				}
+				s_Invokes.Remove(call);
 				object result;
 				if (!Call(call.target, call.methodName, null, false, out result))
 				{
