@@ -200,12 +200,7 @@ namespace UnityEngine
 		// In frame time (Time.time), like coroutines.
 		public void Invoke(string methodName, float time)
 		{
-			Player.AddInvoke(this, methodName, time, -1f);
-		}
-
-		public void InvokeRepeating(string methodName, float time, float repeatRate)
-		{
-			Player.AddInvoke(this, methodName, time, repeatRate);
+			Player.AddInvoke(this, methodName, time);
 		}
 
 		public void CancelInvoke()
