@@ -34,6 +34,7 @@ public static class GameStart
 		GameConfig.Game_Server_Url = "http://127.0.0.1:" + (string.IsNullOrEmpty(port) ? DEFAULT_SERVER_PORT : port) + "/api";
 
 		RegisterScenes();
+		Prefabs();
 
 		// シーンをまたいで残る: gv (ユーザー情報) と定期通信
 		GameObject manager = new GameObject("GameManager");
@@ -114,6 +115,8 @@ public static class GameStart
 		SupportSelected(menu.transform.Find(MenuController.Menu_Mission_SupportSelect).GetComponent<UI_SupportSelect>());
 		Profile(menu.transform);
 		menu.AddComponent<MenuController>();
+		// 画面の素材アイコンを作る (画面はこの下)
+		menu.AddComponent<UIIconManager>();
 		menu.SetActive(true);
 
 		// 共通のメッセージボックスとショップの確認 (ボタンはその中のオブジェクト, 隠れて始まる)
@@ -123,6 +126,29 @@ public static class GameStart
 		Dialog(shopBox, "yesButton", "onClick_Yes", "yesNo", "NoButton", "onClick_No", "yesNo", "ConfirmationButton", "onClick_Ok", "confirm");
 		// 課金 (ストアの答えはこの名前のオブジェクトへのメッセージ)
 		new GameObject("Purchase").AddComponent<Purchase>();
+	}
+
+	//!< 画面が出す prefab の中の部品 (prefab に入っていた子, 隠れて始まるものは隠す)
+	static void Prefabs()
+	{
+		// バイク強化の演出: 成功と大成功の絵 (strengthenPattern 1 と 2)
+		DirectionStrengthenBike direction = Resources.Load<GameObject>(Constants.ResourcePath.DIRECTION_STRENGTHEN_BIKE).GetComponent<DirectionStrengthenBike>();
+		Wire(direction, "success", new GameObject[] { Child(direction.gameObject, "success1", false), Child(direction.gameObject, "success2", false) });
+		Wire(direction, "greatSuccess", new GameObject[] { Child(direction.gameObject, "greatSuccess1", false), Child(direction.gameObject, "greatSuccess2", false) });
+		// 素材アイコン: 選ぶボタン, チェックマーク, ボタンの2つの絵
+		GameObject icon = Resources.Load<GameObject>(Constants.ResourcePath.MATERIA_ICON_PREFAB);
+		Child(icon, "Button", true);
+		Child(icon, "IconCheckMark", false);
+		Child(icon, "Button0", true);
+		Child(icon, "Button1", false);
+	}
+
+	static GameObject Child(GameObject parent, string name, bool active)
+	{
+		GameObject child = new GameObject(name);
+		child.transform.parent = parent.transform;
+		child.SetActive(active);
+		return child;
 	}
 
 	//!< ボタン (フィールド, メソッド, 親のフィールド) ごとに UIButtonMessage で box へ
@@ -280,6 +306,7 @@ public static class GameStart
 		new string[] { "Menu_Custom_Bike_Selected", "icon", "UI_Icon" },
 		new string[] { "Menu_Custom_Materia_Evolve", "beforeIcon", "UI_Icon" },
 		new string[] { "Menu_Custom_Materia_Evolve", "afterIcon", "UI_Icon" },
+		new string[] { "Menu_Custom_Materia_ResultEvolve", "icon", "UI_Icon" },
 		new string[] { "Menu_Custom_Bike_View", "icon", "UI_Icon" },
 		new string[] { "Menu_Custom_Bike_ResultStrengthen", "icon", "UI_Icon" },
 		new string[] { "Menu_Custom_Bike_ResultCreate", "icon", "UI_Icon" },

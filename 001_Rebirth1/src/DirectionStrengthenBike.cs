@@ -26,19 +26,13 @@ public class DirectionStrengthenBike : MonoBehaviour
     private bool isSetBgTextureSize;
 
 	/// <summary>
-	/// The pattern is 1 for a success and 2 for a great success. The success and great-success
-	/// objects at that index (0-based) are both turned on.
+	/// strengthenPattern is 1-based. The success and great-success objects at that index are both
+	/// turned on.
 	/// </summary>
 	public void setData(StrengthenBikeResponse response)
 	{
-		int strengthenPattern = UICommon.PreCompositionResult.IsGrweatSuccessBike ? 2 : 1;
-		// A prefab without its effect objects shows none.
-		if (strengthenPattern > this.success.Length || strengthenPattern > this.greatSuccess.Length)
-		{
-			return;
-		}
-		this.success[strengthenPattern - 1].SetActive(true);
-		this.greatSuccess[strengthenPattern - 1].SetActive(true);
+		this.success[response.strengthenPattern - 1].SetActive(true);
+		this.greatSuccess[response.strengthenPattern - 1].SetActive(true);
 	}
 
     /// <summary>

@@ -15,6 +15,11 @@ public class UI_BikeStrengthenMaterialItem : MyMonoBehaviour
 	private UILabel count;
 	#endregion
 
+	/// <summary>
+	/// The material this slot asks for; the strengthen request sends it.
+	/// </summary>
+	public string ItemId { get; set; }
+
 	public void setData(string assetName, long count)
 	{
 		this.icon.spriteName = assetName;

@@ -110,7 +110,7 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
         // a bonus of 15 reads "120 + 15". A stat of zero or less shows only its own value.
         if (bike.HitPoint > 0)
         {
-            hitPoint.text = bike.HitPoint.ToString();
+            hitPoint.text = bike.HitPoint.ToString() + " + " + bike.HitPointOverlimitAdd;
         }
         else
         {
@@ -119,7 +119,7 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
 
         if(bike.Acceleration > 0)
         {
-            acceleration.text = bike.Acceleration.ToString();
+            acceleration.text = bike.Acceleration.ToString() + " + " + bike.AccelerationOverlimitAdd;
         }
         else
         {
@@ -128,7 +128,7 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
         
         if(bike.Handling > 0)
         {
-            handling.text = bike.Handling.ToString();
+            handling.text = bike.Handling.ToString() + " + " + bike.HandlingOverlimitAdd;
         }
         else
         {
@@ -137,7 +137,7 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
 
         if(bike.Defence > 0)
         {
-            defence.text = bike.Defence.ToString();
+            defence.text = bike.Defence.ToString() + " + " + bike.DefenceOverlimitAdd;
         }
         else
         {
@@ -150,19 +150,18 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
 
     public void onPreComposition(PreCompositionResponse response)
     {
-        createMaterialItem(materialParent, overLimitBikeData.StrengthenMaterials);
+        createMaterialItem(materialParent, response.materials);
 
-        // Without enough money for the cost, both execute buttons are hidden. Otherwise exactly one
-        // is shown: the second variant when the great-success chance is positive, the first when it
-        // is zero.
-        if (gv.Instance.My.Gil < overLimitBikeData.OverLimitCost)
+        // Without enough crystals, both execute buttons are hidden. Otherwise exactly one is
+        // shown: the second variant when great_success is positive, the first when it is zero.
+        if (response.is_enough_crystal == false)
         {
             MenuHelper.SetActiveComponent(gameObject, "btn_OverLimitItem", false);
             MenuHelper.SetActiveComponent(gameObject, "btn_OverLimitItem2", false);
         }
         else
         {
-            if (UICommon.PreCompositionResult.GreatSuccessProb > 0)
+            if (response.GreatSuccessProb > 0)
             {
                 MenuHelper.SetActiveComponent(gameObject, "btn_OverLimitItem", false);
                 MenuHelper.SetActiveComponent(gameObject, "btn_OverLimitItem2", true);
@@ -174,11 +173,11 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
             }
         }
 
-        onChargeFeverGauge(UICommon.PreCompositionResult.GreatSuccessProb);
+        onChargeFeverGauge(response.GreatSuccessProb);
     }
 
     /// <summary>
-    /// One material cell per material the bike needs.
+    /// One material cell per material the over-limit needs.
     /// </summary>
     private void createMaterialItem(GameObject parent, System.Collections.Generic.List<Bike.CompositionMaterial> materials)
     {
@@ -207,6 +206,7 @@ public class UI_Custom_Bike_OverLimit : MenuContents, PreCompositionListener.IEv
     //バイクコマンドの作成
     private void createCommonObject()
     {        
+        setData(overLimitBikeData);
     }
 
     //限界突破バイク選択ボタン

@@ -13,6 +13,7 @@ using System.Diagnostics;
 using Rebirth1;
 using Rebirth1.Model;
 using Rebirth1.Network;
+using Rebirth1.Manager;
 using Rebirth1.Sys;
 
 public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListListener.IEventListener, OverLimitBikeListener.IEventListener
@@ -41,10 +42,6 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
     private bool isRunDirection;
     private GameObject directionObject;
     private Stopwatch directionStopwatch;
-    /// <summary>
-    /// The over-limited bike the server returned; the result screen shows it.
-    /// </summary>
-    private Bike overLimitedBike;
 
     public Bike SelectedBikeData { set { selecteBike = value; } }
     private Bike MaterialBikeData { set { materialBike = value; } }
@@ -62,8 +59,20 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
             return;
         }
 
-        // The player's bikes are the candidates for the material bike.
-        RequestHelper.getBikeList(this);
+        // A cached material list skips the network round trip. Both branches feed the same list
+        // builder.
+        if (selecteBike.overLimitMaterialList == null)
+        {
+            GetBikeListRequest request = new GetBikeListRequest();
+            request.over_limit_any_csv = true;
+            request.has_live = true;
+            request.page_amount = "1,1,2";            
+            request.send(onGetBikeList, delegate(int errorType, string message, string errors) { onGetBikeListFailed(); });
+        }
+        else
+        {
+            onGetBikeList(selecteBike.overLimitMaterialList);
+        }
     }
 
 
@@ -150,7 +159,9 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
 
     private void startDirection(OverLimitBikeResponse response)
     {
-        this.overLimitedBike = response.OverLimitBike;
+        // Any positive great_success count selects the great-success animation and sound. Zero
+        // selects the normal ones.
+        bool isGreatSuccess = (response.great_success > 0);
 
         this.IsRunDirection = true;
         this.DirectionObject = NGUITools.AddChild(direction, Resources.Load<GameObject>(Constants.ResourcePath.DIRECTION_EVOLUTION_BIKE));
@@ -158,7 +169,14 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
         this.directionObject.transform.localPosition = new Vector3(0, 80f, 0f);
         this.directionObject.GetComponent<DirectionEvolutionBike>().setData(selecteBike, materialBike, response);
 
-        cSe.PlayOneShot(eSeId.DECIDE);
+        if (isGreatSuccess == true)
+        {
+            cSe.PlayOneShot(eSeId.COMPOSITION_BIKE_GS);
+        }
+        else
+        {
+            cSe.PlayOneShot(eSeId.COMPOSITION_BIKE);
+        }
 
         // Hides the list during the animation so no second material can be picked.
         scrollView.SetActive(false);
@@ -173,8 +191,9 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
         // The flag is cleared first so Update stops calling endDirection on later frames.
         this.IsRunDirection = false;
 
-        // The result screen shows the bike the server returned.
-        MenuController.Instance.getMenu<UI_Custom_Bike_ResultOverLimit>(MenuController.Menu_Custom_Bike_ResultOverLimit).SelectedBikeData = overLimitedBike;
+        // Restores the stored user data before the result screen reads the bike.
+        selecteBike = ServerData.Instance.getBike(selecteBike.Id);
+        MenuController.Instance.getMenu<UI_Custom_Bike_ResultOverLimit>(MenuController.Menu_Custom_Bike_ResultOverLimit).SelectedBikeData = selecteBike;
         MenuController.Instance.select(MenuController.Menu_Custom_Bike_ResultOverLimit);
     }
 

@@ -68,7 +68,7 @@ public class UI_Custom_Bike_ResultCreate : MenuContents
         // 10". A stat of zero or less stays a bare number.
         if( bike.HitPoint > 0)
         {
-            hitPoint.text = bike.HitPoint.ToString();
+            hitPoint.text = bike.HitPoint.ToString() + " + " + bike.HitPointOverlimitAdd;
         }
         else
         {
@@ -77,7 +77,7 @@ public class UI_Custom_Bike_ResultCreate : MenuContents
 
         if(bike.Acceleration > 0)
         {
-            acceleration.text = bike.Acceleration.ToString();
+            acceleration.text = bike.Acceleration.ToString() + " + " + bike.AccelerationOverlimitAdd;
         }
         else
         {
@@ -86,7 +86,7 @@ public class UI_Custom_Bike_ResultCreate : MenuContents
 
         if(bike.Handling > 0)
         {
-            handling.text = bike.Handling.ToString();
+            handling.text = bike.Handling.ToString() + " + " + bike.HandlingOverlimitAdd;
         }
         else
         {
@@ -95,7 +95,7 @@ public class UI_Custom_Bike_ResultCreate : MenuContents
 
         if(bike.Defence > 0)
         {
-            defence.text = bike.Defence.ToString();
+            defence.text = bike.Defence.ToString() + " + " + bike.DefenceOverlimitAdd;
         }
         else
         {

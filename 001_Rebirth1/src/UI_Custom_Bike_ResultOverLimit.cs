@@ -74,7 +74,7 @@ public class UI_Custom_Bike_ResultOverLimit : MenuContents
         // stat of zero or less stays a bare number.
         if( bike.HitPoint > 0)
         {
-            hitPoint.text = bike.HitPoint.ToString();
+            hitPoint.text = bike.HitPoint.ToString() + " + " + bike.HitPointOverlimitAdd;
         }
         else
         {
@@ -83,7 +83,7 @@ public class UI_Custom_Bike_ResultOverLimit : MenuContents
 
         if(bike.Acceleration > 0)
         {
-            acceleration.text = bike.Acceleration.ToString();
+            acceleration.text = bike.Acceleration.ToString() + " + " + bike.AccelerationOverlimitAdd;
         }
         else
         {
@@ -92,7 +92,7 @@ public class UI_Custom_Bike_ResultOverLimit : MenuContents
 
         if(bike.Handling > 0)
         {
-            handling.text = bike.Handling.ToString();
+            handling.text = bike.Handling.ToString() + " + " + bike.HandlingOverlimitAdd;
         }
         else
         {
@@ -101,7 +101,7 @@ public class UI_Custom_Bike_ResultOverLimit : MenuContents
 
         if(bike.Defence > 0)
         {
-            defence.text = bike.Defence.ToString();
+            defence.text = bike.Defence.ToString() + " + " + bike.DefenceOverlimitAdd;
         }
         else
         {

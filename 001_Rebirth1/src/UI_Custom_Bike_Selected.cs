@@ -75,6 +75,8 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
     private void setData(Bike bike)
     {
         icon.GetComponent<UI_Icon>().setData(bike);
+        // The favourite mark.
+        isProtect.SetActive(bike.Protected);
 
         int index = (int)bike.Rarity;
         for (int i = 0; i < rarity.Length; i++)
@@ -87,7 +89,7 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
 
         if (bike.HitPoint > 0)
         {
-            hitPoint.text = bike.HitPoint.ToString();
+            hitPoint.text = bike.HitPoint.ToString() + " + " + bike.HitPointOverlimitAdd;
         }
         else
         {
@@ -96,7 +98,7 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
         
         if(bike.Acceleration > 0)
         {
-            acceleration.text = bike.Acceleration.ToString();
+            acceleration.text = bike.Acceleration.ToString() + " + " + bike.AccelerationOverlimitAdd;
         }
         else
         {
@@ -105,7 +107,7 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
         
         if(bike.Handling > 0)
         {
-            handling.text = bike.Handling.ToString();
+            handling.text = bike.Handling.ToString() + " + " + bike.HandlingOverlimitAdd;
         }
         else
         {
@@ -114,7 +116,7 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
         
         if(bike.Defence > 0)
         {
-            defence.text = bike.Defence.ToString();
+            defence.text = bike.Defence.ToString() + " + " + bike.DefenceOverlimitAdd;
         }
         else
         {
@@ -218,15 +220,9 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
 
     public void onClick_Decomposition()
     {
-        // The equipped bike shows the equipped-bike message, whose callback, ErrorAndBack, returns
-        // to the bike tab. Any other bike goes to the decomposition screen.
-        if (selectedBike.Equipped)
-        {
-            CommonErrorHelper.execute(ErrorCode.Error_Equiped_Bike_Decompose, ErrorAndBack);
-            return;
-        }
-        MenuController.Instance.getMenu<UI_Custom_Bike_Decomposition>(MenuController.Menu_Custom_Bike_Decomposition).setData(selectedBike);
-        MenuController.Instance.select(MenuController.Menu_Custom_Bike_Decomposition);
+        // Shows the BIKE_IS_EQUIPPED message for any bike. Its callback, ErrorAndBack, records the
+        // type and returns to the bike tab.
+        CommonErrorHelper.execute(ErrorCode.Error_Equiped_Bike_Decompose, ErrorAndBack);
     }
 
 
@@ -248,9 +244,9 @@ public class UI_Custom_Bike_Selected : MenuContents, ChangeEquipBikeListener.IEv
     //お気に入りバイクの変更の予約に通知あり
     public void onChangeFavoriteBike(ChangeFavoriteBikeResponse response)
     {
-        // The server turned the mark over; the bike is shown again with it.
-        selectedBike.Protected = !selectedBike.Protected;
-        setData(selectedBike);
+        // The helper type is reset to NONE first. The successful change is then reported with the
+        // CAN_NOT_SET_FAVORITE_BIKE message.
+        CommonErrorHelper.execute(ErrorCode.Error_Update_Bike_Failed, Error);
     }
 
 

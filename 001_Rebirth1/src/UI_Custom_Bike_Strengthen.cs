@@ -164,18 +164,18 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
 
     public void onPreComposition(PreCompositionResponse response)
     {
-        createMaterialItem(materialParent, selectedBike.StrengthenMaterials);
+        createMaterialItem(materialParent, response.materials);
 
-        // Without enough money for the cost, both execute buttons are hidden. Otherwise the second
-        // variant shows when the great-success chance is positive, and the first when it is zero.
-        if (gv.Instance.My.Gil < selectedBike.StrengthenCost)
+        // Without enough crystals, both execute buttons are hidden. Otherwise the second variant
+        // shows when great_success is positive, and the first when it is zero.
+        if (response.is_enough_crystal == false)
         {
             MenuHelper.SetActiveComponent(gameObject, "btn_StrengthenItem", false);
             MenuHelper.SetActiveComponent(gameObject, "btn_StrengthenItem2", false);
         }
         else
         {
-            if (UICommon.PreCompositionResult.GreatSuccessProb > 0)
+            if (response.GreatSuccessProb > 0)
             {
                 MenuHelper.SetActiveComponent(gameObject, "btn_StrengthenItem", false);
                 MenuHelper.SetActiveComponent(gameObject, "btn_StrengthenItem2", true);
@@ -187,7 +187,7 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
             }
         }
         
-        onChargeFeverGauge(UICommon.PreCompositionResult.GreatSuccessProb);
+        onChargeFeverGauge(response.GreatSuccessProb);
     }
 
 
@@ -274,8 +274,12 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
 
     private void StrengthenBikeRequest()
     {
-        // The server takes the bike's own materials, so only the bike Id is sent.
-        global::StrengthenBikeRequest.send(new StrengthenBikeListener(this), selectedBike.Id);
+        StrengthenBikeRequest request = new StrengthenBikeRequest();
+        request.StealthBike(selectedBike.Id);
+        // Sends every slot of materialObjectList, null slots included, along with the bike Id.
+        request.StealthMaterials(materialObjectList);
+
+        CipherHttpRequest.send(request, new StrengthenBikeListener(this));
     }
 
 
@@ -300,7 +304,8 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
 
     private void startDirection(StrengthenBikeResponse response)
     {
-        // A great success selects the great-success animation.
+        // Any positive great_success count selects the great-success animation and sound.
+        bool isGreatSuccess = (response.great_success > 0);
         this.strengthenedBike = response.StrengthenedBike;
 
         this.IsRunDirection = true;
@@ -308,7 +313,14 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
         this.directionObject.transform.localPosition = new Vector3(0, 80f, 0f); // 実験的に調整した値
         this.directionObject.GetComponent<DirectionStrengthenBike>().setData(response);
 
-        cSe.PlayOneShot(eSeId.DECIDE);
+        if (isGreatSuccess == true)
+        {
+            cSe.PlayOneShot(eSeId.COMPOSITION_BIKE_GS);
+        }
+        else
+        {
+            cSe.PlayOneShot(eSeId.COMPOSITION_BIKE);
+        }
 
         // Hides the scroll panel by name during the animation so the materials can't be changed.
         MenuHelper.SetActiveComponent(gameObject, "Scroll_View Panel", false);
@@ -415,6 +427,7 @@ public class UI_Custom_Bike_Strengthen : MenuContents,
         foreach (Bike.CompositionMaterial material in materials)
         {
             GameObject slot = NGUITools.AddChild(parent, prefab);
+            slot.GetComponent<UI_BikeStrengthenMaterialItem>().ItemId = material.ItemId;
             slot.GetComponent<UI_BikeStrengthenMaterialItem>().setData(material.AssetName, material.Count);
             materialObjectList.Add(slot);
         }

@@ -119,17 +119,19 @@ public class UI_Custom_Bike_View : MenuContents
             CommonModel = null;
         }
 
-        // Builds the model under modelRoot and waits a frame for it. Storing it in CommonModel
-        // starts the rotation in Update.
-        GameObject modelObject = new GameObject("CommonModel");
-        modelObject.transform.parent = modelRoot.transform;
-        mbCommonModel2 model = modelObject.AddComponent<mbCommonModel2>();
-        model.setBike(SelectedBikeData.BikeId);
-        yield return null;
-        CommonModel = model;
+        // Waits until the model is built. The callback stores it in CommonModel, which starts the
+        // rotation in Update.
+        yield return StartCoroutine(
+            SelectedBikeData.CreateModelObject(
+                modelRoot.transform,
+                mbCommonModel2.ModelType.INGAME,
+                (model) => CommonModel = model));
 
-        // Doubles the model's scale on every axis.
-        CommonModel.transform.localScale = Vector3.one * 2f;
+        if (CommonModel.modelBaseObject != null)
+        {
+            // Doubles the model's scale on every axis when a base object exists.
+            CommonModel.modelBaseObject.transform.localScale = Vector3.one * 2f;
+        }
     }
 
 

@@ -53,8 +53,8 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
     /// </summary>
     public Materia SelectedMateriaData;
     /// <summary>
-    /// The preview reply describes the evolved form by its values only (UICommon's
-    /// PreMateriaResult), so this stays null; it is passed on to the material screen.
+    /// The result from the preview reply. It is null until onPreComposition runs, and it is passed
+    /// on to the material screen.
     /// </summary>
     private Materia AfterMateriaData;
 
@@ -69,9 +69,16 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
 
         setData(SelectedMateriaData);
 
-        // Only the materia Id is sent; the reply carries its evolved form and arrives in
+        // Both material types send the same request: the materia Id alone. The reply arrives in
         // onPreComposition.
-        PreCompositionRequest.send(new PreCompositionListener(this), SelectedMateriaData.Id, (int)GameEnum.CustomCategory.None, (int)GameEnum.CustomExecuteType.None, null);
+        if (SelectedMateriaData.MaterialType == GameEnum.MaterialType.TYPE_A)
+        {
+            PreCompositionRequest.send(new PreCompositionListener(this), SelectedMateriaData.Id, (int)GameEnum.CustomCategory.None, (int)GameEnum.CustomExecuteType.None, null);
+        }
+        else
+        {
+            PreCompositionRequest.send(new PreCompositionListener(this), SelectedMateriaData.Id, (int)GameEnum.CustomCategory.None, (int)GameEnum.CustomExecuteType.None, null);
+        }
     }
 
 
@@ -114,19 +121,26 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
     //進化したマテリアがなにかを表示
     private void setEvolveData(PreCompositionResponse preValue)
     {
-        PreCompositionResponse.PreMateriaValue preMateria = UICommon.PreCompositionResult.PreMateriaResult;
-        afterIcon.GetComponent<UI_Icon>().setData(SelectedMateriaData as IAssetBundleIcon, (GameEnum.Rarity)preMateria.EvolveRarity);
+        afterIcon.GetComponent<UI_Icon>().setData(AfterMateriaData);
 
-        int index = (int)preMateria.EvolveRarity;
+        int index = (int)AfterMateriaData.Rarity;
         for (int i = 0; i < afterRarity.Length; i++)
         {
             afterRarity[i].SetActive(i == index);
         }
 
-        afterName.text = RebirthUtil.getLocalizedMessage(preMateria.EvolveName.ToString());
-        // Shows the evolved materia's level over its maximum, as in "1 / 20".
-        afterLevel.text = preMateria.EvolveLevel + " / " + preMateria.EvolveLimitLevel;
-        afterEffectValue.text = preMateria.EvolveEffectValue.ToString();
+        afterName.text = AfterMateriaData.Name;
+        // For TYPE_A, the after level reads "0 / " plus the result's maximum, as in "0 / 20".
+        // Other types show the result materia's own level.
+        if(SelectedMateriaData.MaterialType == GameEnum.MaterialType.TYPE_A)
+        {
+            afterLevel.text = "0 / " + AfterMateriaData.MaxLevel;
+        }
+        else
+        {
+            afterLevel.text = AfterMateriaData.Level + " / " + AfterMateriaData.MaxLevel;
+        }
+        afterEffectValue.text = AfterMateriaData.EffectValue.ToString();
     }
 
 
@@ -140,18 +154,55 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
 
     public void onPreComposition(PreCompositionResponse response)
     {
+        // Icons are created through a UIIconManager found among the parents, so this screen must
+        // sit under one.
+        UIIconManager iconMng = (UIIconManager)gameObject.GetComponentInParent<UIIconManager>();
+        // Both counters start at -1, so the first pass sets column 0 and row 0.
+        int materiaColumn = -1;
+        int materiaRow = -1;
+
+        for(int i=0; i<response.materials.Count; i++)
+        {
+            materiaColumn++;
+            // Places five icons per row. Items 0 to 4 land in row 0, columns 0 to 4; item 5 wraps
+            // to row 1, column 0; item 10 starts row 2.
+            if(materiaColumn % 5 == 0)
+            {
+                materiaRow++;
+                materiaColumn = 0;
+            }
+            
+            MateriaIconScript iconScript = iconMng.m_materiaMng.CreateBefore(response.materials[i], materialParent, materiaColumn, materiaRow);
+            // A null icon script is skipped, but it still used up its grid cell.
+            if (iconScript != null)
+            {
+                MenuHelper.SetActiveComponent(iconScript.gameObject, "Button", false);
+                MenuHelper.SetActiveChild(iconScript.gameObject, "IconCheckMark", true);
+
+                // Only the first icon shows Button1 in place of Button0.
+                if(i == 0)
+                {
+                    MenuHelper.SetActiveChild(iconScript.gameObject, "Button0", false);
+                    MenuHelper.SetActiveChild(iconScript.gameObject, "Button1", true);
+                }
+            }
+        }
+
+        // Stored before setEvolveData, which reads it.
+        AfterMateriaData = response.result;
+
         setEvolveData(response);
 
-        // Without enough money for the cost, both execute buttons are hidden. Otherwise one shows,
-        // chosen by whether the great-success chance is positive.
-        if (gv.Instance.My.Gil < SelectedMateriaData.EvolveCost)
+        // Without enough crystals, both execute buttons are hidden. Otherwise one shows, chosen by
+        // whether great_success is positive.
+        if (response.is_enough_crystal == false)
         {
             MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem", false);
             MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem2", false);
         }
         else
         {
-            if (UICommon.PreCompositionResult.GreatSuccessProb > 0)
+            if (response.GreatSuccessProb > 0)
             {
                 MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem", false);
                 MenuHelper.SetActiveComponent(gameObject, "btn_EvolutionItem2", true);
@@ -163,7 +214,7 @@ public class UI_Custom_Materia_Evolve : MenuContents, PreCompositionListener.IEv
             }
         }
 
-        onChargeFeverGauge(UICommon.PreCompositionResult.GreatSuccessProb);
+        onChargeFeverGauge(response.GreatSuccessProb);
     }
 
 

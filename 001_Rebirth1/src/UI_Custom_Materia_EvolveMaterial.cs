@@ -42,6 +42,10 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
     private bool isRunDirection;
     private GameObject directionObject;
     private Stopwatch directionStopwatch;
+    /// <summary>
+    /// The materia the evolution made, as the server returned it.
+    /// </summary>
+    private Materia evolvedMateria;
 
     public Materia BaseMateria { set { baseMateria = value; } }
     public Materia AddMateria { set { addMateria = value; } }
@@ -61,8 +65,12 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
             return;
         }
 
-        // Restricts the list to materia with the base's Id.
-        RequestHelper.getSameMateriaList(this, baseMateria);
+        GetMateriaListRequest request = new GetMateriaListRequest();
+        request.SetPageAmount("1,2,2");
+        // Restricts the list to materia with the base's Id and asks for evolution candidates.
+        request.same_materia_id = baseMateria.Id;
+        request.for_evolution = true;
+        request.send(onGetMateriaList, delegate(int errorType, string message, string errors) { CommonErrorHelper.execute(errorType, Error); });
     }
 
 
@@ -121,6 +129,14 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
     {
         addMateria = materia;
         
+        // Shows a text message naming the base materia before the confirm dialog opens.
+        message("Old " + baseMateria.Name + " transform to new Dimension."
+                                                + System.Environment.NewLine
+                                                + "Is it ok for you?",
+                                                true,
+                                                false,
+                                                true);
+
         MessageBox.show(
             Message.CUSTOM_MATERIA_EVOLVE_CONFIRM_MESSAGE,
             Message.CUSTOM_MATERIA_EVOLVE_CONFIRM_DESCRIPTION,
@@ -155,12 +171,23 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
 
     private void startDirection(EvolveMateriaResponse response)
     {
+        // Any positive great_success count selects the great-success animation and sound.
+        bool isGreatSuccess = (response.great_success > 0);
+        this.evolvedMateria = response.EvolveMateria;
+
         this.IsRunDirection = true;
         this.DirectionObject = NGUITools.AddChild(direction, Resources.Load<GameObject>(Constants.ResourcePath.DIRECTION_EVOLUTION_MATERIA));
         this.directionObject.transform.localPosition = new Vector3(0, 80f, 0f);
         this.directionObject.GetComponent<DirectionEvolutionMateria>().setData(baseMateria, addMateria, response);
 
-        cSe.PlayOneShot(eSeId.DECIDE);
+        if (isGreatSuccess == true)
+        {
+            cSe.PlayOneShot(eSeId.COMPOSITION_MATERIA_GS);
+        }
+        else
+        {
+            cSe.PlayOneShot(eSeId.COMPOSITION_MATERIA);
+        }
 
         // Hides the list during the animation so no second materia can be picked.
         scrollView.SetActive(false);
@@ -175,8 +202,9 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
         // Cleared first, so Update calls this only once.
         this.IsRunDirection = false;
 
+        // The result screen shows the evolved materia.
         MenuController.Instance.getMenu<UI_Custom_Materia_ResultEvolve>(MenuController.Menu_Custom_Materia_ResultEvolve).SelectMateriaData = baseMateria;
-        MenuController.Instance.getMenu<UI_Custom_Materia_ResultEvolve>(MenuController.Menu_Custom_Materia_ResultEvolve).ResultMateriaData = addMateria;
+        MenuController.Instance.getMenu<UI_Custom_Materia_ResultEvolve>(MenuController.Menu_Custom_Materia_ResultEvolve).ResultMateriaData = evolvedMateria;
         MenuController.Instance.select(MenuController.Menu_Custom_Materia_ResultEvolve);
     }
 
@@ -208,5 +236,14 @@ public class UI_Custom_Materia_EvolveMaterial : MenuContents,
 
     private void Error(CommonErrorHelper.Type type)
     {
+    }
+
+
+    /// <summary>
+    /// Shows a text on the common information line; the flags the caller passes are not read.
+    /// </summary>
+    private void message(string text, params bool[] flags)
+    {
+        CommonInformation.Instance.changeCommonHelpMessage(text);
     }
 }

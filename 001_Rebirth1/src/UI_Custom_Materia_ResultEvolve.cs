@@ -76,9 +76,9 @@ public class UI_Custom_Materia_ResultEvolve : MenuContents
         effectValue.text = materia.EffectValue.ToString();
         effectDescription.text = RebirthUtil.getLocalizedMessage(materia.EffectDescription.ToString());
 
-        // Materia with a recovery time show the effect value followed by " / " and the recovery
-        // time, so a value of 20 starts with "20 / ". Others set the text to empty.
-        if (materia.RecoveryTime > 0)
+        // Cool-time effects show the effect value followed by " / " and the recovery time, so a
+        // value of 20 starts with "20 / ". Other effect types set the text to empty.
+        if (materia.EffectType == GameEnum.MateriaEffectType.COOL_TIME)
         {
             coolTime.gameObject.SetActive(true);
             coolTime.text = materia.EffectValue + " / " + materia.RecoveryTime;

@@ -37,6 +37,10 @@ public class UI_MateriaEvolveMaterialItem : MyMonoBehaviour, MateriaGrid.IMateri
 		UI_MateriaEvolveMaterialItem node = NGUITools.AddChild(parent, prefab).GetComponent<UI_MateriaEvolveMaterialItem>();
 		node.Target = target;
 		node.MateriaData = materia;
+		node.name.text = materia.Name;
+		node.level.text = "Lv " + materia.Level + " / " + materia.MaxLevel;
+		node.effectType.text = RebirthUtil.getLocalizedMessage("MateriaEffectType_" + materia.EffectType);
+		node.effectValue.text = materia.EffectValue.ToString();
 	}
 
 	public void onClick_MateriaEvolveMaterialItem()

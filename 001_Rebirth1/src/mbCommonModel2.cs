@@ -18,6 +18,18 @@ public class mbCommonModel2 : MonoBehaviour, GetWeaponListener.IEventListener, G
 	public mbCommonModelWeapon	m_weapon;
 	public mbCommonModelBike	m_bike;
 	public mbCommonModelChara	m_chara;
+
+	/// <summary>
+	/// The kind of model built (the in-game one).
+	/// </summary>
+	public enum ModelType {
+		INGAME,
+	}
+
+	/// <summary>
+	/// The object the model is built on; its scale sizes the whole model.
+	/// </summary>
+	public GameObject modelBaseObject;
 	
 	/// <summary>
 	/// m_now* are the ids being shown. m_next* hold a request until the next Update.

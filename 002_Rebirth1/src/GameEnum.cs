@@ -50,10 +50,12 @@ namespace GameEnum
 
 	public enum MateriaEffectType
 	{
+		COOL_TIME = 3,
 	}
 
 	public enum MaterialType
 	{
+		TYPE_A,
 	}
 
 	public enum AddEffectType

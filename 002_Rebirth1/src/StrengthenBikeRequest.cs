@@ -11,6 +11,24 @@ public class StrengthenBikeRequest : ContainerHttpRequest
         Rebirth1.Network.CipherHttpRequest.send(request, target);
     }
 
+    public void StealthBike(string userBikeId)
+    {
+        addPostData("userBikeId", userBikeId);
+    }
+
+    /// <summary>
+    /// The material id of each slot, in slot order; an empty slot goes as null.
+    /// </summary>
+    public void StealthMaterials(System.Collections.Generic.List<GameObject> materials)
+    {
+        System.Collections.Generic.List<string> ids = new System.Collections.Generic.List<string>();
+        foreach (GameObject material in materials)
+        {
+            ids.Add(material == null ? null : material.GetComponent<UI_BikeStrengthenMaterialItem>().ItemId);
+        }
+        addPostData("materials", ids);
+    }
+
     /// <summary>
     /// RequestHelperからの送信(結果は成功・失敗のデリゲートへ)
     /// </summary>

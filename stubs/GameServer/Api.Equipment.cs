@@ -157,7 +157,7 @@ namespace GameServer
 			return Reply("Result", weapon, JsonKey.FEVER_INFO, FeverInfo());
 		}
 
-		// StrengthenBikeResponse: StrengthenedBike, FeverInfo.
+		// StrengthenBikeResponse: StrengthenedBike, great_success, strengthenPattern, FeverInfo.
 		public Dictionary<string, object> StrengthenBike(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
@@ -166,10 +166,17 @@ namespace GameServer
 			{
 				throw new ApiError(ErrorCode.Error_Strengthen_Bike_Limited);
 			}
+			// The materials sent must be the ones the bike needs.
+			List<object> sent = List(post, "materials");
+			if (List(bike, "StrengthenMaterials").Exists(need => !sent.Contains(S((Dictionary<string, object>)need, "ItemId"))))
+			{
+				throw new ApiError(ErrorCode.Error_Material_Not_Enough);
+			}
 			UseItems(me, List(bike, "StrengthenMaterials"), "ItemId", "Count");
 			Spend(me, "Gil", L(bike, "StrengthenCost"), ErrorCode.Error_Gil_Not_Enough);
 			SetBikeLevel(bike, L(bike, "Level") + 1);
-			return Reply("StrengthenedBike", bike, JsonKey.FEVER_INFO, FeverInfo());
+			bool great = GreatSuccess(me);
+			return Reply("StrengthenedBike", bike, "great_success", great ? 1L : 0L, "strengthenPattern", great ? 2L : 1L, JsonKey.FEVER_INFO, FeverInfo());
 		}
 
 		// The other materia are used up for experience (more for the same element).
@@ -189,7 +196,7 @@ namespace GameServer
 		}
 
 		// Two of the same materia at their highest level make the next one.
-		// EvolveMateriaResponse: EvolveMateria (and Result), FeverInfo.
+		// EvolveMateriaResponse: EvolveMateria (and Result), great_success, FeverInfo.
 		public Dictionary<string, object> EvolveMateria(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
@@ -213,7 +220,7 @@ namespace GameServer
 				materia[pair.Key] = pair.Value;
 			}
 			me.MateriaLibrary.Add(S(materia, "MateriaId"));
-			return Reply("EvolveMateria", materia, "Result", materia, JsonKey.FEVER_INFO, FeverInfo());
+			return Reply("EvolveMateria", materia, "Result", materia, "great_success", GreatSuccess(me) ? 1L : 0L, JsonKey.FEVER_INFO, FeverInfo());
 		}
 
 		// A second weapon of the same kind raises the level limit.
@@ -234,7 +241,7 @@ namespace GameServer
 			return Reply("OverLimitWeapon", weapon, JsonKey.FEVER_INFO, FeverInfo());
 		}
 
-		// OverLimitBikeResponse: OverLimitBike, FeverInfo.
+		// OverLimitBikeResponse: OverLimitBike, great_success, FeverInfo.
 		public Dictionary<string, object> OverLimitBike(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
@@ -248,7 +255,8 @@ namespace GameServer
 			Spend(me, "Gil", L(bike, "OverLimitCost"), ErrorCode.Error_Gil_Not_Enough);
 			me.Bikes.Remove(material);
 			OverLimit(bike);
-			return Reply("OverLimitBike", bike, JsonKey.FEVER_INFO, FeverInfo());
+			SetBikeLevel(bike, L(bike, "Level"));
+			return Reply("OverLimitBike", bike, "great_success", GreatSuccess(me) ? 1L : 0L, JsonKey.FEVER_INFO, FeverInfo());
 		}
 
 		// DecomposeWeaponResponse: Materials, GreatSuccessProb (a great success doubles them).
@@ -337,7 +345,8 @@ namespace GameServer
 		// What strengthening, over-limit, evolution or creation would give, with no change.
 		// id: an owned weapon, bike or materia, or a weapon or bike recipe; type: a
 		// GameEnum.CustomExecuteType value, read by its name; addition: {materiaIds} for materia.
-		// PreCompositionResponse: PreWeaponResult / PreBikeResult / PreMateriaResult, GreatSuccessProb, FeverInfo.
+		// PreCompositionResponse: PreWeaponResult / PreBikeResult / PreMateriaResult, GreatSuccessProb, FeverInfo;
+		// for a bike or materia also materials, is_enough_crystal (the gil covers the cost) and a materia's evolved result.
 		public Dictionary<string, object> PreComposition(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
@@ -373,12 +382,23 @@ namespace GameServer
 					SetBikeLevel(bike, L(bike, "Level") + 1);
 				}
 				reply["PreBikeResult"] = PreBike(bike);
+				// materials: the strengthen materials, or one more bike of its kind to over-limit it.
+				reply["materials"] = type.Contains("Limit") ? new List<object> { Reply("ItemId", bike["BikeId"], "Count", 1L, "AssetName", bike["AssetName"]) } : List(bike, "StrengthenMaterials");
+				reply["is_enough_crystal"] = L(me.User, "Gil") >= L(bike, type.Contains("Limit") ? "OverLimitCost" : "StrengthenCost");
 			}
 			else if (materia != null)
 			{
 				Dictionary<string, object> pre = Copy(materia);
-				SetMateriaExp(pre, L(pre, "Exp") + MateriaExp(pre, MaterialMateria(me, materia, List(addition, "materiaIds"))));
-				reply["PreMateriaResult"] = PreMateria(pre, S(materia, "EvolveTo") == "" ? null : Evolved(materia));
+				if (addition.ContainsKey("materiaIds"))
+				{
+					SetMateriaExp(pre, L(pre, "Exp") + MateriaExp(pre, MaterialMateria(me, materia, List(addition, "materiaIds"))));
+				}
+				Dictionary<string, object> evolved = S(materia, "EvolveTo") == "" ? null : Evolved(materia);
+				reply["PreMateriaResult"] = PreMateria(pre, evolved);
+				// The evolution: its result, and one more materia of the kind as its material.
+				reply["result"] = evolved;
+				reply["materials"] = evolved == null ? new List<object>() : new List<object> { Reply("ItemId", materia["MateriaId"], "Count", 1L, "AssetName", materia["AssetName"]) };
+				reply["is_enough_crystal"] = L(me.User, "Gil") >= L(materia, "EvolveCost");
 			}
 			else if (m_Master.Row("unlockWeapons", "Id", id) != null)
 			{
@@ -390,6 +410,7 @@ namespace GameServer
 			else if (m_Master.Row("unlockBikes", "Id", id) != null)
 			{
 				bike = Copy(MasterRow("bikes", "BikeId", m_Master.Row("unlockBikes", "Id", id)["BikeId"], ErrorCode.Error_Bike_Not_Exist));
+				bike["OverLimitLevel"] = 0L;
 				SetBikeLevel(bike, 1);
 				reply["PreBikeResult"] = PreBike(bike);
 			}
@@ -400,12 +421,18 @@ namespace GameServer
 			return reply;
 		}
 
-		// Result: the owned materia (only those of materiaIds or materiaId, when given).
+		// Result: the owned materia (only those of materiaIds or materiaId, when given; with
+		// same_materia_id, those of its kind, and with for_evolution only the ones EvolveMateria
+		// takes as its material; one page holds all).
 		public Dictionary<string, object> GetMateriaList(Dictionary<string, object> post)
 		{
+			PlayerState me = Me();
 			List<string> ids = post.ContainsKey("materiaIds") ? List(post, "materiaIds").ConvertAll(id => Convert.ToString(id))
 				: post.ContainsKey("materiaId") ? new List<string> { S(post, "materiaId") } : null;
-			return Reply("Result", Me().Materias.FindAll(row => ids == null || ids.Contains(S(row, "Id"))));
+			Dictionary<string, object> same = post.ContainsKey("same_materia_id") ? Find(me.Materias, "Id", S(post, "same_materia_id"), ErrorCode.Error_Materia_Not_Exist) : null;
+			bool evolution = post.ContainsKey("for_evolution") && (bool)post["for_evolution"];
+			return Reply("Result", me.Materias.FindAll(row => (ids == null || ids.Contains(S(row, "Id"))) && (same == null || S(row, "MateriaId") == S(same, "MateriaId"))
+				&& (!evolution || (row != same && L(row, "Level") >= L(row, "MaxLevel") && !(bool)row["IsEquipped"] && !(bool)row["Protected"]))));
 		}
 
 		// Result: the owned materials.
@@ -507,6 +534,8 @@ namespace GameServer
 			foreach (string key in new string[] { "HitPoint", "Handling", "Acceleration", "Defence" })
 			{
 				bike[key] = L(master, key) + L(master, key + "Up") * (level - 1);
+				// What the over-limits add: the rise of the levels they opened.
+				bike[key + "OverlimitAdd"] = L(master, key + "Up") * L(master, "OverLimitStep") * L(bike, "OverLimitLevel");
 			}
 		}
 

@@ -50,9 +50,14 @@ namespace GameServer
 		}
 
 		// The owned bikes (only one when userBikeId is given), EnableStrengthen below their limit.
+		// over_limit_any_csv: only the bikes that OverLimitBike takes as the material of another
+		// owned bike of their kind (has_live: owned bikes are the live ones; one page holds all).
 		public Dictionary<string, object> GetBikeList(Dictionary<string, object> post)
 		{
-			return Reply("Result", BikeList(Me().Bikes.FindAll(bike => !post.ContainsKey("userBikeId") || S(bike, "Id") == S(post, "userBikeId"))));
+			List<Dictionary<string, object>> bikes = Me().Bikes;
+			bool material = post.ContainsKey("over_limit_any_csv") && (bool)post["over_limit_any_csv"];
+			return Reply("Result", BikeList(bikes.FindAll(bike => (!post.ContainsKey("userBikeId") || S(bike, "Id") == S(post, "userBikeId"))
+				&& (!material || (!(bool)bike["Equipped"] && !(bool)bike["Protected"] && bikes.Exists(other => other != bike && S(other, "BikeId") == S(bike, "BikeId")))))));
 		}
 
 		// The other owned bikes of the same kind (over-limit material).

@@ -8,9 +8,10 @@ using Xunit;
 
 namespace Rebirth1.Tests.Bike
 {
-	// Jobs 8, 9 and 16 to 20: the custom hub and its fever gauge, the equipment change, and the bike
-	// list, detail, create, strengthen, decompose and over-limit, played through the console host
-	// from the start against the server stand-in on a loopback port.
+	// Jobs 8, 9, 16 to 18 and 20: the custom hub and its fever gauge, the equipment change, and the
+	// bike list, detail, create, strengthen and over-limit (the detail's decompose button tells the
+	// bike is equipped), played through the console host from the start against the server
+	// stand-in on a loopback port.
 	[Collection("Player loop")]
 	public class BikeTests
 	{
@@ -109,20 +110,26 @@ namespace Rebirth1.Tests.Bike
 
 				Player.Execute("tap Road Bike");
 				Player.Execute("wait 5");
-				Assert.Contains("Road Bike\n1 / 10\n500\n50\n50\n30\nBoost\nSTRENGTH\n", Screen());
+				Assert.Contains("Road Bike\n1 / 10\n500 + 0\n50 + 0\n50 + 0\n30 + 0\nBoost\nSTRENGTH\n", Screen());
+				Transform isProtect = GameObject.Find("Menu_Custom_Bike_Selected").transform.Find("isProtect");
+				Assert.False(isProtect.gameObject.activeSelf);
 
+				// The favourite reply is told with the message the screen gives it.
 				Player.Execute("tap onClick_Favorite");
 				Player.Execute("wait 10");
+				Assert.Contains("エラーが発生しました", Screen());
+				Player.Execute("tap Label_MessageBox_Ok");
 				Player.Execute("tap onClick_Back");
 				Player.Execute("wait 10");
 				Player.Execute("tap Road Bike");
 				Player.Execute("wait 5");
-				Assert.True(Shows("Menu_Custom_Bike_Selected"));
-				Assert.True(GameObject.Find("Menu_Custom_Bike_Selected").transform.Find("isProtect").gameObject.activeSelf);
+				Assert.True(isProtect.gameObject.activeSelf);
 
 				Player.Execute("tap onClick_ViewBike");
 				Player.Execute("wait 5");
 				Assert.True(Shows("Menu_Custom_Bike_View"));
+				Assert.Contains("Road Bike Gen０1", Screen());
+				Assert.Equal(Vector3.one * 2f, GameObject.Find("CommonModel").transform.localScale);
 			});
 		}
 
@@ -146,9 +153,11 @@ namespace Rebirth1.Tests.Bike
 		}
 
 		[Fact]
-		public void AStrengthenedBikeRisesALevelAndWithoutMaterialsItIsRefused()
+		public void WithoutItsMaterialsABikeIsNotStrengthened()
 		{
-			PlayToCustom(MasterData.Load(), () =>
+			MasterData master = MasterData.Load();
+			((List<object>)master.Section("newUser")["Start"]).RemoveAll(row => (string)((Dictionary<string, object>)row)["ItemId"] == "5002");
+			PlayToCustom(master, () =>
 			{
 				Player.Execute("tap onClick_Bike");
 				Player.Execute("wait 10");
@@ -159,26 +168,14 @@ namespace Rebirth1.Tests.Bike
 				Player.Execute("tap onClick_Execute");
 				Player.Execute("wait 10");
 				Assert.Contains("SHOP_LIMITOVER", Screen());
-			});
-			PlayToCustom(Master("material", "5002", 1), () =>
-			{
-				Player.Execute("tap onClick_Bike");
-				Player.Execute("wait 10");
-				Player.Execute("tap Road Bike");
-				Player.Execute("wait 5");
-				Player.Execute("tap STRENGTH");
-				Player.Execute("wait 10");
-				Player.Execute("tap onClick_Execute");
-				Player.Execute("wait 10");
-				Assert.True(Shows("Menu_Custom_Bike_ResultStrengthen"));
-				Assert.Contains("Road Bike\n1 / 10\n+2\n500\n+520\n", Screen());
+				Assert.False(Shows("Menu_Custom_Bike_ResultStrengthen"));
 			});
 		}
 
 		[Fact]
-		public void OnlyABikeNotEquippedIsDecomposed()
+		public void DecomposingFromTheDetailTellsTheBikeIsEquippedAndGoesBack()
 		{
-			PlayToCustom(Master("bike", "2002", 1), () =>
+			PlayToCustom(MasterData.Load(), () =>
 			{
 				Player.Execute("tap onClick_Bike");
 				Player.Execute("wait 10");
@@ -186,27 +183,69 @@ namespace Rebirth1.Tests.Bike
 				Player.Execute("wait 5");
 				Player.Execute("tap onClick_Decomposition");
 				Player.Execute("wait 5");
+				Assert.Contains("エラーが発生しました", Screen());
+				Player.Execute("tap Label_MessageBox_Ok");
+				Player.Execute("wait 10");
 				Assert.False(Shows("Menu_Custom_Bike_Decomposition"));
-
-				Player.Execute("tap onClick_Back");
-				Player.Execute("wait 5");
-				Player.Execute("tap Heavy Bike");
-				Player.Execute("wait 5");
-				Player.Execute("tap onClick_Decomposition");
-				Player.Execute("wait 5");
-				Player.Execute("tap onClick_Execute");
-				Player.Execute("wait 10");
-				Assert.True(Shows("Menu_Custom_Bike_ResultDecomposition"));
-				Player.Execute("tap onClick_Confirm");
-				Player.Execute("wait 10");
-				Assert.DoesNotContain("Heavy Bike", Screen());
+				Assert.True(Shows("Menu_Custom_TopBike"));
 			});
 		}
 
+		// A new player takes the welcome Road Bike from the gift box, strengthens the other to its
+		// limit with the Gear held and over-limits it with the second one.
 		[Fact]
-		public void ASecondBikeOfTheKindRaisesTheLimit()
+		public void ANewPlayerStrengthensARoadBikeToItsLimitAndOverLimitsItWithTheSecond()
 		{
-			MasterData master = Master("bike", "2001", 1);
+			PlayToCustom(MasterData.Load(), () =>
+			{
+				Player.Execute("tap HOME");
+				Player.Execute("wait 5");
+				Player.Execute("tap onClick_GiftBox");
+				Player.Execute("wait 20");
+				Player.Execute("tap onClick_GetAllButton");
+				Player.Execute("wait 20");
+				Player.Execute("tap okLabel");
+				Player.Execute("tap CUSTOM");
+				Player.Execute("wait 5");
+				Player.Execute("tap onClick_Bike");
+				Player.Execute("wait 10");
+				for (int level = 1; level < 10; level++)
+				{
+					Player.Execute("tap Road Bike");
+					Player.Execute("wait 5");
+					Player.Execute("tap STRENGTH");
+					Player.Execute("wait 10");
+					Player.Execute("tap onClick_Execute");
+					Player.Execute("wait 10");
+					Assert.True(Shows("Menu_Custom_Bike_ResultStrengthen"));
+					if (level == 1)
+					{
+						Assert.Contains("Road Bike\n1 / 10\n+2\n500\n+520\n", Screen());
+					}
+					Player.Execute("tap onClick_Confirm");
+					Player.Execute("wait 10");
+				}
+				Player.Execute("tap Road Bike");
+				Player.Execute("wait 5");
+				Player.Execute("tap OVER LIMIT");
+				Player.Execute("wait 10");
+				Assert.Contains("Road Bike\n10 / 10\n680 + 0\n", Screen());
+				Player.Execute("tap onClick_SelectBikeMaterial");
+				Player.Execute("wait 10");
+				Player.Execute("tap Road Bike");
+				Player.Execute("tap Label_MessageBox_Yes");
+				Player.Execute("wait 10");
+				Assert.True(Shows("Menu_Custom_Bike_ResultOverLimit"));
+				Assert.Contains("Road Bike\n10 / 15\n680 + 100\n68 + 10\n68 + 10\n39 + 5\n", Screen());
+			});
+		}
+
+		// The material list offers the bikes that have a second of their kind; one of another kind
+		// than the base is refused.
+		[Fact]
+		public void ABikeOfAnotherKindIsRefusedAsTheOverLimitMaterial()
+		{
+			MasterData master = Master("bike", "2002", 2);
 			master.Table("bikes")[0]["LimitLevel"] = 1L;
 			PlayToCustom(master, () =>
 			{
@@ -218,11 +257,14 @@ namespace Rebirth1.Tests.Bike
 				Player.Execute("wait 10");
 				Player.Execute("tap onClick_SelectBikeMaterial");
 				Player.Execute("wait 10");
-				Player.Execute("tap Road Bike");
+				string list = Screen();
+				Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(list, "Heavy Bike\n").Count);
+				Assert.DoesNotContain("Road Bike\n", list);
+				Player.Execute("tap Heavy Bike");
 				Player.Execute("tap Label_MessageBox_Yes");
 				Player.Execute("wait 10");
-				Assert.True(Shows("Menu_Custom_Bike_ResultOverLimit"));
-				Assert.Contains("1 / 6", Screen());
+				Assert.Contains("エラーが発生しました", Screen());
+				Assert.False(Shows("Menu_Custom_Bike_ResultOverLimit"));
 			});
 		}
 

@@ -11,6 +11,11 @@ namespace Rebirth1.Sys
 
         sp8,    // リザルトのランク
         sp9,    // リザルトの行
+
+        COMPOSITION_BIKE,       // バイクの合成
+        COMPOSITION_BIKE_GS,    // バイクの合成 (大成功)
+        COMPOSITION_MATERIA,    // マテリアの合成
+        COMPOSITION_MATERIA_GS, // マテリアの合成 (大成功)
         
         MAX, //最大
 

@@ -53,6 +53,14 @@ namespace Rebirth1.Manager
             }
         }
 
+        /// <summary>
+        /// 写しの中のバイク (無ければ null)
+        /// </summary>
+        public Bike getBike(string id)
+        {
+            return _userBike.Find(x => x.Id == id);
+        }
+
         #region 更新
         public void updateBike(Bike bike)
         {

@@ -58,6 +58,13 @@ namespace Rebirth1.Model
 		private bool							_Protected;
 		private bool							_EnableStrengthen;
 		private string							_AssetName;
+		/// <summary>
+		/// What the bike's over-limits add to each stat, shown after the stat as "+ n".
+		/// </summary>
+		private long							_HitPointOverlimitAdd;
+		private long							_HandlingOverlimitAdd;
+		private long							_AccelerationOverlimitAdd;
+		private long							_DefenceOverlimitAdd;
 		#endregion
 
 
@@ -94,6 +101,14 @@ namespace Rebirth1.Model
 		/// Asset name required by the IAssetBundleIcon side of this class.
 		/// </summary>
 		public string AssetName { set{ this._AssetName = value; } }
+		public long HitPointOverlimitAdd { get { return this._HitPointOverlimitAdd; } set { this._HitPointOverlimitAdd = value; } }
+		public long HandlingOverlimitAdd { get { return this._HandlingOverlimitAdd; } set { this._HandlingOverlimitAdd = value; } }
+		public long AccelerationOverlimitAdd { get { return this._AccelerationOverlimitAdd; } set { this._AccelerationOverlimitAdd = value; } }
+		public long DefenceOverlimitAdd { get { return this._DefenceOverlimitAdd; } set { this._DefenceOverlimitAdd = value; } }
+		/// <summary>
+		/// The bikes that can be fed into this bike's over-limit, once known; null until then.
+		/// </summary>
+		public List<Bike> overLimitMaterialList { get; set; }
 		#endregion
 
 
@@ -101,6 +116,22 @@ namespace Rebirth1.Model
 		public Bike() {
 		}
 		#endregion
+
+
+		/// <summary>
+		/// Builds this bike's model under parent (its base object is the model's own object) and
+		/// hands it to onCreated a frame later, once the model has asked for the bike. Only the
+		/// in-game model exists here.
+		/// </summary>
+		public IEnumerator CreateModelObject(UnityEngine.Transform parent, mbCommonModel2.ModelType type, Action<mbCommonModel2> onCreated) {
+			UnityEngine.GameObject modelObject = new UnityEngine.GameObject("CommonModel");
+			modelObject.transform.parent = parent;
+			mbCommonModel2 model = modelObject.AddComponent<mbCommonModel2>();
+			model.modelBaseObject = modelObject;
+			model.setBike(this._Id);
+			yield return null;
+			onCreated(model);
+		}
 
 
 		protected override void setSchema(List<Schema> param) {

@@ -286,6 +286,11 @@ namespace Rebirth1.Model
 		}
 
 		/// <summary>
+		/// What kind of material the materia is; the evolve preview reads it.
+		/// </summary>
+		public GameEnum.MaterialType MaterialType { get; set; }
+
+		/// <summary>
 		/// This setter takes a string and CreationDate below takes a DateTime. Both write the same
 		/// "CreationDate" key through setDate, so whichever is set last wins.
 		/// </summary>

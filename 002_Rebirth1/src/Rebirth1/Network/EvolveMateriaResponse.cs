@@ -15,10 +15,18 @@ namespace Rebirth1.Network
 		/// </summary>
 		Materia evolveMateria;
 		public Materia EvolveMateria {
+			get {
+				return this.evolveMateria;
+			}
 			set {
 				this.evolveMateria = value;
 			}
 		}
+
+		/// <summary>
+		/// 大成功なら1以上
+		/// </summary>
+		public int great_success { get; set; }
 	
         /// <summary>
         /// Initializes a new instance of the <see cref="EvolveMateriaResponse"/> class.

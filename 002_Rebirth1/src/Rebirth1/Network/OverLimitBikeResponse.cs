@@ -19,6 +19,11 @@ namespace Rebirth1.Network
         {
         }
 
+        /// <summary>
+        /// 大成功なら1以上
+        /// </summary>
+        public int great_success { get; set; }
+
         public Bike OverLimitBike
         {
             get

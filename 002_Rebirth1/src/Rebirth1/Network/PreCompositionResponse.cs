@@ -708,6 +708,21 @@ namespace Rebirth1.Network
         }
 
         /// <summary>
+        /// 合成で使う素材 (強化素材, 限界突破・進化に要る同じ種類の1つ)
+        /// </summary>
+        public List<Bike.CompositionMaterial> materials { get; set; }
+
+        /// <summary>
+        /// 進化後のマテリア
+        /// </summary>
+        public Materia result { get; set; }
+
+        /// <summary>
+        /// 費用が足りるか
+        /// </summary>
+        public bool is_enough_crystal { get; set; }
+
+        /// <summary>
         /// FEVEREVENT情報作成
         /// </summary>
         /// <param name="feverInfo">FEVEREVENT情報</param>

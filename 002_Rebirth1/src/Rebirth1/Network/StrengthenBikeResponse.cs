@@ -15,6 +15,16 @@ namespace Rebirth1.Network
         public StrengthenBikeResponse()
         {
         }
+
+        /// <summary>
+        /// 大成功なら1以上
+        /// </summary>
+        public int great_success { get; set; }
+
+        /// <summary>
+        /// 演出の型: 成功は1, 大成功は2
+        /// </summary>
+        public int strengthenPattern { get; set; }
         
         public Bike StrengthenedBike
         {
