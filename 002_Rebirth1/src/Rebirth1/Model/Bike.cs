@@ -90,9 +90,9 @@ namespace Rebirth1.Model
 		public string SkillDescription { set { this._SkillDescription = value; } }
 		public string SkillType { set { this._SkillType = value; } }
 		public long StrengthenCost { get { return this._StrengthenCost; } set { this._StrengthenCost = value; } }
-		public long OverLimitCost { get { return this._OverLimitCost; } set { this._OverLimitCost = value; } }
+		public long OverLimitCost { set { this._OverLimitCost = value; } }
 		public long StrengthenLimit { set { this._StrengthenLimit = value; } }
-		public List<CompositionMaterial> StrengthenMaterials { get { return this._StrengthenMaterials; } set { this._StrengthenMaterials = value; } }
+		public List<CompositionMaterial> StrengthenMaterials { set { this._StrengthenMaterials = value; } }
 		public List<CompositionMaterial> DecompositionMaterials { set { this._DecompositionMaterials = value; } }
 		public bool IsNew { get { return this._IsNew; } set { this._IsNew = value; } }
 		public bool Protected { get { return this._Protected; } set { this._Protected = value; } }

@@ -271,9 +271,6 @@ namespace Rebirth1.Model
 		}
 
 		public long EvolveCost {
-			get {
-				return this.evolveCost;
-			}
 			set {
 				this.evolveCost = value;
 			}

@@ -426,10 +426,6 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveName
             {
-                get
-                {
-                    return _evolveName;
-                }
                 set
                 {
                     _evolveName = value;
@@ -441,10 +437,6 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveLevel
             {
-                get
-                {
-                    return _evolveLevel;
-                }
                 set
                 {
                     _evolveLevel = value;
@@ -456,10 +448,6 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveLimitLevel
             {
-                get
-                {
-                    return _evolveLimitLevel;
-                }
                 set
                 {
                     _evolveLimitLevel = value;
@@ -493,10 +481,6 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveRarity
             {
-                get
-                {
-                    return _evolveRarity;
-                }
                 set
                 {
                     _evolveRarity = value;
@@ -519,10 +503,6 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveEffectValue
             {
-                get
-                {
-                    return _evolveEffectValue;
-                }
                 set
                 {
                     _evolveEffectValue = value;
