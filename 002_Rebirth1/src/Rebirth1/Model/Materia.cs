@@ -271,9 +271,6 @@ namespace Rebirth1.Model
 		}
 
 		public long EvolveCost {
-			get {
-				return this.evolveCost;
-			}
 			set {
 				this.evolveCost = value;
 			}
@@ -284,6 +281,11 @@ namespace Rebirth1.Model
 				this.assetName = value;
 			}
 		}
+
+		/// <summary>
+		/// What kind of material the materia is; the evolve preview reads it.
+		/// </summary>
+		public GameEnum.MaterialType MaterialType { get; set; }
 
 		/// <summary>
 		/// This setter takes a string and CreationDate below takes a DateTime. Both write the same

@@ -426,10 +426,6 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveName
             {
-                get
-                {
-                    return _evolveName;
-                }
                 set
                 {
                     _evolveName = value;
@@ -441,10 +437,6 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveLevel
             {
-                get
-                {
-                    return _evolveLevel;
-                }
                 set
                 {
                     _evolveLevel = value;
@@ -456,10 +448,6 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveLimitLevel
             {
-                get
-                {
-                    return _evolveLimitLevel;
-                }
                 set
                 {
                     _evolveLimitLevel = value;
@@ -493,10 +481,6 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveRarity
             {
-                get
-                {
-                    return _evolveRarity;
-                }
                 set
                 {
                     _evolveRarity = value;
@@ -519,10 +503,6 @@ namespace Rebirth1.Network
             /// </summary>
             public long EvolveEffectValue
             {
-                get
-                {
-                    return _evolveEffectValue;
-                }
                 set
                 {
                     _evolveEffectValue = value;
@@ -706,6 +686,21 @@ namespace Rebirth1.Network
                 _greatSuccessProb = value;
             }
         }
+
+        /// <summary>
+        /// 合成で使う素材 (強化素材, 限界突破・進化に要る同じ種類の1つ)
+        /// </summary>
+        public List<Bike.CompositionMaterial> materials { get; set; }
+
+        /// <summary>
+        /// 進化後のマテリア
+        /// </summary>
+        public Materia result { get; set; }
+
+        /// <summary>
+        /// 費用が足りるか
+        /// </summary>
+        public bool is_enough_crystal { get; set; }
 
         /// <summary>
         /// FEVEREVENT情報作成
