@@ -34,6 +34,7 @@ public static class GameStart
 		GameConfig.Game_Server_Url = "http://127.0.0.1:" + (string.IsNullOrEmpty(port) ? DEFAULT_SERVER_PORT : port) + "/api";
 
 		RegisterScenes();
+		RowIcons();
 
 		// シーンをまたいで残る: gv (ユーザー情報) と定期通信
 		GameObject manager = new GameObject("GameManager");
@@ -113,14 +114,17 @@ public static class GameStart
 		BikeStrengthenButton(menu.transform.Find(MenuController.Menu_Custom_Bike_Selected).GetComponent<UI_Custom_Bike_Selected>());
 		SupportSelected(menu.transform.Find(MenuController.Menu_Mission_SupportSelect).GetComponent<UI_SupportSelect>());
 		Profile(menu.transform);
+		HomeBanner(menu.transform.Find(MenuController.Menu_Home).GetComponent<UI_Home>());
+		GiftFilterWindow(menu.transform.Find(MenuController.Menu_GiftBox).GetComponent<UI_GiftBox>());
+		BossEventButtons(menu.transform.Find(MenuController.Menu_Home_BossEventDetail).GetComponent<UI_Home_BossEventDetail>());
 		menu.AddComponent<MenuController>();
 		menu.SetActive(true);
 
 		// 共通のメッセージボックスとショップの確認 (ボタンはその中のオブジェクト, 隠れて始まる)
 		Dialog(new GameObject("MessageBox").AddComponent<MessageBox>(), "okLabel", "onClick_Ok", "confirmObject", "yesLabel", "onClick_Yes", "yesNoObject", "noLabel", "onClick_No", "yesNoObject");
 		ShopMessageBox shopBox = new GameObject("ShopMessageBox").AddComponent<ShopMessageBox>();
-		((GameObject)Field(shopBox, "message")).AddComponent<UILabel>();
-		Dialog(shopBox, "yesButton", "onClick_Yes", "yesNo", "NoButton", "onClick_No", "yesNo", "ConfirmationButton", "onClick_Ok", "confirm");
+		ShopBoxParts(shopBox);
+		Dialog(shopBox, "NoButton", "onClick_No", "yesNo", "ConfirmationButton", "onClick_Ok", "confirm");
 		// 課金 (ストアの答えはこの名前のオブジェクトへのメッセージ)
 		new GameObject("Purchase").AddComponent<Purchase>();
 	}
@@ -140,6 +144,26 @@ public static class GameStart
 		box.gameObject.SetActive(false);
 	}
 
+	//!< ショップの確認: 文, 使うクリスタルと残りのクリスタルの数, 窓の出入りの tween, はい/いいえの窓の「はい」
+	//!< (コードが切り替えるのは別の yesButton で, それはいつも隠れている)
+	static void ShopBoxParts(ShopMessageBox box)
+	{
+		GameObject message = (GameObject)Field(box, "message");
+		message.AddComponent<UILabel>();
+		message.AddComponent<TweenAlpha>();
+		((GameObject)Field(box, "addMessageValue")).AddComponent<UILabel>();
+		((GameObject)Field(box, "possessionJemValue")).AddComponent<UILabel>();
+		foreach (string window in new string[] { "yesNo", "confirm" }) {
+			((GameObject)Field(box, window)).AddComponent<TweenAlpha>();
+			((GameObject)Field(box, window)).AddComponent<TweenScale>();
+		}
+		GameObject yes = new GameObject("yesButton");
+		yes.transform.parent = ((GameObject)Field(box, "yesNo")).transform;
+		UIButtonMessage click = yes.AddComponent<UIButtonMessage>();
+		click.target = box.gameObject;
+		click.functionName = "onClick_Yes";
+	}
+
 	static object Field(Component component, string field)
 	{
 		return component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(component);
@@ -155,6 +179,39 @@ public static class GameStart
 		UIButtonMessage message = button.AddComponent<UIButtonMessage>();
 		message.target = selected.gameObject;
 		message.functionName = "onClick_Strengthen";
+	}
+
+	//!< ホームのバナー: ページはスクロールビューの中, 左右の矢印のボタン, 自動でページを送る間隔 (秒)
+	static void HomeBanner(UI_Home home)
+	{
+		UI_ScrollBanner banner = (UI_ScrollBanner)Field(home, "scrollBanner");
+		((UIGrid)Field(banner, "bannerPagesGrid")).transform.parent = ((UIScrollView)Field(banner, "scrollView")).transform;
+		WireButtons(banner.gameObject, typeof(UI_ScrollBanner));
+		Wire(banner, "autoNextPageSeconds", 5f);
+	}
+
+	//!< ギフトボックスの絞り込みの窓: 選んだ種類は画面へ. 隠れて始まる
+	static void GiftFilterWindow(UI_GiftBox giftBox)
+	{
+		GameObject window = (GameObject)Field(giftBox, "filterWindow");
+		window.SetActive(false);
+		Wire(window.AddComponent<UI_GiftFilterWindow>(), "target", giftBox.gameObject);
+	}
+
+	//!< ボスイベントの詳細: 報酬とミッションのボタンはそれぞれの表示の中
+	static void BossEventButtons(UI_Home_BossEventDetail detail)
+	{
+		detail.transform.Find("onClick_RewardConfirm").parent = ((GameObject)Field(detail, "RewardButton")).transform;
+		detail.transform.Find("onClick_Mission").parent = ((GameObject)Field(detail, "MissionButton")).transform;
+	}
+
+	//!< 一覧の行のプレハブでアイコンの場所に付いていた部品
+	static void RowIcons()
+	{
+		foreach (string path in new string[] { Constants.ResourcePath.UI_GIFT_BOX_LIST_ITEM_PREFAB, Constants.ResourcePath.UI_GIFT_BOX_COMPLETE_LIST_ITEM_PREFAB }) {
+			((GameObject)Field(Resources.Load<GameObject>(path).GetComponent<UI_GiftBoxItem>(), "icon")).AddComponent<UI_Icon>();
+		}
+		((GameObject)Field(Resources.Load<GameObject>(Constants.ResourcePath.UI_MISSION_CLEAR_INFO_ITEM_PREFAB).GetComponent<UI_MissionClearInfoItem>(), "icon")).AddComponent<UI_Icon>();
 	}
 
 	//!< 画面のボタン: 引数のない public な onClick_* ごとに, その名前の子 (UIButtonMessage で画面へ)

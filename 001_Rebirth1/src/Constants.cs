@@ -17,6 +17,7 @@ public class Constants
 		public const string UI_GIFT_BOX_COMPLETE_LIST_ITEM_PREFAB	= "UI/Prefab/GiftBoxComplete/UI_GiftBoxItem";
 		public const string UI_INFORMATION_OBJECT_PREFAB			= "UI/Prefab/Information/UI_Information";
 		public const string UI_EVENT_BANNER_ITEM_PREFAB				= "UI/Prefab/Home/UI_EventBannerItem";
+		public const string UI_EVENT_DETAIL_ITEM_PREFAB				= "UI/Prefab/Home/EventDetailItem";
 		public const string UI_CREATE_WEAPON_ITEM_PREFAB			= "UI/Prefab/Weapon/UI_CreateWeaponItem";
 		public const string UI_STRENGTHEN_WEAPON_ITEM_PREFAB		= "UI/Prefab/Weapon/UI_StrengthenWeaponItem";
 		public const string UI_CHANGE_MATERIA_ITEM_PREFAB			= "UI/Prefab/Weapon/UI_ChangeMateriaItem";

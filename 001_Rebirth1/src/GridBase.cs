@@ -225,6 +225,32 @@ public abstract class GridBase : UIGrid
             leftObj.gameObject.SetActive(true);
         }
     }
+
+    /// <summary>
+    /// Shows every row again, so that the next filter judges them all.
+    /// </summary>
+    public void clearFilter()
+    {
+        RepositionBase();
+        activeFilter(new List<Transform>());
+    }
+
+    /// <summary>
+    /// Hides the rows the filter leaves out and lines up the others.
+    /// </summary>
+    public void updateFilterDatas()
+    {
+        List<Transform> filterList = new List<Transform>();
+        foreach (Transform obj in mChildren)
+        {
+            if (this.customFilter(obj) == false)
+            {
+                filterList.Add(obj);
+            }
+        }
+        activeFilter(filterList);
+        Reposition();
+    }
     #endregion
 
     /// <summary>

@@ -31,4 +31,24 @@ public class RebirthUtil
 	{
 		renderer.transform.localScale = new Vector3( (float)sprite.width / atlasWidth, (float)sprite.height / atlasHeight, 1f );
 	}
+
+	/// <summary>
+	/// Whether the player lacks what a purchase takes: gem crystals (paid and free together), or
+	/// of each possession the count after gem (the first possession against the first count).
+	/// </summary>
+	public static bool isShortage( CrystalData crystal, long[] possessions, long gem, params long[] counts )
+	{
+		if( crystal.paid + crystal.free < gem )
+		{
+			return true;
+		}
+		for( int i = 0; i < counts.Length; i++ )
+		{
+			if( possessions[i] < counts[i] )
+			{
+				return true;
+			}
+		}
+		return false;
+	}
 }

@@ -4,6 +4,7 @@ using UnityLibs;
 using Rebirth1.GM;
 using Rebirth1.Network;
 using Rebirth1.Model;
+using Rebirth1.Main.Shop;
 
 /// <summary>
 /// Shop confirmation box that shows the gem cost and the gems left, and reacts to use-crystal
@@ -140,7 +141,8 @@ public class ShopMessageBox : UniqueComponent<ShopMessageBox>, UseCrystalListene
 	}
 
     /// <summary>
-    /// Stores the handler and shop type, then fills the box.
+    /// Stores the handler and shop type. The box is filled only when the player data refresh calls
+    /// back.
     /// </summary>
     public void open(GameEnum.Shop shopType, ClickEventHandler handler = null, string beforeMessage = null)
     {   
@@ -150,37 +152,51 @@ public class ShopMessageBox : UniqueComponent<ShopMessageBox>, UseCrystalListene
         this.ShopType = shopType;
         this.BeforeMessage = beforeMessage;
 
-        showMessageBox();
+        PlayerDto playerDto = new PlayerDto();
+        playerDto.getUpdatePlayer(delegate { showMessageBox(); });
     }
 
     /// <summary>
-    /// Shows the box set up through Purpose, Cost and ShopType; the handler gets the answer.
+    /// Opens the box set up through Purpose, Cost and ShopType; the handler gets the answer.
     /// </summary>
     public void setCompleteHandler(ClickEventHandler handler)
     {
-        this.handler = handler;
         this.gameObject.SetActive(true);
+        open(this.ShopType, handler);
     }
 
     private void showMessageBox()
     {
+        HomeScene scene = HomeScene.Instance;
         long firstcheck;
+
+        // Reads the shop type set in open.
+        scene.getInfo(false);
 
         switch (this.ShopType)
         {
             case GameEnum.Shop.SupportTen:
-                // Gems to use = the cost set on the box.
-                firstcheck = this.useGemCount;
+                // Gems to use = Cost - GemCount. For example, 300 - 100 = 200. It is not clamped,
+                // so GemCount above Cost gives a negative value.
+                firstcheck = SupporterPass.Instance.Cost - SupporterPass.Instance.GemCount;
 
                 this.useGemCount = firstcheck;
                 this.message.GetComponent<UILabel>().text = this.message.GetComponent<LocalizeManager>().getText();
                 break;
             case GameEnum.Shop.ShopSupportTen:
-                firstcheck = this.useGemCount;
+                firstcheck = SupporterPass.Instance.Cost - SupporterPass.Instance.GemCount;
 
                 this.useGemCount = firstcheck;
                 // Only ShopSupportTen appends the gem count to the localized text.
                 this.message.GetComponent<UILabel>().text = this.message.GetComponent<LocalizeManager>().getText() + firstcheck;
+                break;
+            // The shop's own purchases show the cost set on the box, as ShopSupportTen does.
+            case GameEnum.Shop.PURCHASE:
+            case GameEnum.Shop.GASOLINE:
+            case GameEnum.Shop.EXPAND_WEAPON:
+            case GameEnum.Shop.EXPAND_MATERIA:
+            case GameEnum.Shop.EXPAND_BIKE:
+            case GameEnum.Shop.EXPAND_FRIEND:
                 break;
             // Every other shop type hides the panels and returns, so nothing after the switch
             // runs.
@@ -199,7 +215,8 @@ public class ShopMessageBox : UniqueComponent<ShopMessageBox>, UseCrystalListene
                 return;
         }
 
-        // Only ShopSupportTen reaches this block; SupportTen stops after setting its message.
+        // Only ShopSupportTen and the shop's own purchases reach this block; SupportTen stops
+        // after setting its message.
         if (this.ShopType != GameEnum.Shop.SupportTen)
         {
             //ここで宝石を減算表示する
@@ -239,9 +256,9 @@ public class ShopMessageBox : UniqueComponent<ShopMessageBox>, UseCrystalListene
             
             this.addMessageValue.GetComponent<UILabel>().text = (this.useGemCount == 0 ? "0" : this.useGemCount.ToString());
 
-            // Gems left = gems held - use. For example, 250 - 200 = 50. A shortfall shows as a
-            // negative number.
-            this.possessionJemValue.GetComponent<UILabel>().text = (gv.Instance.My.Crystal - this.useGemCount).ToString();
+            // Gems left = paid + free - use. For example, 150 + 100 - 200 = 50. A shortfall shows
+            // as a negative number.
+            this.possessionJemValue.GetComponent<UILabel>().text = ((scene.CrystalData.paid + scene.CrystalData.free) - this.useGemCount).ToString();
 
 
             // Disabling, resetting and re-enabling restarts the message fade from its beginning.
@@ -253,7 +270,11 @@ public class ShopMessageBox : UniqueComponent<ShopMessageBox>, UseCrystalListene
 
     public void onUseCrystal(UseCrystalResponse response)
     {
-        bool isShortaged = gv.Instance.My.Crystal < this.useGemCount;
+        // Only index 0 is filled, with the medal count; the other two stay 0.
+        long[] possesions1 = new long[] { 0, 0, 0 };
+        possesions1[0] = response.possessions.medal;
+
+        bool isShortaged = RebirthUtil.isShortage(PlayerInfo.Instance.crystal, possesions1, this.useGemCount, 0, 0);
 
         // Proceeds when gems are not short, or when the box is OK-kind with an OK default.
         if ((this.boxKind == ShopMessageBox.Kind.Ok && this.defaultSelect == ShopMessageBox.Selected.Ok) ||
@@ -269,9 +290,9 @@ public class ShopMessageBox : UniqueComponent<ShopMessageBox>, UseCrystalListene
 
     public void onUseCrystalFailed(int errorCode)
     {
-        // Not enough crystals is treated as a gem shortage; every other code is treated as a
+        // USE_CRYSTAL_FAILED is treated as a gem shortage; every other code is treated as a
         // network error.
-        if (errorCode == ErrorCode.Error_Crystal_Not_Enough)
+        if (errorCode == ServerErrorCode.USE_CRYSTAL_FAILED)
         {
             this.onUseCrystalFailed(CommonErrorHelper.Type.CRYSTAL_SHORTAGE);
         }
@@ -305,6 +326,21 @@ public class ShopMessageBox : UniqueComponent<ShopMessageBox>, UseCrystalListene
 
     private void useCrystal()
     {
+        UseCrystalRequest reqData = new UseCrystalRequest();
+
+        UseAmount use = new UseAmount();
+        UsageInfo usage = new UsageInfo();
+
+
+        // The long count is cast to int. Values above int.MaxValue wrap.
+        use.amount = (int)this.useGemCount;
+        usage.way = UsageInfo.Way.CHARGE_MEDAL;
+        usage.id = (int)GameEnum.UsageInfo.ArenaMedalSummonGem;
+
+        usage.useAmount = use;
+        reqData.usage = usage;
+
+
         // Switches to the confirmation layout: Yes/No hidden and only the confirmation button
         // shown.
         this.yesButtonMessage.SetActive(false);
@@ -335,7 +371,7 @@ public class ShopMessageBox : UniqueComponent<ShopMessageBox>, UseCrystalListene
 	/// <summary>
 	/// The state is told apart by addMessage. If it is hidden, the confirm view is shown. If it is
 	/// shown and the type is not SupportTen, the Yes/No view returns. SupportTen with addMessage
-	/// shown keeps its view.
+	/// shown only clears SupData.
 	/// </summary>
 	public void onClick_Back()
 	{
@@ -376,6 +412,10 @@ public class ShopMessageBox : UniqueComponent<ShopMessageBox>, UseCrystalListene
 			this.shopMessage.SetActive(false);
 			this.possessionJem.SetActive(false);
 			this.ShortageJem.SetActive(false);
+		}
+		else
+		{
+			HomeScene.Instance.SupData = null;
 		}
 	}
 }

@@ -72,7 +72,7 @@ public class UI_GiftBox : MenuContents,
 
 	public override void onLeave(CompleteEventHandler handler)
 	{
-		destroyAllChilds( parent );
+		GridViewUtil.deleteAllListObject();
 		base.onLeave(handler);
 	}
 
@@ -112,6 +112,7 @@ public class UI_GiftBox : MenuContents,
 			UI_GiftBoxItem.create( this.gameObject, parent, gift );
 		}
 		parent.GetComponent<GiftGrid>().Reposition();
+		GridViewUtil.setListObject( parent );
 
 		CurrentGiftListType = giftListType;
 		
@@ -167,6 +168,7 @@ public class UI_GiftBox : MenuContents,
 			UI_GiftBoxItem.create( parent, gift );
 		}
 		parent.GetComponent<GiftGrid>().Reposition();
+		GridViewUtil.setListObject( parent );
 
 		CurrentGiftListType = GiftListType.Received;
 		TextUtil.setLabelText ( listTitleLabel, CommonErrorHelper.getText(CommonErrorHelper.Common.GIFT_RECEIVED_TITLE) );
@@ -259,6 +261,8 @@ public class UI_GiftBox : MenuContents,
 			Debug.LogError("Unknown Type");
 			break;	
 		}
+		GridViewUtil.FilterLabel = filterLabel;
+		GridViewUtil.SortTypeLabel = null;
 	}
 
 	public void onClick_FilterButton()
@@ -292,7 +296,10 @@ public class UI_GiftBox : MenuContents,
 				ReceiveResultUtil.show();
 
 				//次の画面で再生開始 
-				cBgm.Play(eBgmId.LRFF13_FANFARE);
+				if(PlayerManager.isSystemInformationMusic() == false)
+				{
+					cBgm.Play(eBgmId.LRFF13_FANFARE);
+				}
 			}
 		}
 		else
@@ -300,7 +307,10 @@ public class UI_GiftBox : MenuContents,
 			ReceiveResultUtil.show();
 			
 			//次の画面で再生開始 
-			cBgm.Play(eBgmId.LRFF13_FANFARE);
+			if(PlayerManager.isSystemInformationMusic() == false)
+			{
+				cBgm.Play(eBgmId.LRFF13_FANFARE);
+			}
 		}
 		
 		// The unreceived list is refetched after every response, so the grid and badge drop
@@ -377,7 +387,7 @@ public class UI_GiftBox : MenuContents,
 	{
 		// The filter window closes first. Only the item type comes from the choice, while rarity
 		// and material reset to defaults.
-		GameObject targetObj = parent;
+		GameObject targetObj = GridViewUtil.getListObject();
 		if(filterWindow != null)
 		{
 			filterWindow.SetActive(false);
@@ -392,6 +402,9 @@ public class UI_GiftBox : MenuContents,
 		glid.RarityFilter = GridBase.RarityFilterType.None;
 		glid.ItemFilter = itemType;
 		glid.MaterialFilter = GridBase.MaterialFilterType.None;
+		
+		glid.clearFilter();
+		glid.updateFilterDatas();
 	}
 
 	private static void onFailedToGetGoods(CommonErrorHelper.Type type)

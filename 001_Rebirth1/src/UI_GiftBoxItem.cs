@@ -141,9 +141,10 @@ public class UI_GiftBoxItem : MyMonoBehaviour, GiftGrid.IGift
 		}
 
 		TextUtil.setLabelText( this.name, giftName );
-		(icon.GetComponent<UI_Icon>() ?? icon.AddComponent<UI_Icon>()).setData(model, giftRarity);
+		icon.GetComponent<UI_Icon>().setData(model, giftRarity);
 		
 		TextUtil.setLabelText( this.description, StringUtil.getEscapeNText(message) );
+		iconBg.spriteName = RaritySpriteUtil.getIconBgSpriteHasGlowName(giftRarity);
 		
 		//データ側から文字列に変換し、横の枚数の文字列につける
 		if(itemType != GameEnum.Item.material && itemType != GameEnum.Item.trainingInformation)

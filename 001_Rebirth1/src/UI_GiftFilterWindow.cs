@@ -33,6 +33,8 @@ public class UI_GiftFilterWindow : MyMonoBehaviour
 	
 	public void createFilterList()
 	{
+		// The window is opened again and again, so the rows of the last opening go first.
+		destroyAllChilds( this.filterParent );
 		foreach( GridBase.ItemFilterType itemType in filterList)
 		{
 			UI_FilterItem.createItem( this.gameObject, this.filterParent, Constants.ResourcePath.UI_FILTER_ITEM_PREFAB, "onClick_ItemTypeFilter", itemType );

@@ -62,6 +62,7 @@ public class UI_Home : MenuContents,
 
 	public override void onLeave(CompleteEventHandler handler)
 	{
+		GridViewUtil.deleteAllListObject();
 		base.onLeave(handler);
 		
 		ApplicationAdstirUtil.showEnd();

@@ -28,16 +28,16 @@ public class UI_Home_BossEventDetail : MenuContents
 		// Reads the EventInfo that the Home banner tap left in gv.
 		setData(gv.Instance.EventInfoData);
 		
-		// Defaults: reward shown, mission hidden. Only a Boss event with a reward still to earn
+		// Defaults: reward shown, mission hidden. Only a Boss event with a current user event
 		// changes them.
 		RewardButton.SetActive( true );
 		MissionButton.SetActive( false );
 		
 		//ボスイベント　＋　ミッション中
-		if ((EventInfoData.EventMenuType == GameEnum.EventMenuType.Boss) && (EventInfoData.EndDate > System.DateTime.Now))
+		if ((EventInfoData.EventMenuType == GameEnum.EventMenuType.Boss) && (EventInfoData.CurrentUserEvent != null))
 		{
-			// A received reward shows the reward button. Otherwise the mission button replaces it.
-			if(EventInfoData.IsReward)
+			// A cleared mission shows the reward button. Otherwise the mission button replaces it.
+			if(EventInfoData.CurrentUserEvent.MissionClearedAt != null)
 			{
 				//クリア済み
 				RewardButton.SetActive( true );
@@ -56,7 +56,25 @@ public class UI_Home_BossEventDetail : MenuContents
 	{
 		this.EventInfoData = eventInfo;
 		banner.spriteName = eventInfo.AssetName;
-		TextUtil.setLabelText( detail, StringUtil.getEscapeNText(RebirthUtil.getLocalizedMessage(eventInfo.Description.ToString())) );
+		TextUtil.setLabelText( detail, StringUtil.getEscapeNText(eventInfo.Description) );
+
+		GameObject prefab = Resources.Load<GameObject>( Constants.ResourcePath.UI_EVENT_DETAIL_ITEM_PREFAB );
+
+		// One detail row per mission, in list order.
+		foreach (EventScoreMission mission in eventInfo.Missions)
+		{
+			EventDetailItem.create(gameObject, eventItemParent, mission);
+		}
+
+	}
+
+	/// <summary>
+	/// The screen stays for the next visit, so its rows go when it is left.
+	/// </summary>
+	public override void onLeave(CompleteEventHandler handler)
+	{
+		destroyAllChilds( eventItemParent );
+		base.onLeave(handler);
 	}
 
 	#region callback

@@ -38,7 +38,7 @@ public class UI_Home_EventDetail : MenuContents
 	{
 		this.EventInfoData = eventInfo;
 		banner.spriteName = eventInfo.AssetName;
-		TextUtil.setLabelText( detail, StringUtil.getEscapeNText(RebirthUtil.getLocalizedMessage(eventInfo.Description.ToString())) );
+		TextUtil.setLabelText( detail, StringUtil.getEscapeNText(eventInfo.Description) );
 	}
 
 	#region callback

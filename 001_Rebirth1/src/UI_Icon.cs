@@ -60,6 +60,13 @@ public class UI_Icon : MonoBehaviour {
 		// DontRequireReceiver lets icon prefabs without a setData method pass without an error.
 		target.SendMessage("setData", iconModel , SendMessageOptions.DontRequireReceiver);
 
+		var uisprite = target.GetComponent<UISprite> ();
+		if(uisprite != null)
+		{
+			var getWHS = WRConvert.convertWRToWHS((int)uisprite.width, (int)uisprite.height);
+			uisprite.width = getWHS.width;
+			uisprite.height = getWHS.height;
+		}
 
         // The badge objects are optional, and unassigned ones are skipped.
         if (newIcon != null)

@@ -9,7 +9,7 @@ public partial class UI_MissionClearInfoItem
 	private void setData(Reward reward)
 	{
 		_reward = reward;
-		UI_Icon rewardIcon = icon.GetComponent<UI_Icon>() ?? icon.AddComponent<UI_Icon>();
+		UI_Icon rewardIcon = icon.GetComponent<UI_Icon>();
 		rewardIcon.setData(reward, reward.Rarity);
 		countPanel.SetActive(reward.Count > 1);
 		countValue.text = reward.Count.ToString();

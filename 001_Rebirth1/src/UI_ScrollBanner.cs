@@ -124,6 +124,8 @@ public class UI_ScrollBanner : MyMonoBehaviour
 		{
 			UI_EventBannerItem.create(target, bannerPagesGrid.gameObject, eventInfo);
 		}
+		// The screen deletes the banners when it is left.
+		GridViewUtil.setListObject(bannerPagesGrid.gameObject);
 		setInitPageNum(list.Count);
 	}
 

@@ -13,7 +13,7 @@ namespace GameEnum
 	}
 
 	/// <summary>
-	/// アイテム種別
+	/// アイテム種別 (ギフトの中身はサーバーの種類名と同じ名前)
 	/// </summary>
 	public enum Item
 	{
@@ -22,6 +22,17 @@ namespace GameEnum
 		trainingInformation,
 		music,
 		emoticon,
+		gil,
+		crystal,
+		weapon,
+		bike,
+		materia,
+		item,
+		icon,
+		costume,
+		supporter,
+		unlockWeapon,
+		unlockBike,
 	}
 
 	/// <summary>
@@ -169,10 +180,10 @@ namespace GameEnum
 	/// </summary>
 	public static class balance
 	{
-		public const int Cost_GASOLINE = 1;
-		public const int Cost_EXPAND_WEAPON = 1;
-		public const int Cost_EXPAND_MATERIA = 1;
-		public const int Cost_EXPAND_BIKE = 1;
+		public const int Cost_GASOLINE = 5;
+		public const int Cost_EXPAND_WEAPON = 5;
+		public const int Cost_EXPAND_MATERIA = 5;
+		public const int Cost_EXPAND_BIKE = 5;
 		public const int Cost_EXPAND_FRIEND = 1;
 	}
 

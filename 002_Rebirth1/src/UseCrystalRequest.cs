@@ -4,6 +4,10 @@ using GameEnum;
 
 public class UseCrystalRequest : ContainerHttpRequest
 {
+    /// <summary>
+    /// What the crystals are used for, as the shop box fills it in.
+    /// </summary>
+    public Rebirth1.Main.Shop.UsageInfo usage;
 
     public static void send(Rebirth1.Network.DefaultHttpRequest.IEventListener target, Shop purpose)
     {

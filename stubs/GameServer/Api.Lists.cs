@@ -6,16 +6,21 @@ namespace GameServer
 {
 	public partial class Api
 	{
-		// Optionally only one mission category's events.
+		// Optionally only one mission category's events; each with its Missions and the player's
+		// CurrentUserEvent (null until the player starts one of its missions).
 		public Dictionary<string, object> GetEventInfoList(Dictionary<string, object> post)
 		{
-			Me();
+			PlayerState me = Me();
 			List<object> list = new List<object>();
 			foreach (Dictionary<string, object> row in m_Master.Table("events"))
 			{
 				if (!post.ContainsKey("missionCategory") || S(row, "MissionCategory") == S(post, "missionCategory"))
 				{
-					list.Add(row);
+					Dictionary<string, object> info = Copy(row);
+					Dictionary<string, object> userEvent;
+					info["Missions"] = EventMissions(me, S(row, "Id"));
+					info["CurrentUserEvent"] = me.UserEvents.TryGetValue(S(row, "Id"), out userEvent) ? userEvent : null;
+					list.Add(info);
 				}
 			}
 			return Reply("Result", list);
@@ -194,11 +199,15 @@ namespace GameServer
 		// on the reward quotas those points reach).
 		public Dictionary<string, object> GetEventMissionListFromEventId(Dictionary<string, object> post)
 		{
-			PlayerState me = Me();
+			return Reply("Result", EventMissions(Me(), S(post, "eventId")));
+		}
+
+		private List<object> EventMissions(PlayerState me, string eventId)
+		{
 			List<object> list = new List<object>();
 			foreach (Dictionary<string, object> row in m_Master.Table("eventMissions"))
 			{
-				if (S(row, "EventId") == S(post, "eventId"))
+				if (S(row, "EventId") == eventId)
 				{
 					Dictionary<string, object> eventMission = Copy(row);
 					eventMission["Count"] = me.EventPoint;
@@ -213,7 +222,7 @@ namespace GameServer
 					list.Add(eventMission);
 				}
 			}
-			return Reply("Result", list);
+			return list;
 		}
 
 		// Master missions (of a category and chapter, when given) with the player's record.

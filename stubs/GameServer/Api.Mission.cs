@@ -16,9 +16,10 @@ namespace GameServer
 			string missionId = S(post, "missionId");
 			Dictionary<string, object> mission = MasterRow("missions", "Id", missionId, ErrorCode.Error_Mission_Not_Exist);
 			string eventMissionId = S(post, "eventMissionId");
+			string eventId = null;
 			if (eventMissionId != "")
 			{
-				MasterRow("eventMissions", "EventMissionId", eventMissionId, ErrorCode.Error_Mission_Not_Exist);
+				eventId = S(MasterRow("eventMissions", "EventMissionId", eventMissionId, ErrorCode.Error_Mission_Not_Exist), "EventId");
 			}
 			Dictionary<string, object> supporter = null;
 			if (S(post, "userSupporterId") != "")
@@ -36,6 +37,10 @@ namespace GameServer
 			}
 			me.CurrentMission = missionId;
 			me.CurrentEventMission = eventMissionId;
+			if (eventId != null && !me.UserEvents.ContainsKey(eventId))
+			{
+				me.UserEvents[eventId] = Reply("MissionClearedAt", null);
+			}
 			me.CurrentSupporter = supporter == null ? null : S(supporter, "Id");
 			me.Continued = false;
 
@@ -170,6 +175,10 @@ namespace GameServer
 
 			long addPoint = me.CurrentEventMission != "" ? L(mission, "MissionPoint") : 0;
 			me.EventPoint += addPoint;
+			if (me.CurrentEventMission != "")
+			{
+				me.UserEvents[S(m_Master.Row("eventMissions", "EventMissionId", me.CurrentEventMission), "EventId")]["MissionClearedAt"] = Now();
+			}
 			List<object> supporters = new List<object>();
 			if (me.CurrentSupporter != null)
 			{

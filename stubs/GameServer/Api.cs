@@ -248,6 +248,8 @@ namespace GameServer
 		{
 			Dictionary<string, object> gift = Copy(row);
 			gift["Id"] = me.NewId();
+			// The client reads the kind as GameEnum.Item, whose names are the kinds.
+			gift["ItemType"] = (long)(GameEnum.Item)Enum.Parse(typeof(GameEnum.Item), S(row, "Kind"));
 			gift["GetTime"] = Now();
 			gift["LimitedTime"] = DateTime.Now.AddDays(30).ToString("yyyy-MM-dd HH:mm:ss");
 			gift["IsReceived"] = false;

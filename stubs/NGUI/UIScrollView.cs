@@ -42,6 +42,12 @@ public class UIScrollView : MonoBehaviour
 		}
 	}
 
+	// How far the content has been scrolled from where the view started.
+	internal Vector3 scrolled
+	{
+		get { return mStarted ? transform.localPosition - mStartPosition : Vector3.zero; }
+	}
+
 	public void ResetPosition()
 	{
 		RecordStart();

@@ -102,7 +102,7 @@ namespace UnityEngine
 			GameObject found = null;
 			foreach (GameObject go in AllObjects())
 			{
-				if (!go.activeInHierarchy)
+				if (!go.activeInHierarchy || ClippedOut(go))
 				{
 					continue;
 				}
@@ -191,7 +191,7 @@ namespace UnityEngine
 			StringBuilder text = new StringBuilder();
 			foreach (GameObject go in AllObjects())
 			{
-				if (!go.activeInHierarchy)
+				if (!go.activeInHierarchy || ClippedOut(go))
 				{
 					continue;
 				}
@@ -211,6 +211,28 @@ namespace UnityEngine
 				text.AppendLine(caption);
 			}
 			return text.ToString();
+		}
+
+		// Whether a panel above the object clips it out: its centre lies outside the panel's clip
+		// region, which stays where a scroll view started while the view moves its content.
+		private static bool ClippedOut(GameObject go)
+		{
+			for (Transform t = go.transform.parent; t != null; t = t.parent)
+			{
+				UIPanel panel = t.GetComponent<UIPanel>();
+				if (panel == null || panel.baseClipRegion.z <= 0f)
+				{
+					continue;
+				}
+				UIScrollView view = t.GetComponent<UIScrollView>();
+				Vector3 p = t.InverseTransformPoint(go.transform.position) + (view != null ? view.scrolled : Vector3.zero);
+				Vector4 clip = panel.baseClipRegion;
+				if (Mathf.Abs(p.x - clip.x) >= clip.z * 0.5f || (clip.w > 0f && Mathf.Abs(p.y - clip.y) >= clip.w * 0.5f))
+				{
+					return true;
+				}
+			}
+			return false;
 		}
 
 		// The string member of the object's first enabled component of that class (by name).

@@ -12,11 +12,13 @@ namespace Rebirth1.Tests.Shop
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
+				string purpose = PrideTix.GStringUtil.getText("MessageBox", "message_shop_expansion_0");
 				Assert.Contains("1/20\n", play.Run("tap SHOP", "wait 5"));
-				Assert.Contains("message_shop_expansion_0", play.Run("tap onClick_ExtendWeapon"));
+				// The box shows the cost and the crystals left: 10 - 5.
+				Assert.Contains(purpose + "\n5\n5\n", play.Run("tap onClick_ExtendWeapon", "wait 5"));
 				string shop = play.Run("tap yesButton", "wait 10");
 				Assert.Contains("1/25\n", shop);
-				Assert.DoesNotContain("message_shop_expansion_0", shop);
+				Assert.DoesNotContain(purpose, shop);
 				Assert.Equal(5, gv.Instance.My.Crystal);
 			}
 		}

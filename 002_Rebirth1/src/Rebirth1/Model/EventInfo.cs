@@ -7,17 +7,17 @@ namespace Rebirth1.Model
 {
     /// <summary>
     /// Event record with dates, a link and two icon names: AssetName for IAssetBundleIcon, plus a
-    /// separate CampaignAssetName.
+    /// separate CampaignAssetName. The server adds the event's missions and the player's part in
+    /// the event.
     /// </summary>
     public class EventInfo : ModelBase, IAssetBundleIcon
     {
         string m_id;
         /// <summary>
-        /// Name and Description are long values, not text, and nothing here turns them into
-        /// strings.
+        /// Name is a long value, not text. Description is the text the detail screens show.
         /// </summary>
         long m_name;
-        long m_description;
+        string m_description;
         bool m_isReward;
         bool m_isRanking;
         GameEnum.MissionCategory m_missionCategory;
@@ -33,6 +33,8 @@ namespace Rebirth1.Model
         
         string m_url;
         string m_campaignAssetName;
+        List<EventScoreMission> m_missions;
+        UserEvent m_currentUserEvent;
 
         public EventInfo()
         {
@@ -48,7 +50,7 @@ namespace Rebirth1.Model
             get { return m_name; } set { m_name = value; }
         }
 
-        public long Description
+        public string Description
         {
             get { return m_description; } set { m_description = value; }
         }
@@ -97,12 +99,25 @@ namespace Rebirth1.Model
         {
             get { return m_campaignAssetName; } set { m_campaignAssetName = value; }
         }
+
+        public List<EventScoreMission> Missions
+        {
+            get { return m_missions; } set { m_missions = value; }
+        }
+
+        /// <summary>
+        /// Null until the player starts one of the event's missions.
+        /// </summary>
+        public UserEvent CurrentUserEvent
+        {
+            get { return m_currentUserEvent; } set { m_currentUserEvent = value; }
+        }
         
         protected override void setSchema(List<Schema> param)
         {
             param.Add(new Schema(Schema.Type_String, "id", Schema.Attribute.Primary_Key));
             param.Add(new Schema(Schema.Type_Int, "name"));
-            param.Add(new Schema(Schema.Type_Int, "description"));
+            param.Add(new Schema(Schema.Type_String, "description"));
             param.Add(new Schema(Schema.Type_Int, "isReward"));
             param.Add(new Schema(Schema.Type_Int, "isRanking"));
             param.Add(new Schema(Schema.Type_Int, "missionCategory"));
@@ -119,7 +134,7 @@ namespace Rebirth1.Model
         {
             Id = Convert.ToString(param["id"]);
             Name = Convert.ToInt64(param["name"]);
-            Description = Convert.ToInt64(param["description"]);
+            Description = Convert.ToString(param["description"]);
             IsReward = Convert.ToBoolean(param["isReward"]);
             IsRanking = Convert.ToBoolean(param["isRanking"]);
             MissionCategory = (GameEnum.MissionCategory)Convert.ToInt32(param["missionCategory"]);

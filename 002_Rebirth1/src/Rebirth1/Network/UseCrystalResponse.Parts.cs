@@ -6,6 +6,16 @@ namespace Rebirth1.Network
 	public partial class UseCrystalResponse
 	{
 		private LoadingCommandHelper loadingCommandHelper = new LoadingCommandHelper();
+
+		/// <summary>
+		/// What the player holds after the use.
+		/// </summary>
+		public class Possessions
+		{
+			public long medal;
+		}
+
+		public Possessions possessions;
 		
 		/// <summary>
 		/// サイドストーリーのミッションが開催中か(このゲームでは開催されない)
