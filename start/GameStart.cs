@@ -30,11 +30,11 @@ public static class GameStart
 	//!< 接続先, シーン, 常駐オブジェクト, 最初のシーン
 	public static void Boot()
 	{
+		RowIcons();
 		string port = Environment.GetEnvironmentVariable("REBIRTH1_SERVER_PORT");
 		GameConfig.Game_Server_Url = "http://127.0.0.1:" + (string.IsNullOrEmpty(port) ? DEFAULT_SERVER_PORT : port) + "/api";
 
 		RegisterScenes();
-		RowIcons();
 
 		// シーンをまたいで残る: gv (ユーザー情報) と定期通信
 		GameObject manager = new GameObject("GameManager");
@@ -110,13 +110,13 @@ public static class GameStart
 				SortWindow(contents.GetComponent(screen));
 			}
 		}
+		HomeBanner(menu.transform.Find(MenuController.Menu_Home).GetComponent<UI_Home>());
+		GiftFilterWindow(menu.transform.Find(MenuController.Menu_GiftBox).GetComponent<UI_GiftBox>());
+		BossEventButtons(menu.transform.Find(MenuController.Menu_Home_BossEventDetail).GetComponent<UI_Home_BossEventDetail>());
 		MissionTabs(menu.transform.Find(MenuController.Menu_Mission).GetComponent<UI_Mission>());
 		BikeStrengthenButton(menu.transform.Find(MenuController.Menu_Custom_Bike_Selected).GetComponent<UI_Custom_Bike_Selected>());
 		SupportSelected(menu.transform.Find(MenuController.Menu_Mission_SupportSelect).GetComponent<UI_SupportSelect>());
 		Profile(menu.transform);
-		HomeBanner(menu.transform.Find(MenuController.Menu_Home).GetComponent<UI_Home>());
-		GiftFilterWindow(menu.transform.Find(MenuController.Menu_GiftBox).GetComponent<UI_GiftBox>());
-		BossEventButtons(menu.transform.Find(MenuController.Menu_Home_BossEventDetail).GetComponent<UI_Home_BossEventDetail>());
 		menu.AddComponent<MenuController>();
 		menu.SetActive(true);
 

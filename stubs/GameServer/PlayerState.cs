@@ -29,6 +29,8 @@ namespace GameServer
 		public HashSet<string> Achievements = new HashSet<string>();
 		// Mission id -> PlayCount, ClearCount, ClearRank, Score.
 		public Dictionary<string, Dictionary<string, object>> Missions = new Dictionary<string, Dictionary<string, object>>();
+		// Event id -> the player's part in it (MissionClearedAt), from the start of its first mission.
+		public Dictionary<string, Dictionary<string, object>> UserEvents = new Dictionary<string, Dictionary<string, object>>();
 		public string CurrentMission;
 		public string CurrentEventMission;
 		public string CurrentSupporter;
@@ -36,8 +38,6 @@ namespace GameServer
 		// The roulette pocket EndMission drew, until AddReward takes it.
 		public Dictionary<string, object> DrawnPocket;
 		public long EventPoint;
-		// Event id -> the player's part in it (MissionClearedAt), from the start of its first mission.
-		public Dictionary<string, Dictionary<string, object>> UserEvents = new Dictionary<string, Dictionary<string, object>>();
 		// The fever gauge once a crystal has filled it (-1: the master's point).
 		public long FeverPoint = -1;
 		// Bridge transaction id -> shop id.
