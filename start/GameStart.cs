@@ -30,6 +30,7 @@ public static class GameStart
 	//!< 接続先, シーン, 常駐オブジェクト, 最初のシーン
 	public static void Boot()
 	{
+		RowIcons();
 		string port = Environment.GetEnvironmentVariable("REBIRTH1_SERVER_PORT");
 		GameConfig.Game_Server_Url = "http://127.0.0.1:" + (string.IsNullOrEmpty(port) ? DEFAULT_SERVER_PORT : port) + "/api";
 
@@ -114,6 +115,9 @@ public static class GameStart
 				WindowContents(contents.GetComponent(screen));
 			}
 		}
+		HomeBanner(menu.transform.Find(MenuController.Menu_Home).GetComponent<UI_Home>());
+		GiftFilterWindow(menu.transform.Find(MenuController.Menu_GiftBox).GetComponent<UI_GiftBox>());
+		BossEventButtons(menu.transform.Find(MenuController.Menu_Home_BossEventDetail).GetComponent<UI_Home_BossEventDetail>());
 		MissionTabs(menu.transform.Find(MenuController.Menu_Mission).GetComponent<UI_Mission>());
 		BikeStrengthenButton(menu.transform.Find(MenuController.Menu_Custom_Bike_Selected).GetComponent<UI_Custom_Bike_Selected>());
 		SupportSelected(menu.transform.Find(MenuController.Menu_Mission_SupportSelect).GetComponent<UI_SupportSelect>());
@@ -129,8 +133,8 @@ public static class GameStart
 		// 共通のメッセージボックスとショップの確認 (ボタンはその中のオブジェクト, 隠れて始まる)
 		Dialog(new GameObject("MessageBox").AddComponent<MessageBox>(), "okLabel", "onClick_Ok", "confirmObject", "yesLabel", "onClick_Yes", "yesNoObject", "noLabel", "onClick_No", "yesNoObject");
 		ShopMessageBox shopBox = new GameObject("ShopMessageBox").AddComponent<ShopMessageBox>();
-		((GameObject)Field(shopBox, "message")).AddComponent<UILabel>();
-		Dialog(shopBox, "yesButton", "onClick_Yes", "yesNo", "NoButton", "onClick_No", "yesNo", "ConfirmationButton", "onClick_Ok", "confirm");
+		ShopBoxParts(shopBox);
+		Dialog(shopBox, "NoButton", "onClick_No", "yesNo", "ConfirmationButton", "onClick_Ok", "confirm");
 		// 課金 (ストアの答えはこの名前のオブジェクトへのメッセージ)
 		new GameObject("Purchase").AddComponent<Purchase>();
 	}
@@ -173,6 +177,26 @@ public static class GameStart
 		box.gameObject.SetActive(false);
 	}
 
+	//!< ショップの確認: 文, 使うクリスタルと残りのクリスタルの数, 窓の出入りの tween, はい/いいえの窓の「はい」
+	//!< (コードが切り替えるのは別の yesButton で, それはいつも隠れている)
+	static void ShopBoxParts(ShopMessageBox box)
+	{
+		GameObject message = (GameObject)Field(box, "message");
+		message.AddComponent<UILabel>();
+		message.AddComponent<TweenAlpha>();
+		((GameObject)Field(box, "addMessageValue")).AddComponent<UILabel>();
+		((GameObject)Field(box, "possessionJemValue")).AddComponent<UILabel>();
+		foreach (string window in new string[] { "yesNo", "confirm" }) {
+			((GameObject)Field(box, window)).AddComponent<TweenAlpha>();
+			((GameObject)Field(box, window)).AddComponent<TweenScale>();
+		}
+		GameObject yes = new GameObject("yesButton");
+		yes.transform.parent = ((GameObject)Field(box, "yesNo")).transform;
+		UIButtonMessage click = yes.AddComponent<UIButtonMessage>();
+		click.target = box.gameObject;
+		click.functionName = "onClick_Yes";
+	}
+
 	static object Field(Component component, string field)
 	{
 		return component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(component);
@@ -188,6 +212,39 @@ public static class GameStart
 		UIButtonMessage message = button.AddComponent<UIButtonMessage>();
 		message.target = selected.gameObject;
 		message.functionName = "onClick_Strengthen";
+	}
+
+	//!< ホームのバナー: ページはスクロールビューの中, 左右の矢印のボタン, 自動でページを送る間隔 (秒)
+	static void HomeBanner(UI_Home home)
+	{
+		UI_ScrollBanner banner = (UI_ScrollBanner)Field(home, "scrollBanner");
+		((UIGrid)Field(banner, "bannerPagesGrid")).transform.parent = ((UIScrollView)Field(banner, "scrollView")).transform;
+		WireButtons(banner.gameObject, typeof(UI_ScrollBanner));
+		Wire(banner, "autoNextPageSeconds", 5f);
+	}
+
+	//!< ギフトボックスの絞り込みの窓: 選んだ種類は画面へ. 隠れて始まる
+	static void GiftFilterWindow(UI_GiftBox giftBox)
+	{
+		GameObject window = (GameObject)Field(giftBox, "filterWindow");
+		window.SetActive(false);
+		Wire(window.AddComponent<UI_GiftFilterWindow>(), "target", giftBox.gameObject);
+	}
+
+	//!< ボスイベントの詳細: 報酬とミッションのボタンはそれぞれの表示の中
+	static void BossEventButtons(UI_Home_BossEventDetail detail)
+	{
+		detail.transform.Find("onClick_RewardConfirm").parent = ((GameObject)Field(detail, "RewardButton")).transform;
+		detail.transform.Find("onClick_Mission").parent = ((GameObject)Field(detail, "MissionButton")).transform;
+	}
+
+	//!< 一覧の行のプレハブでアイコンの場所に付いていた部品
+	static void RowIcons()
+	{
+		foreach (string path in new string[] { Constants.ResourcePath.UI_GIFT_BOX_LIST_ITEM_PREFAB, Constants.ResourcePath.UI_GIFT_BOX_COMPLETE_LIST_ITEM_PREFAB }) {
+			((GameObject)Field(Resources.Load<GameObject>(path).GetComponent<UI_GiftBoxItem>(), "icon")).AddComponent<UI_Icon>();
+		}
+		((GameObject)Field(Resources.Load<GameObject>(Constants.ResourcePath.UI_MISSION_CLEAR_INFO_ITEM_PREFAB).GetComponent<UI_MissionClearInfoItem>(), "icon")).AddComponent<UI_Icon>();
 	}
 
 	//!< 画面のボタン: 引数のない public な onClick_* ごとに, その名前の子 (UIButtonMessage で画面へ)

@@ -29,6 +29,8 @@ namespace GameServer
 		public HashSet<string> Achievements = new HashSet<string>();
 		// Mission id -> PlayCount, ClearCount, ClearRank, Score.
 		public Dictionary<string, Dictionary<string, object>> Missions = new Dictionary<string, Dictionary<string, object>>();
+		// Event id -> the player's part in it (MissionClearedAt), from the start of its first mission.
+		public Dictionary<string, Dictionary<string, object>> UserEvents = new Dictionary<string, Dictionary<string, object>>();
 		public string CurrentMission;
 		public string CurrentEventMission;
 		public string CurrentSupporter;

@@ -13,7 +13,8 @@ namespace Rebirth1.Tests.Shop
 			using (MenuPlay play = new MenuPlay())
 			{
 				Assert.Contains("1/20\n", play.Run("tap SHOP", "wait 5"));
-				Assert.Contains("クリスタルを使って所持枠を拡張しますか？", play.Run("tap onClick_ExtendWeapon"));
+				// The box shows the cost and the crystals left: 10 - 5.
+				Assert.Contains("クリスタルを使って所持枠を拡張しますか？\n5\n5\n", play.Run("tap onClick_ExtendWeapon", "wait 5"));
 				string shop = play.Run("tap yesButton", "wait 10");
 				Assert.Contains("1/25\n", shop);
 				Assert.DoesNotContain("クリスタルを使って所持枠を拡張しますか？", shop);
