@@ -86,14 +86,15 @@ namespace Rebirth1.Tests.Home
 				Assert.DoesNotContain("Gil\n", box);
 				Assert.Equal(gil1000 + 1000, gv.Instance.My.Gil);
 
-				// Receive-all takes the rest and tells them once; the history then holds all three.
+				// Receive-all takes the rest and tells them once; the history then holds all four.
 				string all = play.Run("tap onClick_GetAllButton", "wait 20");
-				Assert.Contains("2個のギフトを受け取りました", all);
+				Assert.Contains("3個のギフトを受け取りました", all);
 				Assert.DoesNotContain("Long Sword\n", all);
 				string history = play.Run("tap okLabel", "wait 5", "tap onClick_HistoryButton", "wait 10");
 				Assert.Contains("Gil\n", history);
 				Assert.Contains("Long Sword\n", history);
 				Assert.Contains("Gear\n", history);
+				Assert.Contains("Road Bike\n", history);
 			}
 		}
 	}
