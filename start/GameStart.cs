@@ -34,6 +34,7 @@ public static class GameStart
 		GameConfig.Game_Server_Url = "http://127.0.0.1:" + (string.IsNullOrEmpty(port) ? DEFAULT_SERVER_PORT : port) + "/api";
 
 		RegisterScenes();
+		Windows();
 
 		// シーンをまたいで残る: gv (ユーザー情報) と定期通信
 		GameObject manager = new GameObject("GameManager");
@@ -113,6 +114,8 @@ public static class GameStart
 		BikeStrengthenButton(menu.transform.Find(MenuController.Menu_Custom_Bike_Selected).GetComponent<UI_Custom_Bike_Selected>());
 		SupportSelected(menu.transform.Find(MenuController.Menu_Mission_SupportSelect).GetComponent<UI_SupportSelect>());
 		Profile(menu.transform);
+		FriendSearch(menu.transform.Find(MenuController.Menu_Friend_FriendSearch).GetComponent<UI_FriendSearch>());
+		HelpCategory(menu.transform.Find(MenuController.Menu_Others_Help).GetComponent<UI_Others_Help>());
 		menu.AddComponent<MenuController>();
 		menu.SetActive(true);
 
@@ -218,8 +221,38 @@ public static class GameStart
 		Wire(menu.Find(MenuController.Menu_Others_ChangeComment).GetComponent<UI_OthersChangeComment>(), "maxCommentLength", 40);
 		GameObject window = new GameObject("NationalityWindow");
 		window.transform.parent = menu.Find(MenuController.Menu_Others_UserSetting);
-		window.AddComponent<UI_NationalityWindow>();
+		UI_NationalityWindow nationality = window.AddComponent<UI_NationalityWindow>();
 		WireButtons(window, typeof(UI_NationalityWindow));
+		((UIPopupList)Field(nationality, "NationalityPopup")).onChange.Add(new EventDelegate(nationality, "onChange_Nationality"));
+		UI_OthersChangeComment comment = menu.Find(MenuController.Menu_Others_ChangeComment).GetComponent<UI_OthersChangeComment>();
+		((UIInput)Field(comment, "comment")).onSubmit.Add(new EventDelegate(comment, "onSubmit_InputComment"));
+	}
+
+	//!< フレンド検索: 探す ID を入れる欄 (入れ終えると画面へ)
+	static void FriendSearch(UI_FriendSearch search)
+	{
+		((GameObject)Field(search, "yourId")).AddComponent<UIInput>().onSubmit.Add(new EventDelegate(search, "onSearchId"));
+	}
+
+	//!< ヘルプの大分類の雛形 (隠れて始まる): 名前の UILabel, 押すと自分の UI_HelpCategory へ
+	static void HelpCategory(UI_Others_Help help)
+	{
+		GameObject template = (GameObject)Field(help, "largeCategory");
+		template.SetActive(false);
+		((GameObject)Field(template.AddComponent<UI_HelpCategory>(), "label")).AddComponent<UILabel>();
+		template.AddComponent<UIButtonMessage>().functionName = "onClick_HelpCategory";
+	}
+
+	//!< プレハブの窓と行に付いていた部品: ヘルプとクレジットの窓, その横のメニュー, フレンド申請の行の名前, レベル, 最終ログイン, コメント, アイコン
+	static void Windows()
+	{
+		Resources.Load<GameObject>("Information4Help").AddComponent<Information4HelpMenuAgent>();
+		Resources.Load<GameObject>(Builder.Path.mainMenu).AddComponent<MenuAgent>();
+		UI_FriendReceiveUser row = Resources.Load<GameObject>(Constants.ResourcePath.UI_FRIEND_REQUEST_USER_PREFAB).GetComponent<UI_FriendReceiveUser>();
+		foreach (string label in new string[] { "name", "level", "lastLogin", "description" }) {
+			((GameObject)Field(row, label)).AddComponent<UILabel>();
+		}
+		((GameObject)Field(row, "userIcon")).AddComponent<AssetBundleIcon>();
 	}
 
 	//!< シーンで画面のフィールドのオブジェクトに付いていた部品: 画面, フィールド, 部品のクラス
@@ -227,7 +260,8 @@ public static class GameStart
 		new string[] { "Menu_Mission", "tabs", "CarouselObjectDB" },
 		new string[] { "Menu_Friend_IDSearch", "userId", "UIInput" },
 		new string[] { "Menu_Shop_Jem", "FreeCountJem", "UILabel" },
-		new string[] { "Menu_Others", "CooperationButtons", "0" },
+		new string[] { "Menu_Others", "CooperationButtons", "3" },
+		new string[] { "Menu_Others", "gpgsButton", "UIButtonMessage" },
 		new string[] { "Menu_Others", "gpgsButtonMessage", "UILabel" },
 		new string[] { "Menu_MissionSelect", "missionName", "UILabel" },
 		new string[] { "Menu_MissionSelect", "useGasoline", "UILabel" },

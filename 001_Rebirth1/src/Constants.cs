@@ -13,6 +13,8 @@ public class Constants
 		public const string UI_FRIEND_LIST_ITEM_PREFAB				= "UI/Prefab/Friend/UI_FriendListItem";
 		public const string UI_FRIEND_LIST_SORT_ITEM_PREFAB			= "UI/Prefab/FriendSort/UI_FilterItem";
 		public const string UI_FRIEND_REQUEST_USER_PREFAB			= "UI/Prefab/Friend/UI_FriendReceiveUser";
+		public const string UI_USER_SEARCH_RESULT_PREFAB			= "UI/Prefab/Friend/UI_User_SearchResult";
+		public const string UI_CONTENTS_PREFAB_USER_DETAIL			= "UI/Prefab/Friend/UI_User_Detail";
 		public const string UI_GIFT_BOX_LIST_ITEM_PREFAB			= "UI/Prefab/GiftBox/UI_GiftBoxItem";
 		public const string UI_GIFT_BOX_COMPLETE_LIST_ITEM_PREFAB	= "UI/Prefab/GiftBoxComplete/UI_GiftBoxItem";
 		public const string UI_INFORMATION_OBJECT_PREFAB			= "UI/Prefab/Information/UI_Information";
@@ -60,6 +62,20 @@ public class Constants
 		public const string UI_ENEMY_INFO_ITEM_PREFAB	= "UI/Prefab/Mission/UI_EnemyInfoItem";
 		public const string UI_SKILL_LIST_ITEM_PREFAB	= "UI/Prefab/Address/UI_SkillListItem";
 		public const string UI_ACHIEVEMENT_ITEM_PREFAB	= "UI/Prefab/Others/UI_AchievementItem";
+	}
+
+	public class Network
+	{
+		public const int RETRY_DEFAULT		= 3;
+	}
+
+	/// <summary>
+	/// The kinds of request that a screen asks ConnectionManager to send again.
+	/// </summary>
+	public class RetryParam
+	{
+		public const string USE_CRYSTAL		= "USE_CRYSTAL";
+		public const string REJECT_FRIEND	= "REJECT_FRIEND";
 	}
 
 	public class Message

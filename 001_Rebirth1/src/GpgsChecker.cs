@@ -19,25 +19,31 @@ public class GpgsChecker : MonoBehaviour
 
 			if (this.isSignin == false)
 			{
-				// On a failed sign-in the box offers two choices: retry, or back to title. Back
-				// first resets the DSP bus to speaker output.
-				MessageBox.Instance.yesNo("", RebirthUtil.getLocalizedMessage("Msg_Error_LoginFailed"), "Label_Btn_Continue", "Label_Btn_Back_to_Title", delegate(MessageBox.Selected selected)
+				// On a failed sign-in the box offers three choices: retry, back to title, or quit.
+				// Back and quit first reset the DSP bus to speaker output.
+				MessageBox2.open3ButtonFacade(null, "Msg_Error_LoginFailed", "Label_Btn_Continue", delegate(int index)
 				{
-					MessageBox.Instance.close();
-					if (selected == MessageBox.Selected.Yes)
+					PlayGamesPlatform.Instance.Authenticate(delegate(bool success)
 					{
-						PlayGamesPlatform.Instance.Authenticate(delegate(bool success)
-						{
-							// Set later, whenever the authentication callback arrives.
-							this.isSignin = success;
-						});
-						return;
-					}
+						// Set later, whenever the authentication callback arrives.
+						this.isSignin = success;
+					});
+				},
+				"Label_Btn_Back_to_Title", delegate(int index)
+				{
 					CriAtom.DisposeAllDspBusAll();
 					CriCsAtom.allDspBusSetting(1, CriAtomEx.DspBusConfig.Output.Speakers);
 
-					MenuHelper.changeSceneTitle();
-				});
+					HomeScene.BackToTitle();
+
+				}, delegate(int index)
+				{
+					CriAtom.DisposeAllDspBusAll();
+					CriCsAtom.allDspBusSetting(1, CriAtomEx.DspBusConfig.Output.Speakers);
+
+					UnityEngine.Application.Quit();
+
+				}, false, 2);
 			}
 
 			first = false;

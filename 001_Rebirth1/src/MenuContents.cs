@@ -23,6 +23,7 @@ public class MenuContents : MyMonoBehaviour
 	/// </summary>
 	bool isFadeInOnlyOnce = false;
 	CompleteEventHandler handler = null;
+	ConnectionManager connectionManager = new ConnectionManager();
 	UIPanel mPanel;
 	UIWidget mWidget;
 	Fade mFadeState;
@@ -42,6 +43,14 @@ public class MenuContents : MyMonoBehaviour
 		} } }
 	
 	
+	/// <summary>
+	/// This screen's requests and their retries.
+	/// </summary>
+	protected ConnectionManager getConnectionManager()
+	{
+		return this.connectionManager;
+	}
+
 	// Call from MenuController when fade-in.
 	public void startFadeIn()
 	{

@@ -221,6 +221,66 @@ public class MessageBox : UniqueComponent<MessageBox>
 	}
 
 	/// <summary>
+	/// A box put together on the one box of the scene: setTitle, setMessage, addOkButton and
+	/// addCancelButton, then open. The texts are shown as given. With a cancel button the box asks
+	/// OK or Cancel; it closes on either answer before that button's handler runs.
+	/// </summary>
+	public static MessageBox create()
+	{
+		Instance.nextTitle = "";
+		Instance.nextMessage = "";
+		Instance.nextOkText = Default_Ok_Text;
+		Instance.nextCancelText = null;
+		Instance.nextOk = null;
+		Instance.nextCancel = null;
+		return Instance;
+	}
+
+	private string nextTitle, nextMessage, nextOkText, nextCancelText;
+	private ClickEventHandler nextOk, nextCancel;
+
+	public MessageBox setTitle(string title)
+	{
+		nextTitle = title;
+		return this;
+	}
+
+	public MessageBox setMessage(string message)
+	{
+		nextMessage = message;
+		return this;
+	}
+
+	public MessageBox addOkButton(string text, ClickEventHandler handler)
+	{
+		nextOkText = text;
+		nextOk = handler;
+		return this;
+	}
+
+	public MessageBox addCancelButton(string text, ClickEventHandler handler)
+	{
+		nextCancelText = text;
+		nextCancel = handler;
+		return this;
+	}
+
+	public void open()
+	{
+		ClickEventHandler ok = closeAndCall(nextOk);
+		ClickEventHandler cancel = closeAndCall(nextCancel);
+		ClickEventHandler answer = delegate(Selected selected) { (selected == Selected.No ? cancel : ok)(selected); };
+		if (nextCancelText == null)
+		{
+			open(nextTitle, nextMessage, Kind.Ok, answer, Selected.No, nextOkText);
+		}
+		else
+		{
+			open(nextTitle, nextMessage, Kind.YesNo, answer, Selected.No, Default_Ok_Text, nextOkText, nextCancelText);
+		}
+	}
+
+	/// <summary>
 	/// Caption and message are localisation keys.
 	/// </summary>
 	public static void show(string caption, string message, Kind kind, ClickEventHandler handler)

@@ -47,13 +47,20 @@ public class UI_FriendData : MonoBehaviour
 		// The description always shows the LOAD_FRIEND_COMMENT text, whatever the friend data
 		// holds.
 		TextUtil.setLabelText( node.description, CommonErrorHelper.getText(CommonErrorHelper.Common.LOAD_FRIEND_COMMENT) );
+		
+		AssetBundleIcon ASBIcon = node.userIcon.GetComponent<AssetBundleIcon>() as AssetBundleIcon;
+		ASBIcon.setData(friendData.FacebookId, AssetBundleManager.IllustType);
 	}
 
-	/// <summary>
-	/// Shows the friend's name and self introduction.
-	/// </summary>
 	public void onClick_ListFriendData()
 	{
-		MessageBox.create( friendData.Name, friendData.Introduction );
+		// Opens user detail under target's parent, then hides the ancestors three and four levels
+		// above target. Both depend on the prefab hierarchy depth.
+		MenuContents node = MenuBase.openMenu( Constants.ResourcePath.UI_CONTENTS_PREFAB_USER_DETAIL, this.target.transform.parent.gameObject ) as MenuContents;
+		UI_User_Detail script = node.gameObject.GetComponent<UI_User_Detail>();
+		string userId = friendData.UserId.ToString();
+		script.setData(userId);
+		target.transform.parent.parent.parent.gameObject.SetActive( false );
+		target.transform.parent.parent.parent.parent.gameObject.SetActive( false );
 	}
 }

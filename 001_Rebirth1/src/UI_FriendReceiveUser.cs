@@ -54,6 +54,9 @@ public class UI_FriendReceiveUser : MonoBehaviour
 		TextUtil.setLabelText( node.level, friendRequestUser.Level.ToString() );
 		TextUtil.setLabelText( node.lastLogin, DateUtil.transLastPlayDate(friendRequestUser.UpdateDate) );
 		TextUtil.setLabelText( node.description, CommonErrorHelper.getText(CommonErrorHelper.Common.LOAD_FRIEND_COMMENT) );
+		
+		AssetBundleIcon ASBIcon = node.userIcon.GetComponent<AssetBundleIcon>() as AssetBundleIcon;
+		ASBIcon.setData(friendRequestUser.FacebookId, AssetBundleManager.IllustType);
 	}
 	
 	public void onClick_Approval()

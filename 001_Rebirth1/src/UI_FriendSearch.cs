@@ -12,21 +12,36 @@ public class UI_FriendSearch : MenuContents, Rebirth1.Network.RequestFriendListe
 	
 	
 	/// <summary>
-	/// Users whose friend list is full cannot send requests; they get an explanation and nothing
-	/// else is set up.
+	/// Users whose level cannot send requests get an explanation and nothing else is set up.
 	/// </summary>
 	public override void onEnter(CompleteEventHandler handler)
 	{
 		
-		if(gv.Instance.My.FriendCount >= gv.Instance.My.LimitedFriendCount)
+		if(!PlayerManager.getPlayer().UserLevel.canSendFriend())
 		{
 			string title = MessageResource.getText(MessageResource.UiCommon.NOT_SEND_REQUEST);
 			string body = MessageResource.getText(MessageResource.UiCommon.NOT_SEND_REQUEST_BODY);
 			
-			MessageBox.create(title,body, this.gameObject, delegate { MenuController.Instance.back(); });
+			MessageBox.create(title,body, this.gameObject, onClickError);
 			return;
 		}
 		
+	}
+
+	/// <summary>
+	/// The explanation read, the screen is left.
+	/// </summary>
+	private void onClickError(MessageBox.Selected selected)
+	{
+		MenuController.Instance.back();
+	}
+
+	/// <summary>
+	/// The ID typed in yourId is searched for; the users found come to onSearchUser.
+	/// </summary>
+	public void onSearchId()
+	{
+		SearchUserRequest.send( new SearchUserListener( this ), GameEnum.SearchUserType.FriendCode, yourId.GetComponent<UIInput>().value );
 	}
 	
 	public void onClick_FriendSearch()
@@ -45,20 +60,9 @@ public class UI_FriendSearch : MenuContents, Rebirth1.Network.RequestFriendListe
 		RequestFriendRequest.send( new RequestFriendListener( this ), user.UserId );
 	}
 	
-	/// <summary>
-	/// Offers a friend request to the user found.
-	/// </summary>
 	public void onSearchUser(SearchUserResponse result)
 	{
-		gv.OtherUser user = gv.Instance.OtherUserList[0];
-		MessageBox.Instance.yesNo( user.Name, user.Description, handler: delegate( MessageBox.Selected selected )
-		{
-			MessageBox.Instance.close();
-			if( selected == MessageBox.Selected.Yes )
-			{
-				RequestFriendRequest.send( new RequestFriendListener( this ), user.UserId );
-			}
-		});
+		UI_User_SearchResult.create( this.gameObject, this.parent, result );
 	}
 
     public void onSearchUserFailed(int errorCode)

@@ -28,7 +28,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 	public override void onEnter(CompleteEventHandler handler)
 	{
 		// The list is refetched on every enter, and the grid is built in onGetFriendList.
-		RequestHelper.getFriendList(this);
+		getConnectionManager().getFriendList(this,onErrorForFriendList,Constants.Network.RETRY_DEFAULT);
 	}
 
 	public override void onLeave(CompleteEventHandler handler)
@@ -68,7 +68,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 				MessageBox.Instance.close();
 				if( selected == MessageBox.Selected.Yes )
 				{
-					UseCrystalRequest.send( new UseCrystalListener( this ), GameEnum.Shop.EXPAND_FRIEND );
+					getConnectionManager().useCrystal( GameEnum.Shop.EXPAND_FRIEND, this, onNetworkError, Constants.Network.RETRY_DEFAULT );
 				}
 			});
 		}
@@ -97,14 +97,14 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
     public void onUseCrystalFailed(int errorCode)
     {
 		
-		// A short wallet opens the gem shop. Other codes go to the common error.
+		// A short wallet opens the gem shop. Other codes retry the crystal spend.
 		if(errorCode == Rebirth1.Network.UseCrystalListener.NOT_ENOUGH_WALLET )
 		{
 			MenuController.Instance.select( MenuController.Menu_Shop_Jem );
 		}
 		else
 		{
-			CommonErrorHelper.execute( errorCode, onNetworkError );
+			getConnectionManager().retry( Constants.RetryParam.USE_CRYSTAL, this, onUseCrystal, "onUseCrystalFailed");
 		}
     }
 	
@@ -116,7 +116,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 
     public void onGetFriendListFailed()
 	{
-		RequestHelper.getFriendList(this);
+		getConnectionManager().retry();
 	}
 	
 	public void onClick_FriendReject(Friend friend)
@@ -127,7 +127,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 			MessageBox.Instance.close();
 			if( selected == MessageBox.Selected.Yes )
 			{
-				RejectFriendRequest.send( new RejectFriendListener( this, friend ), friend.Id );
+				getConnectionManager().rejectFriend(friend.UserId, this, onErrorForRejectFriend, Constants.Network.RETRY_DEFAULT);
 			}
 		});
 	}
@@ -136,11 +136,11 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
     {
 		MessageBox.create( MessageResource.getText( MessageResource.UiCommon.REJECT_BOARD_COMPLETION ) );
 		gv.Instance.My.FriendCount--;
-		RequestHelper.getFriendList(this);
+		getConnectionManager().getFriendList(this,onErrorForFriendList,Constants.Network.RETRY_DEFAULT);
     }
     public void onRejectFriendFailed(int errorCode )
     {
-		CommonErrorHelper.execute( errorCode, onErrorForRejectFriend );
+		getConnectionManager().retry( Constants.RetryParam.REJECT_FRIEND , this, onRejectFriend, "onRejectFriendFailed");
     }
 	
 	public void onClick_FriendSortMenu()

@@ -40,19 +40,24 @@ public class UI_IdSearch : MenuContents, RequestFriendListener.IEventListener, S
 
     public void onClick_FriendRequest(gv.OtherUser user)
     {
-        // The confirmation text includes the player's friend limit.
-        string message = RebirthUtil.getLocalizedMessage("FriendRequestConfirm") + "\n" + StringUtil.getMessageText(RebirthUtil.getLocalizedMessage("FriendRequestExplanation"), gv.Instance.My.LimitedFriendCount);
+        var alertWindow = MessageBox.create();
+        // The confirmation text includes the target user's limit value.
+        alertWindow.setMessage(uiText.FriendRequestConfirm() + "\n" +  uiText.FriendRequestExplanation(user.limit));
+        // The search result window is not shown, so the box names the user found.
+        alertWindow.setTitle(user.Name);
         
-        MessageBox.Instance.yesNo(user.Name, message, MessageBox.Default_Ok_Text, MessageBox.Default_Cancel_Text,
+        alertWindow.addOkButton(uiText.Ok(),
             delegate (MessageBox.Selected result)
             {
-                MessageBox.Instance.close();
                 // The request is sent only on OK, and Cancel does nothing.
-                if (result == MessageBox.Selected.Yes)
-                {
-                    RequestFriendRequest.send(new RequestFriendListener(this), user.UserId);
-                }
+                RequestFriendRequest.send(new RequestFriendListener(this), user.UserId);
             });
+
+        alertWindow.addCancelButton(uiText.Cancel(),
+            delegate (MessageBox.Selected result)
+            {
+            });
+        alertWindow.open();
 
     }
 
@@ -81,8 +86,22 @@ public class UI_IdSearch : MenuContents, RequestFriendListener.IEventListener, S
     public void onRequestFriend(RequestFriendResponse response)
     {
         // 登録
-        // OK on the success message goes on to the friend list.
-        MessageBox.create("", RebirthUtil.getLocalizedMessage("FriendRequestSuccess"), delegate { MenuController.Instance.select(MenuController.Menu_Friend_FriendList); });
+
+        var request = response.list.requests;
+        var friend = response.list.friends;
+        // Success is judged by whether the returned list has any met, sent or friend entries. An
+        // all-empty list shows the failure message.
+        if(request.mets.Count > 0|| request.sends.Count > 0 || friend.Count > 0)
+        {
+            MessageBox.create().setMessage(uiText.FriendRequestSuccess()).addOkButton(uiText.Ok(), delegate { MenuController.Instance.select(MenuController.Menu_Friend_FriendList); }).open();
+        }
+        else
+        {
+            MessageBox.create().setMessage(uiText.FriendRequestFailed()).open();
+        }
+
+        // This screen is left on either outcome, without waiting for the message box.
+        MenuController.Instance.back();
     }
 
     public void onRequestFriendFailed(int errorCode)
@@ -97,7 +116,7 @@ public class UI_IdSearch : MenuContents, RequestFriendListener.IEventListener, S
             // Only these two error types show a message here.
             case CommonErrorHelper.Type.IllegalAccess:
             case CommonErrorHelper.Type.NotEnoughFriendInviteLimit:
-                MessageBox.create(RebirthUtil.getLocalizedMessage("FriendRequestFailed"));
+                MessageBox.create().setMessage(uiText.FriendRequestFailed()).open();
                 break;
         }
     }

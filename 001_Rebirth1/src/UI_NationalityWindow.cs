@@ -1,8 +1,8 @@
 using Rebirth1.Model;
 using Rebirth1.Network;
+using Rebirth1.Utility;
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -34,23 +34,27 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
         // A missing choice, or the current nationality, shows a prompt instead of sending.
         if (selectedNationality == null || selectedNationality.Equals(gv.Instance.My.Nationality))
         {
-            msg = RebirthUtil.getLocalizedMessage("ChooseOtherNationality");
-            MessageBox.create(msg);
+            msg = uiText.ChooseOtherNationality();
+            MessageBox.create().setMessage(msg).open();
         }
         else
         {
-            msg = RebirthUtil.getLocalizedMessage("NationalityChangeConfirm");
-            MessageBox.Instance.yesNo("", msg, MessageBox.Default_Ok_Text, MessageBox.Default_Cancel_Text, onChangeNationalityConfirmed);
+            msg = uiText.NationalityChangeConfirm();
+            var window = MessageBox.create();
+            window.setMessage(msg);
+            window.addOkButton(uiText.Ok(), onChangeNationalityConfirmed);
+            window.addCancelButton(uiText.Cancel(), delegate { });
+            window.open();
         }
     }
 
     public void onClick_CancelNationality()
     {
-        // Both lookups need nationalityList loaded, the second holding the key, or a
-        // KeyNotFoundException is thrown. Without a nationality the first of the list is shown.
+        // Both lookups need nationalityList loaded and holding the key, or a KeyNotFoundException
+        // is thrown.
         if (gv.Instance.My.Nationality == null)
         {
-            NationalityLabel.text = nationalityList.Values.First();
+            NationalityLabel.text = nationalityList[MasterConfig.DEFAULT_NATIONALITY_CODE];
         }
         else
         {
@@ -61,7 +65,19 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
     public void onChange_Nationality()
     {
         // Stores the code whose localized label matches the popup text.
-        selectedNationality = nationalityList.FirstOrDefault(pair => pair.Value == NationalityPopup.value).Key;
+        selectedNationality = getLabelKey(nationalityList, NationalityPopup.value);
+    }
+
+    /// <summary>
+    /// The code whose label is the one given; null when none is.
+    /// </summary>
+    private static string getLabelKey(Dictionary<string, string> labels, string label)
+    {
+        foreach (var pair in labels)
+        {
+            if (pair.Value == label) return pair.Key;
+        }
+        return null;
     }
 
     public void onGetNationalityList(List<Nationality> list)
@@ -86,11 +102,10 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
 
         }
 
-        // A user code not in the list falls back to the first of the list, which must not be
-        // empty.
+        // A user code not in the list falls back to the default code, which must be in the list.
         if (!contains)
         {
-            NationalityLabel.text = nationalityList.Values.First();
+            NationalityLabel.text = nationalityList[MasterConfig.DEFAULT_NATIONALITY_CODE];
         }
     }
 
@@ -111,25 +126,20 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
         {
             case CommonErrorHelper.Type.IllegalAccess:
                 // 不正なパラメータ(exception) or マスターデータエラー
-                MessageBox.create(RebirthUtil.getLocalizedMessage("IllegalAccessError"));
+                MessageBox.create().setMessage(uiText.IllegalAccessError()).open();
                 break;
         }
     }
 
     public void onChangeNationalityFailed(int errorCode)
     {
-        // Only emptyNationalityInfo produces a message here. Other types show nothing.
+        // Only emptyNationalityInfo produces a snack here. Other types show nothing.
         CommonErrorHelper.execute(errorCode, onChangeNationalityError);
 
     }
 
     private void onChangeNationalityConfirmed(MessageBox.Selected selected)
     {
-        MessageBox.Instance.close();
-        if (selected != MessageBox.Selected.Yes)
-        {
-            return;
-        }
         // Not null here, because ChangeNationality checked it before showing the confirm button.
         ChangeNationalityRequest.send(new ChangeNationalityListener(this), selectedNationality);
     }
@@ -140,7 +150,7 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
         switch (type)
         {
             case CommonErrorHelper.Type.emptyNationalityInfo:
-                MessageBox.create(RebirthUtil.getLocalizedMessage("NationalityNotChanged"));
+                uiText.NationalityNotChanged().Snack();
                 break;
         }
     }

@@ -1,6 +1,7 @@
 using Rebirth1.Network;
 using GooglePlayGames;
 using UnityEngine;
+using Rebirth1.Utility;
 
 /// <summary>
 /// Others screen. It sets up link and Play Games buttons and opens help, credits, settings, policy
@@ -25,17 +26,31 @@ public class UI_Others : MenuContents
         base.onEnter(handler);
 
         //@@ 未インストールのアプリは表示しない
-        // No cooperation app is installed with this build, so every cooperation button is hidden.
-        foreach (GameObject button in CooperationButtons)
-        {
-            button.SetActive(false);
-        }
 
+        // offするオブジェクトリスト作成
+        var offObjectList = new AppKindHelper(AppKindHelper.AppKindAssigned.Approximately,
+                                                    AppKindHelper.AppName.Line,
+                                                    AppKindHelper.AppName.Wechat,
+                                                    AppKindHelper.AppName.Kakaotalk);
+
+        // Hides the cooperation buttons for the apps that AppKindHelper lists as disabled.
+        callHideMethod(offObjectList.getDisableObjectList, CooperationButtons);
+
+        //@@ Amazonアプリ限定か判定(GooglePlayGameが組み込まれているときでも、Amazonアプリであること)
         // GooglePlayGames上にユーザーが登録済みか判定
-        if (!PlayGamesPlatform.Instance.localUser.authenticated)
+        if (!PlayGamesManager.Instance().isRegister)
         {
-            gpgsButtonMessage.GetComponent<UILabel>().text = RebirthUtil.getLocalizedMessage("GPGS_TITLE");
-            gpgsButton.SetActive(true);
+            // GooglePlayGames上にユーザーが登録できるか判定
+            if (PlayGamesManager.Instance().isRegisterable)
+            {
+                // ボタンをアタッチ
+                var AddCallPlayGamesBegin = new AttachPlayGamesButton(gpgsButton);
+                AddCallPlayGamesBegin.setCallPlayGamesAchieversMethod(gameObject, "onClick_PlayGames");
+                // The label text differs for the Amazon app kind.
+                gpgsButtonMessage.GetComponent<UILabel>().text = MasterConfig.APP_KIND_AMAZON ? "GPGS_TITLE_AE".Loc2() : "GPGS_TITLE".Loc2();
+                gpgsButton.SetActive(true);
+            }
+            // フレンド画面をデータ引継ぎ画面に置き換え。
         }
         else
         {
@@ -44,13 +59,65 @@ public class UI_Others : MenuContents
         }
     }
 
+    /// <summary>
+    /// Hides the buttons at the indexes listed.
+    /// </summary>
+    private static void callHideMethod(System.Collections.Generic.List<int> hideIndexes, GameObject[] buttons)
+    {
+        foreach (int index in hideIndexes)
+        {
+            buttons[index].SetActive(false);
+        }
+    }
+
     public void onClick_Help()
     {
-        MenuController.Instance.select(MenuController.Menu_Others_Help);
+        // Help and Credit open the same Information4Help prefab and differ only in name and
+        // category.
+        var window = Builder.instantiate("Information4Help", _completeHandler: delegate (GameObject win) { }, name: "Information4Help");
+        window.GetComponent<MenuAgent>().CategoryType = TitleCategory.InformationCategory.Help;
+        // The other-click handler closes this window and opens the main menu in the same category.
+        window.GetComponent<Information4HelpMenuAgent>().AddOtherClick((sender) =>
+        {
+            MyMonoBehaviour.closeMenu(window);
+
+            var wnd = Builder.instantiate(Builder.Path.mainMenu, _name: "LeftMenuContent");
+            var info = wnd.GetComponent<MainMenu>();
+            // Without a MainMenu component the new object is left as it is and not entered.
+            if (info == null)
+            {
+                Debug.LogError("UI_OthersHelp#onClick() null");
+                return;
+            }
+
+            wnd.GetComponent<MenuAgent>().CategoryType = TitleCategory.InformationCategory.Help;
+            info.enter(delegate (GameObject window2)
+            {
+
+            });
+        }, "その他_ヘルプ");
     }
     public void onClick_Credit()
     {
-        MenuController.Instance.select(MenuController.Menu_Others_Credit);
+        var window = Builder.instantiate("Information4Help", _completeHandler: delegate (GameObject win) { }, name: "Information4Others");
+        window.GetComponent<MenuAgent>().CategoryType = TitleCategory.InformationCategory.Credit;
+        window.GetComponent<Information4HelpMenuAgent>().AddOtherClick((sender) =>
+        {
+            MyMonoBehaviour.closeMenu(window);
+
+            var wnd = Builder.instantiate(Builder.Path.mainMenu, _name: "LeftMenuContent");
+            var info = wnd.GetComponent<MainMenu>();
+            if (info == null)
+            {
+                Debug.LogError("UI_OthersCredit#onClick() null");
+                return;
+            }
+
+            wnd.GetComponent<MenuAgent>().CategoryType = TitleCategory.InformationCategory.Credit;
+            info.enter(delegate (GameObject window2)
+            {
+            });
+        }, "その他_クレジット");
     }
 
     /// <summary>
@@ -84,6 +151,8 @@ public class UI_Others : MenuContents
     /// </summary>
     public void onClick_SelectLanguage()
     {
+        // The snack is shown before the language window is built.
+        uiText.SelectLanguageMessage().Snack();
         MenuController.Instance.select(MenuController.Menu_Others_Language);
     }
 
@@ -106,7 +175,25 @@ public class UI_Others : MenuContents
     /// 
     public void onClick_Achievement()
     {
-        MenuController.Instance.select(MenuController.Menu_Others_AchievementList);
+        // The achievements UI opens only after the user confirms.
+        MessageBox.create().setMessage("GPGS_NOTICE".Loc2()).addOkButton(uiText.Ok(), delegate
+        {
+            PlayGamesManager.Instance().ShowAchievementUI();
+        }).addCancelButton(uiText.Cancel(), delegate { }).open();
+
+    }
+
+    /// <summary>
+    /// Google Play Games のボタンをクリックしたとき
+    /// </summary>
+    public void onClick_PlayGames()
+    {
+        // A user who signs in gets the data backup in place of this button.
+        PlayGamesPlatform.Instance.Authenticate(delegate (bool success)
+        {
+            gpgsButton.SetActive(!success);
+            dataBackupButton.SetActive(success);
+        });
     }
 
     /// <summary>
@@ -118,7 +205,12 @@ public class UI_Others : MenuContents
         var msg = "";
         // EMark
         msg = "EMark";
-        MessageBox.Instance.yesNo("Confirmation", msg, MessageBox.Default_Ok_Text, MessageBox.Default_Cancel_Text, delegate { MessageBox.Instance.close(); });
+        var window = MessageBox.create();
+        window.setTitle("Confirmation");
+        window.setMessage(msg);
+        window.addOkButton(uiText.Ok(), delegate { });
+        window.addCancelButton(uiText.Cancel(), delegate { });
+        window.open();
     }
 
     /// <summary>
@@ -134,7 +226,7 @@ public class UI_Others : MenuContents
     /// </summary>
     public void onClick_Support()
     {
-        Application.OpenURL(gv.Instance.SupportUrl);
+        Builder.instantiate(Builder.Path.UI_OthersSupport);
     }
 
     /// <summary>
@@ -142,10 +234,35 @@ public class UI_Others : MenuContents
     /// </summary>
     public void onClick_loginGpgs()
     {
-        // Collects the device details, and the text is shown in a message box.
-        string device = "OS: " + System.Environment.OSVersion + "\nCPU: " + System.Environment.ProcessorCount;
+        // Collects device details into APIParameter, and the resulting JSON is shown in a message
+        // box rather than passed to a listener.
+        var device = SystemInformation.CreateInstance();
 
-        MessageBox.create("", device);
+        APIParameter apiParameter = new APIParameter();
+        apiParameter.UnityVersion = device.getUnityVersion();
+
+        apiParameter.ModelName = device.getModelName();
+
+        apiParameter.MaxTextureSize = device.getMaxTextureSize().ToString();
+
+        apiParameter.MemorySize = device.getSystemMemorySize().ToString();
+
+        apiParameter.OS = device.getCurrentOS();
+        apiParameter.OSVersion = device.getOSVersion();
+
+        apiParameter.GPUDeviceName = device.getDeviceName();
+
+        apiParameter.GPUDriverVersion = device.getDriverVersion();
+
+        apiParameter.CPU = device.getProcessorType();
+
+        apiParameter.RefreshRate = device.getScreenRefreshRate();
+
+        MessageBox.create().setMessage(apiParameter.GenerateJSONString()).addOkButton(uiText.Ok(), delegate 
+        {
+        }).addCancelButton(uiText.Cancel(),delegate
+        {
+        }).open();
     }
 
     public void onClick_DataBackup()

@@ -3,6 +3,7 @@ using Rebirth1.Model;
 using UnityEngine;
 using LitJson;
 using Rebirth1.Network;
+using Rebirth1.Utility;
 
 /// <summary>
 /// Profile comment edit screen.
@@ -37,17 +38,16 @@ public class UI_OthersChangeComment : MenuContents, ChangeSelfIntroductionListen
 
     public void onClick_Decide()
     {
+        var window = MessageBox.create();
         // OK
-        var title = RebirthUtil.getLocalizedMessage("Confirmation");
-        var msg = RebirthUtil.getLocalizedMessage("UserCommentConfirm");
-        MessageBox.Instance.yesNo(title, msg, MessageBox.Default_Ok_Text, MessageBox.Default_Cancel_Text, completeEvent =>
-        {
-            MessageBox.Instance.close();
-            if (completeEvent == MessageBox.Selected.Yes)
-            {
-                changeSelfIntroduction();
-            }
-        });
+        var title = uiText.Confirmation();
+        var msg = uiText.UserCommentConfirm();
+        window.addOkButton(uiText.Ok(), completeEvent => { changeSelfIntroduction(); });
+
+        window.setTitle(title);
+        window.setMessage(msg);
+        window.addCancelButton(uiText.Cancel(), delegate { });
+        window.open();
     }
 
     private void changeSelfIntroduction()
@@ -57,6 +57,14 @@ public class UI_OthersChangeComment : MenuContents, ChangeSelfIntroductionListen
         gv.Instance.My.Introduction = comment.value;
 
         ChangeSelfIntroductionRequest.send(new ChangeSelfIntroductionListener(this), comment.value);
+    }
+
+    /// <summary>
+    /// 入力欄を今のコメントにする
+    /// </summary>
+    private void refleshWindow()
+    {
+        preview(gv.Instance.My.Introduction);
     }
 
     public void onClick_Restore()
@@ -73,13 +81,14 @@ public class UI_OthersChangeComment : MenuContents, ChangeSelfIntroductionListen
 
     public void onChangeSelfIntroduction(ChangeSelfIntroductionResponse response)
     {
-        comment.value = gv.Instance.My.Introduction;
-        var msg2 = RebirthUtil.getLocalizedMessage("SelfIntroductionChanged");
-        MessageBox.create("", msg2, delegate
+        gv.Instance.My.Introduction = response.user.selfIntroduction;
+        refleshWindow();
+        var msg2 = uiText.SelfIntroductionChanged();
+        MessageBox.create().setMessage(msg2).addOkButton(uiText.Ok(), delegate
         {
             // The screen closes only after OK is pressed.
             onClick_Back();
-        });
+        }).open();
     }
 
 
@@ -96,7 +105,7 @@ public class UI_OthersChangeComment : MenuContents, ChangeSelfIntroductionListen
             // Only IllegalAccess shows a message here.
             case CommonErrorHelper.Type.IllegalAccess:
                 // 不正なパラメータ(exception) or マスターデータエラー
-                MessageBox.create(RebirthUtil.getLocalizedMessage("IllegalAccessError"));
+                MessageBox.create().setMessage(uiText.IllegalAccessError()).open();
                 break;
         }
     }

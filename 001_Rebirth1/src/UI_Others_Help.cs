@@ -98,7 +98,7 @@ public class UI_Others_Help : MenuContents
 		GameObject node = (GameObject)Object.Instantiate(largeCategory);
 		node.transform.parent = largeCategoryParent.transform;
 		node.SetActive(true);
-		UI_HelpCategory category = node.AddComponent<UI_HelpCategory>();
+		UI_HelpCategory category = node.GetComponent<UI_HelpCategory>();
 		category.setHelpCategoryInfo(string.Format(Large_Category_Key, index));
 		category.setTarget(this.gameObject, index);
     }

@@ -4,7 +4,7 @@ using Rebirth1.Network;
 using System.Collections.Generic;
 
 /// <summary>
-/// Serial code entry screen. The gifts from a redeemed code are shown in the result area.
+/// Serial code entry screen. The gifts from a redeemed code are shown in the result menu.
 /// </summary>
 public class UI_Others_SerialCode : MenuContents, InputSerialCodeListener.IEventListener
 {
@@ -31,9 +31,9 @@ public class UI_Others_SerialCode : MenuContents, InputSerialCodeListener.IEvent
 
 	public override void onLeave (CompleteEventHandler handler)
 	{
-		// Hides the serial code result along with this screen so it is not left open after
+		// Removes the serial code result menu along with this screen so it is not left open after
 		// leaving.
-		result.SetActive (false);
+		MenuManager.Instance.deleteMenu (MenuDefine.Prefab.UI_OTHERS_SERIALCODERESULT);
 	}
 
     #region Callback Method
@@ -85,23 +85,14 @@ public class UI_Others_SerialCode : MenuContents, InputSerialCodeListener.IEvent
 
 	private void showGifts(List<Gift> gifts)
     {
-		foreach (Transform child in giftParent.transform)
-		{
-			GameObject.Destroy(child.gameObject);
-		}
-		foreach (Gift gift in gifts)
-		{
-			UI_SerialCodeItem.create(this.gameObject, giftParent, gift);
-		}
-		input.SetActive(false);
-		result.SetActive(true);
+		// The result menu lists them over this screen.
+		MenuManager.Instance.openMenu(MenuDefine.Prefab.UI_OTHERS_SERIALCODERESULT).GetComponent<UI_Others_SerialCodeResult>().setGifts(this.gameObject, gifts);
     }
 
 	#region Callback Method
 	public void onClick_ReEnter()
 	{
-		result.SetActive(false);
-		input.SetActive(true);
+		MenuManager.Instance.deleteMenu(MenuDefine.Prefab.UI_OTHERS_SERIALCODERESULT);
 	}
 
 	public void onClick_GiftBox()

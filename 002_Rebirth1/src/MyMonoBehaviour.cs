@@ -27,6 +27,14 @@ public class MyMonoBehaviour : MonoBehaviour
 		GameObject.Destroy (this.gameObject, delay);
 	}
 	
+	/// <summary>
+	/// Closes a window that Builder built.
+	/// </summary>
+	public static void closeMenu (GameObject window)
+	{
+		GameObject.Destroy (window);
+	}
+
 	public void destroyAllChilds (GameObject parent)
 	{
 		// Destroy takes effect at the end of the frame, so the child list does not change during

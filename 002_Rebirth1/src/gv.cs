@@ -1196,18 +1196,24 @@ public partial class gv : UniqueComponent<gv> {
 		private int level;
 		private string description;
 		private UserIconData userIcon;
+		/// <summary>
+		/// How many friends the user can have.
+		/// </summary>
+		public int limit;
 		#endregion
 
 		#region Constructor
 		public OtherUser() {}
 
 		/// <summary>
-		/// The server key "id" fills userId. description is not read here and stays null.
+		/// The server key "id" fills userId, "limit" the limit. description is not read here and
+		/// stays null.
 		/// </summary>
 		public OtherUser(Dictionary<string, object> response) {
 			userId=response["id"]+"";
 			name=response["name"]+"";
 			level=Convert.ToInt32(response["level"]+"");
+			limit=Convert.ToInt32(response["limit"]+"");
 			
 			// "iconMaster" must be a List<object>. Otherwise the as-cast passes null and the icon
 			// constructor throws NullReferenceException.

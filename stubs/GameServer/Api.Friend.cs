@@ -7,16 +7,19 @@ namespace GameServer
 	public partial class Api
 	{
 		// Result: the players whose id is the one searched for; OtherUserList: the same as the
-		// client's gv.OtherUser (id, name, level, iconMaster [id, name, "", assetName]).
+		// client's gv.OtherUser (id, name, level, limit: the friend limit of a player who has not
+		// extended it, iconMaster [id, name, "", assetName]).
 		public Dictionary<string, object> SearchUser(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
 			Dictionary<string, object> user = MasterRow("users", "UserId", S(post, "userId"), ErrorCode.Error_User_Not_Exist);
 			Dictionary<string, object> icon = MasterRow("icons", "IconId", user["IconId"], ErrorCode.Error_User_Icon_Not_Exist);
 			return Reply("Result", new List<object> { OtherUser(user) }, "OtherUserList", new List<object> {
-				Reply("id", user["UserId"], "name", user["Name"], "level", user["Level"], "iconMaster", new List<object> { icon["IconId"], icon["Name"], "", icon["AssetName"] }) });
+				Reply("id", user["UserId"], "name", user["Name"], "level", user["Level"], "limit", L((Dictionary<string, object>)m_Master.Section("newUser")["User"], "LimitedFriendCount"),
+					"iconMaster", new List<object> { icon["IconId"], icon["Name"], "", icon["AssetName"] }) });
 		}
 
+		// RequestFriendResponse: list, the player's friend lists after the request.
 		public Dictionary<string, object> RequestFriend(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
@@ -39,7 +42,7 @@ namespace GameServer
 				throw new ApiError(ErrorCode.Error_Friend_Count_Limit);
 			}
 			me.SentRequests.Add(userId);
-			return Reply();
+			return Reply("list", FriendLists(me));
 		}
 
 		public Dictionary<string, object> AcceptFriend(Dictionary<string, object> post)
@@ -121,12 +124,29 @@ namespace GameServer
 			return Reply("Result", list);
 		}
 
+		// The requests met (received) and sent, and the friends.
+		private Dictionary<string, object> FriendLists(PlayerState me)
+		{
+			return Reply("requests", Reply("mets", Users(me.ReceivedRequests), "sends", Users(me.SentRequests)), "friends", Users(me.Friends));
+		}
+
+		private List<object> Users(IEnumerable<string> userIds)
+		{
+			List<object> list = new List<object>();
+			foreach (string userId in userIds)
+			{
+				list.Add(OtherUser(MasterRow("users", "UserId", userId, ErrorCode.Error_User_Not_Exist)));
+			}
+			return list;
+		}
+
 		// Another player as the client's OtherUser (Id = the user id; UpdateDate, the last login: the
-		// other players are always on here).
-		private static Dictionary<string, object> OtherUser(Dictionary<string, object> user)
+		// other players are always on here; FacebookId, the picture: the asset of the user's icon).
+		private Dictionary<string, object> OtherUser(Dictionary<string, object> user)
 		{
 			return Reply("Id", user["UserId"], "UserId", user["UserId"], "Name", user["Name"], "Level", user["Level"],
-				"Introduction", user["Introduction"], "IconId", user["IconId"], "UpdateDate", Now());
+				"Introduction", user["Introduction"], "IconId", user["IconId"], "UpdateDate", Now(),
+				"FacebookId", MasterRow("icons", "IconId", user["IconId"], ErrorCode.Error_User_Icon_Not_Exist)["AssetName"]);
 		}
 	}
 }

@@ -1,10 +1,14 @@
 // Stand-in for NGUI (UIInput): see README.md, "Stand-ins".
+using System.Collections.Generic;
 using UnityEngine;
 
 // A text field. The console host's "type" command writes value; the label shows it (its own, or the one beside it).
 public class UIInput : MonoBehaviour
 {
 	public UILabel label;
+
+	// Called when the text is submitted.
+	public List<EventDelegate> onSubmit = new List<EventDelegate>();
 
 	private string mValue = "";
 
@@ -20,5 +24,11 @@ public class UIInput : MonoBehaviour
 				shown.text = mValue;
 			}
 		}
+	}
+
+	// The text is done (the player pressed return).
+	public void Submit()
+	{
+		EventDelegate.Execute(onSubmit);
 	}
 }

@@ -7,7 +7,20 @@ public class UIPopupList : MonoBehaviour
 {
 	public List<string> items = new List<string>();
 
-	public string value { get; set; }
+	// Called when an item is chosen.
+	public List<EventDelegate> onChange = new List<EventDelegate>();
+
+	private string mValue;
+
+	public string value
+	{
+		get { return mValue; }
+		set
+		{
+			mValue = value;
+			EventDelegate.Execute(onChange);
+		}
+	}
 
 	// Index of value in items. Until an item is chosen, the list shows its first item (index 0).
 	public int currentIndex

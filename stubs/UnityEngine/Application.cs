@@ -21,6 +21,12 @@ namespace UnityEngine
 			get { return RuntimePlatform.LinuxPlayer; }
 		}
 
+		// The version of this stand-in.
+		public static string unityVersion
+		{
+			get { return typeof(Application).Assembly.GetName().Version.ToString(); }
+		}
+
 		public static bool isPlaying
 		{
 			get { return true; }

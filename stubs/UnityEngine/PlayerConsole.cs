@@ -7,7 +7,8 @@ using System.Text;
 
 namespace UnityEngine
 {
-	// Commands, one to a line: tap <caption or object name>, type <object name> <text>,
+	// Commands, one to a line: tap <caption or object name>, type <object name> <text> (an input's
+	// text, or the item chosen in a pop-up list),
 	// touch <x> <y>, drag <x1> <y1> <x2> <y2>, wait <frames>, screen, quit. Each command but wait
 	// and screen is followed by its input frames and then FramesPerCommand frames.
 	public static partial class Player
@@ -158,8 +159,8 @@ namespace UnityEngine
 			return false;
 		}
 
-		// UIInput.value of the active object of that name, or the IMGUI text field shown after
-		// that caption (or holding that text).
+		// UIInput.value (then submitted) or the UIPopupList item chosen, of the active object of
+		// that name, or the IMGUI text field shown after that caption (or holding that text).
 		private static void TypeText(string name, string text, TextWriter output)
 		{
 			foreach (GameObject go in AllObjects())
@@ -171,6 +172,12 @@ namespace UnityEngine
 				foreach (Component c in go.m_Components)
 				{
 					if (IsA(c, "UIInput") && SetMember(c, "value", text))
+					{
+						// A typed line ends with return: the text is submitted.
+						c.GetType().GetMethod("Submit").Invoke(c, null);
+						return;
+					}
+					if (IsA(c, "UIPopupList") && SetMember(c, "value", text))
 					{
 						return;
 					}

@@ -12,11 +12,16 @@ namespace Rebirth1.Model
 		private long level;
 		private string introduction;
 		private string creationDateString;
+		private string facebookId;
 		protected OtherUser() {}
 		public string UserId { get { return userId; } set { userId = value; } }
 		public string Name { get { return name; } set { name = value; } }
 		public long Level { get { return level; } set { level = value; } }
 		public string Introduction { get { return introduction; } set { introduction = value; } }
+		/// <summary>
+		/// The name of the user's picture (the asset of the user's icon).
+		/// </summary>
+		public string FacebookId { get { return facebookId; } set { facebookId = value; } }
 		/// <summary>
 		/// This and CreationDate write the same field, so the last setter called wins. CreationDate
 		/// formats by current culture.

@@ -15,10 +15,19 @@ namespace Rebirth1.Network
         }
 
         /// <summary>
-        /// The screen keeps the text it sent; no other local data changes here.
+        /// The user as the server has it after the change ("Result").
         /// </summary>
+        public User user;
+
+        public class User
+        {
+            public string selfIntroduction;
+        }
+
         public override void success(HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
         {
+            user = new User();
+            user.selfIntroduction = (string)((Dictionary<string, object>)response["Result"])["Introduction"];
             complete(null);
         }
     }

@@ -14,10 +14,26 @@ namespace Rebirth1.Network
         {
         }
         /// <summary>
-        /// Sending a request changes no local data; completion is reported straight away.
+        /// The player's friend lists after the request ("list"): the requests met and sent, and
+        /// the friends.
         /// </summary>
+        public FriendLists list;
+
+        public class FriendLists
+        {
+            public Requests requests;
+            public List<Friend> friends;
+        }
+
+        public class Requests
+        {
+            public List<FriendRequest> mets;
+            public List<FriendRequest> sends;
+        }
+
         public override void success(HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
         {
+            list = (FriendLists)convert(response["list"], typeof(FriendLists));
             complete(null);
         }
     }

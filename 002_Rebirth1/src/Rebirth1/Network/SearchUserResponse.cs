@@ -15,7 +15,13 @@ namespace Rebirth1.Network
         }
 
         /// <summary>
-        /// The users found go to gv.Instance.OtherUserList, where the search screens read them.
+        /// The users found, as requests that can be sent to them ("Result").
+        /// </summary>
+        public List<FriendRequest> Result { get; private set; }
+
+        /// <summary>
+        /// The users found go to gv.Instance.OtherUserList, where the search screens read them, and
+        /// to Result.
         /// </summary>
         public override void success(HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
         {
@@ -24,6 +30,7 @@ namespace Rebirth1.Network
             {
                 gv.Instance.OtherUserList.Add(new gv.OtherUser(user as Dictionary<string, object>));
             }
+            Result = (List<FriendRequest>)convert(response["Result"], typeof(List<FriendRequest>));
             complete(null);
         }
     }

@@ -1,0 +1,7 @@
+/// <summary>
+/// The kinds of asset-bundle pictures.
+/// </summary>
+public class AssetBundleManager
+{
+	public const string IllustType = "Illust";
+}

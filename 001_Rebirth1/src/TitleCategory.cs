@@ -1,0 +1,11 @@
+/// <summary>
+/// The categories of the information windows.
+/// </summary>
+public class TitleCategory
+{
+	public enum InformationCategory
+	{
+		Help,
+		Credit,
+	}
+}
