@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
+using GameServer;
 using UnityEngine;
 using Xunit;
 
@@ -11,6 +16,11 @@ namespace Rebirth1.Tests.Friend
 		static T[] Rows<T>(string menuName) where T : Component
 		{
 			return GameObject.Find(menuName).GetComponentsInChildren<T>();
+		}
+
+		static string Text(string key)
+		{
+			return RebirthUtil.getLocalizedMessage(key);
 		}
 
 		static void AcceptSora(MenuPlay play)
@@ -40,12 +50,12 @@ namespace Rebirth1.Tests.Friend
 			{
 				// None reached yet: the server refuses.
 				play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10", "tap AchievementCondition_1");
-				Assert.DoesNotContain("AchievementReceived", play.Run("tap yesLabel", "wait 10"));
+				Assert.DoesNotContain(Text("AchievementReceived"), play.Run("tap yesLabel", "wait 10"));
 				Assert.Equal(10, gv.Instance.My.AP);
 
 				AcceptSora(play);
-				Assert.Contains("AchievementCondition_3\n5\n1/1\nAchievementReceive\n", play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10"));
-				Assert.Contains("AchievementCondition_3\n5\n1/1\nAchievementReceived\n", play.Run("tap AchievementCondition_3", "tap yesLabel", "wait 10"));
+				Assert.Contains(Text("AchievementCondition_3") + "\n5\n1/1\n" + Text("AchievementReceive") + "\n", play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10"));
+				Assert.Contains(Text("AchievementCondition_3") + "\n5\n1/1\n" + Text("AchievementReceived") + "\n", play.Run("tap AchievementCondition_3", "tap yesLabel", "wait 10"));
 				Assert.Equal(15, gv.Instance.My.AP);
 			}
 		}
@@ -80,13 +90,71 @@ namespace Rebirth1.Tests.Friend
 		}
 
 		[Fact]
-		public void AReceivedRequestIsAcceptedOrRefused()
+		public void AReceivedRequestIsRefused()
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
-				AcceptSora(play);
+				// The row names who asked: name, level, comment, last login.
+				Assert.Contains("Sora\n3\n" + Text("Common_LOAD_FRIEND_COMMENT") + "\n0分前\n", play.Run("tap FRIEND", "wait 5", "tap onClick_FriendAccept", "wait 10"));
+				play.Run("tap onClick_Reject", "wait 10", "tap onClick_Back", "tap onClick_FriendAccept", "wait 10");
 				Assert.Empty(Rows<UI_FriendReceiveUser>(MenuController.Menu_Friend_AcceptList));
-				Assert.Equal(1, gv.Instance.My.FriendCount);
+				Assert.Equal(0, gv.Instance.My.FriendCount);
+			}
+		}
+
+		[Fact]
+		public void TheFriendSearchListsTheUserFoundAndSendsTheRequest()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				play.Run("tap FRIEND", "wait 5", "tap onClick_FriendSearch", "wait 5");
+				Assert.Contains("Kaito\nLv 12\nFast on the highway\n", play.Run("type yourId 20001", "wait 10"));
+				play.Run("tap Kaito", "wait 10", "tap okLabel", "tap onClick_Back", "wait 5");
+				Assert.Contains("Kaito\n12\n", play.Run("tap onClick_FriendRequest", "wait 10"));
+			}
+		}
+
+		// A level with no friend slots: the search screen explains and closes, and a request sent
+		// by ID is refused and told as failed.
+		[Fact]
+		public void APlayerWithoutFriendSlotsCannotSendRequests()
+		{
+			MasterData master = MasterData.Load();
+			((Dictionary<string, object>)master.Section("newUser")["User"])["LimitedFriendCount"] = 0L;
+			using (MenuPlay play = new MenuPlay(master: master))
+			{
+				Assert.Contains(Text("UiCommon_NOT_SEND_REQUEST_BODY"), play.Run("tap FRIEND", "wait 5", "tap onClick_FriendSearch", "wait 5"));
+				play.Run("tap okLabel", "wait 5", "tap onClick_IDSearch", "wait 5", "type userId 20001", "tap onClick_IdSearch", "wait 10");
+				Assert.Contains(Text("CommonError_NotEnoughFriendInviteLimit"), play.Run("tap yesLabel", "wait 10"));
+				Assert.Contains(Text("FriendRequestFailed"), play.Run("tap okLabel", "wait 5"));
+			}
+		}
+
+		// A friend list the server cannot give is asked for three times more, then the network
+		// error is told once.
+		[Fact]
+		public void AFailedFriendListIsRetriedThreeTimes()
+		{
+			MasterData master = MasterData.Load();
+			using (MenuPlay play = new MenuPlay(master: master))
+			{
+				AcceptSora(play);
+				// Sora is gone from the server's users.
+				master.Row("users", "UserId", "20003")["UserId"] = "";
+				TextWriter error = Console.Error;
+				StringWriter log = new StringWriter();
+				Console.SetError(log);
+				string shown;
+				try
+				{
+					shown = play.Run("tap onClick_Back", "tap onClick_FriendList", "wait 60");
+				}
+				finally
+				{
+					Console.SetError(error);
+				}
+				Assert.Equal(4, Regex.Matches(log.ToString(), "server: getFriendList ").Count);
+				Assert.Contains(Text("CommonError_NETWORK"), shown);
 			}
 		}
 	}

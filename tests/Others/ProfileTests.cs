@@ -2,12 +2,13 @@ using Xunit;
 
 namespace Rebirth1.Tests.Others
 {
-	// Job 35: the user settings under ETC change the name, the icon and the comment on the server.
+	// Job 35: the user settings under ETC change the name, the icon, the nationality and the comment
+	// on the server.
 	[Collection("Player loop")]
 	public class ProfileTests
 	{
 		[Fact]
-		public void TheNameTheIconAndTheCommentChangeOnTheServer()
+		public void TheNameTheIconTheNationalityAndTheCommentChangeOnTheServer()
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
@@ -17,6 +18,7 @@ namespace Rebirth1.Tests.Others
 				Assert.Contains("10001\nSpeedster\n", play.Run("tap okLabel", "wait 5"));
 
 				play.Run("tap onClick_ChangeIcon", "wait 10", "tap icon_1", "tap onClick_Decide", "wait 10", "tap onClick_BackButton");
+				play.Run("type NationalityPopup United States", "tap onClick_ChangeNationality", "tap yesLabel", "wait 10");
 
 				play.Run("tap onClick_ChangeComment", "type comment Hello riders", "tap onClick_Decide", "tap yesLabel", "wait 10");
 				Assert.Contains("Speedster\nHello riders\n", play.Run("tap okLabel", "wait 5"));
@@ -26,6 +28,7 @@ namespace Rebirth1.Tests.Others
 				Assert.Equal("Speedster", gv.Instance.My.Name);
 				Assert.Equal("Hello riders", gv.Instance.My.Introduction);
 				Assert.Equal("icon_1", gv.Instance.My.UserIcon.AssetName);
+				Assert.Equal("2", gv.Instance.My.Nationality);
 			}
 		}
 

@@ -1,3 +1,4 @@
+using UnityEngine;
 using Xunit;
 
 namespace Rebirth1.Tests.Others
@@ -7,16 +8,26 @@ namespace Rebirth1.Tests.Others
 	[Collection("Player loop")]
 	public class SerialCodeTests
 	{
+		static string Text(string key)
+		{
+			return RebirthUtil.getLocalizedMessage(key);
+		}
+
 		[Fact]
 		public void ACodeShowsItsGiftsOnceAndAnUnknownCodeIsRefused()
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
 				play.Run("tap ETC", "wait 5", "tap onClick_SerialCode", "wait 5");
-				Assert.Contains("SerialCodeNotAvailable", play.Run("type serialCode NOSUCHCODE", "tap onClick_SerialCode", "wait 10"));
+				Assert.Contains(Text("SerialCodeNotAvailable"), play.Run("type serialCode NOSUCHCODE", "tap onClick_SerialCode", "wait 10"));
+				// The result menu lists the gifts.
 				string gifts = play.Run("tap okLabel", "type serialCode WELCOME2024", "tap onClick_SerialCode", "wait 10");
 				Assert.Contains("Crystal\nx10\n", gifts);
-				Assert.Contains("SerialCodeAlreadyInput", play.Run("tap onClick_ReEnter", "type serialCode WELCOME2024", "tap onClick_SerialCode", "wait 10"));
+				Assert.NotNull(Object.FindObjectOfType<UI_Others_SerialCodeResult>());
+				// Leaving the screen deletes the result menu.
+				play.Run("tap onClick_Back", "wait 5");
+				Assert.Null(Object.FindObjectOfType<UI_Others_SerialCodeResult>());
+				Assert.Contains(Text("SerialCodeAlreadyInput"), play.Run("tap onClick_SerialCode", "wait 5", "type serialCode WELCOME2024", "tap onClick_SerialCode", "wait 10"));
 			}
 		}
 
@@ -28,11 +39,11 @@ namespace Rebirth1.Tests.Others
 			using (MenuPlay play = new MenuPlay())
 			{
 				MenuController.Instance.select(MenuController.Menu_Friend_InviteCode);
-				Assert.Contains("InviteCodeNotExist", play.Run("type inviteCode R99999", "tap onClick_Decide", "wait 10"));
-				Assert.Contains("InviteCodeAccepted", play.Run("tap okLabel", "type inviteCode R20001", "tap onClick_Decide", "wait 10"));
+				Assert.Contains(Text("InviteCodeNotExist"), play.Run("type inviteCode R99999", "tap onClick_Decide", "wait 10"));
+				Assert.Contains(Text("InviteCodeAccepted"), play.Run("tap okLabel", "type inviteCode R20001", "tap onClick_Decide", "wait 10"));
 				play.Run("tap okLabel", "wait 10");
 				MenuController.Instance.select(MenuController.Menu_Friend_InviteCode);
-				Assert.Contains("InviteCodeAlreadyInput", play.Run("type inviteCode R20002", "tap onClick_Decide", "wait 10"));
+				Assert.Contains(Text("InviteCodeAlreadyInput"), play.Run("type inviteCode R20002", "tap onClick_Decide", "wait 10"));
 			}
 		}
 	}
