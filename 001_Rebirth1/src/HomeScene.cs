@@ -2,7 +2,7 @@ using Rebirth1.Main.Shop;
 
 /// <summary>
 /// The state of the home (menu) scene that the shop box reads: the player's crystals, and the
-/// supporter a supporter purchase is for.
+/// supporter a supporter purchase is for; and the way back to the title.
 /// </summary>
 public class HomeScene
 {
@@ -24,5 +24,10 @@ public class HomeScene
 			return;
 		}
 		CrystalData = new CrystalData( gv.Instance.My );
+	}
+
+	public static void BackToTitle()
+	{
+		MenuHelper.changeSceneTitle();
 	}
 }

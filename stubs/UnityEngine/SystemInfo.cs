@@ -4,7 +4,8 @@ using System.Runtime.InteropServices;
 
 namespace UnityEngine
 {
-	// The device is the machine the console player runs on.
+	// The device the console player runs on: the host's OS, processor and memory; no graphics
+	// device (nothing is rendered).
 	public static class SystemInfo
 	{
 		public static string deviceModel
@@ -20,6 +21,32 @@ namespace UnityEngine
 		public static string operatingSystem
 		{
 			get { return RuntimeInformation.OSDescription; }
+		}
+
+		public static string processorType
+		{
+			get { return RuntimeInformation.ProcessArchitecture.ToString(); }
+		}
+
+		// In megabytes.
+		public static int systemMemorySize
+		{
+			get { return (int)(GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024)); }
+		}
+
+		public static string graphicsDeviceName
+		{
+			get { return "Null Device"; }
+		}
+
+		public static string graphicsDeviceVersion
+		{
+			get { return "NULL"; }
+		}
+
+		public static int maxTextureSize
+		{
+			get { return 0; }
 		}
 	}
 }

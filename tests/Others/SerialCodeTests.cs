@@ -1,3 +1,4 @@
+using UnityEngine;
 using Xunit;
 
 namespace Rebirth1.Tests.Others
@@ -14,9 +15,14 @@ namespace Rebirth1.Tests.Others
 			{
 				play.Run("tap ETC", "wait 5", "tap onClick_SerialCode", "wait 5");
 				Assert.Contains("このシリアルコードは使えません", play.Run("type serialCode NOSUCHCODE", "tap onClick_SerialCode", "wait 10"));
+				// The result menu lists the gifts.
 				string gifts = play.Run("tap okLabel", "type serialCode WELCOME2024", "tap onClick_SerialCode", "wait 10");
 				Assert.Contains("Crystal\nx10\n", gifts);
-				Assert.Contains("このシリアルコードは入力済みです", play.Run("tap onClick_ReEnter", "type serialCode WELCOME2024", "tap onClick_SerialCode", "wait 10"));
+				Assert.NotNull(Object.FindObjectOfType<UI_Others_SerialCodeResult>());
+				// Leaving the screen deletes the result menu.
+				play.Run("tap onClick_Back", "wait 5");
+				Assert.Null(Object.FindObjectOfType<UI_Others_SerialCodeResult>());
+				Assert.Contains("このシリアルコードは入力済みです", play.Run("tap onClick_SerialCode", "wait 5", "type serialCode WELCOME2024", "tap onClick_SerialCode", "wait 10"));
 			}
 		}
 
