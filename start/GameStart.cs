@@ -61,11 +61,13 @@ public static class GameStart
 		SceneTable.Register("Startup", () => new GameObject("StartupMain").AddComponent<mbStartupMain>());
 		SceneTable.Register("Menu", BuildMenu);
 		SceneTable.Register("Chase", () => {
+			Landscape();
 			GameObject main = new GameObject("GameMain");
 			main.AddComponent<cGameMain>();
 			main.AddComponent<cMakeMap>();
 		});
 		SceneTable.Register("Duel", () => {
+			Landscape();
 			// 攻撃レベル1の QTE: 3回のタップ
 			new GameObject("DemoParamPlayer").AddComponent<mbDuelDemoParameter>().QTE_LV1 = new cQtePlayData[] {
 				new cQtePlayData { EndTime = 2f }, new cQtePlayData { EndTime = 3.5f }, new cQtePlayData { EndTime = 5f } };
@@ -79,9 +81,17 @@ public static class GameStart
 	}
 
 	//-------------------------------------------------------------------------------------
+	//!< チェイスとデュエルは横画面: レイアウト (cLayout) の大きさ. メニューは縦画面
+	static void Landscape()
+	{
+		Screen.SetResolution(Rebirth1.Sys.cLayout.LAYOUT_WIDTH, Rebirth1.Sys.cLayout.LAYOUT_HEIGHT, true);
+	}
+
+	//-------------------------------------------------------------------------------------
 	//!< メニュー: 見出し, 下のタブ, MenuController の下に画面 (Menu_* の値の名前のオブジェクトに UI_*)
 	static void BuildMenu()
 	{
+		Screen.SetResolution(720, 1280, true);
 		new GameObject("CommonInformation").AddComponent<CommonInformation>();
 
 		GlobalMenuController global = new GameObject("GlobalMenuController").AddComponent<GlobalMenuController>();

@@ -111,7 +111,7 @@ public class cBossBehaviour : MonoBehaviour {
 	
 	public float EscapeLength{ set{} }
 
-	public float CurrentSpeed{ set{} }
+	public float CurrentSpeed{ set{ m_Speed = value; } }
 	
 	private bool[] renderEnabled = null;
 	private bool[] colliderEnabled = null ;
@@ -426,7 +426,9 @@ public class cBossBehaviour : MonoBehaviour {
 		}
 	}
 	
+	// コース上の位置 (m_Z はプレイヤーの前の距離) へ
 	public void UpdateBoss(){
+		transform.localPosition = new Vector3( m_X, m_Y, m_Z );
 	}
 	
 	public virtual void Update(){

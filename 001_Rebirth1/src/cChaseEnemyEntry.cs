@@ -166,14 +166,15 @@ public class mbChaseEnemyEntry : MonoBehaviour
 	public void Setup()
 	{
 	}
-	// 出撃したミッションの敵 (StartMission の結果) を出現順に並べる
+	// 出撃したミッションの敵 (StartMission の結果) を出現順に並べる. 敵の種類はその AssetName (eItemKind の名前)
 	public void SetupFromMasterDB()
 	{
 		SetupInit();
 		List<Rebirth1.Model.Enemy> enemies = Rebirth1.Manager.MissionStatus.missionData.Bike == null ? null : Rebirth1.Manager.MissionStatus.missionData.Bike.BikeMaterias;
 		if (enemies == null) return;
 		foreach (Rebirth1.Model.Enemy enemy in enemies) {
-			cChaseEnemyOne e1 = new cChaseEnemyOne(cChaseItem.eItemKind.ENEMY_001_01, 0, 0, null, m_Table.Count, 0);
+			cChaseItem.eItemKind kind = (cChaseItem.eItemKind)System.Enum.Parse(typeof(cChaseItem.eItemKind), enemy.AssetName);
+			cChaseEnemyOne e1 = new cChaseEnemyOne(kind, 0, 0, null, m_Table.Count, 0);
 			e1.ExEnable = true;
 			e1.ExHP = (int)enemy.Hp;
 			e1.ExDefencePower = (int)enemy.DefencePower;
@@ -200,7 +201,10 @@ public class mbChaseEnemyEntry : MonoBehaviour
 		for (int i = 0; i < e1.delay; i++) {
 			yield return null;
 		}
-		cChaseEnemy enemy = new cChaseEnemy001(new GameObject("Enemy001"));
+		// 種類 ENEMY_NNN_xx の敵はクラス cChaseEnemyNNN (Rebirth1.Chase のもの, ルートに置かれたもの)
+		string name = "cChaseEnemy" + e1.kind.ToString().Substring(6, 3);
+		System.Type type = System.Type.GetType("Rebirth1.Chase." + name) ?? System.Type.GetType(name);
+		cChaseEnemy enemy = (cChaseEnemy)System.Activator.CreateInstance(type, new object[] { new GameObject(name) });
 		enemy.m_MakeMapObject = gameObject;
 		enemy.m_MakeMap = m_MakeMap;
 		enemy.m_Kind = e1.kind;

@@ -97,4 +97,12 @@ public partial class cChasePlayer : MonoBehaviour
         m_SteerInputOld = m_SteerInput;
         m_SteerInput = m_input != null ? m_input.handle / 200f : 0f;
     }
+
+    /// <summary>
+    /// UpdatePlayer が動かした2D上の位置を3Dの中心 (transform) へ
+    /// </summary>
+    public void UpdateCenter3D() {
+        m_Center3D = new Vector3(m_2dPosition.x, transform.localPosition.y, m_2dPosition.z);
+        transform.localPosition = m_Center3D;
+    }
 }

@@ -342,17 +342,37 @@ public class cMakeMap : MonoBehaviour {
 		cai.m_Value = m_WeaponAttackMax;
 		m_playerLimit = new Rebirth1.Chase.cPlayerLimitPanel();
 		m_CameraSpeed = CAMERA_SPEED;
-		m_GoalLine = 0;
+		// ステージのボスが逃走距離 (その和) までコースを走る. ゴールはボスの手前 BOSS_RANGE_Z (ボスがいなければすぐ)
+		m_DuelBossDistance = 0;
 		if (Rebirth1.Manager.MissionStatus.missionData.Stages != null) {
 			foreach (Rebirth1.Network.StartMissionResponse.Stage stage in Rebirth1.Manager.MissionStatus.missionData.Stages) {
-				if (stage.BossData != null) m_GoalLine += stage.BossData.EscapeDistance;
+				if (stage.BossData != null) m_DuelBossDistance += stage.BossData.EscapeDistance;
+			}
+			if (Rebirth1.Manager.MissionStatus.missionData.Stages.Count > 0 && Rebirth1.Manager.MissionStatus.missionData.Stages[0].BossData != null) {
+				EntryBoss(Rebirth1.Manager.MissionStatus.missionData.Stages[0].BossData);
 			}
 		}
+		m_GoalLine = m_BossCourse - BOSS_RANGE_Z;
 		m_TotalDistance = m_GoalLine;
+		if (m_ChaseBoss != null) {
+			// 逃げ終えたボスに, 速さの差で追いつくところまで
+			float speed = m_CameraSpeed * SEC2FRAME * FRAME_2_METER;
+			m_TotalDistance = m_DuelBossDistance - m_BossCourse + (m_BossCourse - BOSS_RANGE_Z) * speed / (speed - m_DuelBossDistanceStep);
+		}
 		m_DistanceToGoal = m_GoalLine;
 		Rebirth1.Sys.cPauseManager.Setup();
 		Rebirth1.Sys.cPauseManager.Start();
 		m_raceStat = eRaceStat.RACE;
+	}
+
+	// 固定ステップ (バイクの dt は Time.fixedDeltaTime): タッチの操作, ハンドルからバイクへ, 敵と攻撃
+	void FixedUpdate() {
+		if (m_raceStat != eRaceStat.RACE) return;
+		m_input.Update();
+		m_ChasePlayer.SteerInput2();
+		m_ChasePlayer.UpdatePlayer(m_CameraSpeed);
+		m_ChasePlayer.UpdateCenter3D();
+		UpdateEnemies();
 	}
 
 	// 1フレーム: 入力, バイク, 距離 (カメラ速度×フレーム), ゴールで終了を送って結果を待つ
@@ -362,10 +382,6 @@ public class cMakeMap : MonoBehaviour {
 		case eRaceStat.RACE:
 			// ポーズ中 (時間が止まっている) は走らない
 			if (Time.timeScale <= 0f) break;
-			m_input.Update();
-			m_ChasePlayer.SteerInput2();
-			m_ChasePlayer.UpdatePlayer(m_CameraSpeed);
-			UpdateEnemies();
 			// 満タンのリミットゲージが押されたらリミットブレイク
 			if (m_playerLimit.isTap) {
 				m_LimitGauge = 0f;
@@ -377,6 +393,7 @@ public class cMakeMap : MonoBehaviour {
 			m_FrameLastSum = m_FrameSum;
 			m_FrameSum += m_CameraSpeed * Time.deltaTime * SEC2FRAME;
 			m_OdoMeter = m_FrameSum * FRAME_2_METER;
+			if (m_ChaseBoss != null) UpdateBoss();
 			m_DistanceToGoal = m_GoalLine - m_OdoMeter;
 			if (m_DistanceToGoal <= 0) {
 				m_raceStat = eRaceStat.CLOSING;
@@ -406,6 +423,38 @@ public class cMakeMap : MonoBehaviour {
 			}
 			break;
 		}
+	}
+
+	// ミッションのボス: 種類 (AssetName の eItemKind の名前) BOSSNNN の cChaseBossNNN と, その cBossNNNBehaviour.
+	// プレイヤーの BOSS_BORDER_LINE 前に現れる
+	void EntryBoss(Rebirth1.Model.Boss boss) {
+		m_BossKind = (Rebirth1.Chase.cChaseItem.eItemKind)System.Enum.Parse(typeof(Rebirth1.Chase.cChaseItem.eItemKind), boss.AssetName);
+		string num = m_BossKind.ToString().Substring(4);
+		m_BossBase = new GameObject("ChaseBoss" + num);
+		m_ChaseBoss = (Rebirth1.Chase.cChaseEnemy)System.Activator.CreateInstance(System.Type.GetType("Rebirth1.Chase.cChaseBoss" + num), new object[] { m_BossBase });
+		m_ChaseBoss.m_MakeMapObject = gameObject;
+		m_ChaseBoss.m_MakeMap = this;
+		m_ChaseBoss.m_Kind = m_BossKind;
+		m_ChaseBoss.HPMax = boss.Hp;
+		m_ChaseBoss.m_Defense = boss.DefencePower;
+		m_BossBehaviour = (cBossBehaviour)m_BossBase.AddComponent(System.Type.GetType("cBoss" + num + "Behaviour"));
+		// プレハブで空のままの部品 (コース) は捨てて, このコースにつなぐ
+		if (m_BossBehaviour.m_MakeMap != null) DestroyImmediate(m_BossBehaviour.m_MakeMap.gameObject);
+		m_BossBehaviour.SetMakeMap(this);
+		// ボスの速さ (km/h: CAMERA_SPEED は 100 km/h) を m/s で
+		m_DuelBossDistanceStep = boss.Speed / 3.6f;
+		m_BossBehaviour.CurrentSpeed = m_DuelBossDistanceStep;
+		m_BossCourse = m_BossBehaviour.BOSS_BORDER_LINE;
+	}
+
+	// ボスは逃走距離まではコースの速さで逃げ, そのあとは自分の速さで走る. ゴールはボスについていく
+	void UpdateBoss() {
+		float speed = m_CameraSpeed * SEC2FRAME * FRAME_2_METER;
+		m_BossCourse += (m_BossCourse < m_DuelBossDistance ? speed : m_DuelBossDistanceStep) * Time.deltaTime;
+		m_BossBehaviour.m_Z = m_BossCourse - m_OdoMeter;
+		m_BossBehaviour.UpdateBoss();
+		m_ChaseBoss.UpdateEnemy(m_ChasePlayer.transform.position.x, m_ChasePlayer.transform.position.z);
+		m_GoalLine = m_BossCourse - BOSS_RANGE_Z;
 	}
 
 	// 敵を動かし, 攻撃操作で ZAKO_RANGE_Z 内の一番近い敵に当てる

@@ -61,8 +61,10 @@ namespace UnityEngine
 			get { return s_Queue.Count; }
 		}
 
-		// The finger goes down at from, moves to to over steps frames (held still: Stationary), and lifts there.
-		internal static void QueueDrag(Vector2 from, Vector2 to, int steps)
+		// As the engine reports a finger: Began on its first frame (no delta), then one frame per
+		// step on the way from from to to (Moved, with the step as deltaPosition), held still there
+		// for hold frames (Stationary), and Ended on the frame it lifts.
+		internal static void QueueDrag(Vector2 from, Vector2 to, int steps, int hold)
 		{
 			Queue(from, Vector2.zero, TouchPhase.Began);
 			Vector2 last = from;
@@ -71,6 +73,10 @@ namespace UnityEngine
 				Vector2 p = from + (to - from) * ((float)i / steps);
 				Queue(p, p - last, p == last ? TouchPhase.Stationary : TouchPhase.Moved);
 				last = p;
+			}
+			for (int i = 0; i < hold; i++)
+			{
+				Queue(to, Vector2.zero, TouchPhase.Stationary);
 			}
 			Queue(to, Vector2.zero, TouchPhase.Ended);
 		}

@@ -107,6 +107,7 @@ namespace UnityEngine
 			s_Quit = false;
 			Time.Reset();
 			Input.Reset();
+			Screen.Reset();
 			GUI.Reset();
 			WWW.CompleteAll();
 			Resources.Reset();

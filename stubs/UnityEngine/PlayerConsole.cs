@@ -8,8 +8,8 @@ using System.Text;
 namespace UnityEngine
 {
 	// Commands, one to a line: tap <caption or object name>, type <object name> <text>,
-	// touch <x> <y>, drag <x1> <y1> <x2> <y2>, wait <frames>, screen, quit. Each command but wait
-	// and screen is followed by its input frames and then FramesPerCommand frames.
+	// touch <x> <y> [frames], drag <x1> <y1> <x2> <y2> [frames], wait <frames>, screen, quit. Each
+	// command but wait and screen is followed by its input frames and then FramesPerCommand frames.
 	public static partial class Player
 	{
 		public const int FramesPerCommand = 5;
@@ -62,10 +62,10 @@ namespace UnityEngine
 					TypeText(args.Length > 0 ? args[0] : "", args.Length > 0 ? rest.Substring(args[0].Length).Trim() : "", output);
 					break;
 				case "touch":
-					Input.QueueDrag(new Vector2(Number(args, 0), Number(args, 1)), new Vector2(Number(args, 0), Number(args, 1)), 0);
+					Input.QueueDrag(new Vector2(Number(args, 0), Number(args, 1)), new Vector2(Number(args, 0), Number(args, 1)), 0, (int)Number(args, 2));
 					break;
 				case "drag":
-					Input.QueueDrag(new Vector2(Number(args, 0), Number(args, 1)), new Vector2(Number(args, 2), Number(args, 3)), 4);
+					Input.QueueDrag(new Vector2(Number(args, 0), Number(args, 1)), new Vector2(Number(args, 2), Number(args, 3)), 4, (int)Number(args, 4));
 					break;
 				case "wait":
 					RunFrames((int)Number(args, 0));

@@ -3,24 +3,24 @@ using Xunit;
 
 namespace Rebirth1.Tests.Chase
 {
-	// Job 40: the mission's enemy comes up beside the bike on the course, and touch attacks cut it down.
+	// Job 40: the mission's enemy comes up beside the bike on the course; a tap and a swipe cut it
+	// down, while a touch that begins in the upper part of the screen does nothing.
 	[Collection("Player loop")]
 	public class ChaseEnemyTests
 	{
 		[Fact]
-		public void TheMissionsEnemyComesAlongsideAndTouchAttacksDefeatIt()
+		public void ATapAndASwipeDefeatTheEnemyBesideTheBike()
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
-				play.Run("tap MISSION", "wait 10", "tap NORMAL", "wait 10", "tap Chapter 1", "wait 10", "tap The Highway", "wait 10");
-				play.Run("tap onClick_Ready", "wait 10", "tap Navigator", "wait 10", "tap onClick_MissionStart", "wait 20");
-				cMakeMap map = Object.FindObjectOfType<cMakeMap>();
+				cMakeMap map = ChaseTests.StartMission(play, "The Highway");
 				play.Run("wait 90");
-				Assert.Single(map.ChaseEnemies);
-				Rebirth1.Chase.cChaseEnemy enemy = (Rebirth1.Chase.cChaseEnemy)map.ChaseEnemies[0];
-				Assert.Equal(200, enemy.HPMax);
+				Rebirth1.Chase.cChaseEnemy enemy = (Rebirth1.Chase.cChaseEnemy)Assert.Single(map.ChaseEnemies);
+				Assert.IsType<Rebirth1.Chase.cChaseEnemy001>(enemy);
 
-				play.Run("drag 300 200 420 200", "wait 5");
+				play.Run("drag 300 500 420 500", "touch 300 200", "wait 5");
+				Assert.Single(map.ChaseEnemies);
+				play.Run("touch 300 200 1", "wait 5");
 				Assert.Single(map.ChaseEnemies);
 				play.Run("drag 300 200 420 200", "wait 5");
 				Assert.Empty(map.ChaseEnemies);

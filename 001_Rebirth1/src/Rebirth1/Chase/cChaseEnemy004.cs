@@ -22,22 +22,51 @@ namespace Rebirth1.Chase
 
 		private void SetDead1(eCauseOfDeath deadType)
 		{
+			m_CauseOfDeath = deadType;
+			m_Eai = eEAI.EAI_DEAD;
+			ExecDead();
 		}
 
 		protected override void ExecDamage(long damageValue)
 		{
+			m_HP -= damageValue;
+			CheckDead();
 		}
 
 		private void CheckDead()
 		{
+			if (m_HP <= 0 && m_Eai != eEAI.EAI_DEAD)
+			{
+				SetDead1(eCauseOfDeath.HIT_TO_WEAPON);
+			}
 		}
 
+		// 後ろ POS_Z_LIMIT から現れ, プレイヤーの横まで上がって並走する
 		private void UpdateA(float px, float pz)
 		{
+			switch (m_Eai)
+			{
+			case eEAI.EAI_NONE:
+				m_Z = pz + POS_Z_LIMIT;
+				m_SpeedZ = -POS_Z_LIMIT;
+				m_Eai = eEAI.EAI_01_APPEAR;
+				break;
+			case eEAI.EAI_01_APPEAR:
+				m_Z = Mathf.Min(m_Z + m_SpeedZ * Time.deltaTime, pz);
+				if (m_Z >= pz) m_Eai = eEAI.EAI_01_RUN;
+				break;
+			case eEAI.EAI_01_RUN:
+				m_Z = pz;
+				break;
+			}
 		}
 
 		public override void UpdateEnemy(float px, float pz)
 		{
+			if (m_Eai == eEAI.EAI_DEAD) return;
+			m_Age += Time.deltaTime;
+			UpdateA(px, pz);
+			gameObject.transform.position = new Vector3(m_X, m_Y, m_Z);
 		}
 
 		/// <summary>

@@ -59,9 +59,8 @@ namespace Rebirth1.Chase
 		}
 
 		/// <summary>
-		/// A touch younger than this at the start of the frame counts as fresh (its first frame
-		/// after Began, at any frame rate): a still one becomes TAP, and a moving one goes
-		/// straight to calcHandle.
+		/// A touch younger than this counts as fresh: a still one becomes TAP, and a moving one
+		/// goes straight to calcHandle.
 		/// </summary>
 		private const float SWIPE_TIME = 0.02f;
 		/// <summary>
@@ -139,7 +138,7 @@ namespace Rebirth1.Chase
 			get { return m_handle; }
 		}
 
-		// このフレームの攻撃操作 (左右スワイプ・タップ)
+		// この回の攻撃操作 (左右スワイプ・タップ)
 		public bool attack
 		{
 			get
@@ -197,16 +196,17 @@ namespace Rebirth1.Chase
 			// begin
 			int i = 0;
 			// Touch i is paired with slot i. A slot already in handle mode keeps its data, and
-			// that touch is skipped until a new touch begins there.
+			// that touch is skipped.
 			foreach( Touch t in Input.touches )
 			{
-				if( m_touches[ i ].isHandle && t.phase != TouchPhase.Began )
+				if( m_touches[ i ].isHandle )
 				{
 					i++;
 					continue;
 				}
 				m_touches[ i ].id = t.fingerId;
 				m_touches[ i ].phase = t.phase;
+				m_touches[ i ].began = false;
 
 				if( m_touches[ i ].phase == TouchPhase.Ended ||
 					m_touches[ i ].phase == TouchPhase.Canceled )
@@ -328,8 +328,9 @@ namespace Rebirth1.Chase
 		}
 
 		/// <summary>
-		/// Began restarts every timer. Stationary and Moved add the frame time to swipeTime and
-		/// touchTime. Any other phase zeroes m_handle and returns without a gesture.
+		/// Began restarts every timer and flags the touch began. Stationary and Moved add the frame
+		/// time to swipeTime and touchTime. Any other phase zeroes m_handle and returns without a
+		/// gesture.
 		/// </summary>
 		private void Update( cTouch t )
 		{
@@ -362,7 +363,7 @@ namespace Rebirth1.Chase
 			{
 				// Within the first SWIPE_TIME seconds, a still touch zeroes touchTime and
 				// m_handle, while a moving touch goes to calcHandle at once.
-				if( t.swipeTime - Time.deltaTime<=SWIPE_TIME ){
+				if( t.swipeTime<=SWIPE_TIME ){
 					// pre-fetch: 一定時間スワイプしたらハンドルカウント開始
 					if( t.phase == TouchPhase.Stationary )
 					{
@@ -478,7 +479,7 @@ namespace Rebirth1.Chase
 			if( t.phase==TouchPhase.Stationary ){
 				// A still touch only gets here within SWIPE_TIME. It is recorded as TAP in the
 				// first free entry.
-				if( t.swipeTime - Time.deltaTime<=SWIPE_TIME ){
+				if( t.swipeTime<=SWIPE_TIME ){
 					if( m_operates[ 0 ] == eOperate.NONE )
 					{
 						m_operates[ 0 ] = eOperate.TAP;
@@ -507,13 +508,14 @@ namespace Rebirth1.Chase
 		}
 
 		/// <summary>
-		/// diffX is the touch's signed pixel offset from m_screenCenterX. diffY starts at 1000 and,
-		/// being positive, drops to diffX when diffX is smaller. A touch 920 pixels right of centre
-		/// gives 920, and one 920 pixels left gives -920.
+		/// diffX is the touch's signed offset from m_screenCenterX on the HANDLE_GRADE_END scale
+		/// (the screen's edge is 1000). diffY starts at 1000 and, being positive, drops to diffX
+		/// when diffX is smaller. A touch 92% of the way to the right edge gives 920, and one 92% of
+		/// the way to the left edge gives -920.
 		/// </summary>
 		private void calcHandle( cTouch t ){
 			// 計算
-			int diffX=(int)(Input.touches[ t.id ].position.x-m_screenCenterX);
+			int diffX=(int)((Input.touches[ t.id ].position.x-m_screenCenterX)*HANDLE_GRADE_END/m_screenCenterX);
 			int diffY=HANDLE_GRADE_END;
 			if( diffY<0 ){
 				if( diffY<-diffX ){
@@ -618,9 +620,11 @@ namespace Rebirth1.Chase
 
 			// begin
 			int i=0;
+			// A slot in handle mode keeps its data against another finger; its own finger goes on
+			// steering through it.
 			foreach( Touch t in Input.touches )
 			{
-				if( m_touches[ i ].isHandle && t.phase != TouchPhase.Began )
+				if( m_touches[ i ].isHandle && m_touches[ i ].id != t.fingerId )
 				{
 					i++;
 					continue;

@@ -102,6 +102,7 @@ namespace Rebirth1.Model
 		}
 		public long Speed
 		{
+			get { return m_speed; }
 			set { m_speed = value; }
 		}
 		public long Hp
@@ -170,6 +171,7 @@ namespace Rebirth1.Model
 		}
 		public string AssetName
 		{
+			get { return m_assetName; }
 			set { m_assetName = value; }
 		}
 		

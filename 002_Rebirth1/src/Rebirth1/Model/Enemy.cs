@@ -137,6 +137,7 @@ namespace Rebirth1.Model
         }
         public string AssetName
         {
+            get { return m_assetName; }
             set { m_assetName = value; }
         }
         
