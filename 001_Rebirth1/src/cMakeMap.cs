@@ -322,7 +322,7 @@ public class cMakeMap : MonoBehaviour {
 		m_IsRestart = val;
 	}
 
-	// 出撃したミッションのコースを走り始める: 入力, プレイヤーのバイク, ゴール (ステージのボスの逃走距離), ポーズ
+	// 出撃したミッションのコースを走り始める: 入力, プレイヤーのバイク, 敵, ステージのボスとゴール (ボスの手前), ポーズ
 	void Start() {
 		m_input = new Rebirth1.Chase.cChaseInput();
 		m_ChaseEnemies = new ArrayList();
@@ -375,7 +375,7 @@ public class cMakeMap : MonoBehaviour {
 		UpdateEnemies();
 	}
 
-	// 1フレーム: 入力, バイク, 距離 (カメラ速度×フレーム), ゴールで終了を送って結果を待つ
+	// 1フレーム: リミットブレイク, 距離 (カメラ速度×フレーム), ボス, ゴールでデュエルへ (ボスがいなければ終了を送って結果を待つ)
 	void Update() {
 		Rebirth1.Sys.cPauseManager.Update();
 		switch (m_raceStat) {
