@@ -14,18 +14,28 @@ public partial class cAddRewardBridge : AddRewardListener.IEventListener {
 	public cAddRewardBridge() {
 	}
 	private static bool s_done = false;
-	/// <summary>
-	/// Sends the roulette's prize for the mission in gv.
-	/// </summary>
 	public static bool done {
 		get { return cAddRewardBridge.s_done; }
 	}
-	public static void send(cRewardItem prize) {
+	/// <summary>
+	/// Sends the roulette's prize (its drawn pocket, a treasure there in its place) and its
+	/// treasures for the mission in gv.
+	/// </summary>
+	public static void send(cRouletteData roulette) {
 		cAddRewardBridge.s_done = false;
+		ArrayList itemBonus = new ArrayList();
+		for (int i = 0; i < roulette.Treasures.Length; i++) {
+			itemBonus.Add(cAddRewardBridge.item(roulette.Treasures[i], roulette.TreasureIndexes[i]));
+		}
+		AddRewardRequest.send(new AddRewardListener(cAddRewardBridge.s_inst), gv.Instance.MissionData.Id,
+			new ArrayList { cAddRewardBridge.item(roulette.NormalItems[roulette.LotteryIndex], roulette.LotteryIndex) }, itemBonus);
+	}
+	private static AddRewardRequest.Item item(cRewardItem reward, int pocket) {
 		AddRewardRequest.Item item = new AddRewardRequest.Item();
-		item.ItemId = prize.ID;
-		item.ItemCount = prize.Number;
-		AddRewardRequest.send(new AddRewardListener(cAddRewardBridge.s_inst), gv.Instance.MissionData.Id, new ArrayList { item }, new ArrayList());
+		item.ItemId = reward.ID;
+		item.ItemCount = reward.Number;
+		item.Pocket = pocket;
+		return item;
 	}
 	public void onAddReward(AddRewardResponse res) {
 		Debug.Log("onAddReward");

@@ -334,6 +334,7 @@ public class cMakeMap : MonoBehaviour {
 		m_ChasePlayer.m_input = m_input;
 		// 敵はミッションの敵から順に出し, 攻撃は武器の攻撃力で当たる
 		m_TotalDeadCount = 0;
+		m_btlParam = cGameMain.m_BattleParam;
 		m_EntryEnemy = gameObject.AddComponent<mbChaseEnemyEntry>();
 		m_EntryEnemy.SetupFromMasterDB();
 		if (Rebirth1.Manager.MissionStatus.missionData.Weapon != null) m_WeaponAttackMax = (int)Rebirth1.Manager.MissionStatus.missionData.Weapon.AttackPower;
@@ -366,11 +367,13 @@ public class cMakeMap : MonoBehaviour {
 			m_ChasePlayer.SteerInput2();
 			m_ChasePlayer.UpdatePlayer(m_CameraSpeed);
 			UpdateEnemies();
+			updateCounters();
 			// 満タンのリミットゲージが押されたらリミットブレイク
 			if (m_playerLimit.isTap) {
 				m_LimitGauge = 0f;
 				m_playerLimit.setLimitGauge(m_LimitGauge);
 				m_playerLimit.isBreak = true;
+				m_btlParam.limitBurstCount = ++m_LimitBurstCount;
 				Rebirth1.Chase.cChaseEnemy.FireLimitBurst(m_LimitLevel, gameObject);
 			}
 			m_GameTime += Time.deltaTime;
@@ -387,15 +390,7 @@ public class cMakeMap : MonoBehaviour {
 					Application.LoadLevel("Duel");
 					break;
 				}
-				EndMissionRequest.MissionResultBase result = new EndMissionRequest.MissionResultBase();
-				result.ResultType = EndMissionRequest.RESULT_CLEAR;
-				result.ClearTime = m_GameTime;
-				result.OdoMeter = (long)m_OdoMeter;
-				result.SurvivalDistance = m_OdoMeter;
-				result.Chain = m_Chain;
-				result.LimitBurstDefeatCount = m_LimitBurstDefeatCount;
-				result.KilledEnemy = new System.Collections.Generic.List<long>();
-				cMissionEndBridge.send(result);
+				Rebirth1.GM.cBattleParam.MissionClear();
 			}
 			break;
 		case eRaceStat.CLOSING:
@@ -406,6 +401,22 @@ public class cMakeMap : MonoBehaviour {
 			}
 			break;
 		}
+	}
+
+	// 倒した数 (CHAIN_TIME 以内に続けて倒すと連続撃破), 倒した敵の落とした品, 走った時間と距離を戦闘情報へ
+	void updateCounters() {
+		int killed = m_TotalDeadCount - m_btlParam.defeatEnemyCount;
+		if (killed > 0) {
+			m_Chain = m_GameTime - m_ChainTime <= CHAIN_TIME ? m_Chain + killed : killed;
+			m_ChainTime = m_GameTime;
+			m_btlParam.chainKill = System.Math.Max(m_btlParam.chainKill, m_Chain);
+			for (int i = 0; i < killed; i++) m_btlParam.dropItem();
+			m_btlParam.defeatEnemyCount = m_TotalDeadCount;
+		}
+		m_btlParam.clearTime = m_GameTime;
+		m_btlParam.odoMeter = (long)m_OdoMeter;
+		m_btlParam.survivalDistance = m_OdoMeter;
+		m_btlParam.limitBurstDefeatCount = m_LimitBurstDefeatCount;
 	}
 
 	// 敵を動かし, 攻撃操作で ZAKO_RANGE_Z 内の一番近い敵に当てる
@@ -449,6 +460,7 @@ public class cMakeMap : MonoBehaviour {
 	private static string m_PlayerName;
 	private static string m_WeaponName;
 	public static string m_MapPath;
+	private const float CHAIN_TIME = 2f;
 	private float m_ChainTime;
 	private int m_Chain;
 	private int m_LastMapIdx;
@@ -463,6 +475,7 @@ public class cMakeMap : MonoBehaviour {
 	private Rebirth1.Chase.cChaseRaceView m_raceView;
 	private Rebirth1.Chase.cPlayerLimitPanel m_playerLimit;
 	private float m_LimitGauge;
+	private int m_LimitBurstCount;
 	private eRaceStat m_raceStat;
 	private Rebirth1.GM.cBattleParam m_btlParam;
 	private Rebirth1.GM.cBattlePlayerParam m_btlPlayer;

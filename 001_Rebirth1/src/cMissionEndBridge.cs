@@ -12,7 +12,7 @@ public class cMissionEndBridge : EndMissionListener.IEventListener {
 	private const int ITEM_NUM = 10;
 	private static cMissionEndBridge s_inst = new cMissionEndBridge();
 	private static EndMissionResponse s_endMissionRes;
-	private static List<Gift> s_rewardList;
+	private static List<Reward> s_rewardList;
 	/// <summary>
 	/// Also set on failure, so true means only that the request has finished, not that it
 	/// succeeded.
@@ -34,34 +34,44 @@ public class cMissionEndBridge : EndMissionListener.IEventListener {
 		get { return cMissionEndBridge.s_endMissionRes; }
 	}
 	/// <summary>
-	/// The roulette of the result: its pockets, stopped on the drawn one.
+	/// The roulette of the result: its pockets with the treasures (the item bonus) in theirs,
+	/// stopped on the drawn one.
 	/// </summary>
 	public static cRouletteData rouletteData {
 		get {
 			cRouletteData data = new cRouletteData();
-			List<EndMissionResponse.RoulettePocket> pockets = cMissionEndBridge.s_endMissionRes.RoulettePockets;
-			data.NormalItems = new cRewardItem[pockets.Count];
-			for (int i = 0; i < pockets.Count; i++) {
-				data.NormalItems[i] = new cRewardItem();
-				data.NormalItems[i].setParam(GameEnum.Item.material, int.Parse(pockets[i].ItemId), pockets[i].Rarity, (int)pockets[i].Count);
+			data.NormalItems = rewardItems(cMissionEndBridge.s_endMissionRes.RoulettePockets);
+			data.Treasures = rewardItems(cMissionEndBridge.s_endMissionRes.ItemBonus);
+			data.TreasureIndexes = new int[data.Treasures.Length];
+			for (int i = 0; i < data.Treasures.Length; i++) {
+				data.TreasureIndexes[i] = (int)cMissionEndBridge.s_endMissionRes.ItemBonus[i].Pocket;
 			}
 			data.LotteryIndex = (int)cMissionEndBridge.s_endMissionRes.HitPocket;
 			return data;
 		}
 	}
+	private static cRewardItem[] rewardItems(List<EndMissionResponse.RoulettePocket> pockets) {
+		cRewardItem[] items = new cRewardItem[pockets.Count];
+		for (int i = 0; i < pockets.Count; i++) {
+			items[i] = new cRewardItem();
+			items[i].setParam(pockets[i].Type, int.Parse(pockets[i].ItemId), pockets[i].Rarity, (int)pockets[i].Count);
+		}
+		return items;
+	}
 	/// <summary>
-	/// Sends the stage's result for the mission in gv, item counts all 0.
+	/// Sends the stage's result for the mission in gv with the items got, one count a roulette
+	/// pocket.
 	/// </summary>
-	public static void send(EndMissionRequest.MissionResultBase result) {
+	public static void send(EndMissionRequest.MissionResultBase result, long[] getItemCount) {
 		cMissionEndBridge.s_done = false;
 		cMissionEndBridge.s_endMissionRes = null;
 		Rebirth1.Model.Mission mission = gv.Instance.MissionData;
-		EndMissionRequest.send(new EndMissionListener(cMissionEndBridge.s_inst), mission.Id, new long[ITEM_NUM], result, mission.EventMissionId == Rebirth1.Model.Mission.Not_Event_Mission_Id ? null : mission.EventMissionId);
+		EndMissionRequest.send(new EndMissionListener(cMissionEndBridge.s_inst), mission.Id, getItemCount, result, mission.EventMissionId == Rebirth1.Model.Mission.Not_Event_Mission_Id ? null : mission.EventMissionId);
 	}
 	public void onEndMission(EndMissionResponse res) {
 		cMissionEndBridge.s_endMissionRes = res;
 		// The reward list is kept separately as well as inside the whole response.
-		cMissionEndBridge.s_rewardList = res.RewardList;
+		cMissionEndBridge.s_rewardList = res.reward;
 		cMissionEndBridge.s_done = true;
 	}
 	public void onEndMissionFailed(int errorCode) {

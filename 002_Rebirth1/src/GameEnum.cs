@@ -32,8 +32,14 @@ namespace GameEnum
 		FIRE,
 	}
 
+	/// <summary>
+	/// 結果の評価の種別 (敵の撃破, ボスの撃破, クリアタイム)
+	/// </summary>
 	public enum EvaluationType
 	{
+		DefeatEnemy,
+		DefeatBoss,
+		ClearTime,
 	}
 
 	public enum MissionCategory

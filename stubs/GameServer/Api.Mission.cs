@@ -113,14 +113,17 @@ namespace GameServer
 			long rank = L(post, "damagedRate") <= L(settings, "Rank3DamagedRate") ? 3 : L(post, "damagedRate") <= L(settings, "Rank2DamagedRate") ? 2 : 1;
 			record["ClearRank"] = Math.Max(L(record, "ClearRank"), rank);
 
+			// The gifts given, and the same as the client's clear reward rows (reward).
 			List<object> rewards = new List<object>();
-			foreach (Dictionary<string, object> row in MasterData.Rows(first ? mission["FirstGifts"] : new List<object>()))
+			List<object> reward = new List<object>();
+			foreach (string gifts in new string[] { "FirstGifts", "ClearGifts" })
 			{
-				rewards.Add(NewGift(me, row));
-			}
-			foreach (Dictionary<string, object> row in MasterData.Rows(mission["ClearGifts"]))
-			{
-				rewards.Add(NewGift(me, row));
+				foreach (Dictionary<string, object> row in MasterData.Rows(first || gifts == "ClearGifts" ? mission[gifts] : new List<object>()))
+				{
+					rewards.Add(NewGift(me, row));
+					reward.Add(Reply("ItemId", row["ItemId"], "Name", row["Name"], "Count", row["Count"], "Rarity", row["Rarity"],
+						"MissionId", missionId, "IsFirst", gifts == "FirstGifts", "AssetName", row["AssetName"]));
+				}
 			}
 			me.User["Gil"] = L(me.User, "Gil") + L(mission, "Gil");
 
@@ -184,19 +187,43 @@ namespace GameServer
 			}
 			me.CurrentMission = null;
 			me.CurrentSupporter = null;
-			// The roulette's ten pockets, one of the materials each (the pocket number more of it), and the drawn one.
+			// The roulette's ten pockets hold the mission's lottery rewards in their order (the next
+			// round one more of each); the hit is drawn by their weights. A pocket whose item the
+			// ride got (getItemCount, one count a pocket) holds a treasure of that many more, the
+			// item bonus.
 			List<object> pockets = new List<object>();
-			List<Dictionary<string, object>> items = m_Master.Table("items");
+			List<object> bonus = new List<object>();
+			List<object> got = List(post, "getItemCount");
+			List<Dictionary<string, object>> lottery = MasterData.Rows(mission["LotteryRewards"]);
+			long[] weights = new long[10];
+			long weight = 0;
 			for (int i = 0; i < 10; i++)
 			{
-				Dictionary<string, object> item = items[i % items.Count];
-				pockets.Add(Reply("ItemId", item["ItemId"], "Type", item["Type"], "Count", 1L + i / items.Count, "Rarity", item["Rarity"], "Name", item["Name"], "Pocket", (long)i));
+				Dictionary<string, object> item = MasterRow("items", "ItemId", lottery[i % lottery.Count]["id"], ErrorCode.Error_Item_Not_Exists);
+				weights[i] = L(lottery[i % lottery.Count], "weight");
+				weight += weights[i];
+				pockets.Add(Reply("ItemId", item["ItemId"], "Type", item["Type"], "Count", 1L + i / lottery.Count, "Rarity", item["Rarity"], "Name", item["Name"], "Pocket", (long)i));
+				if (i < got.Count && Convert.ToInt64(got[i]) > 0)
+				{
+					bonus.Add(Reply("ItemId", item["ItemId"], "Type", item["Type"], "Count", 1L + i / lottery.Count + Convert.ToInt64(got[i]), "Rarity", item["Rarity"], "Name", item["Name"], "Pocket", (long)i));
+				}
 			}
-
-			long hit = me.Random.Next(pockets.Count);
+			long hit = 0;
+			for (long draw = me.Random.Next((int)weight); draw >= weights[hit]; hit++)
+			{
+				draw -= weights[hit];
+			}
 			me.DrawnPocket = (Dictionary<string, object>)pockets[(int)hit];
-			return Reply("IsLevelUp", levelUps.Count > 0, "ClearRank", rank, "HitPocket", hit, "Supporter", supporters, "RewardList", rewards,
-				"RoulettePockets", pockets, "IsItemBonus", false, "ItemBonus", new List<object>(),
+			me.ItemBonus = bonus;
+			foreach (Dictionary<string, object> treasure in bonus)
+			{
+				if (L(treasure, "Pocket") == hit)
+				{
+					me.DrawnPocket = treasure;
+				}
+			}
+			return Reply("IsLevelUp", levelUps.Count > 0, "ClearRank", rank, "HitPocket", hit, "Supporter", supporters, "RewardList", rewards, "reward", reward,
+				"RoulettePockets", pockets, "IsItemBonus", bonus.Count > 0, "ItemBonus", bonus,
 				"MissionPoint", me.EventPoint, "AddMissionPoint", addPoint, "AddGil", mission["Gil"], "AddExperience", mission["Experience"],
 				"AddMateriaExperience", mission["MateriaExperience"], "PreLevel", preLevel, "PreExperience", preExp, "PreNextExperience", preNext,
 				"LevelUpHistory", levelUps, "MateriaParams", materiaParams, "TotalScore", total, "MaxTotalScore", record["Score"], "ScoreDetails", details);
@@ -239,20 +266,29 @@ namespace GameServer
 			{
 				throw new ApiError(ErrorCode.Error_Add_Reward_Invalid);
 			}
-			// Only the pocket EndMission drew is given, once; no item bonus is drawn.
-			Dictionary<string, object> drawn = me.DrawnPocket;
-			List<object> reward = new List<object>();
-			foreach (Dictionary<string, object> row in MasterData.Rows(post.ContainsKey("rewards") ? post["rewards"] : new List<object>()))
+			// Only the pocket EndMission drew and the treasures of its item bonus are given, once.
+			List<object> reward = Take(me, post, "rewards", new List<object> { me.DrawnPocket });
+			List<object> itemBonus = Take(me, post, "itemBonus", me.ItemBonus);
+			me.DrawnPocket = null;
+			me.ItemBonus = new List<object>();
+			return Reply("reward", reward, "itemBonus1", itemBonus);
+		}
+
+		// The posted items (ItemId, Pocket) of those EndMission gave, each given once.
+		private List<object> Take(PlayerState me, Dictionary<string, object> post, string key, List<object> given)
+		{
+			List<object> taken = new List<object>();
+			foreach (Dictionary<string, object> row in MasterData.Rows(post.ContainsKey(key) ? post[key] : new List<object>()))
 			{
-				if (drawn == null || S(row, "ItemId") != S(drawn, "ItemId"))
+				Dictionary<string, object> pocket = (Dictionary<string, object>)given.Find(p => p != null && S((Dictionary<string, object>)p, "ItemId") == S(row, "ItemId") && L((Dictionary<string, object>)p, "Pocket") == L(row, "Pocket"));
+				if (pocket == null)
 				{
 					throw new ApiError(ErrorCode.Error_Add_Reward_Invalid);
 				}
-				reward.Add(Copy(AddItem(me, S(drawn, "ItemId"), L(drawn, "Count"))));
-				drawn = null;
+				given.Remove(pocket);
+				taken.Add(Copy(AddItem(me, S(pocket, "ItemId"), L(pocket, "Count"))));
 			}
-			me.DrawnPocket = null;
-			return Reply("reward", reward, "itemBonus1", new List<object>());
+			return taken;
 		}
 
 		// Fills the gasoline for crystals.

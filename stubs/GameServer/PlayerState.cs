@@ -35,6 +35,8 @@ namespace GameServer
 		public bool Continued;
 		// The roulette pocket EndMission drew, until AddReward takes it.
 		public Dictionary<string, object> DrawnPocket;
+		// The treasures of its item bonus, until AddReward takes them.
+		public List<object> ItemBonus = new List<object>();
 		public long EventPoint;
 		// The fever gauge once a crystal has filled it (-1: the master's point).
 		public long FeverPoint = -1;

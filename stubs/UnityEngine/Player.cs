@@ -107,6 +107,7 @@ namespace UnityEngine
 			s_Quit = false;
 			Time.Reset();
 			Input.Reset();
+			Random.Reset();
 			GUI.Reset();
 			WWW.CompleteAll();
 			Resources.Reset();

@@ -3,8 +3,13 @@ namespace UnityEngine
 {
 	public static class Random
 	{
-		// A fixed seed, so that runs repeat.
-		private static readonly System.Random s_Random = new System.Random(0);
+		// A fixed seed, so that runs repeat (a new player loop starts from it again).
+		private static System.Random s_Random = new System.Random(0);
+
+		internal static void Reset()
+		{
+			s_Random = new System.Random(0);
+		}
 
 		// Integers: min inclusive, max exclusive (min when max <= min).
 		public static int Range(int min, int max)

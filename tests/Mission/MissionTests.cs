@@ -52,7 +52,7 @@ namespace Rebirth1.Tests.Mission
 				ToSupporterPick(play);
 				string refused = play.Run("tap Navigator", "wait 10", "tap onClick_MissionStart", "wait 20");
 				Assert.Equal("Menu", Application.loadedLevelName);
-				Assert.Contains("Mission_SUPPORTER_UNABLE_SORTIE", refused);
+				Assert.Contains("このサポーターはまだ出撃できません", refused);
 			}
 		}
 

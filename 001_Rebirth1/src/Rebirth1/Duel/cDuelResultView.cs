@@ -127,12 +127,25 @@ namespace Rebirth1.Duel
 		void setupPanel1A()
 		{
 			Rebirth1.Network.EndMissionResponse res = cMissionEndBridge.result;
+			cBattleParam bp = cGameMain.m_BattleParam;
 			m_panel1 = new GameObject( "ResultPanel1" );
 			mbResultPanel1 script = m_panel1.AddComponent<mbResultPanel1>();
 			script.m_ss = new mbRankBarParts[res.ScoreDetails.Count + 1];
+			// 評価ごとに, 走った結果 (倒した数, かかった時間) とその点数
 			for( int i = 0; i < res.ScoreDetails.Count; i++ ) {
-				script.m_ss[i] = newRankBar( res.ScoreDetails[i].Type.ToString() );
-				setupPanel1_Count( script.m_ss[i], (int)res.ScoreDetails[i].Score, (int)res.ScoreDetails[i].MaxScore, res.ScoreDetails[i].Score.ToString() );
+				Rebirth1.Network.EndMissionResponse.EvaluationParameter detail = res.ScoreDetails[i];
+				script.m_ss[i] = newRankBar( RebirthUtil.getLocalizedMessage( "EvaluationType_" + detail.Type ) );
+				switch( detail.Type ) {
+				case GameEnum.EvaluationType.ClearTime:
+					setupPanel1_ClearTime( script.m_ss[i], (int)detail.Score, (int)detail.MaxScore, bp.clearTime );
+					break;
+				case GameEnum.EvaluationType.DefeatBoss:
+					setupPanel1_Count( script.m_ss[i], (int)detail.Score, (int)detail.MaxScore, bp.defeatBossCount );
+					break;
+				default:
+					setupPanel1_Count( script.m_ss[i], (int)detail.Score, (int)detail.MaxScore, bp.defeatEnemyCount );
+					break;
+				}
 			}
 			script.m_ss[res.ScoreDetails.Count] = newRankBar( "TOTAL" );
 			setupPanel1_Count( script.m_ss[res.ScoreDetails.Count], (int)res.TotalScore, (int)res.MaxTotalScore, res.TotalScore.ToString() );
@@ -176,12 +189,16 @@ namespace Rebirth1.Duel
 		//!< サブルーチン
 		void setupPanel1_ClearTime( mbRankBarParts script, int score2, int score3, float time )
 		{
+			setupPanel1_Count( script, score2, score3, ( (int)time / 60 ).ToString( "00" ) + ":" + ( (int)time % 60 ).ToString( "00" ) );
+			script.m_score2.AddComponent<UILabel>().text = score2.ToString();
 		}
 
 		//-------------------------------------------------------------------------------------
 		//!< サブルーチン
 		void setupPanel1_Count( mbRankBarParts script, int score2, int score3, int count )
 		{
+			setupPanel1_Count( script, score2, score3, count.ToString() );
+			script.m_score2.AddComponent<UILabel>().text = score2.ToString();
 		}
 
 		//-------------------------------------------------------------------------------------

@@ -57,12 +57,10 @@ namespace Rebirth1.Duel{
 			m_End = true;
 			m_isWinSeq = Common.Result == eBattleResult.WIN;
 			if( m_isWinSeq ) {
-				EndMissionRequest.MissionResultBase result = new EndMissionRequest.MissionResultBase();
-				result.ResultType = EndMissionRequest.RESULT_CLEAR;
-				result.DefeatBossCount = 1;
-				result.BossDamage = Common.CalcData.Damage;
-				result.KilledEnemy = new System.Collections.Generic.List<long>();
-				cMissionEndBridge.send( result );
+				// 走った分の数は戦闘情報に入っている: ボスを倒した数と与えたダメージを足してクリア
+				cGameMain.m_BattleParam.defeatBossCount = 1;
+				cGameMain.m_BattleParam.totalDamageCount = Common.CalcData.Damage;
+				cBattleParam.MissionClear();
 			} else {
 				m_loseView = new cDuelLoseView( this );
 			}
@@ -88,9 +86,10 @@ namespace Rebirth1.Duel{
 				m_NextScene = "Menu";
 				if( m_resultView != null ) {
 					m_resultView.Destroy();
-					// 当たりのポケットは終了の結果で決まっている: その品をもらってからルーレットで見せる
+					// 当たりのポケットは終了の結果で決まっている: その品 (お宝のポケットはお宝) とお宝をもらってからルーレットで見せる
 					cRouletteData roulette = cMissionEndBridge.rouletteData;
-					cAddRewardBridge.send( roulette.NormalItems[ roulette.LotteryIndex ] );
+					cResultRoulette.arrangeRouletteData( roulette );
+					cAddRewardBridge.send( roulette );
 					mbRouletteManager.RouletteData = roulette;
 					mbRouletteManager.NextScene = "Menu";
 					m_NextScene = "Roulette";

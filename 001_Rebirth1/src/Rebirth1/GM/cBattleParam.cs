@@ -61,6 +61,8 @@ public class cBattleParam {
 	
 	private int						m_itemBoxN;
 	private int						m_itemBoxR;
+	private long[]					m_itemCount;
+	private List<long>				m_dropWeights;
 	
 	/// <summary>
 	/// Static fields default to 0 in C#, so all four support ratios start at 0 whether or not an
@@ -101,8 +103,23 @@ set {
     private void missionEnd()
     {
     }
+    // クリア: 走った結果を送る (アイテムの数はルーレットのポケットごと)
     private void missionClear()
     {
+        EndMissionRequest.MissionResultBase result = new EndMissionRequest.MissionResultBase();
+        result.ClearTime = m_clearTime;
+        result.DamagedRate = m_damagedRate;
+        result.DefeatEnemyCount = m_defeatEnemyCount;
+        result.DefeatBossCount = m_defeatBossCount;
+        result.Chain = m_chainKill;
+        result.OdoMeter = m_OdoMeter;
+        result.SurvivalDistance = m_survivalDistance;
+        result.LimitBurstCount = m_LimitBurstCount;
+        result.LimitBurstDefeatCount = m_LimitBurstDefeatCount;
+        result.TotalDamageCount = m_TotalDamageCount;
+        result.BossDamage = m_TotalDamageCount;
+        result.KilledEnemy = new List<long>();
+        cMissionEndBridge.send( result, m_itemCount );
     }
     private void stageStart()
     {
@@ -120,7 +137,11 @@ set {
 	{
 	}
 	public int chainKill {
+get {
+return m_chainKill;
+}
 set {
+m_chainKill = value;
 }
 	}
 
@@ -136,15 +157,20 @@ set {
     }
 	private static void setup()
 	{
+		s_inst = new cBattleParam();
+		s_inst.initDropItem();
+		cGameMain.m_BattleParam = s_inst;
     }
 	private static void remove()
 	{
 	}
 	public static void MissionStart() {
+		setup();
 	}
 	public static void MissionEnd() {
 	}
 	public static void MissionClear() {
+		s_inst.missionClear();
 	}
 	public static void StageStart() {
 	}
@@ -158,11 +184,16 @@ set {
 	}
 	
 	public float clearTime {
+get {
+return m_clearTime;
+}
 set {
+m_clearTime = value;
 }
 	}
     public float damagedRate {
 set {
+m_damagedRate = value;
 }
 	}
 	
@@ -175,11 +206,19 @@ set {
 		}
 	}
 	public int defeatEnemyCount {
+		get {
+			return m_defeatEnemyCount;
+		}
 		set {
+			m_defeatEnemyCount = value;
 		}
 	}
 	public int defeatBossCount {
+		get {
+			return m_defeatBossCount;
+		}
 		set {
+			m_defeatBossCount = value;
 		}
 	}
 	public float targetDamagedRate {
@@ -188,6 +227,7 @@ set {
 	}
 	public float survivalDistance {
 		set {
+			m_survivalDistance = value;
 		}
 	}
     public long maxDamage {
@@ -206,6 +246,7 @@ set {
 	}
     public long odoMeter {
 		set {
+			m_OdoMeter = value;
 		}
 	}
     public int gimicJumpCount {
@@ -222,10 +263,12 @@ set {
 	}
     public int limitBurstCount {
 		set {
+			m_LimitBurstCount = value;
 		}
 	}
     public int limitBurstDefeatCount {
 		set {
+			m_LimitBurstDefeatCount = value;
 		}
 	}
     public int useMateriaCount {
@@ -234,6 +277,7 @@ set {
 	}
     public long totalDamageCount {
 		set {
+			m_TotalDamageCount = value;
 		}
 	}
     public int deathblowCount {
@@ -340,8 +384,27 @@ set {
     /// </summary>
     private StartParams m_startParams = null;
     
+	// ミッションのルーレットの品 (ポケットの順) と落ちる重み
 	public void initDropItem()
 	{
+		m_itemCount = new long[cResultRoulette.ITEM_NUM];
+		m_dropWeights = new List<long>();
+		foreach( Rebirth1.Model.Mission.LotteryReward reward in gv.Instance.MissionData.LotteryRewards ) m_dropWeights.Add( reward.Weight );
+	}
+
+	// 倒した敵の落とした品: 重みで引いて, その品のポケットの数を増やす
+	public void dropItem()
+	{
+		long total = 0;
+		foreach( long weight in m_dropWeights ) total += weight;
+		long draw = (long)Random.Range( 0, (int)total );
+		for( int i = 0; i < m_dropWeights.Count; i++ ) {
+			draw -= m_dropWeights[i];
+			if( draw < 0 ) {
+				m_itemCount[i % m_itemCount.Length]++;
+				return;
+			}
+		}
 	}
 	private static void clrReleaseList()
 	{

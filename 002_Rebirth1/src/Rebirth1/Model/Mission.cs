@@ -80,7 +80,7 @@ namespace Rebirth1.Model
         public long Experience { set { experience = value; } }
         public long MateriaExperience { set { materiaExperience = value; } }
         public List<string> BossList { set { bossList = value; } }
-        public List<LotteryReward> LotteryRewards { set { lotteryRewards = value; } }
+        public List<LotteryReward> LotteryRewards { get { return lotteryRewards; } set { lotteryRewards = value; } }
         public List<string> ClearRewards { set { clearRewards = value; } }
         /// <summary>
         /// One course entry. Index and Unit are plain longs with no range checks here.
@@ -165,7 +165,7 @@ namespace Rebirth1.Model
             }
 
             public string Id { set { id = value; } }
-            public long Weight { set { weight = value; } }
+            public long Weight { get { return weight; } set { weight = value; } }
         }
 
         protected override void setSchema(List<UnityLibs.Schema> param) {

@@ -32,6 +32,7 @@ namespace Rebirth1.Network
 			/// </summary>
 			GameEnum.Item type;
 			public GameEnum.Item Type {
+				get { return this.type; }
 				set {
 					this.type = value;
 				}
@@ -58,6 +59,7 @@ namespace Rebirth1.Network
 			}
 			long pocket;
 			public long Pocket {
+				get { return this.pocket; }
 				set {
 					this.pocket = value;
 				}
@@ -409,6 +411,10 @@ namespace Rebirth1.Network
 				this.supporter = value;
 			}
 		}
+		/// <summary>
+		/// The mission's rewards given for this clear, as the clear reward rows.
+		/// </summary>
+		public List<Reward> reward;
 		List<Gift> rewardList;
 		public List<Gift> RewardList {
 			get {
@@ -437,6 +443,7 @@ namespace Rebirth1.Network
 		}
 		List<RoulettePocket> itemBonus;
 		public List<RoulettePocket> ItemBonus {
+			get { return this.itemBonus; }
 			set {
 				this.itemBonus = value;
 			}
