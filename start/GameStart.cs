@@ -34,6 +34,7 @@ public static class GameStart
 		GameConfig.Game_Server_Url = "http://127.0.0.1:" + (string.IsNullOrEmpty(port) ? DEFAULT_SERVER_PORT : port) + "/api";
 
 		RegisterScenes();
+		ClearConditionRow();
 
 		// シーンをまたいで残る: gv (ユーザー情報) と定期通信
 		GameObject manager = new GameObject("GameManager");
@@ -123,6 +124,14 @@ public static class GameStart
 		Dialog(shopBox, "yesButton", "onClick_Yes", "yesNo", "NoButton", "onClick_No", "yesNo", "ConfirmationButton", "onClick_Ok", "confirm");
 		// 課金 (ストアの答えはこの名前のオブジェクトへのメッセージ)
 		new GameObject("Purchase").AddComponent<Purchase>();
+	}
+
+	//!< クリア条件の行のプレハブ: 番号と条件はラベル
+	static void ClearConditionRow()
+	{
+		UI_ClearCondition row = Resources.Load<GameObject>(Constants.ResourcePath.UI_CLEAR_CONDITION_PREFAB).GetComponent<UI_ClearCondition>();
+		((GameObject)Field(row, "ClearConditionNumber")).AddComponent<UILabel>();
+		((GameObject)Field(row, "ClearCondition")).AddComponent<UILabel>();
 	}
 
 	//!< ボタン (フィールド, メソッド, 親のフィールド) ごとに UIButtonMessage で box へ

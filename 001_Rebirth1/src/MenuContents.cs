@@ -27,6 +27,16 @@ public class MenuContents : MyMonoBehaviour
 	UIWidget mWidget;
 	Fade mFadeState;
 
+	/// <summary>
+	/// The player's data that the screens read and change.
+	/// </summary>
+	protected UserData user { get { return UserData.Instance; } }
+
+	/// <summary>
+	/// The screen over the menus (UI_RealityScreen), which sets itself here.
+	/// </summary>
+	public static GameObject realityScreen;
+
 	// data mutator.
 	public bool Enable { set { this.transform.gameObject.SetActive( value ); } }
 	public CompleteEventHandler Handler { set { this.handler = value; } }

@@ -113,6 +113,11 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
                 // Unknown tab kinds fall through to the normal mission handling.
                 default:
                 case MissionMenuTab.NormalMission:
+                    // chapterがない場合は読み込まない
+                    if (!user.ServerDependency.getValue(Config.MAX_CHAPTER))
+                        continue;
+                    // Without MAX_CHAPTER the continue above skips initializeTab, so the normal
+                    // tab is created but gets no click target.
                     initializeTab = delegate
                     {
                         newTabsList[index].GetComponent<UIButtonMessage>().target = gameObject;
@@ -201,9 +206,9 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
             getIndex = -1;
         }
 
-        // Values of 3 or more select the event tab, below 0 the normal tab, and the rest the daily
-        // tab.
-        int selectTabsListIndex = getIndex;
+        // After subtracting Config.MIN_TABS_ICON_LIST, values of 3 or more select the event tab,
+        // below 0 the normal tab, and the rest the daily tab.
+        int selectTabsListIndex = getIndex - Config.MIN_TABS_ICON_LIST;
 
         if (selectTabsListIndex >= tabsListSize) // Right
         {

@@ -72,9 +72,8 @@ public class UI_MissionClearInfo : MenuContents,  Rebirth1.Network.GetBikeListLi
 
     public void onGetItem(Item item)
     {
-        // An item counts only while a reward fetch is in progress and the current row has reward
-        // data; the next item then belongs to the next row. GetRewardIndex must stay within
-        // RewardObjectList or the indexer throws.
+        // An item is added only while a reward fetch is in progress and the current row has reward
+        // data. GetRewardIndex must stay within RewardObjectList or the indexer throws.
         if (IsRewardDataGetting == true)
         {
             if (RewardObjectList[GetRewardIndex] != null)
@@ -82,7 +81,7 @@ public class UI_MissionClearInfo : MenuContents,  Rebirth1.Network.GetBikeListLi
                 var reward = RewardObjectList[GetRewardIndex].GetComponent<UI_MissionClearInfoItem>().RewardData;
                 if (reward != null)
                 {
-                    GetRewardIndex++;
+                    user.addData(item);
                 }
             }
         }

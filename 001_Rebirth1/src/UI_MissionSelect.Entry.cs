@@ -18,6 +18,7 @@ public partial class UI_MissionSelect
 
 		setRewardInfo(mission.RecommendFromFirstReward);
 		setCreatableInfo(mission.CreatableFromFirstReward);
+		recommendWeapon = UserDataAnalyzer.Instance().analyze_userData(recommendWeapon, user);
 
 		RequestHelper.getClearConditionList(this, mission.Id);
 	}

@@ -33,6 +33,11 @@ public partial class UI_MissionSelect : MenuContents, IGetClearConditionListener
     [SerializeField] UIAtlas menuAtlas;
 
     /// <summary>
+    /// おすすめ支給装備 (部位ごとの武器)
+    /// </summary>
+    UserDataAnalyzer.RecommendWeapon recommendWeapon = new UserDataAnalyzer.RecommendWeapon();
+
+    /// <summary>
     /// Neither onEnter nor onLeave calls the base method. Entry work is done in initialize.
     /// </summary>
     public override void onEnter(MenuContents.CompleteEventHandler handler)
@@ -90,8 +95,29 @@ public partial class UI_MissionSelect : MenuContents, IGetClearConditionListener
     /// </summary>
     public void onClick_ChangeWeapon()
     {
-        // The weapon is changed on the change equipment screen.
-        MenuController.Instance.select(MenuController.Menu_Custom_ChangeEquip_Weapon);
+        var parts = recommendWeapon.parts;
+        // Holds one nullable weapon id per part slot and must have at least Weapon.Parts.END
+        // entries.
+        var getNumPart = (int?[])parts.getNumPart;
+
+        // 未入手と重複はおすすめ装備に含まれないため除去
+        List<Weapon> changeWeaponList = new List<Weapon>();
+        // A weapon is added only if the user owns it, it is not equipped, and it is not already in
+        // the list. Empty slots are skipped.
+        for (var i = 0; i < (int)Weapon.Parts.END; i++)
+        {
+            // 重複個別武器の除去及び 同じ装備が含まれていたら除外する
+            if (getNumPart[i] != null)
+                if (user.getWeapon(getNumPart[i].Value) != null && !user.getWeapon(getNumPart[i].Value).getIsEquipped &&
+                    !changeWeaponList.Contains(user.getWeapon(getNumPart[i].Value)))
+                    changeWeaponList.Add(user.getWeapon(getNumPart[i].Value));
+        }
+        user.changeWeapon(changeWeaponList, delegate(Weapon weapon)
+        {
+            // After the change, the recommendation is recomputed from the updated user data.
+            recommendWeapon = UserDataAnalyzer.Instance().analyze_userData(recommendWeapon, user);
+        print("ChangeWeaponList Complete");
+        });
     }
 
     /// <summary>

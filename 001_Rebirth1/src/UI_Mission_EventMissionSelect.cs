@@ -39,6 +39,10 @@ public class UI_Mission_EventMissionSelect : MenuContents, IGetMissionListListen
 
         displayEventMissionReward();
 
+        // Reward display on the reality screen is turned on before the event is passed to it.
+        MenuContents.realityScreen.GetComponent<UI_RealityScreen>().onEnableEventReward();
+        MenuContents.realityScreen.GetComponent<UI_RealityScreen>().setEnableEventReward(SelectedEventInfo);
+
         return;
     }
 
@@ -78,9 +82,9 @@ public class UI_Mission_EventMissionSelect : MenuContents, IGetMissionListListen
         iconBg.atlas = iconAtlas;
         iconBg.spriteName = SelectedEventInfo.CampaignAssetName;
 
-        // One clone per rarity step, taken from the end of the array. An event has no reward
-        // rarity of its own, so none is added.
-        var getNum = 0;
+        // One clone per rarity step, taken from the end of the array. With rarity 2 and four
+        // prefabs, rarity[3] and rarity[2] are used. The rarity must not exceed rarity.Length.
+        var getNum = (int)SelectedEventInfo.missionRewardRarity;
         var end = rarity.Length - 1;
         for (var index = 0; index < getNum; index++)
         {

@@ -14,7 +14,8 @@ namespace GameServer
 
 		// The first login makes the player; a player with no character yet is a new user
 		// (LoginResponse.State), whose client then asks for a name.
-		// LoginResponse: State, My (once the character is made), KeepAliveSecond, FeverInfo, Extend*, RouletteUseGem1-9.
+		// LoginResponse: State, My (once the character is made), KeepAliveSecond, FeverInfo, Extend*, RouletteUseGem1-9,
+		// Configs [{Key, Value}] (MAX_CHAPTER: the normal chapters offered).
 		public Dictionary<string, object> Login(Dictionary<string, object> post)
 		{
 			if (m_Player == null)
@@ -31,6 +32,8 @@ namespace GameServer
 			{
 				reply[pair.Key] = pair.Value;
 			}
+			long chapters = m_Master.Table("chapters").FindAll(row => S(row, "MissionCategory") == "0").Count;
+			reply["Configs"] = new List<object> { Reply("Key", "MAX_CHAPTER", "Value", chapters.ToString()) };
 			List<object> gems = (List<object>)m_Master.Section("settings")["RouletteUseGem"];
 			for (int i = 0; i < gems.Count; i++)
 			{

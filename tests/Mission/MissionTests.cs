@@ -24,7 +24,8 @@ namespace Rebirth1.Tests.Mission
 				string chapter = play.Run("tap MISSION", "wait 10", "tap NORMAL", "wait 10", "tap Chapter 1", "wait 10");
 				Assert.Contains("The Highway\n", chapter);
 				Assert.Contains("The Harbour\n", chapter);
-				Assert.Contains("Catch the truck on the highway", play.Run("tap The Highway", "wait 10"));
+				// the mission and its clear condition rows
+				Assert.Contains("Catch the truck on the highway\n1\nArmoured Truck x1\n", play.Run("tap The Highway", "wait 10"));
 				Assert.Contains("Armoured Truck", play.Run("tap onClick_EnemyInfomation", "wait 10"));
 				play.Run("tap onClick_Back", "wait 5", "tap onClick_Ready", "wait 10");
 				string picked = play.Run("tap Navigator", "wait 10");
@@ -35,6 +36,22 @@ namespace Rebirth1.Tests.Mission
 				Assert.Equal("101", gv.Instance.MissionData.Id);
 				Assert.Equal("Navigator", gv.Instance.SupporterData.Name);
 				Assert.Equal(101L, Rebirth1.Manager.MissionStatus.missionData.MissionId);
+			}
+		}
+
+		[Fact]
+		public void TheRecommendedWeaponChangeEquipsTheStrongestWeaponOwned()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				// the welcome gifts bring the Long Sword; the mission recommends it and equips it
+				play.Run("tap onClick_GiftBox", "wait 20", "tap onClick_GetAllButton", "wait 20", "tap okLabel", "wait 5");
+				play.Run("tap MISSION", "wait 10", "tap NORMAL", "wait 10", "tap Chapter 1", "wait 10", "tap The Highway", "wait 10");
+				string starting = gv.Instance.My.EquipWeaponId;
+				play.Run("tap onClick_ChangeWeapon", "wait 10");
+				Rebirth1.Model.Weapon sword = Rebirth1.Manager.ServerData.Instance.getUserWeapon().Find(weapon => weapon.Name == "Long Sword");
+				Assert.NotEqual(starting, sword.Id);
+				Assert.Equal(sword.Id, gv.Instance.My.EquipWeaponId);
 			}
 		}
 

@@ -38,6 +38,14 @@ namespace Rebirth1.Manager
         }
 
         /// <summary>
+        /// ログインし直したので、前の写しを捨てる
+        /// </summary>
+        public static void reset()
+        {
+            _instance = new ServerData();
+        }
+
+        /// <summary>
         /// 同じIdのデータを置き換える (無ければ追加)
         /// </summary>
         private static void replace<T>(List<T> list, T data, Func<T, string> id)
@@ -109,6 +117,14 @@ namespace Rebirth1.Manager
             _currentMission = mission;
         }
         #endregion
+
+        /// <summary>
+        /// 持っている武器
+        /// </summary>
+        public List<Weapon> getUserWeapon()
+        {
+            return _userWeapon;
+        }
 
         #region 所持情報追加
         public void addUserCostume(List<Costume> list)

@@ -17,16 +17,30 @@ namespace Rebirth1.Model
         string m_key;
         string m_value;
 
+        /// <summary>
+        /// The key of the highest chapter the server offers; while it has none, the normal tab
+        /// offers nothing.
+        /// </summary>
+        public const string MAX_CHAPTER = "MAX_CHAPTER";
+
+        /// <summary>
+        /// The carousel index of the first tab icon, taken off a tab's index before it is compared
+        /// with the tabs.
+        /// </summary>
+        public const int MIN_TABS_ICON_LIST = 0;
+
         public Config()
         {
         }
 
 		public string Key
 		{
+		    get { return m_key; }
 		    set { m_key = value; }
 		}
 		public string Value
 		{
+		    get { return m_value; }
 		    set { m_value = value; }
 		}
 

@@ -33,9 +33,18 @@ namespace Rebirth1.Model
         
         string m_url;
         string m_campaignAssetName;
+        GameEnum.Rarity m_missionRewardRarity;
 
         public EventInfo()
         {
+        }
+
+        /// <summary>
+        /// The rarity of the reward of the event's missions.
+        /// </summary>
+        public GameEnum.Rarity missionRewardRarity
+        {
+            get { return m_missionRewardRarity; } set { m_missionRewardRarity = value; }
         }
 
         public string Id

@@ -65,6 +65,16 @@ namespace Rebirth1.Network
 		}
 
 		/// <summary>
+		/// 画面が従うサーバーの設定 (キーと値)
+		/// </summary>
+		private List<Rebirth1.Model.Config> configs;
+		public List<Rebirth1.Model.Config> Configs {
+			set {
+				this.configs = value;
+			}
+		}
+
+		/// <summary>
 		/// キープアライブを送る間隔(秒)
 		/// </summary>
 		private float keepAliveSecond;
@@ -139,6 +149,8 @@ namespace Rebirth1.Network
 
 			gv.Instance.My = this.my;
 			gv.Instance.KeepAliveSecond = this.keepAliveSecond;
+			ConfigManager.getInstance().setValues(this.configs);
+			ServerData.reset();
 
 			complete(null);
 		}
