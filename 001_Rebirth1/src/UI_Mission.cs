@@ -400,7 +400,7 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
         SelectChapter = null;
 
         // 表示しているチャプターでミッションリストを更新
-        RequestHelper.getMissionList(this);
+        user.getMissionList(this);
     }
 
     public void onClick_EventItem(EventInfo eventInfo)

@@ -35,7 +35,7 @@ public class UI_Mission_EventMissionSelect : MenuContents, IGetMissionListListen
     {
         base.onEnter(handler);
 
-        RequestHelper.getMissionList(this);
+        user.getMissionList(this);
 
         displayEventMissionReward();
 

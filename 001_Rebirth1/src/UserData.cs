@@ -17,6 +17,11 @@ public class UserData
 
 	public ConfigManager ServerDependency { get { return ConfigManager.getInstance(); } }
 
+	public void getMissionList(IGetMissionListListener listener)
+	{
+		RequestHelper.getMissionList(listener);
+	}
+
 	public List<Weapon> getWeaponList()
 	{
 		return ServerData.Instance.getUserWeapon();
