@@ -37,6 +37,7 @@ public static class GameStart
 		RegisterScenes();
 		Prefabs();
 		Windows();
+		ClearConditionRow();
 
 		// シーンをまたいで残る: gv (ユーザー情報) と定期通信
 		GameObject manager = new GameObject("GameManager");
@@ -173,6 +174,14 @@ public static class GameStart
 		child.transform.parent = parent.transform;
 		child.SetActive(active);
 		return child;
+	}
+
+	//!< クリア条件の行のプレハブ: 番号と条件はラベル
+	static void ClearConditionRow()
+	{
+		UI_ClearCondition row = Resources.Load<GameObject>(Constants.ResourcePath.UI_CLEAR_CONDITION_PREFAB).GetComponent<UI_ClearCondition>();
+		((GameObject)Field(row, "ClearConditionNumber")).AddComponent<UILabel>();
+		((GameObject)Field(row, "ClearCondition")).AddComponent<UILabel>();
 	}
 
 	//!< ボタン (フィールド, メソッド, 親のフィールド) ごとに UIButtonMessage で box へ

@@ -107,6 +107,7 @@ namespace UnityEngine
 			Time.Reset();
 			Input.Reset();
 			Screen.Reset();
+			Random.Reset();
 			GUI.Reset();
 			WWW.CompleteAll();
 			Resources.Reset();
