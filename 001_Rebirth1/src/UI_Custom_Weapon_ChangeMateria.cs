@@ -128,7 +128,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     private AudioClip audioClipHoldGeneral;
 
     /// <summary>
-    /// Seconds a press must be held before Update treats it as a long press; 0.5 means half a second.
+    /// Seconds a press must be held before Update shows the materia popup; 0.5 means half a second.
     /// </summary>
     [SerializeField]
     private float ExecutePressTime;
@@ -327,16 +327,41 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     {
         changeEquipMateria();
 
-        // Each click plays the exchange sound and sends the weapon's sockets.
+        // Each click plays the exchange sound.
         cSe.PlayOneShot(audioClipMateriaExchange);
 
-        // Choosing the materia already in the socket (same Id) counts as taking it off.
+        // Choosing the materia already in the socket (same Id) counts as taking it off, so the
+        // release branch below is taken.
         if(selectedMateria!=null&&equipmentMaterias [selectNumber]!=null){
             if(selectedMateria.Id==equipmentMaterias [selectNumber].Id){//検査　同じもの着けていたら。。
                 equipmentMaterias [selectNumber]=null;
             }
         }
-        RequestHelper.changeEquipMateria(this, selectedWeapon.Id, new List<Materia>(Array.FindAll(equipmentMaterias, materia => materia != null)));
+
+        // An empty socket picks the release scene, an occupied one the change scene; each has an
+        // error variant when the protect marker is showing.
+        if(equipmentMaterias [selectNumber] == null)
+        {
+            if(!isProtect.activeSelf)
+            {
+                CustomMenu custom_weapon=new CustomMenu(GameScene.CustomMenu_WeaponChangeMateriaRelease);
+            }
+            else
+            {
+                CustomMenu custom_weapon=new CustomMenu(GameScene.CustomMenu_WeaponChangeMateriaReleaseError);
+            }
+        }
+        else
+        {
+            if(!isProtect.activeSelf)
+            {
+                CustomMenu custom_weapon=new CustomMenu (GameScene.CustomMenu_WeaponChangeMateria);
+            }
+            else
+            {
+                CustomMenu custom_weapon=new CustomMenu (GameScene.CustomMenu_WeaponChangeMateriaError);
+            }
+        }
 
         equipMateriaButton[selectNumber].gameObject.SetActive(false);
         Status=MateriaSelectedStatus.None;
@@ -356,7 +381,6 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 
         equipMateriaButton[selectNumber].gameObject.SetActive(false);
         equipmentMaterias[selectNumber] = null;
-        RequestHelper.changeEquipMateria(this, selectedWeapon.Id, new List<Materia>(Array.FindAll(equipmentMaterias, materia => materia != null)));
 
         Status = MateriaSelectedStatus.None;
 
@@ -465,17 +489,8 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
     /// With an empty selected socket nothing happens and the list stays locked.
     /// </summary>
     public void onClick_ChangeMateriaItem(int order){
-        // An empty selected socket takes the tapped materia, and the sockets are sent.
-        if(equipmentMaterias[selectNumber] == null)
-        {
-            SelectedMateria = MateriaList[order];
-            equipmentMaterias[selectNumber] = selectedMateria;
-            cSe.PlayOneShot(audioClipMateriaExchange);
-            RequestHelper.changeEquipMateria(this, selectedWeapon.Id, new List<Materia>(Array.FindAll(equipmentMaterias, materia => materia != null)));
-            controlMateriaDisplay();
-            enableAllListMateria();
-            return;
-        }
+        // The tapped materia is the one the change scene sets in the socket.
+        SelectedMateria = MateriaList[order];
         if(equipmentMaterias[selectNumber] != null)
         {
             changeEquipMateria();
@@ -494,9 +509,10 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
         PressStartTime = DateTime.Now;
         IsTap = true;
 	}
-    //離したときに長押しを止める
+    //離したときにポップアップを消す
 	public void onRelease_Materia1()
 	{
+		TopMenu.hideMateriaInfo();
         IsTap = false;
 	}
 
@@ -508,9 +524,10 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 		PressStartTime = DateTime.Now;
         IsTap = true;
 	}
-    //離したときに長押しを止める
+    //離したときにポップアップを消す
 	public void onRelease_Materia2()
 	{
+		TopMenu.hideMateriaInfo();
         IsTap = false;
 	}
 	//３番目のマテリアソケットが押された時
@@ -521,9 +538,10 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 		PressStartTime = DateTime.Now;
         IsTap = true;
 	}
-    //離したときに長押しを止める
+    //離したときにポップアップを消す
     public void onRelease_Materia3()
     {
+		TopMenu.hideMateriaInfo();
         IsTap = false;
 	}
 	//４番目のマテリアソケットが押された時
@@ -534,9 +552,10 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 		PressStartTime = DateTime.Now;
         IsTap = true;
 	}
-    //離したときに長押しを止める
+    //離したときにポップアップを消す
     public void onRelease_Materia4()
     {
+		TopMenu.hideMateriaInfo();
         IsTap = false;
 	}
 	#endregion // Button 化
@@ -560,7 +579,8 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 				Materia materia = equipmentMaterias[pressNumber];
 				if (materia != null)
 				{
-                    // Clearing IsTap ends the press; for an empty socket IsTap
+					TopMenu.displayMateriaInfo(materia.Id);
+                    // Clearing IsTap shows the popup once per press; for an empty socket IsTap
                     // stays set and the check repeats every frame until release.
                     IsTap = false;
 				}
@@ -577,6 +597,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 					Materia materia = UICamera.hoveredObject.GetComponent<ChangeWeaponMateriaGrid.IMateria>().MateriaData;
 					if (materia != null)
 					{
+						TopMenu.displayMateriaInfo(materia.Id);
 	                    IsTap = false;
 					}
 				}
@@ -594,6 +615,7 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 
 	public void onRelease_ChangeMateriaItem(int order)
 	{
+		TopMenu.hideMateriaInfo();
         IsTap = false;
 	}
 
@@ -602,10 +624,11 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 	}
 
     /// <summary>
-    /// Cancels any pending hold.
+    /// Hides the popup and cancels any pending hold.
     /// </summary>
     public void onLongPress()
 	{
+		TopMenu.hideMateriaInfo();
         IsTap = false;
 	}
 

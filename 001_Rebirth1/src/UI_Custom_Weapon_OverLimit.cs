@@ -162,7 +162,7 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
 
          #region アイコン上の表示
         /// プレコン時に処理(黒いと青いアイコンの下地の部分)
-            weaponMaterialLabel.text = "["+SelectedWeaponData.Name+"]";//素材武器である（同じ武器）、
+            weaponMaterialLabel.text = "["+GameUtility.getCommonLanguage(49)+"]";//素材武器である（ごく一般的なゲーム上の表記）、
 
 		float hpCurrent = (float)gv.Instance.CustomSelectedWeapon.AttackPower;
 		// The label shows the previewed attack power divided by the current one: 50 over 200 gives
@@ -192,14 +192,14 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
         #endregion
 
 
-        // The great-success rate gets a percent sign appended: 80 becomes "80%".
-        successValue.text = response.GreatSuccessProb + "%";
-        costValue.text = SelectedWeaponData.OverLimitCost.ToString();
+        // The success rate gets a percent sign appended: 80 becomes "80%".
+        successValue.text = response.getData().getSuccessRate() + "%";
+        costValue.text = response.getData().getUsePrice().ToString();
 
 
         // Cost turns red only when it exceeds the player's money; an equal amount keeps the
         // default color.
-        if(SelectedWeaponData.OverLimitCost > gv.Instance.My.Gil)
+        if((int)response.getData().getUsePrice() > gv.Instance.My.Gil)
         {
             costValue.color= UIUtility.getRedDeforutColor();
         }
@@ -215,23 +215,23 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
     }
     
     /// <summary>
-    /// Each opened socket falls into one of five cases from the current and the feed materia value
-    /// (the feed is the preview's): none and none, feed only, current only, both the same, both
-    /// different, each with its own slot color. Sockets at or above the slot count hide lock and background.
+    /// Each opened socket falls into one of five cases from the current and the feed materia (the
+    /// feed is the preview's): none and none, feed only, current only, both with the same id, both
+    /// with different ids, each with its own slot color. Sockets at or above the slot count hide lock and background.
     /// </summary>
     void controlMateriaDisplay(PreCompositionResponse response)
     {
         PreCompositionResponse.PreWeaponValue pre = response.PreWeaponResult;
         Weapon weapon = gv.Instance.CustomSelectedWeapon;
         long[] feedValues = { pre.MateriaPerformance1, pre.MateriaPerformance2, pre.MateriaPerformance3, pre.MateriaPerformance4 };
-        bool[] feedReleases = { pre.IsMateriaRelease1, pre.IsMateriaRelease2, pre.IsMateriaRelease3, pre.IsMateriaRelease4 };
+        string[] feedIds = { pre.EquippedMateriaId1, pre.EquippedMateriaId2, pre.EquippedMateriaId3, pre.EquippedMateriaId4 };
         string[] currentIds = { weapon.EquippedMateriaId1, weapon.EquippedMateriaId2, weapon.EquippedMateriaId3, weapon.EquippedMateriaId4 };
         long[] currentValues = { weapon.MateriaPerformance1, weapon.MateriaPerformance2, weapon.MateriaPerformance3, weapon.MateriaPerformance4 };
         for (int i = 0; i < MateriaSlotCount; ++i)
         {
-	        // The feed is the preview's value of a socket it has released; the current one that of
-	        // a socket holding a materia.
-	        long? feedMaterial = feedReleases[i] ? feedValues[i] : (long?)null;	// 限界突破後のマテリア
+	        // The feed is the value of a socket holding a materia in the preview; the current one that
+	        // of a socket holding a materia now.
+	        long? feedMaterial = string.IsNullOrEmpty(feedIds[i]) ? (long?)null : feedValues[i];	// 限界突破後のマテリア
 	        long? currentMaterial = string.IsNullOrEmpty(currentIds[i]) ? (long?)null : currentValues[i];   // 元ウエポンのマテリア
 
 	        // マテリア表示用 上がる量のベースとなるもの
@@ -311,10 +311,10 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
 					}
 					else
 					{
-						long currentId = currentMaterial.Value;
-	                    long feedId    = feedMaterial.Value;
+						string currentId = currentIds[i];
+	                    string feedId    = feedIds[i];
 
-	                    // Compares the values now and in the preview.
+	                    // Compares the materia ids now and in the preview, not their values.
 	                    if (currentId == feedId)
 	                    {
 							setMateriaSlotColor.setMateriaSlotColor_AttachedMateria_Compound1(materia[i]);
@@ -366,7 +366,7 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
 	                    }
 	                    else
 	                    {
-							// Different values take the Compound2 color; labels follow the same
+							// Different ids take the Compound2 color; labels follow the same
 							// order, feed text first, then current text.
 							setMateriaSlotColor.setMateriaSlotColor_AttachedMateria_Compound2(materia[i]);
                             foreach (long entry in new long[] { feedMaterial.Value })

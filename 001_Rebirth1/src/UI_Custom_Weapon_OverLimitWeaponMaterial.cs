@@ -47,7 +47,7 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
 
 	public override void onEnter(CompleteEventHandler handler)
 	{
-		RequestHelper.getWeaponList(this);
+		RequestHelper.getWeaponList(this, 2);
         // The gauge is reset right away, without waiting for the list reply.
         feverParent.GetComponentInChildren<FeverGauge>().initializeFevedr();
 	}
@@ -77,23 +77,23 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
 
     public void onGetWeaponList(List<Weapon> list)
 	{
-		// 今回選択された武器に対して限界突破素材に選択された武器で限界突破演出
-		SelectedWeaponData = gv.Instance.CustomSelectedWeapon;
-
-        // One cell per weapon other than the base weapon, highest level first; scroll is reset
-        // after filling.
+        // One cell per weapon of the list, highest level first; scroll is reset after filling.
         GameObject parent = scrollView.GetComponentInChildren<UIGrid>().gameObject;
         destroyAllChilds(parent);
         list.Sort((a, b) => b.Level.CompareTo(a.Level));
         foreach (Weapon weapon in list)
         {
-            if (weapon.Id != selectedWeaponData.Id)
-            {
-                UI_OverLimitWeaponMaterialItem.create(gameObject, parent, weapon);
-            }
+            UI_OverLimitWeaponMaterialItem.create(gameObject, parent, weapon);
         }
 		scrollView.GetComponent<UIScrollView>().ResetPosition();
 		createCommonObject();
+
+		// 今回選択された武器に対して限界突破素材に選択された武器で限界突破演出
+		SelectedWeaponData = gv.Instance.CustomSelectedWeapon;
+		if (weaponData != null)
+		{
+			overLimitWeapon();
+		}
 	}
     public void onGetWeaponListFailed()
     {
@@ -107,9 +107,10 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
 
     public void onClick_WeaponMaterialItem(Weapon weapon)
     {
-		// The tapped weapon becomes the material, and the limit break is sent at once.
+		// The tapped weapon is stored in weaponData, which onGetWeaponList spends on
+		// selectedWeaponData once this screen has loaded again.
 		WeaponData = weapon;
-		overLimitWeapon();
+		MenuController.Instance.select(MenuController.Menu_Custom_Weapon_OverLimitWeaponMaterial, false);
     }
     
     private void overLimitWeapon()
@@ -117,6 +118,7 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
         IsRunDirection = false;
 		// Both the base weapon and the spent weapon must be set; their Ids form the request.
 		OverLimitWeaponRequest.send(new OverLimitWeaponListener(this), selectedWeaponData.Id, weaponData.Id);
+		WeaponData = null;
 
         feverParent.GetComponentInChildren<FeverGauge>().onDisableImage();
     }//サーバーに送って、武器の限界突破状態を更新したのち演出
@@ -164,7 +166,11 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
         MenuController.Instance.select(MenuController.Menu_Custom_Weapon_ResultOverLimit);
     }//演出終了時
 
-    public void onOverLimitWeaponFailed(int errorCode){}
+    public void onOverLimitWeaponFailed(int errorCode)
+    {
+        // A material the server refuses (overLimitWeapon 201) is told; the list stays for another pick.
+        CommonErrorHelper.execute(errorCode, HandlerBackToWeaponMenu);
+    }
 
     #region Button 化
     public void onClick_Back()

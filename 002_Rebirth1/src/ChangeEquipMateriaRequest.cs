@@ -22,10 +22,15 @@ public class ChangeEquipMateriaRequest : ContainerHttpRequest
 		                        List<Materia> equipMateriaList)
 		{
 				var request = new ChangeEquipMateriaRequest();
+				// Socket order, an empty socket (null) as EmptyMateriaId, up to the last socket set.
 				var ids = new List<string>();
 				foreach (var materia in equipMateriaList)
 				{
-					ids.Add(materia.Id);
+					ids.Add(materia == null ? Materia.EmptyMateriaId : materia.Id);
+				}
+				while (ids.Count > 0 && ids[ids.Count - 1] == Materia.EmptyMateriaId)
+				{
+					ids.RemoveAt(ids.Count - 1);
 				}
 				request.addPostData("weaponId", weaponId);
 				request.addPostData("materiaIds", ids);

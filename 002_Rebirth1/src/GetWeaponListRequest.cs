@@ -12,6 +12,15 @@ public class GetWeaponListRequest : ContainerHttpRequest
         Rebirth1.Network.CipherHttpRequest.send(this, Rebirth1.Network.RequestHelperListener.Create(success, failed));
     }
 
+    /// <summary>
+    /// listType 2: the weapons that can be spent as material (neither equipped nor protected).
+    /// </summary>
+    public void send(int listType, System.Action<List<Weapon>> success, System.Action<int, string, string> failed)
+    {
+        addPostData("listType", listType);
+        Rebirth1.Network.CipherHttpRequest.send(this, Rebirth1.Network.RequestHelperListener.Create(success, failed));
+    }
+
     public void send(string weaponId, System.Action<List<Weapon>> success, System.Action<int, string, string> failed)
     {
         addPostData("userWeaponId", weaponId);

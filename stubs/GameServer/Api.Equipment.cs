@@ -7,11 +7,14 @@ namespace GameServer
 {
 	public partial class Api
 	{
-		// The owned weapons (only one when userWeaponId is given), EnableStrengthen below their limit.
+		// The owned weapons (only one when userWeaponId is given; listType 2: those that can be spent
+		// as material, neither equipped nor protected), EnableStrengthen below their limit.
 		public Dictionary<string, object> GetWeaponList(Dictionary<string, object> post)
 		{
+			PlayerState me = Me();
 			List<object> list = new List<object>();
-			foreach (Dictionary<string, object> weapon in Me().Weapons.FindAll(row => !post.ContainsKey("userWeaponId") || S(row, "Id") == S(post, "userWeaponId")))
+			foreach (Dictionary<string, object> weapon in me.Weapons.FindAll(row => (!post.ContainsKey("userWeaponId") || S(row, "Id") == S(post, "userWeaponId"))
+				&& (S(post, "listType") != "2" || (S(me.User, "EquipWeaponId") != S(row, "Id") && !(bool)row["Protected"]))))
 			{
 				weapon["EnableStrengthen"] = L(weapon, "Level") < L(weapon, "LimitLevel");
 				list.Add(weapon);
@@ -39,7 +42,8 @@ namespace GameServer
 			return Reply("Result", bike);
 		}
 
-		// The materia ids in slot order; a materia set on another weapon moves to this one.
+		// The materia ids in slot order (Materia.EmptyMateriaId for an empty slot); a materia set on
+		// another weapon moves to this one.
 		public Dictionary<string, object> ChangeEquipMateria(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
@@ -52,7 +56,7 @@ namespace GameServer
 			List<Dictionary<string, object>> materias = new List<Dictionary<string, object>>();
 			foreach (object id in ids)
 			{
-				materias.Add(Find(me.Materias, "Id", id, ErrorCode.Error_Equip_Materia_Not_Exist));
+				materias.Add(Convert.ToString(id) == Rebirth1.Model.Materia.EmptyMateriaId ? null : Find(me.Materias, "Id", id, ErrorCode.Error_Equip_Materia_Not_Exist));
 			}
 			for (int slot = 1; slot <= 4; slot++)
 			{
@@ -67,6 +71,10 @@ namespace GameServer
 			}
 			for (int i = 0; i < materias.Count; i++)
 			{
+				if (materias[i] == null)
+				{
+					continue;
+				}
 				foreach (Dictionary<string, object> other in me.Weapons)
 				{
 					for (int slot = 1; slot <= 4; slot++)
@@ -337,7 +345,8 @@ namespace GameServer
 		// What strengthening, over-limit, evolution or creation would give, with no change.
 		// id: an owned weapon, bike or materia, or a weapon or bike recipe; type: a
 		// GameEnum.CustomExecuteType value, read by its name; addition: {materiaIds} for materia.
-		// PreCompositionResponse: PreWeaponResult / PreBikeResult / PreMateriaResult, GreatSuccessProb, FeverInfo.
+		// PreCompositionResponse: PreWeaponResult / PreBikeResult / PreMateriaResult, GreatSuccessProb, FeverInfo;
+		// for a weapon also SuccessRate (every change here succeeds) and UsePrice (the gil it costs).
 		public Dictionary<string, object> PreComposition(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
@@ -351,6 +360,7 @@ namespace GameServer
 			if (weapon != null)
 			{
 				weapon = Copy(weapon);
+				reply["UsePrice"] = type.Contains("Limit") ? weapon["OverLimitCost"] : weapon["StrengthenCost"];
 				if (type.Contains("Limit"))
 				{
 					OverLimit(weapon);
@@ -360,6 +370,7 @@ namespace GameServer
 					SetWeaponLevel(weapon, L(weapon, "Level") + 1);
 				}
 				reply["PreWeaponResult"] = PreWeapon(weapon);
+				reply["SuccessRate"] = 100L;
 			}
 			else if (bike != null)
 			{
@@ -386,6 +397,8 @@ namespace GameServer
 				weapon["OverLimitLevel"] = 0L;
 				SetWeaponLevel(weapon, 1);
 				reply["PreWeaponResult"] = PreWeapon(weapon);
+				reply["SuccessRate"] = 100L;
+				reply["UsePrice"] = m_Master.Row("unlockWeapons", "Id", id)["CreateCost"];
 			}
 			else if (m_Master.Row("unlockBikes", "Id", id) != null)
 			{
@@ -582,6 +595,7 @@ namespace GameServer
 			{
 				pre["MateriaPerformance" + slot] = weapon.ContainsKey("MateriaPerformance" + slot) ? weapon["MateriaPerformance" + slot] : 0L;
 				pre["IsMateriaRelease" + slot] = slot <= L(weapon, "UnlockMateriaSlotNum");
+				pre["EquippedMateriaId" + slot] = S(weapon, "EquippedMateriaId" + slot);
 			}
 			return pre;
 		}

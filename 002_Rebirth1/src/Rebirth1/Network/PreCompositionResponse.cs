@@ -39,6 +39,7 @@ namespace Rebirth1.Network
             private bool _isMatRel2;
             private bool _isMatRel3;
             private bool _isMatRel4;
+            private string[] _equippedMateriaIds = new string[4];
 
             public PreWeaponValue()
             {
@@ -265,6 +266,14 @@ namespace Rebirth1.Network
                     _isMatRel4 = value;
                 }
             }
+
+            /// <summary>
+            /// 合成後の各ソケットのマテリアのID (空は "")
+            /// </summary>
+            public string EquippedMateriaId1 { get { return _equippedMateriaIds[0]; } set { _equippedMateriaIds[0] = value; } }
+            public string EquippedMateriaId2 { get { return _equippedMateriaIds[1]; } set { _equippedMateriaIds[1] = value; } }
+            public string EquippedMateriaId3 { get { return _equippedMateriaIds[2]; } set { _equippedMateriaIds[2] = value; } }
+            public string EquippedMateriaId4 { get { return _equippedMateriaIds[3]; } set { _equippedMateriaIds[3] = value; } }
         }
 
         /// <summary>
@@ -662,6 +671,12 @@ namespace Rebirth1.Network
         /// Left at 0 when it is never set, and copied into the preview on every success.
         /// </summary>
         private int _greatSuccessProb;
+
+        /// <summary>
+        /// 成功率(%)と消費ギル
+        /// </summary>
+        private int _successRate;
+        private long _usePrice;
         
         public PreCompositionResponse()
         {
@@ -705,6 +720,40 @@ namespace Rebirth1.Network
             {
                 _greatSuccessProb = value;
             }
+        }
+
+        public int SuccessRate
+        {
+            set
+            {
+                _successRate = value;
+            }
+        }
+
+        public long UsePrice
+        {
+            set
+            {
+                _usePrice = value;
+            }
+        }
+
+        /// <summary>
+        /// The preview's own figures (success rate, price) as the screens read them.
+        /// </summary>
+        public PreCompositionResponse getData()
+        {
+            return this;
+        }
+
+        public int getSuccessRate()
+        {
+            return _successRate;
+        }
+
+        public long getUsePrice()
+        {
+            return _usePrice;
         }
 
         /// <summary>

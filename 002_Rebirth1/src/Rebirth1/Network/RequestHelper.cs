@@ -905,6 +905,18 @@ namespace Rebirth1.Network
 		/// The id overload uses the same request and listener as the full list, so results arrive
 		/// as a list even for one id.
 		/// </summary>
+		static public void getWeaponList (GetWeaponListListener.IEventListener listener, int listType)
+		{
+			GetWeaponListRequest request = new GetWeaponListRequest ();
+			request.send (listType,
+				delegate(List<Weapon> result) {
+					listener.onSuccess (result);
+				} ,
+				delegate(int errorType, string message, string errors) {
+					listener.onFailed (errorType, message, errors);
+				});
+		}
+
 		static public void getWeaponList (GetWeaponListListener.IEventListener listener, string weaponId)
 		{
 			GetWeaponListRequest request = new GetWeaponListRequest ();
