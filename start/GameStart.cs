@@ -34,6 +34,7 @@ public static class GameStart
 		GameConfig.Game_Server_Url = "http://127.0.0.1:" + (string.IsNullOrEmpty(port) ? DEFAULT_SERVER_PORT : port) + "/api";
 
 		RegisterScenes();
+		ViewModels();
 
 		// シーンをまたいで残る: gv (ユーザー情報) と定期通信
 		GameObject manager = new GameObject("GameManager");
@@ -145,6 +146,32 @@ public static class GameStart
 		return component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(component);
 	}
 
+	//!< 3D ビューのモデルの絵: 武器ビューは武器だけ, バイクビューはバイクだけを映す (他の部分は持たない).
+	//!< 映す絵 (無しの武器, 無しのバイク) は Body と mesh/mesh_light を持つ
+	static void ViewModels()
+	{
+		ViewModel(UI_Custom_Weapon_View.MODEL_PREFAB, "m_weapon");
+		ViewModel(UI_Custom_Bike_View.MODEL_PREFAB, "m_bike");
+		foreach (string path in new string[] { "WeaponHD/dmy_none/dmy_none", "ItemHD/bike_dmy/bike_dmy" }) {
+			Transform art = ((GameObject)ResourceLoader.instance().load(path)).transform;
+			new GameObject("Body").transform.parent = art;
+			Transform mesh = new GameObject("mesh").transform;
+			mesh.parent = art;
+			new GameObject("mesh_light").transform.parent = mesh;
+		}
+	}
+
+	static void ViewModel(string path, string part)
+	{
+		mbCommonModel2 model = Resources.Load<GameObject>(path).GetComponent<mbCommonModel2>();
+		foreach (string field in new string[] { "m_diorama", "m_weapon", "m_bike", "m_chara" }) {
+			if (field != part) {
+				UnityEngine.Object.DestroyImmediate(((Component)Field(model, field)).gameObject);
+				Wire(model, field, null);
+			}
+		}
+	}
+
 	//!< バイクの詳細の強化ボタン: 表示はその子 "Label"
 	static void BikeStrengthenButton(UI_Custom_Bike_Selected selected)
 	{
@@ -240,6 +267,7 @@ public static class GameStart
 		new string[] { "Menu_Custom_Weapon_Selected", "materiaBackGround", "4" },
 		new string[] { "Menu_Custom_Weapon_CreateList", "parent", "UnlockWeaponGrid" },
 		new string[] { "Menu_Custom_Weapon_CreateList", "scrollView", "UIScrollView" },
+		new string[] { "Menu_Custom_Weapon_CreateList", "sort", "UIButtonSoundSupport" },
 		new string[] { "Menu_Custom_Weapon_Create", "feverParent", "FeverGauge" },
 		new string[] { "Menu_Custom_Weapon_Create", "weaponMateria", "4" },
 		new string[] { "Menu_Custom_Weapon_ResultCreate", "iconBackground", "UISprite" },

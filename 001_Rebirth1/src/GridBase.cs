@@ -34,6 +34,7 @@ public abstract class GridBase : UIGrid
         Acceleration,
         Defence,
         Price,
+        CompositionOrderAsc,
         None,
 	}
     public enum RarityFilterType

@@ -145,7 +145,7 @@ public class MenuController : UniqueComponent<MenuController>
 	/// <summary>
 	/// The public setter replaces the whole list reference rather than editing the current stack.
 	/// </summary>
-	public List<string> MenuStack { set { this.menuStack = value; } }
+	public List<string> MenuStack { get { return this.menuStack; } set { this.menuStack = value; } }
 	GameObject ActiveWindow { set { this.activeWindow = value; } }
 	/// <summary>
 	/// Separate fields for the incoming and the outgoing screen.

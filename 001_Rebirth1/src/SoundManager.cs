@@ -9,6 +9,11 @@ public class SoundManager
 	private static Dictionary<string, List<AudioSource>> s_Playing = new Dictionary<string, List<AudioSource>>();
 	private static GameObject s_Root = null;
 
+	/// <summary>
+	/// 画面の効果音
+	/// </summary>
+	public static readonly UISoundPlayer UI = new UISoundPlayer();
+
 	public static void PlaySE(string key)
 	{
 		if (s_Root == null) {

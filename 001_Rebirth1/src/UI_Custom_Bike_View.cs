@@ -12,6 +12,11 @@ using Rebirth1.Model;
 
 public class UI_Custom_Bike_View : MenuContents
 {
+    /// <summary>
+    /// The bike preview model.
+    /// </summary>
+    public const string MODEL_PREFAB = "Model/Bike/mbCommonModel2";
+
     [SerializeField]
     private UISprite iconBg;
     [SerializeField]
@@ -121,9 +126,9 @@ public class UI_Custom_Bike_View : MenuContents
 
         // Builds the model under modelRoot and waits a frame for it. Storing it in CommonModel
         // starts the rotation in Update.
-        GameObject modelObject = new GameObject("CommonModel");
+        GameObject modelObject = (GameObject)Instantiate(Resources.Load<GameObject>(MODEL_PREFAB));
         modelObject.transform.parent = modelRoot.transform;
-        mbCommonModel2 model = modelObject.AddComponent<mbCommonModel2>();
+        mbCommonModel2 model = modelObject.GetComponent<mbCommonModel2>();
         model.setBike(SelectedBikeData.BikeId);
         yield return null;
         CommonModel = model;

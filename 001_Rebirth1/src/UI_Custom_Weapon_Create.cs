@@ -66,8 +66,7 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
     [SerializeField]
     private GameObject direction;//演出
     /// <summary>
-    /// Seconds between the start of the result animation and activating direction, checked in
-    /// Update; the result screen follows.
+    /// Seconds between creating the result animation and activating direction, checked in Update.
     /// </summary>
     [SerializeField]
     private float directionSecond;//エフェクト発動待ち時間(前）
@@ -146,7 +145,6 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
             {
                 direction.SetActive(true);
                 isRunDirection = false;
-                endDirection();
             }
             directionStopwatch.Start();
         }
@@ -263,10 +261,10 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
 
     private void startDirection(CreateWeaponResponse response)
     {
-        // The created weapon is kept for the result screen; the stopwatch starts with the
-        // animation.
+        // The created weapon is kept for the result screen. endDirection is handed over as the
+        // callback; the stopwatch starts only after the animation object exists.
         gv.Instance.CreateWeaponResult = response.getWeapon();
-        DirectionObject = direction;
+        DirectionObject = WeaponCreationAnimation_Result.createObject(response.getWeapon(),response.getSuccess(),endDirection);
         IsRunDirection = true;
         DirectionStopwatch = Stopwatch.StartNew();//経過時間を測定スタートさせる。
     }//演出開始
@@ -278,7 +276,9 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
 
     public void onCreateWeaponFailed(int errorCode)
     {
-
+        // Too few materials (203) or a recipe not held (205) is told through the helper that
+        // createCommonObject put on this screen.
+        CommonErrorHelper.execute(errorCode, null);
     }
     #endregion 合成処理
 
@@ -292,6 +292,13 @@ public partial class UI_Custom_Weapon_Create : MenuContents, PreCompositionListe
     #region 素材武器となるアイテムをタップするとき
     public void onClick_MaterialIcon(Item selectedMaterial)
     {
+        #region アイテムが最底辺なら削除処理を省く
+        if (selectedMaterial.Count > 1)
+        {
+            selectedMaterial.setDeleteCount(selectedMaterial.getDeleteCount() + 1);
+        }
+        #endregion アイテムが最低辺なら登録処理をしない
+
         // The tapped item is kept in gv for the material screen that opens next.
         gv.Instance.CustomSelectedMaterial = selectedMaterial;
 

@@ -40,18 +40,16 @@ public class UI_Custom_Weapon_CreateList : MenuContents, GetUnlockWeaponListList
 
     public override void onLeave(CompleteEventHandler handler)
     {
+	    // Removes the filter UI this screen attached before the music stops.
+	    ShareVariable.mainCameraCanvasWrapper.destroyFilterCondition(gameObject);
 		cBgm.Stop();	// BGMストップ
     }
 
 	public void onGetUnlockWeaponList(List<UnlockWeapon> result)
 	{
-		// The grid starts sorted by entry order, one row per recipe.
-		destroyAllChilds(parent);
-		foreach (UnlockWeapon unlockWeapon in result)
-		{
-			UI_CreateWeaponItem.create(gameObject, parent, unlockWeapon);
-		}
-		parent.GetComponentInChildren<UnlockWeaponGrid>().Type = GridBase.SortType.Entry;
+		// The grid starts sorted by composition order ascending. The result goes into a local, so
+		// the isFilter field is not updated.
+		bool isFilter = parent.GetComponentInChildren<UnlockWeaponGrid>().init(result, gameObject, GridBase.SortType.CompositionOrderAsc);
 		// Scroll position is reset after filling so the new list starts at its beginning.
 		scrollView.GetComponent<UIScrollView>().ResetPosition();
 		createCommonObject();
@@ -64,6 +62,7 @@ public class UI_Custom_Weapon_CreateList : MenuContents, GetUnlockWeaponListList
 	#region Button 化
 	public void onClick_Filter()
 	{
+		ShareVariable.mainCameraCanvasWrapper.getFilterCondition(this.parent, this.gameObject);
 	}
 
 	public void onChangeActiveSort(GridBase.SortType sortType)
@@ -78,11 +77,18 @@ public class UI_Custom_Weapon_CreateList : MenuContents, GetUnlockWeaponListList
     }
 
 	#region Button 化
-    //ボックスを押したときのボボイス
+    //もし履歴があればボックスを押したときのボボイス
     public void onClick_Sort()
     {
-        sortWindow.SetActive(true);
-        cSe.PlayOneShot(eSeId.DECIDE);
+        // The sort box sound plays only when the history list has entries.
+        if (UserData.getHistoryList().Count > 0)
+        {
+            UISoundPlayer uiSound = SoundManager.UI;
+            UIButtonSoundSupport buttonSupport = GetComponentInChildren<UIButtonSoundSupport>();
+            buttonSupport.setReactionType(UIButtonSoundSupport.ReactionType.OnClick);
+
+            uiSound.play(uiSound.audioClipSortBox);
+        }
     }
 
     public void onClick_SelectUnlockWeapon(UnlockWeapon unlockWeapon)

@@ -197,6 +197,13 @@ public partial class UI_Custom_Weapon_Decomposition : MenuContents, PreCompositi
 	#region 合成処理
     public void onClick_MaterialIcon(Item selectedMaterial)
     {
+        #region アイテムが最底辺なら削除処理を省く
+        if (selectedMaterial.Count > 1)
+        {
+            selectedMaterial.setDeleteCount(selectedMaterial.getDeleteCount() + 1);
+        }
+        #endregion アイテムが最低辺なら登録処理をしない
+        
         // The tapped item is kept in gv for the material screen that opens next.
         gv.Instance.CustomSelectedMaterial = selectedMaterial;
 

@@ -8,6 +8,11 @@ using UnityEngine;
 public class UI_Custom_Weapon_View : MenuContents
 {
     /// <summary>
+    /// The weapon preview model.
+    /// </summary>
+    public const string MODEL_PREFAB = "Model/Weapon/mbCommonModel2";
+
+    /// <summary>
     /// 武器アイコン背景
     /// </summary>
     [SerializeField]
@@ -134,15 +139,16 @@ public class UI_Custom_Weapon_View : MenuContents
         isNew.SetActive(weapon.IsNew);
         name.text = weapon.Name;
 
-        // The model is built under modelRoot in place of any earlier one.
+        // The model (the weapon preview of MODEL_PREFAB) is built under modelRoot in place of any
+        // earlier one, for the player's weapon.
         if (CommonModel != null)
         {
             Destroy(CommonModel.gameObject);
         }
-        GameObject modelObject = new GameObject("CommonModel");
+        GameObject modelObject = (GameObject)Instantiate(Resources.Load<GameObject>(MODEL_PREFAB));
         modelObject.transform.parent = modelRoot.transform;
-        CommonModel = modelObject.AddComponent<mbCommonModel2>();
-        CommonModel.setWeapon(weapon.WeaponId);
+        CommonModel = modelObject.GetComponent<mbCommonModel2>();
+        CommonModel.setWeapon(weapon.Id);
         Speed = 30f;
         IsPlayed = false;
     }

@@ -121,6 +121,19 @@ namespace Rebirth1.Model
 				this.assetName = value;
 			}
 		}
+
+		/// <summary>
+		/// How many of this item the player has picked to use (not kept by the server).
+		/// </summary>
+		private int deleteCount;
+
+		public int getDeleteCount() {
+			return this.deleteCount;
+		}
+
+		public void setDeleteCount(int count) {
+			this.deleteCount = count;
+		}
 		
 		protected override void setSchema(List<UnityLibs.Schema> param)
 		{

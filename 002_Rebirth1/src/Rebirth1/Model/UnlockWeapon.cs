@@ -143,7 +143,7 @@ namespace Rebirth1.Model {
         public DateTime AntiEnemyIdStartDate { private get; set; }
         public DateTime AntiEnemyIdEndDate { private get; set; }
         public string AssetName { set { _assetName = value; } }
-        public bool IsCreate { set { _isCreate = value; } }
+        public bool IsCreate { get { return _isCreate; } set { _isCreate = value; } }
         public long MateriaReleaseLevel1 { set { _materiaReleaseLevel1 = value; } }
         public long MateriaReleaseLevel2 { set { _materiaReleaseLevel2 = value; } }
         public long MateriaReleaseLevel3 { set { _materiaReleaseLevel3 = value; } }
