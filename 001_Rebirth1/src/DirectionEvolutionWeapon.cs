@@ -78,7 +78,10 @@ public class DirectionEvolutionWeapon : MonoBehaviour
         // The float steps stop just short of 1, so the scale is snapped to exactly 1 here.
         t.localScale = Vector3.one;
 
-        // The icon's rarity base shows the evolved weapon's rarity.
+        CommonRarityStar star = t.GetComponent<CommonRarityStar>();
+        // A great success (isChange) shows one star more than the weapon's rarity (one star for
+        // the lowest).
+        star.setStar((int)data.Rarity + 1 + (isChange ? 1 : 0), true);
 
         // data.Rarity is 0-based: it must be below the array length, or this throws.
         this.success[(int)data.Rarity].gameObject.SetActive(!isChange);

@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityLibs;
 using Rebirth1.Network;
 using Rebirth1.Model;
+using DB;
 
 /// <summary>
 /// Result effect for strengthening a weapon.
@@ -35,9 +36,9 @@ public class DirectionStrengthenWeapon : MonoBehaviour
 
     private void setData(Weapon baseWeapon, List<Item> addMaterialList, StrengthenWeaponResponse response)
 	{
-		// With no materials, slot 0 is shown and no material icons appear. Otherwise slot 1 is
-		// shown with the material icons.
-		if (addMaterialList.Count == 0)
+		// When cutMaterialFlag is set, slot 0 is shown and no material icons appear. Otherwise
+		// slot 1 is shown with the material icons.
+		if (response.cutMaterialFlag)
 		{
 			this.success[0].SetActive(true);
 			this.greatSuccess[0].SetActive(true);
@@ -50,9 +51,11 @@ public class DirectionStrengthenWeapon : MonoBehaviour
 			//強化はんけの場合　素材を表示
 			foreach (var addMaterial in addMaterialList)
 			{
-				Item iData = addMaterial;
+				ItemData iData = addMaterial.masterData;
 
-				// Every material is an item and gets an item icon.
+				// Type 30 items get a weapon icon and general items get an item icon. Any other
+				// item is not shown.
+				if (iData.type == 30)//武器の場合のみ表示
 				{
 					// Each material takes the first inactive slot. When every slot is active the
 					// material is dropped. Slots are never hidden here, so they must start
@@ -63,10 +66,27 @@ public class DirectionStrengthenWeapon : MonoBehaviour
 						{
 							icon.SetActive(true);
 
-							GameObject go = NGUITools.AddChild(icon, Resources.Load<GameObject>(Constants.ResourcePath.UI_ICON_PREFAB));
+							GameObject go = NGUITools.AddChild(icon, Resources.Load<GameObject>(WeaponData.getPrefabName(addMaterial.masterData.mId)));
 
-							UI_Icon itemIcon = go.GetComponent<UI_Icon>();
-							itemIcon.setData(iData, iData.Rarity);
+							CommonWeaponIcon wIcon = go.GetComponent<CommonWeaponIcon>();
+							wIcon.Data = new CommonWeaponIcon.CommonWeaponData(addMaterial.Id, addMaterial.level, addMaterial.wpnPowUp, addMaterial.wpnStsIdx);
+
+							break;
+						}
+					}
+				}
+				else if (iData.isGeneral == true)
+				{
+					foreach (var icon in this.materialIcons)
+					{
+						if (icon.activeSelf == false)
+						{
+							icon.SetActive(true);
+
+							GameObject go = NGUITools.AddChild(icon, Resources.Load<GameObject>(iData.mId.ToString()));
+
+							CommonItemIcon itemIcon = go.GetComponent<CommonItemIcon>();
+							itemIcon.Data = new CommonItemIcon.CommonItemData(iData.mId, addMaterial.mInfo.max, addMaterial.Count);
 
 							break;
 						}

@@ -12,7 +12,7 @@ public class CreateWeaponRequest : ContainerHttpRequest
         // The key names are the wire names: Id goes out as "defWeaponId" and Constitutions as
         // "cons".
         request.addPostData("defWeaponId", weapon.Id);
-        request.addPostData("cost", weapon.CreateCost);
+        request.addPostData("cost", weapon.Cost);
         request.addPostData("cons", weapon.Constitutions.ToArray());
 
         Rebirth1.Network.CipherHttpRequest.send(request, target);

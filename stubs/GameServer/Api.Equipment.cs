@@ -150,7 +150,7 @@ namespace GameServer
 			return Reply("Result", NewBike(me, S(recipe, "BikeId")));
 		}
 
-		// StrengthenWeaponResponse: Result, FeverInfo.
+		// StrengthenWeaponResponse: Result, cutMaterialFlag (no material was used), FeverInfo.
 		public Dictionary<string, object> StrengthenWeapon(Dictionary<string, object> post)
 		{
 			PlayerState me = Me();
@@ -162,7 +162,7 @@ namespace GameServer
 			UseItems(me, List(weapon, "StrengthenMaterials"), "ItemId", "Count");
 			Spend(me, "Gil", L(weapon, "StrengthenCost"), ErrorCode.Error_Gil_Not_Enough);
 			SetWeaponLevel(weapon, L(weapon, "Level") + 1);
-			return Reply("Result", weapon, JsonKey.FEVER_INFO, FeverInfo());
+			return Reply("Result", weapon, "cutMaterialFlag", List(weapon, "StrengthenMaterials").Count == 0, JsonKey.FEVER_INFO, FeverInfo());
 		}
 
 		// StrengthenBikeResponse: StrengthenedBike, FeverInfo.

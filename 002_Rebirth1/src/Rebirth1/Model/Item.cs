@@ -123,6 +123,28 @@ namespace Rebirth1.Model
 		}
 
 		/// <summary>
+		/// The kind's information, and the possession information: the kind and the count held.
+		/// </summary>
+		public DB.ItemData masterData {
+			get {
+				return new DB.ItemData(this);
+			}
+		}
+
+		public DB.ItemData mInfo {
+			get {
+				return new DB.ItemData(this);
+			}
+		}
+
+		/// <summary>
+		/// A weapon used as material: its level, power-up and status (0 for any other item).
+		/// </summary>
+		public long level;
+		public long wpnPowUp;
+		public long wpnStsIdx;
+
+		/// <summary>
 		/// How many of this item the player has picked to use (not kept by the server).
 		/// </summary>
 		private int deleteCount;

@@ -124,6 +124,8 @@ namespace Rebirth1.Model {
         public bool IsJoin1 { set { _isJoin1 = value; } }
         public bool IsJoin2 { set { _isJoin2 = value; } }
         public long CreateCost { get { return _createCost; } set { _createCost = value; } }
+        /// <summary>作成にかかるギル (CreateCost) を送る時の名前</summary>
+        public long Cost { get { return _createCost; } }
         /// <summary>作成に使う素材の構成(画面が選んだID)</summary>
         public List<string> Constitutions { get { return _constitutions; } set { _constitutions = value; } }
         private List<string> _constitutions = new List<string>();

@@ -11,6 +11,12 @@ namespace Rebirth1.Network
     public class StrengthenWeaponResponse : ResponseBase
     {
         private Weapon _strengthenedWeapon;
+
+        /// <summary>
+        /// The strengthening used no material.
+        /// </summary>
+        public bool cutMaterialFlag;
+
         public StrengthenWeaponResponse()
         {
         }
