@@ -37,7 +37,7 @@ public class Constants
 		public const string DIRECTION_EVOLUTION_MATERIA				= "UI/Prefab/Direction/DirectionEvolutionMateria";
 		public const string UI_MATERIA_EVOLVE_MATERIAL_ITEM_PREFAB	= "UI/Prefab/Custom/UI_MateriaEvolveMaterialItem";
 		public const string UI_EVOLVE_MATERIA_ITEM_PREFAB			= "UI/Prefab/Custom/UI_EvolveMateriaItem";
-		public const string UI_DECOMPOSE_RESULT_ITEM_PREFAB			= "UI/Prefab/Custom/UI_Icon";
+		public const string UI_DECOMPOSE_RESULT_ITEM_PREFAB			= "UI/Prefab/Custom/UI_DecomposeResultItem";
 		public const string UI_ICON_PREFAB							= "UI/Prefab/Custom/UI_Icon";
 		public const string UI_OVER_LIMIT_WEAPON_MATERIAL_ITEM_PREFAB	= "UI/Prefab/Custom/UI_OverLimitWeaponMaterialItem";
 		public const string UI_SELECT_MATERIA_ITEM_PREFAB			= "UI/Prefab/Custom/UI_SelectMateriaItem";

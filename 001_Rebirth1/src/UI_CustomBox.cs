@@ -44,7 +44,13 @@ public class UI_CustomBox : MyMonoBehaviour, GetUserDataListener.IEventListener 
 
 	// customType取得
 	public void setCustomData() {
-		gv.User my = gv.Instance.My;
+		// The counts shown are those the server reports now.
+		RequestHelper.getUserData(this);
+	}
+
+	public void onGetUserData(gv.User result) {
+		gv.Instance.My = result;
+		gv.User my = result;
 		boxLabel.text = SelectedCustomType.ToString();
 		switch (SelectedCustomType) {
 		case CustomType.Weapon:
@@ -99,14 +105,9 @@ public class UI_CustomBox : MyMonoBehaviour, GetUserDataListener.IEventListener 
 			return;
 		}
 		// 拡張後の上限はユーザー情報で受け取る
-		new UseCrystalRequest().send(ShopMessageBox.Instance.ShopType, delegate { RequestHelper.getUserData(this); },
+		new UseCrystalRequest().send(ShopMessageBox.Instance.ShopType, setCustomData,
 			delegate(int errorCode, string message, string errors) { CommonErrorHelper.execute(errorCode, null); });
     }
-
-	public void onGetUserData(gv.User result) {
-		gv.Instance.My = result;
-		setCustomData();
-	}
 
 	public void onGetUserDataFailed() {
 	}

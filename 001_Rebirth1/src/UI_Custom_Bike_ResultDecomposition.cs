@@ -58,7 +58,7 @@ public class UI_Custom_Bike_ResultDecomposition : MenuContents
             GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_DECOMPOSE_RESULT_ITEM_PREFAB);
             foreach (Item item in list)
             {
-                NGUITools.AddChild(materialParent, prefab).GetComponent<UI_Icon>().setData(item as IAssetBundleIcon, item.Rarity);
+                NGUITools.AddChild(materialParent, prefab).SendMessage("setData", item);
             }
         }
     }

@@ -74,7 +74,7 @@ public class UI_Custom_Weapon_ResultDecomposition : MenuContents
             GameObject prefab = Resources.Load<GameObject>(Constants.ResourcePath.UI_DECOMPOSE_RESULT_ITEM_PREFAB);
             foreach (Item item in list)
             {
-                NGUITools.AddChild(parent, prefab).GetComponent<UI_Icon>().setData(item as IAssetBundleIcon, item.Rarity);
+                NGUITools.AddChild(parent, prefab).SendMessage("setData", item);
             }
         }
     }

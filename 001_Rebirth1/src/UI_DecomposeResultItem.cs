@@ -26,6 +26,14 @@ public class UI_DecomposeResultItem : MyMonoBehaviour
     /// </summary>
     private void setData(Item item)
     {
+        icon.SendMessage("setData", item as IAssetBundleIcon, SendMessageOptions.DontRequireReceiver);
+        isNew.SetActive(item.IsNew);
+        for (int i = 0; i < rarity.Length; i++)
+        {
+            rarity[i].SetActive(i == (int)item.Rarity);
+        }
+        name.text = item.Name;
+        count.text = "x" + item.Count;
     }
 
 }

@@ -3,13 +3,7 @@ using UnityEngine;
 
 public partial class UI_Fever
 {
-	/// <summary>
-	/// A full gauge starts the fever.
-	/// </summary>
-	private const int Fever_Point_Max = 100;
 	private const string Count_Down_Format = @"hh\:mm\:ss";
-
-	private bool isCountDown = false;
 
 	void Start()
 	{
@@ -27,42 +21,14 @@ public partial class UI_Fever
 			return;
 		}
 
-		if (isCountDown)
+		if (FeverTimeUtil.IsCountDown)
 		{
-			TimeSpan left = getFeverModeEndAt() - DateTime.UtcNow;
+			TimeSpan left = Crystal.FeverModeEndAt.Value - DateTime.UtcNow;
 			this.feverLimitTime.GetComponentInChildren<UILabel>().text = (left > TimeSpan.Zero ? left : TimeSpan.Zero).ToString(Count_Down_Format);
 			return;
 		}
 		this.feverFriendLabel.text = info.FriendCount.ToString();
-		this.feverGaugeLabel.text = info.Point + "/" + Fever_Point_Max;
-		this.feverGaugeSlider.value = (float)info.Point / Fever_Point_Max;
-	}
-
-	/// <summary>
-	/// The fever runs from its start for the fever time span, in minutes; before its start no
-	/// fever runs (MinValue).
-	/// </summary>
-	private DateTime getFeverModeEndAt()
-	{
-		DateTime start = gv.Instance.MyFeverInfo.StartDate;
-		return start > DateTime.UtcNow ? DateTime.MinValue : start.AddMinutes(gv.Instance.FeverTimeSpan);
-	}
-
-	private void startCountDown()
-	{
-		isCountDown = true;
-	}
-
-	private void stopCountDown()
-	{
-		isCountDown = false;
-	}
-
-	/// <summary>
-	/// Spending a gem fills the gauge.
-	/// </summary>
-	private void recoveryFeverPoint()
-	{
-		gv.Instance.MyFeverInfo.Point = Fever_Point_Max;
+		this.feverGaugeLabel.text = info.Point + "/" + FeverTimeUtil.Fever_Point_Max;
+		this.feverGaugeSlider.value = (float)info.Point / FeverTimeUtil.Fever_Point_Max;
 	}
 }

@@ -57,23 +57,22 @@ public partial class UI_Fever : MyMonoBehaviour, Rebirth1.Network.UseCrystalList
 
 	public void setFeverStatus()
 	{
-      // Fever counts as active only while the player's fever end time is set and still in the
-      // future, compared against UtcNow. No fever info or a past end time shows the gauge and
-      // stops the countdown.
-      if (gv.Instance.MyFeverInfo != null)
+      // Fever counts as active only while FeverModeEndAt is set and still in the future, compared
+      // against UtcNow. A null or past end time shows the gauge and stops the countdown.
+      if (Crystal.FeverModeEndAt.HasValue)
       {
-        if(getFeverModeEndAt() - DateTime.UtcNow > TimeSpan.Zero){
+        if(Crystal.FeverModeEndAt - DateTime.UtcNow > TimeSpan.Zero){
           this.feverGaugeLabel.enabled = false;
           this.feverGaugeSlider.enabled = false;
           this.feverLimitTime.SetActive(true);
 
-		  startCountDown();
+		  FeverTimeUtil.startCountDown();
         }else{
           this.feverGaugeLabel.enabled = true;
           this.feverGaugeSlider.enabled = true;
           this.feverLimitTime.SetActive(false);
 
-		  stopCountDown();
+		  FeverTimeUtil.stopCountDown();
         }
       }
       else
@@ -82,7 +81,7 @@ public partial class UI_Fever : MyMonoBehaviour, Rebirth1.Network.UseCrystalList
         this.feverGaugeSlider.enabled = true;
         this.feverLimitTime.SetActive(false);
 
-		stopCountDown();
+		FeverTimeUtil.stopCountDown();
       }
 	}
 
@@ -91,17 +90,9 @@ public partial class UI_Fever : MyMonoBehaviour, Rebirth1.Network.UseCrystalList
 	{
 		// Any crystal balance above zero opens the confirm dialog. A balance of zero goes straight
 		// to the shop-shortage message.
-		if(0 < gv.Instance.My.Crystal)
+		if(0 < Crystal.AllCrystal)
 		{
-			string message = StringUtil.getMessageText(RebirthUtil.getLocalizedMessage(Constants.Message.GEM_USE_NUM), UseGem);
-			MessageBox.Instance.yesNo("", message, handler: delegate(MessageBox.Selected selected)
-			{
-				MessageBox.Instance.close();
-				if (selected == MessageBox.Selected.Yes)
-				{
-					UseCrystalRequest.send(new UseCrystalListener(this), GameEnum.Shop.FEVER);
-				}
-			});
+			UI_UseGemMessage.create(this.gameObject, onUseCrystal,Constants.Message.GEM_USE_NUM);
 		}
 		else
 		{
@@ -121,7 +112,7 @@ public partial class UI_Fever : MyMonoBehaviour, Rebirth1.Network.UseCrystalList
     /// </summary>
     public void onUseCrystal(UseCrystalResponse response)
 	{
-		recoveryFeverPoint();
+		FeverTimeUtil.recoveryFeverPoint();
 		
 		setFeverStatus() ;
 	}

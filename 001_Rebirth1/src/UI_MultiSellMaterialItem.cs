@@ -1,5 +1,6 @@
 using Rebirth1.Model;
 using Rebirth1.Network;
+using Rebirth1.Utility;
 using UnityEngine;
 
 /// <summary>
@@ -84,7 +85,7 @@ public class UI_MultiSellMaterialItem : MyMonoBehaviour, MaterialGrid.IMaterial
         }
 
         // 売却価値
-        sellPrice.text = (MaterialData.Price * SetSellCount) + "Gil";
+        sellPrice.text = "@Config/material_for_sell_gil".LocNotNull() + "Gil";
     }
 
 
