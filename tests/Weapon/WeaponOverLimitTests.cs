@@ -1,32 +1,33 @@
-using System.Collections.Generic;
-using GameServer;
-using UnityEngine;
 using Xunit;
 
 namespace Rebirth1.Tests.Weapon
 {
-	// Job 14: a weapon at its level cap goes OVER LIMIT from its detail, spends a second weapon of
-	// its kind and shows the raised limit.
+	// Job 14: a new player takes the welcome gifts (a second Short Sword, Scrap Iron), strengthens
+	// the Short Sword to its limit and over-limits it with its twin; another kind is refused.
 	[Collection("Player loop")]
 	public class WeaponOverLimitTests
 	{
 		[Fact]
-		public void ASecondWeaponOfTheKindRaisesTheLimit()
+		public void TheTwinRaisesTheLimitAndAnotherKindIsRefused()
 		{
-			MasterData master = MasterData.Load();
-			((List<object>)master.Section("newUser")["Start"]).Add(new Dictionary<string, object> { { "Kind", "weapon" }, { "ItemId", "1001" }, { "Count", 1L } });
-			master.Table("weapons")[0]["LimitLevel"] = 1L;
-			using (MenuPlay play = new MenuPlay("Rider", master))
+			using (MenuPlay play = new MenuPlay())
 			{
-				Assert.Contains("OVER LIMIT", play.Run("tap CUSTOM", "tap onClick_Weapon", "wait 10", "tap Short Sword Lv 1", "wait 5"));
-				string preview = play.Run("tap onClick_Strengthen", "wait 10");
-				Assert.True(GameObject.Find(MenuController.Menu_Custom_Weapon_OverLimit).activeInHierarchy);
-				Assert.Contains("[Short Sword]\nShort Sword\n1 / 1\n", preview);
-				Assert.Contains("500", preview);
+				play.Run("tap onClick_GiftBox", "wait 20", "tap onClick_GetAllButton", "wait 20", "tap okLabel", "wait 5");
+				play.Run("tap CUSTOM", "tap onClick_Weapon", "wait 10", "tap Short Sword Lv 1", "wait 5");
+				for (int i = 0; i < 9; i++)
+				{
+					play.Run("tap onClick_Strengthen", "wait 10", "tap onClick_Execute", "wait 10", "tap onClick_Confirm", "wait 5");
+				}
 
-				string result = play.Run("tap onClick_SelectedMaterialWeapon", "wait 10", "tap Short Sword", "wait 10");
-				Assert.True(GameObject.Find(MenuController.Menu_Custom_Weapon_ResultOverLimit).activeInHierarchy);
-				Assert.Contains("Short Sword\n1 / 6\n", result);
+				string preview = play.Run("tap onClick_Strengthen", "wait 10");
+				Assert.Contains("[素材武器]\nShort Sword\n10 / 10\n", preview);
+				Assert.Contains("100%\n500\n", preview);
+
+				string materials = play.Run("tap onClick_SelectedMaterialWeapon", "wait 10");
+				Assert.Contains("Long Sword", materials);
+				Assert.Contains("エラーが発生しました", play.Run("tap Long Sword", "wait 10"));
+
+				Assert.Contains("Short Sword\n10 / 15\n", play.Run("tap okLabel", "tap Short Sword", "wait 30"));
 			}
 		}
 	}

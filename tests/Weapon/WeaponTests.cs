@@ -1,170 +1,158 @@
-using System;
-using System.Net;
-using System.Net.Sockets;
+using System.Collections.Generic;
+using System.IO;
 using GameServer;
 using UnityEngine;
 using Xunit;
 
 namespace Rebirth1.Tests.Weapon
 {
-	// Jobs 10 to 13 and 15: the weapon list, detail, favourite, create, strengthen, decompose and
-	// materia sockets, played through the console host from the start against the server stand-in
-	// on a loopback port.
+	// Jobs 10 to 13 and 15: the weapon list, detail, favourite, view, create, strengthen, decompose
+	// and materia sockets, played by a new player from the home screen.
 	[Collection("Player loop")]
 	public class WeaponTests
 	{
-		static int FreePort()
+		static MenuPlay ToWeaponList(MasterData master = null)
 		{
-			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-			return port;
+			MenuPlay play = new MenuPlay("Rider", master);
+			play.Run("tap CUSTOM", "tap onClick_Weapon", "wait 10");
+			return play;
 		}
 
-		// A new player from the entry to the weapon list of the custom tab.
-		static void PlayToWeaponList(Action play)
+		static string Text(string objectName)
 		{
-			Server server = new Server(FreePort(), MasterData.Load());
-			server.Start();
-			try
-			{
-				Player.Reset();
-				Environment.SetEnvironmentVariable("REBIRTH1_SERVER_PORT", server.Port.ToString());
-				GameStart.Boot();
-				Player.RunFrames(Player.FramesPerCommand);
-				Player.Execute("wait 120");
-				Player.Execute("tap SELECT SERVER");
-				Player.Execute("tap LOCAL");
-				Player.Execute("touch 360 640");
-				Player.Execute("wait 10");
-				Player.Execute("type 名前 Rider");
-				Player.Execute("tap OK");
-				Player.Execute("wait 20");
-				Player.Execute("tap CUSTOM");
-				Player.Execute("tap onClick_Weapon");
-				Player.Execute("wait 10");
-				play();
-			}
-			finally
-			{
-				Environment.SetEnvironmentVariable("REBIRTH1_SERVER_PORT", null);
-				server.Stop();
-			}
+			return GameObject.Find(objectName).GetComponent<UILabel>().text;
 		}
 
 		[Fact]
-		public void TheFirstWeaponShowsItsDetailAndBecomesAFavourite()
+		public void TheFirstWeaponShowsItsDetailBecomesAFavouriteAndBothViewsRunWithoutAnException()
 		{
-			PlayToWeaponList(() =>
+			using (MenuPlay play = ToWeaponList())
 			{
-				string list = Player.Execute("screen");
+				string list = play.Run();
 				Assert.Contains("1 / 20", list);
-				Assert.Contains("Short Sword Lv 1", list);
-
-				Player.Execute("tap Short Sword Lv 1");
-				Player.Execute("wait 5");
-				Assert.Contains("Short Sword\n1 / 10\n100\n30\n", Player.Execute("screen").Replace("\r", ""));
-
-				Player.Execute("tap onClick_Favorite");
-				Player.Execute("wait 10");
+				Assert.Contains("Short Sword\n1 / 10\n100\n30\n", play.Run("tap Short Sword Lv 1", "wait 5"));
+				play.Run("tap onClick_Favorite", "wait 10");
 				Assert.True(gv.Instance.CustomSelectedWeapon.Protected);
-			});
+
+				TextWriter log = Player.Log;
+				StringWriter heard = new StringWriter();
+				Player.Log = heard;
+				try
+				{
+					play.Run("tap onClick_ViewWeapon", "wait 10", "tap onClick_Back", "wait 5", "tap CUSTOM", "tap onClick_Bike", "wait 10", "tap Road Bike", "wait 5", "tap onClick_ViewBike", "wait 10");
+				}
+				finally
+				{
+					Player.Log = log;
+				}
+				Assert.DoesNotContain("Exception", heard.ToString());
+				Assert.NotNull(GameObject.Find("mbCommonModel2(Clone)").GetComponent<mbCommonModel2>().m_bike);
+			}
 		}
 
 		[Fact]
-		public void ACreatedWeaponJoinsTheList()
+		public void OnlyTheUnlockedRecipeIsListedAndTheCreatedWeaponJoinsTheList()
 		{
-			PlayToWeaponList(() =>
+			using (MenuPlay play = ToWeaponList())
 			{
-				Player.Execute("tap onClick_CreateWeapon");
-				Player.Execute("wait 10");
-				Player.Execute("tap Long Sword");
-				Player.Execute("wait 10");
-				Assert.Contains("500", Player.Execute("screen"));
+				string recipes = play.Run("tap onClick_CreateWeapon", "wait 10");
+				Assert.Contains("Long Sword", recipes);
+				Assert.DoesNotContain("Great Axe", recipes);
+				Assert.Contains("500", play.Run("tap Long Sword", "wait 10"));
 
-				Player.Execute("tap onClick_Execute");
-				Player.Execute("wait 30");
+				play.Run("tap onClick_Execute", "wait 1");
+				GameObject animation = GameObject.Find("WeaponCreationAnimation_Result(Clone)");
 				Assert.Equal("Long Sword", gv.Instance.CreateWeaponResult.Name);
+				Assert.Equal(gv.Instance.CreateWeaponResult.Level == 2, animation.transform.Find("greatSuccess").gameObject.activeSelf);
+				play.Run("wait 90");
+				Assert.True(GameObject.Find(MenuController.Menu_Custom_Weapon_ResultCreate).activeInHierarchy);
 
-				Player.Execute("tap CUSTOM");
-				Player.Execute("tap onClick_Weapon");
-				Player.Execute("wait 10");
-				string list = Player.Execute("screen");
+				string list = play.Run("tap CUSTOM", "tap onClick_Weapon", "wait 10");
 				Assert.Contains("2 / 20", list);
 				Assert.Contains("Long Sword Lv", list);
-			});
+			}
+		}
+
+		[Fact]
+		public void ACreateWithTooFewMaterialsIsToldAndMakesNothing()
+		{
+			MasterData master = MasterData.Load();
+			((Dictionary<string, object>)((List<object>)master.Table("unlockWeapons")[0]["Materials"])[0])["count"] = 99L;
+			using (MenuPlay play = ToWeaponList(master))
+			{
+				string told = play.Run("tap onClick_CreateWeapon", "wait 10", "tap Long Sword", "wait 10", "tap onClick_Execute", "wait 10");
+				Assert.Contains("エラーが発生しました", told);
+				Assert.Contains("1 / 20", play.Run("tap okLabel", "tap CUSTOM", "tap onClick_Weapon", "wait 10"));
+			}
 		}
 
 		[Fact]
 		public void StrengtheningRaisesTheLevelShownOnTheDetail()
 		{
-			PlayToWeaponList(() =>
+			using (MenuPlay play = ToWeaponList())
 			{
-				Player.Execute("tap Short Sword Lv 1");
-				Player.Execute("tap onClick_Strengthen");
-				Player.Execute("wait 10");
-				Assert.Contains("+1\n+10\n", Player.Execute("screen").Replace("\r", ""));
-
-				Player.Execute("tap onClick_Execute");
-				Player.Execute("wait 10");
-				Player.Execute("tap onClick_Confirm");
-				Player.Execute("wait 5");
-				Assert.Contains("Short Sword\n2 / 10\n110\n", Player.Execute("screen").Replace("\r", ""));
-			});
+				Assert.Contains("+1\n+10\n", play.Run("tap Short Sword Lv 1", "tap onClick_Strengthen", "wait 10"));
+				Assert.Contains("Short Sword\n2 / 10\n110\n", play.Run("tap onClick_Execute", "wait 10", "tap onClick_Confirm", "wait 5"));
+			}
 		}
 
 		[Fact]
-		public void AMateriaSetInTheFirstSocketShowsOnTheDetail()
+		public void TheEquippedWeaponIsNotDecomposedButAnotherIsAndItsMaterialsAreShown()
 		{
-			PlayToWeaponList(() =>
+			using (MenuPlay play = ToWeaponList())
 			{
-				Player.Execute("tap Short Sword Lv 1");
-				Player.Execute("tap onClick_EquipMateria");
-				Player.Execute("wait 10");
-				Player.Execute("tap onClick_MateriaSlot1");
-				Player.Execute("tap Fire");
-				Player.Execute("wait 10");
-				Player.Execute("tap onClick_Back");
-				Player.Execute("wait 5");
-				Assert.Contains("+10\n10\n0\n0\n0\n", Player.Execute("screen").Replace("\r", ""));
-			});
-		}
+				Assert.Contains("Short Sword\n1 / 10\n", play.Run("tap Short Sword Lv 1", "tap onClick_Decomposition", "wait 5"));
 
-		[Fact]
-		public void TheEquippedWeaponIsNotDecomposedButAnotherIs()
-		{
-			PlayToWeaponList(() =>
-			{
-				Player.Execute("tap Short Sword Lv 1");
-				Player.Execute("tap onClick_Decomposition");
-				Player.Execute("wait 5");
-				Assert.Contains("Short Sword\n1 / 10\n", Player.Execute("screen").Replace("\r", ""));
+				play.Run("tap CUSTOM", "tap onClick_Weapon", "tap onClick_CreateWeapon", "wait 10", "tap Long Sword", "wait 10", "tap onClick_Execute", "wait 90");
+				string result = play.Run("tap CUSTOM", "tap onClick_Weapon", "wait 10", "tap Long Sword Lv 1", "tap onClick_Decomposition", "wait 5", "tap onClick_Execute", "wait 10");
+				Assert.Contains("Gear", result);
+				Assert.Contains("x" + gv.Instance.DecomposeMaterials[0].Count, result);
 
-				Player.Execute("tap CUSTOM");
-				Player.Execute("tap onClick_Weapon");
-				Player.Execute("tap onClick_CreateWeapon");
-				Player.Execute("wait 10");
-				Player.Execute("tap Long Sword");
-				Player.Execute("wait 10");
-				Player.Execute("tap onClick_Execute");
-				Player.Execute("wait 30");
-				Player.Execute("tap CUSTOM");
-				Player.Execute("tap onClick_Weapon");
-				Player.Execute("wait 10");
-				Player.Execute("tap Long Sword Lv 1");
-				Player.Execute("tap onClick_Decomposition");
-				Player.Execute("wait 5");
-				Player.Execute("tap onClick_Execute");
-				Player.Execute("wait 10");
-				Assert.NotEmpty(gv.Instance.DecomposeMaterials);
-
-				Player.Execute("tap onClick_Confirm");
-				Player.Execute("wait 10");
-				string list = Player.Execute("screen");
+				string list = play.Run("tap onClick_Confirm", "wait 10");
 				Assert.Contains("1 / 20", list);
 				Assert.DoesNotContain("Long Sword", list);
-			});
+			}
+		}
+
+		[Fact]
+		public void AMateriaMovedBetweenSocketsShowsAsTheServerHoldsItAndALockedSocketIsRefused()
+		{
+			using (MenuPlay play = ToWeaponList())
+			{
+				play.Run("tap Short Sword Lv 1", "tap onClick_EquipMateria", "wait 10");
+				play.Run("tap onClick_MateriaSlot1", "tap Fire", "tap onClick_ChangeMateria_Off", "wait 10");
+				Assert.Equal("+10", Text("materiaValues0"));
+
+				play.Run("tap onClick_MateriaSlot2", "tap Fire", "tap onClick_ChangeMateria_Off", "wait 10");
+				Assert.Equal("", Text("materiaValues0"));
+				Assert.Equal("+10", Text("materiaValues1"));
+
+				// The long press shows the socket's materia until it is let go.
+				GameObject screen = GameObject.Find(MenuController.Menu_Custom_Weapon_ChangeMateria);
+				screen.SendMessage("onPress_Materia2");
+				Assert.Contains("Fire Lv 1 +10", play.Run("wait 10"));
+				screen.SendMessage("onRelease_Materia2");
+				Assert.DoesNotContain("Fire Lv 1 +10", play.Run());
+
+				Assert.Contains("エラーが発生しました", play.Run("tap onClick_MateriaSlot3", "tap Fire", "tap onClick_ChangeMateria_Off", "wait 10"));
+				Assert.Equal("", Text("materiaValues2"));
+
+				play.Run("tap okLabel", "tap onClick_Back", "wait 10");
+				Assert.Equal("", gv.Instance.CustomSelectedWeapon.EquippedMateriaId1);
+				Assert.NotEqual("", gv.Instance.CustomSelectedWeapon.EquippedMateriaId2);
+			}
+		}
+
+		[Fact]
+		public void AProtectedWeaponKeepsItsSockets()
+		{
+			using (MenuPlay play = ToWeaponList())
+			{
+				play.Run("tap Short Sword Lv 1", "tap onClick_Favorite", "wait 10", "tap onClick_EquipMateria", "wait 10");
+				Assert.Contains("エラーが発生しました", play.Run("tap onClick_MateriaSlot1", "tap Fire", "tap onClick_ChangeMateria_Off", "wait 10"));
+				Assert.Equal("", Text("materiaValues0"));
+				Assert.Equal("", gv.Instance.CustomSelectedWeapon.EquippedMateriaId1);
+			}
 		}
 	}
 }
