@@ -58,6 +58,9 @@ namespace Rebirth1.Tests.Weapon
 				string recipes = play.Run("tap onClick_CreateWeapon", "wait 10");
 				Assert.Contains("Long Sword", recipes);
 				Assert.DoesNotContain("Great Axe", recipes);
+				Assert.Contains("SSR+\n", play.Run("tap onClick_Filter"));
+				play.Run("tap R");
+				Assert.Equal(GridBase.RarityFilterType.Rarity_R, GameObject.Find("parent").GetComponentInChildren<UnlockWeaponGrid>().RarityFilter);
 				Assert.Contains("500", play.Run("tap Long Sword", "wait 10"));
 
 				play.Run("tap onClick_Execute", "wait 1");
