@@ -53,6 +53,7 @@ public class UI_Custom_Weapon_OverLimitWeaponMaterial : MenuContents, GetWeaponL
 	}
 	public override void onLeave(CompleteEventHandler handler)
 	{
+		ShareVariable.mainCameraCanvasWrapper.destroyFilterCondition(gameObject);
 		cBgm.Stop();	// BGMストップ
 	}
 
