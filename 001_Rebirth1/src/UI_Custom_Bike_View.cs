@@ -12,6 +12,11 @@ using Rebirth1.Model;
 
 public class UI_Custom_Bike_View : MenuContents
 {
+    /// <summary>
+    /// The bike preview model.
+    /// </summary>
+    public const string MODEL_PREFAB = "Model/Bike/mbCommonModel2";
+
     [SerializeField]
     private UISprite iconBg;
     [SerializeField]

@@ -1,7 +1,7 @@
 /*
  * The player's data as the screens read and change it (MenuContents.user): the server's settings
  * that the screens follow, the owned weapons and items (the client's copy in ServerData) and the
- * weapon change.
+ * weapon change; the screens' history (the menu stack).
  */
 using System;
 using System.Collections.Generic;
@@ -69,5 +69,10 @@ public class UserData
 		{
 			CommonErrorHelper.execute(errorCode, null);
 		}
+	}
+
+	public static List<string> getHistoryList()
+	{
+		return MenuController.Instance.MenuStack;
 	}
 }

@@ -129,7 +129,7 @@ namespace Rebirth1.Tests.Bike
 				Player.Execute("wait 5");
 				Assert.True(Shows("Menu_Custom_Bike_View"));
 				Assert.Contains("Road Bike Gen０1", Screen());
-				Assert.Equal(Vector3.one * 2f, GameObject.Find("CommonModel").transform.localScale);
+				Assert.Equal(Vector3.one * 2f, UnityEngine.Object.FindObjectOfType<mbCommonModel2>().transform.localScale);
 			});
 		}
 

@@ -86,9 +86,9 @@ namespace Rebirth1.Tests.Home
 				Assert.DoesNotContain("Gil\n", box);
 				Assert.Equal(gil1000 + 1000, gv.Instance.My.Gil);
 
-				// Receive-all takes the rest and tells them once; the history then holds all four.
+				// Receive-all takes the rest and tells them once; the history then holds all six.
 				string all = play.Run("tap onClick_GetAllButton", "wait 20");
-				Assert.Contains("3個のギフトを受け取りました", all);
+				Assert.Contains("5個のギフトを受け取りました", all);
 				Assert.DoesNotContain("Long Sword\n", all);
 				string history = play.Run("tap okLabel", "wait 5", "tap onClick_HistoryButton", "wait 10");
 				Assert.Contains("Gil\n", history);

@@ -124,9 +124,9 @@ namespace Rebirth1.Model
 		/// in-game model exists here.
 		/// </summary>
 		public IEnumerator CreateModelObject(UnityEngine.Transform parent, mbCommonModel2.ModelType type, Action<mbCommonModel2> onCreated) {
-			UnityEngine.GameObject modelObject = new UnityEngine.GameObject("CommonModel");
+			UnityEngine.GameObject modelObject = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(UnityEngine.Resources.Load<UnityEngine.GameObject>(UI_Custom_Bike_View.MODEL_PREFAB));
 			modelObject.transform.parent = parent;
-			mbCommonModel2 model = modelObject.AddComponent<mbCommonModel2>();
+			mbCommonModel2 model = modelObject.GetComponent<mbCommonModel2>();
 			model.modelBaseObject = modelObject;
 			model.setBike(this._Id);
 			yield return null;

@@ -124,6 +124,8 @@ namespace Rebirth1.Model {
         public bool IsJoin1 { set { _isJoin1 = value; } }
         public bool IsJoin2 { set { _isJoin2 = value; } }
         public long CreateCost { get { return _createCost; } set { _createCost = value; } }
+        /// <summary>作成にかかるギル (CreateCost) を送る時の名前</summary>
+        public long Cost { get { return _createCost; } }
         /// <summary>作成に使う素材の構成(画面が選んだID)</summary>
         public List<string> Constitutions { get { return _constitutions; } set { _constitutions = value; } }
         private List<string> _constitutions = new List<string>();
@@ -143,7 +145,7 @@ namespace Rebirth1.Model {
         public DateTime AntiEnemyIdStartDate { private get; set; }
         public DateTime AntiEnemyIdEndDate { private get; set; }
         public string AssetName { set { _assetName = value; } }
-        public bool IsCreate { set { _isCreate = value; } }
+        public bool IsCreate { get { return _isCreate; } set { _isCreate = value; } }
         public long MateriaReleaseLevel1 { set { _materiaReleaseLevel1 = value; } }
         public long MateriaReleaseLevel2 { set { _materiaReleaseLevel2 = value; } }
         public long MateriaReleaseLevel3 { set { _materiaReleaseLevel3 = value; } }
