@@ -81,7 +81,7 @@ namespace Rebirth1.Tests.Mission
 				string events = play.Run("tap MISSION", "wait 10", "tap EVENT", "wait 10");
 				Assert.Contains("2024/01/01 00:00 ~\n2099/12/31 23:59\n", events);
 				string missions = play.Run("tap 2024/01/01 00:00 ~", "wait 10");
-				Assert.Contains("2099/12/31 23:59\nx 0\nx ", missions);
+				Assert.Contains("ナイトラン\n2099/12/31 23:59\nx 0\nx ", missions);
 				string reward = play.Run("tap UI_EventMissionItem(Clone)", "wait 10");
 				Assert.Contains("\nEngine Part x", reward);
 			}
