@@ -49,6 +49,8 @@ public static class GameStart
 		// 行のプレハブの部品 (プレハブはどのシーンでも同じもの)
 		WireParts(Resources.Load<GameObject>(Constants.ResourcePath.UI_SUPPORT_ITEM_PREFAB).GetComponent<UI_SupportItem>());
 		WireParts(Resources.Load<GameObject>(Constants.ResourcePath.UI_SKILL_LIST_ITEM_PREFAB).GetComponent<UI_SkillListItem>());
+		// カスタムの箱 (武器, バイクの数) の拡張ボタン
+		WireButtons(Resources.Load<GameObject>(Constants.ResourcePath.UI_CUSTOM_BOX_PREFAB), typeof(UI_CustomBox));
 
 		Application.LoadLevel("Entry");
 	}
@@ -519,9 +521,10 @@ public static class GameStart
 		}
 	}
 
-	//!< 並べ替えの窓: 画面, 画面の sortWindow に付いていた部品, 部品の一覧の親のフィールド, 画面のそのフィールド (target は画面)
+	//!< 並べ替えの窓: 画面, 画面の sortWindow に付いていた部品 (とそのボタン), 部品の一覧の親のフィールド, 画面のそのフィールド (target は画面)
 	static readonly string[][] s_SortWindows = {
 		new string[] { "Menu_Custom_TopBike", "UI_StrengthenBikeSortWindow", "bikeParent", "bikeParent" },
+		new string[] { "Menu_Custom_TopWeapon", "UI_StrengthenWeaponSortWindow", "weaponParent", "weaponParent" },
 		new string[] { "Menu_Custom_Bike_CreateList", "UI_CreateBikeSortWindow", null, null },
 		new string[] { "Menu_Custom_ChangeEquip_Weapon", "UI_ChangeEquipWeaponSortWindow", "weaponParent", "parent" },
 	};
@@ -534,6 +537,7 @@ public static class GameStart
 			}
 			Component window = ((GameObject)Field(screen, "sortWindow")).AddComponent(typeof(MenuController).Assembly.GetType(row[1]));
 			Wire(window, "target", screen.gameObject);
+			WireButtons(window.gameObject, window.GetType());
 			if (row[2] != null) {
 				Wire(window, row[2], Field(screen, row[3]));
 			}

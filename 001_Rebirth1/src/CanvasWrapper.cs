@@ -46,6 +46,7 @@ public class CanvasWrapper
 		void onClick_RarityFilter(GridBase.RarityFilterType type)
 		{
 			grid.RarityFilter = type;
+			grid.updateFilterDatas();
 			ShareVariable.mainCameraCanvasWrapper.destroyFilterCondition(transform.parent.gameObject);
 		}
 	}

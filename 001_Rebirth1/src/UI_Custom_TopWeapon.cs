@@ -88,6 +88,7 @@ public class UI_Custom_TopWeapon : MenuContents, GetWeaponListListener.IEventLis
 		validFilter = !validFilter;
 		GridBase.WeaponFilterType filter = validFilter ? GridBase.WeaponFilterType.EnableStrengthen : GridBase.WeaponFilterType.All;
 		weaponParent.GetComponent<StrengthenWeaponGrid>().WeaponFilter = filter;
+		weaponParent.GetComponent<StrengthenWeaponGrid>().updateFilterDatas();
 		filterLabel.text = RebirthUtil.getLocalizedMessage("WeaponFilterType_" + filter);
 	}
 	public void onClick_CreateWeapon()
@@ -116,6 +117,7 @@ public class UI_Custom_TopWeapon : MenuContents, GetWeaponListListener.IEventLis
 	}
 	public void onChangeActiveSort(GridBase.SortType sortType)
 	{
+		sortWindow.SetActive(false);
 		weaponParent.GetComponent<StrengthenWeaponGrid>().Type = sortType;
 		sortLabel.text = GridBase.getSortTypeText(sortType);
 	}

@@ -372,8 +372,8 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
         myGrid.Reposition();
     }
     /// <summary>
-    /// Clears only the local socket copy and the socket panel, then unlocks the list that
-    /// changeSelect locked.
+    /// Clears the socket and the socket panel, has the server release it, then unlocks the list
+    /// that changeSelect locked.
     /// </summary>
     public void onClick_ChangeMateria_Release()
     {
@@ -381,6 +381,10 @@ public partial class UI_Custom_Weapon_ChangeMateria : MenuContents, GetWeaponLis
 
         equipMateriaButton[selectNumber].gameObject.SetActive(false);
         equipmentMaterias[selectNumber] = null;
+        // The release scene sends the sockets as they now stand (its error variant while the
+        // protect marker shows), with no materia from the list put in.
+        SelectedMateria = null;
+        new CustomMenu(isProtect.activeSelf ? GameScene.CustomMenu_WeaponChangeMateriaReleaseError : GameScene.CustomMenu_WeaponChangeMateriaRelease);
 
         Status = MateriaSelectedStatus.None;
 

@@ -36,6 +36,7 @@ public class UI_StrengthenWeaponSortWindow : MyMonoBehaviour
 	
 	void OnEnable()
 	{
+		createSortList();
 	}
 	
 	#endregion
@@ -46,6 +47,12 @@ public class UI_StrengthenWeaponSortWindow : MyMonoBehaviour
 	// ソート項目生成
 	public void createSortList ()
 	{
+		destroyAllChilds(sortParent);
+		sortList = new List<GridBase.SortType> { GridBase.SortType.Rarity, GridBase.SortType.Level, GridBase.SortType.AttackPower, GridBase.SortType.AttackingSpeed, GridBase.SortType.Name };
+		foreach (GridBase.SortType sortType in sortList)
+		{
+			UI_FilterItem.createItem(gameObject, sortParent, Constants.ResourcePath.UI_FILTER_ITEM_PREFAB, "onClick_WeaponSort", sortType);
+		}
 	}
 	
 	/// <summary>
@@ -53,6 +60,7 @@ public class UI_StrengthenWeaponSortWindow : MyMonoBehaviour
 	/// </summary>
 	public void onClick_WeaponSort(GridBase.SortType sortType)
 	{
+		target.SendMessage("onChangeActiveSort", sortType);
 	}
 
     /// <summary>
@@ -61,13 +69,25 @@ public class UI_StrengthenWeaponSortWindow : MyMonoBehaviour
     /// </summary>
     public void onClick_FavoriteOn()
     {
+        setFavoritePrior(true);
     }
 
     public void onClick_FavoriteOff()
     {
+        setFavoritePrior(false);
     }
 
     public void onClick_Favorite()
     {
+        setFavoritePrior(favoriteOnOff.text != "ON");
+    }
+
+    // お気に入り優先の切り替え
+    private void setFavoritePrior(bool favoritePrior)
+    {
+        favoriteOnOff.text = favoritePrior ? "ON" : "OFF";
+        StrengthenWeaponGrid grid = weaponParent.GetComponent<StrengthenWeaponGrid>();
+        grid.FavoritePrior = favoritePrior;
+        grid.Reposition();
     }
 }

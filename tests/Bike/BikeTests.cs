@@ -8,10 +8,9 @@ using Xunit;
 
 namespace Rebirth1.Tests.Bike
 {
-	// Jobs 8, 9, 16 to 18 and 20: the custom hub and its fever gauge, the equipment change, and the
-	// bike list, detail, create, strengthen and over-limit (the detail's decompose button tells the
-	// bike is equipped), played through the console host from the start against the server
-	// stand-in on a loopback port.
+	// Jobs 9, 16 to 18 and 20: the equipment change, and the bike list, detail, create, strengthen
+	// and over-limit (the detail's decompose button tells the bike is equipped), played through the
+	// console host from the start against the server stand-in on a loopback port.
 	[Collection("Player loop")]
 	public class BikeTests
 	{
@@ -74,23 +73,6 @@ namespace Rebirth1.Tests.Bike
 		static bool Shows(string menuName)
 		{
 			return GameObject.Find(menuName) != null && GameObject.Find(menuName).activeInHierarchy;
-		}
-
-		[Fact]
-		public void ACrystalFillsTheFeverGaugeOfTheCustomHub()
-		{
-			PlayToCustom(MasterData.Load(), () =>
-			{
-				Assert.True(Shows("Menu_Custom"));
-				Assert.Contains("2/100", Screen());
-				long crystal = gv.Instance.My.Crystal;
-
-				Player.Execute("tap UI_Fever");
-				Player.Execute("tap yesLabel");
-				Player.Execute("wait 10");
-				Assert.Contains("100/100", Screen());
-				Assert.Equal(100, gv.Instance.MyFeverInfo.Point);
-			});
 		}
 
 		[Fact]

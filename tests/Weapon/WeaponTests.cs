@@ -6,8 +6,8 @@ using Xunit;
 
 namespace Rebirth1.Tests.Weapon
 {
-	// Jobs 10 to 13 and 15: the weapon list, detail, favourite, view, create, strengthen, decompose
-	// and materia sockets, played by a new player from the home screen.
+	// Jobs 10 to 13 and 15: the weapon list (and its sort), detail, favourite, view, create,
+	// strengthen, decompose and materia sockets, played by a new player from the home screen.
 	[Collection("Player loop")]
 	public class WeaponTests
 	{
@@ -30,6 +30,9 @@ namespace Rebirth1.Tests.Weapon
 			{
 				string list = play.Run();
 				Assert.Contains("1 / 20", list);
+				string sorted = play.Run("tap onClick_Sort", "tap 名前順");
+				Assert.Contains("名前順\n", sorted);
+				Assert.DoesNotContain("レアリティ順", sorted);
 				Assert.Contains("Short Sword\n1 / 10\n100\n30\n", play.Run("tap Short Sword Lv 1", "wait 5"));
 				play.Run("tap onClick_Favorite", "wait 10");
 				Assert.True(gv.Instance.CustomSelectedWeapon.Protected);
@@ -59,8 +62,8 @@ namespace Rebirth1.Tests.Weapon
 				Assert.Contains("Long Sword", recipes);
 				Assert.DoesNotContain("Great Axe", recipes);
 				Assert.Contains("SSR+\n", play.Run("tap onClick_Filter"));
-				play.Run("tap R");
-				Assert.Equal(GridBase.RarityFilterType.Rarity_R, GameObject.Find("parent").GetComponentInChildren<UnlockWeaponGrid>().RarityFilter);
+				Assert.DoesNotContain("Long Sword", play.Run("tap R"));
+				Assert.Contains("Long Sword", play.Run("tap onClick_Filter", "tap すべて"));
 				Assert.Contains("500", play.Run("tap Long Sword", "wait 10"));
 
 				play.Run("tap onClick_Execute", "wait 1");
@@ -143,6 +146,10 @@ namespace Rebirth1.Tests.Weapon
 				play.Run("tap okLabel", "tap onClick_Back", "wait 10");
 				Assert.Equal("", gv.Instance.CustomSelectedWeapon.EquippedMateriaId1);
 				Assert.NotEqual("", gv.Instance.CustomSelectedWeapon.EquippedMateriaId2);
+
+				// Released, the socket is emptied on the server too.
+				play.Run("tap onClick_EquipMateria", "wait 10", "tap onClick_MateriaSlot2", "tap onClick_ChangeMateria_Release", "wait 10", "tap onClick_Back", "wait 10");
+				Assert.Equal("", gv.Instance.CustomSelectedWeapon.EquippedMateriaId2);
 			}
 		}
 
