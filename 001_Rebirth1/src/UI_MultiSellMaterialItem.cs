@@ -42,9 +42,9 @@ public class UI_MultiSellMaterialItem : MyMonoBehaviour, MaterialGrid.IMaterial
         var itemModel = item;
 
         GameObject iconPrefab;
-        // Materials without an asset get no icon prefab. Others instantiate one and pass it the
-        // model.
-        if (!string.IsNullOrEmpty(itemModel.AssetName))
+        // Materials with the Item badge type get no icon prefab. Other types instantiate one and
+        // pass it the model.
+        if (itemModel.assetBundle.badgeType != (int)GameEnum.BadgeType.Item)
         {
             iconPrefab = (GameObject)Object.Instantiate(icon);
             iconPrefab.transform.parent = gameObject.transform;
@@ -58,12 +58,21 @@ public class UI_MultiSellMaterialItem : MyMonoBehaviour, MaterialGrid.IMaterial
             isNew.SetActive(itemModel.IsNew);
 
         // 素材に稀少度が付いた為
-        for (int i = 0; i < rarity.Length; i++)
-            rarity[i].SetActive(i == (int)itemModel.Rarity);
+        getRarityItemIcon(itemModel.assetBundle, -1);
 
         name.text = itemModel.Name;
 
         haveCount.text = RebirthUtil.getLocalizedMessage("LIST_HAVE") + " " + itemModel.Count;
+    }
+
+    /// <summary>
+    /// The rarity marker of the icon's asset (rarityIndex -1: the asset's own rarity).
+    /// </summary>
+    private void getRarityItemIcon(Item assetBundle, int rarityIndex)
+    {
+        int index = rarityIndex < 0 ? (int)assetBundle.Rarity : rarityIndex;
+        for (int i = 0; i < rarity.Length; i++)
+            rarity[i].SetActive(i == index);
     }
 
     /// <summary>

@@ -138,6 +138,22 @@ namespace Rebirth1.Model
 		}
 
 		/// <summary>
+		/// The icon's asset information (the item itself): its badge is the item badge and its rarity
+		/// the item's.
+		/// </summary>
+		public Item assetBundle {
+			get {
+				return this;
+			}
+		}
+
+		public int badgeType {
+			get {
+				return (int)GameEnum.BadgeType.Item;
+			}
+		}
+
+		/// <summary>
 		/// A weapon used as material: its level, power-up and status (0 for any other item).
 		/// </summary>
 		public long level;
