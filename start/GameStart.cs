@@ -130,6 +130,7 @@ public static class GameStart
 		}
 		HomeBanner(menu.transform.Find(MenuController.Menu_Home).GetComponent<UI_Home>());
 		GiftFilterWindow(menu.transform.Find(MenuController.Menu_GiftBox).GetComponent<UI_GiftBox>());
+		FriendSortWindow(menu.transform.Find(MenuController.Menu_Friend_FriendList).GetComponent<UI_Friend_FriendList>());
 		BossEventButtons(menu.transform.Find(MenuController.Menu_Home_BossEventDetail).GetComponent<UI_Home_BossEventDetail>());
 		MissionTabs(menu.transform.Find(MenuController.Menu_Mission).GetComponent<UI_Mission>());
 		BikeStrengthenButton(menu.transform.Find(MenuController.Menu_Custom_Bike_Selected).GetComponent<UI_Custom_Bike_Selected>());
@@ -280,6 +281,15 @@ public static class GameStart
 		Wire(window.AddComponent<UI_GiftFilterWindow>(), "target", giftBox.gameObject);
 	}
 
+	//!< フレンド一覧の並べ替えの窓: 選んだ並べ替えは画面へ, 戻るボタン. 隠れて始まる
+	static void FriendSortWindow(UI_Friend_FriendList list)
+	{
+		GameObject window = (GameObject)Field(list, "friendSortWindow");
+		window.SetActive(false);
+		Wire(window.AddComponent<UI_FriendSortWindow>(), "target", list.gameObject);
+		WireButtons(window, typeof(UI_FriendSortWindow));
+	}
+
 	//!< ボスイベントの詳細: 報酬とミッションのボタンはそれぞれの表示の中
 	static void BossEventButtons(UI_Home_BossEventDetail detail)
 	{
@@ -387,7 +397,7 @@ public static class GameStart
 		template.AddComponent<UIButtonMessage>().functionName = "onClick_HelpCategory";
 	}
 
-	//!< プレハブの窓と行に付いていた部品: ヘルプとクレジットの窓, その横のメニュー, フレンド申請の行の名前, レベル, 最終ログイン, コメント, アイコン
+	//!< プレハブの窓と行に付いていた部品: ヘルプとクレジットの窓, その横のメニュー, フレンド申請の行の名前, レベル, 最終ログイン, コメント, アイコン, 実績の行の受け取るボタン
 	static void Windows()
 	{
 		Resources.Load<GameObject>("Information4Help").AddComponent<Information4HelpMenuAgent>();
@@ -397,6 +407,9 @@ public static class GameStart
 			((GameObject)Field(row, label)).AddComponent<UILabel>();
 		}
 		((GameObject)Field(row, "userIcon")).AddComponent<AssetBundleIcon>();
+		// 実績の行: 受け取るボタンの表示はボタンの中 (クリアしていない行ではボタンと一緒に隠れる)
+		UI_AchievementItem achievement = Resources.Load<GameObject>(Constants.ResourcePath.UI_ACHIEVEMENT_ITEM_PREFAB).GetComponent<UI_AchievementItem>();
+		((UILabel)Field(achievement, "receiveButtonLabel")).transform.parent = ((GameObject)Field(achievement, "receiveButtonObj")).transform;
 	}
 
 	//!< シーン (行はプレハブ) で画面のフィールドのオブジェクトに付いていた部品: 画面 (またはプレハブの名前), フィールド, 部品のクラス

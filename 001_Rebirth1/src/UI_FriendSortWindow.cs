@@ -28,6 +28,8 @@ public class UI_FriendSortWindow : MyMonoBehaviour
 	
 	public void createFilterList()
 	{
+		// The window is opened again and again, so the rows of the last opening go first.
+		destroyAllChilds( this.filterParent );
 		foreach( var sortType in sortList )
 		{
 			UI_FilterItem.createItem( this.gameObject, this.filterParent, Constants.ResourcePath.UI_FRIEND_LIST_SORT_ITEM_PREFAB, "onClick_FriendSort", 

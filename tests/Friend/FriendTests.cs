@@ -48,8 +48,9 @@ namespace Rebirth1.Tests.Friend
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
-				// None reached yet: the server refuses.
-				play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10", "tap ミッションを1回クリアする");
+				// None reached yet: no row offers its AP, and the server refuses.
+				Assert.DoesNotContain("受け取る\n", play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10"));
+				play.Run("tap ミッションを1回クリアする");
 				Assert.DoesNotContain("受け取り済み", play.Run("tap yesLabel", "wait 10"));
 				Assert.Equal(10, gv.Instance.My.AP);
 
@@ -67,6 +68,9 @@ namespace Rebirth1.Tests.Friend
 			{
 				AcceptSora(play);
 				Assert.Contains("Sora\n3\n", play.Run("tap onClick_Back", "tap onClick_FriendList", "wait 10"));
+				// The sort window, opened again, lists its sorts once.
+				Assert.Single(Regex.Matches(play.Run("tap onClick_FriendSortMenu", "tap レベル順", "tap onClick_FriendSortMenu"), "レベル順"));
+				play.Run("tap onClick_BackButton");
 				play.Run("tap onClick_ExtendFriend", "tap yesLabel", "wait 10");
 				Assert.Equal(15, gv.Instance.My.LimitedFriendCount);
 				Assert.Equal(9, gv.Instance.My.Crystal);
@@ -81,7 +85,8 @@ namespace Rebirth1.Tests.Friend
 			{
 				play.Run("tap FRIEND", "wait 5", "tap onClick_IDSearch", "wait 5");
 				Assert.Contains("Kaito\n", play.Run("type userId 20001", "tap onClick_IdSearch", "wait 10"));
-				play.Run("tap yesLabel", "wait 10", "tap okLabel", "wait 5", "tap onClick_Back", "tap onClick_Back", "tap onClick_FriendRequest", "wait 10");
+				Assert.Contains("フレンド申請を送りました", play.Run("tap yesLabel", "wait 10"));
+				play.Run("tap okLabel", "wait 5", "tap onClick_Back", "tap onClick_Back", "tap onClick_FriendRequest", "wait 10");
 				UI_FriendReceiveUser[] sent = Rows<UI_FriendReceiveUser>(MenuController.Menu_Friend_RequestList);
 				Assert.Single(sent);
 				play.Run("tap onClick_Cancel", "wait 10");
