@@ -6,7 +6,7 @@ using Rebirth1.Network;
 /// Sends a screen's requests, and sends one again when the screen asks after a failure: the last
 /// one (retry()) or the last of a kind (Constants.RetryParam). A request is sent again at most as
 /// many times as it was sent with; after that the network error is shown and the sender's error
-/// handler hears it.
+/// handler hears it. A cancelled request is not sent again.
 /// </summary>
 public class ConnectionManager
 {
@@ -18,6 +18,9 @@ public class ConnectionManager
 	}
 
 	private const string GET_FRIEND_LIST = "GET_FRIEND_LIST";
+	private const string GET_GIFT_LIST = "GET_GIFT_LIST";
+	private const string GET_RECEIVED_GIFT_LIST = "GET_RECEIVED_GIFT_LIST";
+	private const string RECEIVE_GIFT = "RECEIVE_GIFT";
 
 	private readonly Dictionary<string, Request> requests = new Dictionary<string, Request>();
 	private string lastKind;
@@ -34,6 +37,21 @@ public class ConnectionManager
 		send(GET_FRIEND_LIST, delegate { RequestHelper.getFriendList(listener); }, errorHandler, retryCount);
 	}
 
+	public void getGiftList(GetGiftListListener.IEventListener listener, CommonErrorHelper.CompleteHandler errorHandler, int retryCount)
+	{
+		send(GET_GIFT_LIST, delegate { RequestHelper.getGiftList(listener); }, errorHandler, retryCount);
+	}
+
+	public void getReceivedGiftList(GetReceivedGiftListListener.IEventListener listener, CommonErrorHelper.CompleteHandler errorHandler, int retryCount)
+	{
+		send(GET_RECEIVED_GIFT_LIST, delegate { RequestHelper.getReceivedGiftList(listener); }, errorHandler, retryCount);
+	}
+
+	public void receiveGift(string receiveGiftId, ReceiveGiftListener.IEventListener listener, CommonErrorHelper.CompleteHandler errorHandler, int retryCount)
+	{
+		send(RECEIVE_GIFT, delegate { ReceiveGiftRequest.send(new ReceiveGiftListener(listener, null), new List<string> { receiveGiftId }); }, errorHandler, retryCount);
+	}
+
 	public void rejectFriend(string friendId, RejectFriendListener.IEventListener listener, CommonErrorHelper.CompleteHandler errorHandler, int retryCount)
 	{
 		send(Constants.RetryParam.REJECT_FRIEND, delegate { RejectFriendRequest.send(new RejectFriendListener(listener, null), friendId); }, errorHandler, retryCount);
@@ -42,6 +60,14 @@ public class ConnectionManager
 	public void useCrystal(GameEnum.Shop purpose, UseCrystalListener.IEventListener listener, CommonErrorHelper.CompleteHandler errorHandler, int retryCount)
 	{
 		send(Constants.RetryParam.USE_CRYSTAL, delegate { UseCrystalRequest.send(new UseCrystalListener(listener), purpose); }, errorHandler, retryCount);
+	}
+
+	/// <summary>
+	/// The requests sent so far are dropped: none of them is sent again.
+	/// </summary>
+	public void cancelRequest()
+	{
+		requests.Clear();
 	}
 
 	public void retry()
@@ -60,7 +86,12 @@ public class ConnectionManager
 
 	private void retry(string kind)
 	{
-		Request request = requests[kind];
+		Request request;
+		if (!requests.TryGetValue(kind, out request))
+		{
+			// 取り消した通信は送り直さない
+			return;
+		}
 		if (request.retryLeft > 0)
 		{
 			request.retryLeft--;

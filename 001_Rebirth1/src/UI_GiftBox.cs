@@ -67,7 +67,7 @@ public class UI_GiftBox : MenuContents,
 		boxValue.text = CountText.get( CountText.Type.GIFT, 0 );
 
 		// ギフトボックスの更新
-		RequestHelper.getGiftList(this);
+		getConnectionManager().getGiftList( this, onFailedGetGiftList, Constants.Network.RETRY_DEFAULT);
 	}
 
 	public override void onLeave(CompleteEventHandler handler)
@@ -96,7 +96,7 @@ public class UI_GiftBox : MenuContents,
 
 	public void onGetGiftListFailed()
 	{	
-		RequestHelper.getGiftList(this);
+		getConnectionManager().retry();
 	}
 
 	/// <summary>
@@ -153,7 +153,7 @@ public class UI_GiftBox : MenuContents,
 	
 	public void onGetReceivedGiftListFailed()
 	{
-		RequestHelper.getReceivedGiftList(this);
+		getConnectionManager().retry();
 	}
 	
 	/// <summary>
@@ -190,8 +190,7 @@ public class UI_GiftBox : MenuContents,
 			SelectedGift = gift;
 			IsAllReceive = false;
 				
-			List<Gift> gifts = new List<Gift>{ this.SelectedGift };
-			ReceiveGiftRequest.send( new ReceiveGiftListener( this, gifts ), new List<string>{ this.SelectedGift.Id } );
+			getConnectionManager().receiveGift(this.SelectedGift.ReceiveGiftId, this, onFailedToGetGoods, Constants.Network.RETRY_DEFAULT);
 		}
 	}
 
@@ -233,7 +232,7 @@ public class UI_GiftBox : MenuContents,
 				{
 					// Counted before each send, so the counter equals the number of requests sent.
 					ReceiveRequestCount++;
-					ReceiveGiftRequest.send( new ReceiveGiftListener( this, new List<Gift>{ gift } ), new List<string>{ gift.Id } );
+					getConnectionManager().receiveGift( gift.ReceiveGiftId, this, onFailedToGetGoods, Constants.Network.RETRY_DEFAULT );
 				}
 			}
 			break;
@@ -252,10 +251,10 @@ public class UI_GiftBox : MenuContents,
 		case GiftListType.NonReceive:
 			// Toggles the list. Unreceived fetches the received history, and received fetches the
 			// unreceived list again.
-			RequestHelper.getReceivedGiftList(this);
+			getConnectionManager().getReceivedGiftList( this, onNetworkError, Constants.Network.RETRY_DEFAULT );
 			break;
 		case GiftListType.Received:
-			RequestHelper.getGiftList(this);
+			getConnectionManager().getGiftList( this, onFailedGetGiftList, Constants.Network.RETRY_DEFAULT );
 			break;
 		default:
 			Debug.LogError("Unknown Type");
@@ -313,9 +312,10 @@ public class UI_GiftBox : MenuContents,
 			}
 		}
 		
-		// The unreceived list is refetched after every response, so the grid and badge drop
-		// received gifts.
-		RequestHelper.getGiftList(this);
+		// Pending requests are cancelled and the unreceived list is refetched after every
+		// response, so the grid and badge drop received gifts.
+		getConnectionManager().cancelRequest();
+		getConnectionManager().getGiftList( this, onFailedGetGiftList, Constants.Network.RETRY_DEFAULT );
 
     }
 	
@@ -352,7 +352,7 @@ public class UI_GiftBox : MenuContents,
         }
 		else
 		{
-			CommonErrorHelper.execute( errorCode, onFailedToGetGoods );
+			getConnectionManager().retry();
 		}
 
 	}
@@ -417,7 +417,7 @@ public class UI_GiftBox : MenuContents,
 	
 	private void onClick_GiftBoxList(MessageBox.Selected selected)
 	{
-		RequestHelper.getGiftList(this);
+		getConnectionManager().getGiftList( this, onFailedGetGiftList, Constants.Network.RETRY_DEFAULT );
 	}
 
 	private static void onFailedGetGiftList(CommonErrorHelper.Type type)

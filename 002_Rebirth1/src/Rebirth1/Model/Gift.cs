@@ -37,6 +37,15 @@ namespace Rebirth1.Model
 			}
 		}
 
+		/// <summary>
+		/// The id that receiveGift takes: the gift's own id.
+		/// </summary>
+		public string ReceiveGiftId {
+			get {
+				return this.id;
+			}
+		}
+
 		public string ItemId {
 			set {
 				this.itemId = value;
