@@ -29,11 +29,6 @@ public class MenuContents : MyMonoBehaviour
 	Fade mFadeState;
 
 	/// <summary>
-	/// The player's data that the screens read and change.
-	/// </summary>
-	protected UserData user { get { return UserData.Instance; } }
-
-	/// <summary>
 	/// The screen over the menus (UI_RealityScreen), which sets itself here.
 	/// </summary>
 	public static GameObject realityScreen;

@@ -18,8 +18,8 @@ public class UI_Mission_EventMissionList : MenuContents, IGetEventMissionListLis
     {
         base.onEnter(handler);
 
-        // SelectedEventInfo must be set before enter. UI_Mission sets it before selecting this.
-        RequestHelper.getEventMissionListFromEventId(this, SelectedEventInfo);
+        // SelectedEventInfo must be set before enter. UI_Mission sets it before calling enter.
+        user.getEventMissionList(SelectedEventInfo, this);
 
         return;
     }

@@ -27,7 +27,7 @@ public class UI_Mission_EventMissionReward : MenuContents, IGetEventMissionListL
     public override void onEnter(MenuContents.CompleteEventHandler handler)
     {
         base.onEnter(handler);
-        RequestHelper.getEventMissionListFromEventId(this, SelectedEventInfo);
+        user.getEventMissionList(SelectedEventInfo, this);
 
         return;
     }

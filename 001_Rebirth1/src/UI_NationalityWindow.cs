@@ -20,7 +20,7 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
     private void OnEnable()
     {
         // The list is fetched again every time the window is enabled.
-        RequestHelper.getNationalityList(this);
+        user.getNationalityList(this);
     }
 
     public void onClick_ChangeNationality()
@@ -32,7 +32,7 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
     {
         var msg = "";
         // A missing choice, or the current nationality, shows a prompt instead of sending.
-        if (selectedNationality == null || selectedNationality.Equals(gv.Instance.My.Nationality))
+        if (selectedNationality == null || selectedNationality.Equals(user.nationality))
         {
             msg = uiText.ChooseOtherNationality();
             MessageBox.create().setMessage(msg).open();
@@ -52,13 +52,13 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
     {
         // Both lookups need nationalityList loaded and holding the key, or a KeyNotFoundException
         // is thrown.
-        if (gv.Instance.My.Nationality == null)
+        if (user.nationality == null)
         {
             NationalityLabel.text = nationalityList[MasterConfig.DEFAULT_NATIONALITY_CODE];
         }
         else
         {
-            NationalityLabel.text = nationalityList[gv.Instance.My.Nationality];
+            NationalityLabel.text = nationalityList[user.nationality];
         }
     }
 
@@ -92,7 +92,7 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
         var contains = false;
         foreach (var nationality in list)
         {
-            if (nationality.Id.Equals(gv.Instance.My.Nationality))
+            if (nationality.Id.Equals(user.nationality))
             {
                 contains = true;
                 NationalityLabel.text = RebirthUtil.getLocalizedMessage(nationality.Name);
@@ -117,7 +117,7 @@ public class UI_NationalityWindow : MyMonoBehaviour, ChangeNationalityListener.I
     public void onChangeNationality(ChangeNationalityResponse response)
     {
         // The local nationality changes only after the server reports success.
-        gv.Instance.My.Nationality = selectedNationality;
+        user.nationality = selectedNationality;
     }
 
     private static void onIllegalAccessError(CommonErrorHelper.Type type)

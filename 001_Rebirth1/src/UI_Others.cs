@@ -272,11 +272,11 @@ public class UI_Others : MenuContents
 
     public void onClick_FriendCode()
     {
-        // When the user id is null, the fixed string below is shown after the label.
-        if (gv.Instance.My.UserId != null)
-            MessageBox.create(RebirthUtil.getLocalizedMessage("FriendCodeDisplay") + "\n" + gv.Instance.My.UserId);
+        // When FriendCode is null, the fixed string below is shown after the label.
+        if (user.FriendCode != null)
+            MessageBox.create().setMessage(uiText.FriendCodeDisplay() + "\n" + user.FriendCode).open();
         else
-            MessageBox.create(RebirthUtil.getLocalizedMessage("FriendCodeDisplay") + "\n" + "A1B2C3D4E5");
+            MessageBox.create().setMessage(uiText.FriendCodeDisplay() + "\n" + "A1B2C3D4E5").open();
 
     }
 }

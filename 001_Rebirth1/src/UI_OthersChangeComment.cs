@@ -54,7 +54,7 @@ public class UI_OthersChangeComment : MenuContents, ChangeSelfIntroductionListen
     {
         // The local value is set before the request, and a success response overwrites it with the
         // server value.
-        gv.Instance.My.Introduction = comment.value;
+        user.SelfIntroduction = comment.value;
 
         ChangeSelfIntroductionRequest.send(new ChangeSelfIntroductionListener(this), comment.value);
     }
@@ -64,14 +64,14 @@ public class UI_OthersChangeComment : MenuContents, ChangeSelfIntroductionListen
     /// </summary>
     private void refleshWindow()
     {
-        preview(gv.Instance.My.Introduction);
+        preview(user.SelfIntroduction);
     }
 
     public void onClick_Restore()
     {
-        // The user's introduction already holds any value sent by changeSelfIntroduction, even
+        // user.SelfIntroduction already holds any value sent by changeSelfIntroduction, even
         // before the server replies.
-        preview(gv.Instance.My.Introduction);
+        preview(user.SelfIntroduction);
     }
 
     public void onClick_Back()
@@ -81,7 +81,7 @@ public class UI_OthersChangeComment : MenuContents, ChangeSelfIntroductionListen
 
     public void onChangeSelfIntroduction(ChangeSelfIntroductionResponse response)
     {
-        gv.Instance.My.Introduction = response.user.selfIntroduction;
+        user.SelfIntroduction = response.user.selfIntroduction;
         refleshWindow();
         var msg2 = uiText.SelfIntroductionChanged();
         MessageBox.create().setMessage(msg2).addOkButton(uiText.Ok(), delegate

@@ -17,6 +17,39 @@ public class UserData
 
 	public ConfigManager ServerDependency { get { return ConfigManager.getInstance(); } }
 
+	/// <summary>
+	/// The user's own comment.
+	/// </summary>
+	public string SelfIntroduction
+	{
+		get { return gv.Instance.My.Introduction; }
+		set { gv.Instance.My.Introduction = value; }
+	}
+
+	/// <summary>
+	/// The user's nationality code.
+	/// </summary>
+	public string nationality
+	{
+		get { return gv.Instance.My.Nationality; }
+		set { gv.Instance.My.Nationality = value; }
+	}
+
+	/// <summary>
+	/// The code that other players find the user by: the user's id.
+	/// </summary>
+	public string FriendCode { get { return gv.Instance.My.UserId; } }
+
+	public void getNationalityList(GetNationalityListListener.IEventListener listener)
+	{
+		RequestHelper.getNationalityList(listener);
+	}
+
+	public void getEventMissionList(EventInfo eventInfo, IGetEventMissionListListener listener)
+	{
+		RequestHelper.getEventMissionListFromEventId(listener, eventInfo);
+	}
+
 	public void getMissionList(IGetMissionListListener listener)
 	{
 		RequestHelper.getMissionList(listener);
@@ -69,6 +102,14 @@ public class UserData
 		{
 			CommonErrorHelper.execute(errorCode, null);
 		}
+	}
+
+	/// <summary>
+	/// The user's data is fetched from the server again (the menu's user info shows it).
+	/// </summary>
+	public void refleshUserInfo()
+	{
+		RequestHelper.getUserData(new GetUserDataListener.beginMainMenuListener());
 	}
 
 	public static List<string> getHistoryList()

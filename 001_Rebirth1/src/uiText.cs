@@ -9,6 +9,8 @@ public static class uiText
 
 	public static string SelectLanguageMessage() { return RebirthUtil.getLocalizedMessage("SelectLanguageMessage"); }
 
+	public static string FriendCodeDisplay() { return RebirthUtil.getLocalizedMessage("FriendCodeDisplay"); }
+
 	public static string FriendRequestConfirm() { return RebirthUtil.getLocalizedMessage("FriendRequestConfirm"); }
 
 	/// <summary>

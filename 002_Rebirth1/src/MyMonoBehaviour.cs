@@ -2,6 +2,11 @@ using UnityEngine;
 
 public class MyMonoBehaviour : MonoBehaviour
 {
+	/// <summary>
+	/// The player's data that the screens read and change.
+	/// </summary>
+	protected UserData user { get { return UserData.Instance; } }
+
 	public void activate (bool flag = true)
 	{
 		this.gameObject.SetActive (flag);
