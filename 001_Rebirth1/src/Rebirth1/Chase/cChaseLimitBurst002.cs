@@ -32,22 +32,6 @@ namespace Rebirth1.Chase
 		
 		public override void UpdateEnemy(float px, float pz)
 		{
-			// 出た瞬間にコース上の敵すべてを倒し, LIFE_SPAN で消える
-			if (m_Age == 0f) {
-				cChaseAttackInfo cai = gameObject.AddComponent<cChaseAttackInfo>();
-				cai.m_AttackType = cChaseAttackInfo.eType.BREAK;
-				cai.m_Kind = cChaseStageParam.eStageParamKind.LIMIT_BURST;
-				foreach (cChaseEnemy enemy in m_MakeMap.ChaseEnemies.ToArray()) {
-					int dead = cMakeMap.m_TotalDeadCount;
-					enemy.ExecuteDamage(cai, true);
-					m_MakeMap.m_LimitBurstDefeatCount += cMakeMap.m_TotalDeadCount - dead;
-				}
-			}
-			m_Age += Time.deltaTime;
-			if (m_Age >= LIFE_SPAN) {
-				m_MakeMap.ChaseEnemies.Remove(this);
-				Object.Destroy(gameObject);
-			}
 		}
 	}
 }
