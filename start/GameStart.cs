@@ -148,11 +148,8 @@ public static class GameStart
 		menu.AddComponent<UIIconManager>();
 		menu.SetActive(true);
 
-		// 共通のメッセージボックスとショップの確認 (ボタンはその中のオブジェクト, 隠れて始まる)
+		// 共通のメッセージボックス (ボタンはその中のオブジェクト, 隠れて始まる)
 		Dialog(new GameObject("MessageBox").AddComponent<MessageBox>(), "okLabel", "onClick_Ok", "confirmObject", "yesLabel", "onClick_Yes", "yesNoObject", "noLabel", "onClick_No", "yesNoObject");
-		ShopMessageBox shopBox = new GameObject("ShopMessageBox").AddComponent<ShopMessageBox>();
-		ShopBoxParts(shopBox);
-		Dialog(shopBox, "NoButton", "onClick_No", "yesNo", "ConfirmationButton", "onClick_Ok", "confirm");
 		// 課金 (ストアの答えはこの名前のオブジェクトへのメッセージ)
 		new GameObject("Purchase").AddComponent<Purchase>();
 	}
@@ -170,6 +167,10 @@ public static class GameStart
 		Child(icon, "IconCheckMark", false);
 		Child(icon, "Button0", true);
 		Child(icon, "Button1", false);
+		// ショップの確認 (MenuManager が開く. ボタンはその中のオブジェクト, 隠れて始まる)
+		ShopMessageBox shopBox = Resources.Load<GameObject>(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
+		ShopBoxParts(shopBox);
+		Dialog(shopBox, "NoButton", "onClick_No", "yesNo", "ConfirmationButton", "onClick_Ok", "confirm");
 	}
 
 	static GameObject Child(GameObject parent, string name, bool active)
@@ -275,9 +276,12 @@ public static class GameStart
 		Wire(banner, "autoNextPageSeconds", 5f);
 	}
 
-	//!< ギフトボックスの絞り込みの窓: 選んだ種類は画面へ. 隠れて始まる
+	//!< ギフトボックス: 一覧はスクロールビューの中身の中 (行の押下は3つ上の画面へ). 絞り込みの窓: 選んだ種類は画面へ. 隠れて始まる
 	static void GiftFilterWindow(UI_GiftBox giftBox)
 	{
+		Transform contents = new GameObject("Contents").transform;
+		contents.parent = ((GameObject)Field(giftBox, "scrollView")).transform;
+		((GameObject)Field(giftBox, "parent")).transform.parent = contents;
 		GameObject window = (GameObject)Field(giftBox, "filterWindow");
 		window.SetActive(false);
 		Wire(window.AddComponent<UI_GiftFilterWindow>(), "target", giftBox.gameObject);
@@ -303,7 +307,7 @@ public static class GameStart
 	static void RowIcons()
 	{
 		foreach (string path in new string[] { Constants.ResourcePath.UI_GIFT_BOX_LIST_ITEM_PREFAB, Constants.ResourcePath.UI_GIFT_BOX_COMPLETE_LIST_ITEM_PREFAB }) {
-			((GameObject)Field(Resources.Load<GameObject>(path).GetComponent<UI_GiftBoxItem>(), "icon")).AddComponent<UI_Icon>();
+			((GameObject)Field(Resources.Load<GameObject>(path).GetComponent<UI_GiftBoxItem>(), "icon")).AddComponent<AssetBundleIcon>();
 		}
 		((GameObject)Field(Resources.Load<GameObject>(Constants.ResourcePath.UI_MISSION_CLEAR_INFO_ITEM_PREFAB).GetComponent<UI_MissionClearInfoItem>(), "icon")).AddComponent<UI_Icon>();
 	}
@@ -399,19 +403,26 @@ public static class GameStart
 		template.AddComponent<UIButtonMessage>().functionName = "onClick_HelpCategory";
 	}
 
-	//!< プレハブの窓と行に付いていた部品: ヘルプとクレジットの窓, その横のメニュー, フレンド申請の行の名前, レベル, 最終ログイン, コメント, アイコン, 実績の行の受け取るボタン
+	//!< プレハブの窓と行に付いていた部品: ヘルプとクレジットの窓, その横のメニュー, ID 検索の結果の窓, フレンド申請の行の名前, レベル, 最終ログイン, コメント, アイコン, 実績の行の受け取るボタン
 	static void Windows()
 	{
 		Resources.Load<GameObject>("Information4Help").AddComponent<Information4HelpMenuAgent>();
 		Resources.Load<GameObject>(Builder.Path.mainMenu).AddComponent<MenuAgent>();
+		Resources.Load<GameObject>("FriendsSearchResult").AddComponent<UI_FriendsSearchResult>();
 		UI_FriendReceiveUser row = Resources.Load<GameObject>(Constants.ResourcePath.UI_FRIEND_REQUEST_USER_PREFAB).GetComponent<UI_FriendReceiveUser>();
 		foreach (string label in new string[] { "name", "level", "lastLogin", "description" }) {
 			((GameObject)Field(row, label)).AddComponent<UILabel>();
 		}
 		((GameObject)Field(row, "userIcon")).AddComponent<AssetBundleIcon>();
-		// 実績の行: 受け取るボタンの表示はボタンの中 (クリアしていない行ではボタンと一緒に隠れる)
+		// 実績の行: 押せるのは受け取るボタン (表示はボタンの中). クリアしていない行ではボタンと一緒に隠れる
 		UI_AchievementItem achievement = Resources.Load<GameObject>(Constants.ResourcePath.UI_ACHIEVEMENT_ITEM_PREFAB).GetComponent<UI_AchievementItem>();
-		((UILabel)Field(achievement, "receiveButtonLabel")).transform.parent = ((GameObject)Field(achievement, "receiveButtonObj")).transform;
+		UnityEngine.Object.DestroyImmediate(achievement.GetComponent<UIButtonMessage>());
+		GameObject receive = ((UIButton)Field(achievement, "receiveButton")).gameObject;
+		receive.transform.parent = ((GameObject)Field(achievement, "receiveButtonObj")).transform;
+		((UILabel)Field(achievement, "receiveButtonLabel")).transform.parent = receive.transform;
+		UIButtonMessage click = receive.AddComponent<UIButtonMessage>();
+		click.target = achievement.gameObject;
+		click.functionName = "onClick_Receive";
 	}
 
 	//!< シーン (行はプレハブ) で画面のフィールドのオブジェクトに付いていた部品: 画面 (またはプレハブの名前), フィールド, 部品のクラス

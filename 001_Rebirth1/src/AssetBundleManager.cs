@@ -4,4 +4,5 @@
 public class AssetBundleManager
 {
 	public const string IllustType = "Illust";
+	public const string IconType = "Icon";
 }

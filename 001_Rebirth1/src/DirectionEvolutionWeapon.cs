@@ -42,27 +42,27 @@ public class DirectionEvolutionWeapon : MonoBehaviour
 
     private IEnumerator IE_create_base(Weapon data)
     {
-        GameObject go = NGUITools.AddChild(this.baseWeaponParent, Resources.Load<GameObject>(Constants.ResourcePath.UI_ICON_PREFAB));
+        GameObject go = NGUITools.AddChild(this.baseWeaponParent, Resources.Load<GameObject>(WeaponData.getPrefabName(data.Id)));
 
-        UI_Icon icon = go.GetComponent<UI_Icon>();
-        icon.setData(data);
+        CommonWeaponIcon icon = go.GetComponent<CommonWeaponIcon>();
+        icon.Data = new CommonWeaponIcon.CommonWeaponData(data.Id, data.Level, data.OverLimitLevel);
         yield return 0;
     }
 
     private IEnumerator IE_create_add(Weapon data)
     {
-        GameObject go = NGUITools.AddChild(this.addWeaponParent, Resources.Load<GameObject>(Constants.ResourcePath.UI_ICON_PREFAB));
+        GameObject go = NGUITools.AddChild(this.addWeaponParent, Resources.Load<GameObject>(WeaponData.getPrefabName(data.Id)));
 
-        UI_Icon icon = go.GetComponent<UI_Icon>();
-        icon.setData(data);
+        CommonWeaponIcon icon = go.GetComponent<CommonWeaponIcon>();
+        icon.Data = new CommonWeaponIcon.CommonWeaponData(data.Id, data.Level, data.OverLimitLevel);
         yield return 0;
     }
 
     private IEnumerator IE_create_evolve(Weapon data, Weapon addWeaponData, bool isChange)
     {
-        GameObject go = NGUITools.AddChild(this.evolveWeaponParent, Resources.Load<GameObject>(Constants.ResourcePath.UI_ICON_PREFAB));
-        UI_Icon icon = go.GetComponent<UI_Icon>();
-        icon.setData(data);
+        GameObject go = NGUITools.AddChild(this.evolveWeaponParent, Resources.Load<GameObject>(WeaponData.getPrefabName(data.Id)));
+        CommonWeaponIcon icon = go.GetComponent<CommonWeaponIcon>();
+        icon.Data = new CommonWeaponIcon.CommonWeaponData(data.Id);
 
         Transform t = icon.transform;
         t.localPosition = Vector3.zero;

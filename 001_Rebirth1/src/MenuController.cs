@@ -121,6 +121,10 @@ public class MenuController : UniqueComponent<MenuController>
 	/// String keys with the default comparer, so names must match exactly, including case.
 	/// </summary>
 	Dictionary<string, MenuContents>	menuNode;
+	/// <summary>
+	/// Each screen as it was first built, for building it anew once it has destroyed itself.
+	/// </summary>
+	Dictionary<string, GameObject>		menuPrefab;
 	
 	/// <summary>
 	/// Set per scene object in the inspector.
@@ -160,11 +164,13 @@ public class MenuController : UniqueComponent<MenuController>
 	{
 		// Every screen under this object is registered by its GameObject name (its Menu_* value).
 		this.menuNode = new Dictionary<string, MenuContents>();
+		this.menuPrefab = new Dictionary<string, GameObject>();
 		this.menuStack = new List<string>();
 		foreach( MenuContents contents in this.GetComponentsInChildren<MenuContents>( true ) )
 		{
 			this.menuNode[contents.gameObject.name] = contents;
 			contents.Enable = false;
+			this.menuPrefab[contents.gameObject.name] = (GameObject)Object.Instantiate( contents.gameObject );
 		}
 	}
 	
@@ -178,6 +184,23 @@ public class MenuController : UniqueComponent<MenuController>
 	
 	void Update ()
 	{
+		// 自分を閉じた (GameObject.Destroy した) 画面は作り直す. 表示中の画面なら下の画面に戻る
+		foreach( string name in new List<string>( this.menuNode.Keys ) )
+		{
+			if( this.menuNode[name] != null )
+			{
+				continue;
+			}
+			GameObject contents = (GameObject)Object.Instantiate( this.menuPrefab[name] );
+			contents.name = name;
+			contents.transform.parent = this.transform;
+			this.menuNode[name] = contents.GetComponent<MenuContents>();
+			if( name == this.currentMenuName )
+			{
+				this.CurrentMenuName = null;
+				this.back();
+			}
+		}
 	}
 	
 	
@@ -214,7 +237,8 @@ public class MenuController : UniqueComponent<MenuController>
 		this.FadeInTarget = this.menuNode[name];
 		this.CurrentMenuName = name;
 
-		if( this.fadeOutTarget != null && this.fadeOutTarget != this.fadeInTarget )
+		// 表示中の画面をもう一度選んでも, 一度出てから入る
+		if( this.fadeOutTarget != null )
 		{
 			this.fadeOutTarget.onLeave( delegate(){} );
 			this.fadeOutTarget.Enable = false;

@@ -2,7 +2,8 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Opens a menu from its prefab (MenuDefine.Prefab) over the screen, entered, and deletes it again.
+/// Opens a menu from its prefab (MenuDefine.Prefab) over the screen, entered (a menu screen), and
+/// deletes it again.
 /// </summary>
 public class MenuManager
 {
@@ -15,7 +16,11 @@ public class MenuManager
 		deleteMenu(prefab);
 		GameObject menu = NGUITools.AddChild(null, Resources.Load<GameObject>(prefab));
 		menus[prefab] = menu;
-		menu.GetComponent<MenuContents>().onEnter(delegate {});
+		MenuContents contents = menu.GetComponent<MenuContents>();
+		if (contents != null)
+		{
+			contents.onEnter(delegate {});
+		}
 		return menu;
 	}
 

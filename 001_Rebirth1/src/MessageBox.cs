@@ -323,12 +323,12 @@ public class MessageBox : UniqueComponent<MessageBox>
 	/// </summary>
 	public static void createForCoinShopPermanent(string message, GameObject target, ShopMessageBox.ClickEventHandler handler)
 	{
-		ShopMessageBox.Instance.open(GameEnum.Shop.COIN_SHOP, handler, message);
+		MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>().open(GameEnum.Shop.COIN_SHOP, handler, message);
 	}
 
 	public static void createForGemShopPermanent(string message, GameObject target, ShopMessageBox.ClickEventHandler handler)
 	{
-		ShopMessageBox.Instance.open(GameEnum.Shop.GEM_SHOP, handler, message);
+		MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>().open(GameEnum.Shop.GEM_SHOP, handler, message);
 	}
 }
 

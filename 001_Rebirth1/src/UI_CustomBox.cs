@@ -89,7 +89,7 @@ public class UI_CustomBox : MyMonoBehaviour, GetUserDataListener.IEventListener 
     /// Takes a GameEnum.Shop to choose which shop the message box concerns.
     /// </summary>
     private void openShopMessageBox( GameEnum.Shop shopType ) {
-		ShopMessageBox messageBox = ShopMessageBox.Instance;
+		ShopMessageBox messageBox = MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
 		messageBox.Purpose = PrideTix.GStringUtil.getText("MessageBox", "message_shop_expansion_0");
 		messageBox.Cost = shopType == GameEnum.Shop.EXPAND_WEAPON ? GameEnum.balance.Cost_EXPAND_WEAPON
 			: shopType == GameEnum.Shop.EXPAND_MATERIA ? GameEnum.balance.Cost_EXPAND_MATERIA : GameEnum.balance.Cost_EXPAND_BIKE;

@@ -190,6 +190,8 @@ public class UI_Custom_Weapon_ResultOverLimit : MenuContents
         }
         name.text = SelectedWeaponData.Name;
         level.text = SelectedWeaponData.Level + " / " + SelectedWeaponData.LimitLevel;
+        // The levels the new limit leaves to gain, as in "+5".
+        addLevelValue.text = "+" + (SelectedWeaponData.LimitLevel - SelectedWeaponData.Level);
         attackPower.text = SelectedWeaponData.AttackPower.ToString();
         attackSpeed.text = SelectedWeaponData.AttackingSpeed.ToString();
         materia1Value.text = SelectedWeaponData.MateriaPerformance1.ToString();

@@ -41,7 +41,7 @@ public class UI_FriendSearch : MenuContents, Rebirth1.Network.RequestFriendListe
 	/// </summary>
 	public void onSearchId()
 	{
-		SearchUserRequest.send( new SearchUserListener( this ), GameEnum.SearchUserType.FriendCode, yourId.GetComponent<UIInput>().value );
+		getConnectionManager().searchUser( yourId.GetComponent<UIInput>().value, this, onFailedRequestFriend, Constants.Network.RETRY_DEFAULT );
 	}
 	
 	public void onClick_FriendSearch()
@@ -56,8 +56,9 @@ public class UI_FriendSearch : MenuContents, Rebirth1.Network.RequestFriendListe
 	
 	public void onClick_FriendRequest(Rebirth1.Model.OtherUser user)
 	{
-		// Results arrive through onRequestFriend and onRequestFriendFailed.
-		RequestFriendRequest.send( new RequestFriendListener( this ), user.UserId );
+		// Results arrive through onRequestFriend and onRequestFriendFailed. The
+		// onFailedRequestFriend callback does nothing.
+		getConnectionManager().requestFriend(user.UserId , this, onFailedRequestFriend , Constants.Network.RETRY_DEFAULT);
 	}
 	
 	public void onSearchUser(SearchUserResponse result)
@@ -67,7 +68,7 @@ public class UI_FriendSearch : MenuContents, Rebirth1.Network.RequestFriendListe
 
     public void onSearchUserFailed(int errorCode)
 	{
-		// A missing user gets its own error message. Every other code goes to the common error.
+		// A missing user gets its own error message. Every other code retries the last request.
 		if(errorCode == ErrorCode.Error_User_Not_Exist)
 		{
 			MessageBox.create( CommonErrorHelper.getText( "FriendError_" + errorCode ) );
@@ -75,7 +76,7 @@ public class UI_FriendSearch : MenuContents, Rebirth1.Network.RequestFriendListe
 		//ネットワークエラーなど
 		else
 		{
-			CommonErrorHelper.execute( errorCode, onFailedRequestFriend );
+			getConnectionManager().retry();
 		}
 	}
 
@@ -85,8 +86,7 @@ public class UI_FriendSearch : MenuContents, Rebirth1.Network.RequestFriendListe
     }
     public void onRequestFriendFailed(int errorCode)
     {
-		// Already-requested and blocked-by-me show an error message. Any other code goes to the
-		// common error.
+		// Already-requested and blocked-by-me show an error message. Any other code retries.
 		switch(errorCode)
 		{
 		case ErrorCode.Error_Friend_Request_Already_Send:
@@ -96,7 +96,7 @@ public class UI_FriendSearch : MenuContents, Rebirth1.Network.RequestFriendListe
 			MessageBox.create( CommonErrorHelper.getText( "FriendError_" + errorCode ) );
 			break;
 		default:
-				CommonErrorHelper.execute( errorCode, onFailedRequestFriend );
+				getConnectionManager().retry();
 				break;
 		}
     }

@@ -34,7 +34,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 	public override void onLeave(CompleteEventHandler handler)
 	{
 		// Grid objects are deleted before the base leave runs.
-		destroyAllChilds( parent );
+		GridViewUtil.deleteAllListObject();
 		base.onLeave(handler);
 	}
 
@@ -46,6 +46,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 			UI_FriendListItem.create( this.gameObject, parent, friend );
 		}
 		parent.GetComponent<FriendGrid>().Reposition();
+		GridViewUtil.setListObject( parent );
 	}
 	
 	
@@ -56,7 +57,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 
 	public void onClick_ExtendFriend()
 	{
-		long myGem = gv.Instance.My.Crystal;
+		int myGem = Crystal.AllCrystal;
 		
 		// Needs at least UseGemForExtendFriend gems, otherwise the LACK_FRIEND message is shown.
 		// Yes on the confirm spends the gems.
@@ -152,7 +153,7 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 	{
 		// The sort window closes even when no list exists. The sort applies only to an existing
 		// grid, with the filter cleared before the data is rebuilt.
-		GameObject targetObj = parent;
+		GameObject targetObj = GridViewUtil.getListObject();
 		if(friendSortWindow != null)
 		{
 			friendSortWindow.SetActive(false);
@@ -165,6 +166,9 @@ public class UI_Friend_FriendList : MenuContents, Rebirth1.Network.UseCrystalLis
 		
 		FriendGrid friendGrid = targetObj.GetComponent<FriendGrid>();
 		friendGrid.Type = sortType;
+		
+		friendGrid.clearFilter();
+		friendGrid.updateFilterDatas();
 	}
 
 	private static void onNetworkError(CommonErrorHelper.Type type)

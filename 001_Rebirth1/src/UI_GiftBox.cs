@@ -105,11 +105,12 @@ public class UI_GiftBox : MenuContents,
 	/// <param name="list">List.</param>
 	private void createGiftList( List<Gift> list, GiftListType giftListType )
 	{
-		// One row per gift in the grid under parent.
+		// One row per gift in the grid under parent; a row's click goes up from the grid to this
+		// screen.
 		destroyAllChilds( parent );
 		foreach( Gift gift in list )
 		{
-			UI_GiftBoxItem.create( this.gameObject, parent, gift );
+			UI_GiftBoxItem.create( parent, parent, gift );
 		}
 		parent.GetComponent<GiftGrid>().Reposition();
 		GridViewUtil.setListObject( parent );

@@ -141,7 +141,8 @@ public class UI_GiftBoxItem : MyMonoBehaviour, GiftGrid.IGift
 		}
 
 		TextUtil.setLabelText( this.name, giftName );
-		icon.GetComponent<UI_Icon>().setData(model, giftRarity);
+		AssetBundleIcon ASBIcon = icon.GetComponent<AssetBundleIcon>() as AssetBundleIcon;
+		ASBIcon.setData(model, AssetBundleManager.IconType);
 		
 		TextUtil.setLabelText( this.description, StringUtil.getEscapeNText(message) );
 		iconBg.spriteName = RaritySpriteUtil.getIconBgSpriteHasGlowName(giftRarity);
@@ -162,8 +163,8 @@ public class UI_GiftBoxItem : MyMonoBehaviour, GiftGrid.IGift
 	
 	public void onClick_ListItem()
 	{
-		// Sent to the gift box screen that built this row.
-		target.SendMessage("onClick_GiftBoxItem", this.giftData);
+		// Sent to the object three levels above target, which depends on the hierarchy depth.
+		target.transform.parent.parent.parent.SendMessage("onClick_GiftBoxItem", this.giftData);
 	}
 	#endregion
 }

@@ -55,9 +55,9 @@ public class UI_Home : MenuContents,
 		CommonInformation.Instance.changeCommonTitle( gv.Instance.My.Name );
 		CommonInformation.Instance.changeCommonHelpMessage( "Lv " + gv.Instance.My.Level );
 
-		// The event list and the notices are requested on every enter.
-		RequestHelper.getEventInfoList(this);
-		RequestHelper.getInformationList(this);
+		// Any pending request is cancelled before the event list is requested.
+		getConnectionManager().cancelRequest();
+		getConnectionManager().getEventInfoList( this, onFailedGetEvent, Constants.Network.RETRY_DEFAULT);
 	}
 
 	public override void onLeave(CompleteEventHandler handler)
@@ -82,7 +82,7 @@ public class UI_Home : MenuContents,
 	
     public void onGetEventInfoListFailed()
 	{
-		RequestHelper.getEventInfoList(this);
+		getConnectionManager().retry();
 	}
 	
 	private void createEventInfoList( List<EventInfo> list )
@@ -114,7 +114,7 @@ public class UI_Home : MenuContents,
 	
     public void onGetInformationListFailed()
 	{
-		RequestHelper.getInformationList(this);
+		getConnectionManager().retry();
 	}
 	
 	public void onClick_GiftBox()

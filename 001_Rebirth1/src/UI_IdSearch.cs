@@ -35,7 +35,7 @@ public class UI_IdSearch : MenuContents, RequestFriendListener.IEventListener, S
 
 	public void onClick_Back()
 	{
-		MenuController.Instance.back();
+		GameObject.Destroy(this.gameObject);
 	}
 
     public void onClick_FriendRequest(gv.OtherUser user)
@@ -43,8 +43,6 @@ public class UI_IdSearch : MenuContents, RequestFriendListener.IEventListener, S
         var alertWindow = MessageBox.create();
         // The confirmation text includes the target user's limit value.
         alertWindow.setMessage(uiText.FriendRequestConfirm() + "\n" +  uiText.FriendRequestExplanation(user.limit));
-        // The search result window is not shown, so the box names the user found.
-        alertWindow.setTitle(user.Name);
         
         alertWindow.addOkButton(uiText.Ok(),
             delegate (MessageBox.Selected result)
@@ -61,12 +59,14 @@ public class UI_IdSearch : MenuContents, RequestFriendListener.IEventListener, S
 
     }
 
-    /// <summary>
-    /// Offers the request to the user found.
-    /// </summary>
     public void onSearchUser(SearchUserResponse result)
 	{
-		onClick_FriendRequest(gv.Instance.OtherUserList[0]);
+		var window = Builder.instantiate("FriendsSearchResult");
+		// If the result window cannot be built, the search result is dropped.
+		if (window == null)
+			return;
+		var win = window.GetComponent<UI_FriendsSearchResult>();
+		win.displayFriendRequest(result.user);
 	}
 
 	public void onSearchUserFailed(int errorCode)
@@ -100,8 +100,8 @@ public class UI_IdSearch : MenuContents, RequestFriendListener.IEventListener, S
             MessageBox.create().setMessage(uiText.FriendRequestFailed()).open();
         }
 
-        // This screen is left on either outcome, without waiting for the message box.
-        MenuController.Instance.back();
+        // This screen is destroyed on either outcome, without waiting for the message box.
+        GameObject.Destroy(gameObject);
     }
 
     public void onRequestFriendFailed(int errorCode)

@@ -50,7 +50,7 @@ public class UI_InformationList : MenuContents {
 
     public void onClick_Back()
     {
-        MenuController.Instance.back();
+        GameObject.Destroy(gameObject);
     }
 
 

@@ -304,8 +304,9 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
             changeTabsNodeList();
             return;
         }
+        // 選んでいるチャプターのミッション
         destroyAllChilds(parent);
-        foreach (Mission mission in list)
+        foreach (Mission mission in list.Where(mission => mission.ChapterId == SelectChapter.ChapterId))
         {
             UI_MissionItem.create(gameObject, parent, mission);
         }
@@ -387,7 +388,7 @@ public class UI_Mission : MenuContents, Rebirth1.Network.IGetMissionListListener
         this.SelectChapter = chapter;
 
         // 表示しているチャプターでミッションリストを更新
-        RequestHelper.getMissionCategoryList(this, chapter.MissionCategory, chapter.ChapterId);
+        user.getMissionList(this);
     }
 
     /// <summary>

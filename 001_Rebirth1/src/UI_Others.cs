@@ -125,7 +125,7 @@ public class UI_Others : MenuContents
     /// </summary>
     public void onClick_UserSetting()
     {
-        MenuController.Instance.select(MenuController.Menu_Others_UserSetting);
+        var window = Builder.instantiate(Builder.Path.UI_OthersUserSetting, gameObject);
     }
 
     /// <summary>
@@ -143,7 +143,7 @@ public class UI_Others : MenuContents
     /// </summary>
     public void onClick_SerialCode()
     {
-        MenuController.Instance.select(MenuController.Menu_Others_SerialCode);
+        Builder.instantiate(Builder.Path.UI_OthersSerialCodeInput);
     }
 
     /// <summary>
@@ -153,12 +153,12 @@ public class UI_Others : MenuContents
     {
         // The snack is shown before the language window is built.
         uiText.SelectLanguageMessage().Snack();
-        MenuController.Instance.select(MenuController.Menu_Others_Language);
+        Builder.instantiate(Builder.Path.UI_OthersLanguageSelect);
     }
 
     public void onClick_GameSetting()
     {
-        MenuController.Instance.select(MenuController.Menu_Others_GameSetting);
+        Builder.instantiate(Builder.Path.UI_OthersGameSetting);
     }
 
     /// <summary>
@@ -218,7 +218,7 @@ public class UI_Others : MenuContents
     /// </summary>
     public void onClick_License()
     {
-        MenuController.Instance.select(MenuController.Menu_Others_License);
+        var window = Builder.instantiate(Builder.Path.UI_LicenseWindow, gameObject);
     }
 
     /// <summary>
@@ -267,7 +267,7 @@ public class UI_Others : MenuContents
 
     public void onClick_DataBackup()
     {
-        MenuController.Instance.select(MenuController.Menu_Others_DataBackup);
+        var window = Builder.instantiate(Builder.Path.PlayGamesDataBackup, gameObject);
     }
 
     public void onClick_FriendCode()

@@ -76,7 +76,7 @@ public class UI_OthersChangeComment : MenuContents, ChangeSelfIntroductionListen
 
     public void onClick_Back()
     {
-        MenuController.Instance.back();
+        GameObject.Destroy(this.gameObject);
     }
 
     public void onChangeSelfIntroduction(ChangeSelfIntroductionResponse response)

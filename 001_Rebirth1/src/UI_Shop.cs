@@ -69,7 +69,7 @@ public partial class UI_Shop : MenuContents
 	{
 		// Each button opens a new message box and sends the answer to
 		// onCompleteHandler_MessageBox. The box's ShopType identifies the purchase.
-		var messageBox = ShopMessageBox.Instance;
+		var messageBox = MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
 		messageBox.Purpose =
 				PrideTix.GStringUtil.getText ("MessageBox", "message_shop_buyJem_0");
         // Buying gems costs no gems, so the cost is zero.
@@ -81,7 +81,7 @@ public partial class UI_Shop : MenuContents
 	//マップ画面のガソリン使用～の奴を減らしてUI_MapSceneSceneのメンバ変数のガソリンとくらすとを書き換えないといけない。staticは使わず、こういう形式で良し
 	public void onClick_RecoveryGasoline()
 	{
-		var messageBox = ShopMessageBox.Instance;
+		var messageBox = MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
 		messageBox.Purpose =
 			PrideTix.GStringUtil.getText ("MessageBox", "message_shop_recoverGasoline_0");
 		// The cost comes from GameEnum.balance, so price changes belong there, not here.
@@ -93,7 +93,7 @@ public partial class UI_Shop : MenuContents
 	//武器拡張
 	public void onClick_ExtendWeapon()
 	{
-		var messageBox = ShopMessageBox.Instance;
+		var messageBox = MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
 		// The four expansion buttons share one message text and differ only in cost and ShopType.
 		messageBox.Purpose =
 			PrideTix.GStringUtil.getText ("MessageBox", "message_shop_expansion_0");
@@ -106,7 +106,7 @@ public partial class UI_Shop : MenuContents
 	//強化外拡張
 	public void onClick_ExtendMateria()
 	{
-		var messageBox = ShopMessageBox.Instance;
+		var messageBox = MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
 		messageBox.Purpose =
 			PrideTix.GStringUtil.getText ("MessageBox", "message_shop_expansion_0");
 		messageBox.Cost = GameEnum.balance.Cost_EXPAND_MATERIA;
@@ -118,7 +118,7 @@ public partial class UI_Shop : MenuContents
 	//バイク拡張
 	public void onClick_ExtendBike()
 	{
-		var messageBox = ShopMessageBox.Instance;
+		var messageBox = MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
 		messageBox.Purpose =
 			PrideTix.GStringUtil.getText ("MessageBox", "message_shop_expansion_0");
 		messageBox.Cost = GameEnum.balance.Cost_EXPAND_BIKE;
@@ -130,7 +130,7 @@ public partial class UI_Shop : MenuContents
 	//フレンド拡張
 	public void onClick_ExtendFriend()
 	{
-		var messageBox = ShopMessageBox.Instance;
+		var messageBox = MenuManager.Instance.openMenu(MenuDefine.Prefab.SHOP_MESSAGEBOX).GetComponent<ShopMessageBox>();
 		messageBox.Purpose =
 			PrideTix.GStringUtil.getText ("MessageBox", "message_shop_expansion_0");
 		messageBox.Cost = GameEnum.balance.Cost_EXPAND_FRIEND;

@@ -92,7 +92,7 @@ public class UI_SupportItem : MonoBehaviour, GetSupporterSkillListListener.IEven
 	{
 		for (int i = 0; i < SupportSlillLvText.Length; i++)
 		{
-			SupportSlillLvText[i].text = i < list.Count ? list[i].Name : "";
+			SupportSlillLvText[i].text = i < list.Count ? "Lv " + list[i].Level : "";
 		}
 	}
 	

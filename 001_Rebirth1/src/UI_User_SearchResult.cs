@@ -10,8 +10,8 @@ using Rebirth1.Model;
 /// </summary>
 public class UI_User_SearchResult : MonoBehaviour
 {
-	private GameObject target;
-	private readonly Dictionary<GameObject, FriendRequest> users = new Dictionary<GameObject, FriendRequest>();
+	protected GameObject target;
+	private readonly Dictionary<GameObject, object> users = new Dictionary<GameObject, object>();
 
 	public static void create( GameObject target, GameObject parent, SearchUserResponse result )
 	{
@@ -21,14 +21,22 @@ public class UI_User_SearchResult : MonoBehaviour
 
 		foreach( FriendRequest user in result.Result )
 		{
-			GameObject row = node.addLabel( node.gameObject, user.Name );
-			node.addLabel( row, "Lv " + user.Level );
-			node.addLabel( row, user.Introduction );
-			UIButtonMessage message = row.AddComponent<UIButtonMessage>();
-			message.target = node.gameObject;
-			message.functionName = "onClick_User";
-			node.users[row] = user;
+			node.addLabel( node.addUser( user, user.Name, user.Level ), user.Introduction );
 		}
+	}
+
+	/// <summary>
+	/// The row of a user: name and level; a click on it chooses that user.
+	/// </summary>
+	protected GameObject addUser( object user, string name, long level )
+	{
+		GameObject row = addLabel( this.gameObject, name );
+		addLabel( row, "Lv " + level );
+		UIButtonMessage message = row.AddComponent<UIButtonMessage>();
+		message.target = this.gameObject;
+		message.functionName = "onClick_User";
+		this.users[row] = user;
+		return row;
 	}
 
 	private GameObject addLabel( GameObject parent, string text )

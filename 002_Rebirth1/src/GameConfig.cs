@@ -145,9 +145,9 @@ public class GameConfig
     }
 
     /// <summary>
-    /// ゲームとの接続URL(既定はこのマシンのゲームサーバー)
+    /// ゲームとの接続URL
     /// </summary>
-    public static string Game_Server_Url = "http://127.0.0.1:8080/api";
+    public static string Game_Server_Url;
 
     /// <summary>
     /// パーティトラックのゲーム名ID

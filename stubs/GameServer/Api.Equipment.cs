@@ -372,7 +372,9 @@ namespace GameServer
 				reply["UsePrice"] = type.Contains("Limit") ? weapon["OverLimitCost"] : weapon["StrengthenCost"];
 				if (type.Contains("Limit"))
 				{
+					// An over-limit's preview: the weapon at the top of its new limit.
 					OverLimit(weapon);
+					SetWeaponLevel(weapon, L(weapon, "LimitLevel"));
 				}
 				else if (L(weapon, "Level") < L(weapon, "LimitLevel"))
 				{

@@ -121,6 +121,13 @@ namespace GameServer
 			return Reply(JsonKey.FEVER_INFO, FeverInfo());
 		}
 
+		// Result: the config (Key, Value) that RequestHelper reads before the calls it leads: the
+		// lowest app version this server accepts.
+		public Dictionary<string, object> GetConfig(Dictionary<string, object> post)
+		{
+			return Reply("Result", Reply("Key", "APP_VERSION", "Value", S(m_Master.Section("settings"), "MinAppVersion")));
+		}
+
 		// GetSupportPageUrlResponse: SupportPageUrl, on the server the request came to.
 		public Dictionary<string, object> GetSupportPageUrl(Dictionary<string, object> post)
 		{

@@ -197,7 +197,7 @@ namespace UnityEngine
 		// The active objects' texts in hierarchy order (UILabel texts; UIInput values as
 		// "<name: value>"), then what the last OnGUI drew (labels, boxes and window titles as they
 		// are, "[caption]" for a button, "[x] caption" or "[ ] caption" for a toggle, "<text>" for a
-		// text field, "(name)" for a texture).
+		// text field, "(name)" for a texture), then the web pages shown ("(web <url>)").
 		private static string ScreenText()
 		{
 			StringBuilder text = new StringBuilder();
@@ -221,6 +221,10 @@ namespace UnityEngine
 			foreach (string caption in GUI.s_Shown)
 			{
 				text.AppendLine(caption);
+			}
+			foreach (string page in WebViewPlugin.ShownPages())
+			{
+				text.AppendLine("(web " + page + ")");
 			}
 			return text.ToString();
 		}

@@ -4,13 +4,15 @@ using System.Collections.Generic;
 using UnityEngine;
 
 // No page is fetched or drawn, so the look and layout calls change nothing. Each view keeps its
-// object and URL; a loaded URL is reported finished, as the plug-in does, by message to the object.
+// object, URL and whether it shows; a loaded URL is reported finished, as the plug-in does, by
+// message to the object. The console's screen names the pages shown.
 public static class WebViewPlugin
 {
 	private class View
 	{
 		public string gameObject;
 		public string url;
+		public bool visible;
 	}
 
 	private static readonly Dictionary<IntPtr, View> s_Views = new Dictionary<IntPtr, View>();
@@ -34,6 +36,21 @@ public static class WebViewPlugin
 
 	public static void _WebViewPlugin_SetVisibility(IntPtr instance, bool visibility)
 	{
+		s_Views[instance].visible = visibility;
+	}
+
+	// The URLs of the views shown, whose object is in the scene.
+	internal static List<string> ShownPages()
+	{
+		List<string> pages = new List<string>();
+		foreach (View view in s_Views.Values)
+		{
+			if (view.visible && view.url != null && GameObject.Find(view.gameObject) != null)
+			{
+				pages.Add(view.url);
+			}
+		}
+		return pages;
 	}
 
 	public static void _WebViewPlugin_LoadURL(IntPtr instance, string url)

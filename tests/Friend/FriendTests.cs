@@ -33,7 +33,8 @@ namespace Rebirth1.Tests.Friend
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
-				Assert.Contains("Navigator\nLv 1\nRoad Call\nShort Cut\n10\n", play.Run("tap TALK", "wait 10"));
+				// The row shows the levels of the supporter's skills.
+				Assert.Contains("Navigator\nLv 1\nLv 1\nLv 1\n10\n", play.Run("tap TALK", "wait 10"));
 				Assert.Contains("Navigator\nLv 1\nWatch the road, I'll call the turns.\n1\n3\nRoad Call\nShort Cut\n", play.Run("tap Navigator", "wait 10"));
 				// One talk of the three to the next level, for 1 AP.
 				Assert.Contains("1\n2\nNavigator Lv 1\n", play.Run("tap onClick_Talk", "wait 10"));
@@ -48,15 +49,13 @@ namespace Rebirth1.Tests.Friend
 		{
 			using (MenuPlay play = new MenuPlay())
 			{
-				// None reached yet: no row offers its AP, and the server refuses.
+				// None reached yet: no row offers its AP, and a row tapped asks nothing.
 				Assert.DoesNotContain("受け取る\n", play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10"));
-				play.Run("tap ミッションを1回クリアする");
-				Assert.DoesNotContain("受け取り済み", play.Run("tap yesLabel", "wait 10"));
-				Assert.Equal(10, gv.Instance.My.AP);
+				Assert.DoesNotContain("APを受け取りますか", play.Run("tap ミッションを1回クリアする", "wait 5"));
 
 				AcceptSora(play);
 				Assert.Contains("フレンドを1人つくる\n5\n1/1\n受け取る\n", play.Run("tap TALK", "wait 5", "tap onClick_AchievementList", "wait 10"));
-				Assert.Contains("フレンドを1人つくる\n5\n1/1\n受け取り済み\n", play.Run("tap フレンドを1人つくる", "tap yesLabel", "wait 10"));
+				Assert.Contains("フレンドを1人つくる\n5\n1/1\n受け取り済み\n", play.Run("tap 受け取る", "tap yesLabel", "wait 10"));
 				Assert.Equal(15, gv.Instance.My.AP);
 			}
 		}
@@ -84,9 +83,11 @@ namespace Rebirth1.Tests.Friend
 			using (MenuPlay play = new MenuPlay())
 			{
 				play.Run("tap FRIEND", "wait 5", "tap onClick_IDSearch", "wait 5");
-				Assert.Contains("Kaito\n", play.Run("type userId 20001", "tap onClick_IdSearch", "wait 10"));
-				Assert.Contains("フレンド申請を送りました", play.Run("tap yesLabel", "wait 10"));
-				play.Run("tap okLabel", "wait 5", "tap onClick_Back", "tap onClick_Back", "tap onClick_FriendRequest", "wait 10");
+				// The result window names the user found; the search screen closes once the request is sent.
+				Assert.Contains("Kaito\nLv 12\n", play.Run("type userId 20001", "tap onClick_IdSearch", "wait 10"));
+				Assert.Contains("フレンド申請を送りました", play.Run("tap Kaito", "tap yesLabel", "wait 10"));
+				Assert.Null(UnityEngine.Object.FindObjectOfType<UI_IdSearch>());
+				play.Run("tap okLabel", "wait 5", "tap onClick_Back", "tap onClick_FriendRequest", "wait 10");
 				UI_FriendReceiveUser[] sent = Rows<UI_FriendReceiveUser>(MenuController.Menu_Friend_RequestList);
 				Assert.Single(sent);
 				play.Run("tap onClick_Cancel", "wait 10");
@@ -129,7 +130,7 @@ namespace Rebirth1.Tests.Friend
 			using (MenuPlay play = new MenuPlay(master: master))
 			{
 				Assert.Contains(Text("UiCommon_NOT_SEND_REQUEST_BODY"), play.Run("tap FRIEND", "wait 5", "tap onClick_FriendSearch", "wait 5"));
-				play.Run("tap okLabel", "wait 5", "tap onClick_IDSearch", "wait 5", "type userId 20001", "tap onClick_IdSearch", "wait 10");
+				play.Run("tap okLabel", "wait 5", "tap onClick_IDSearch", "wait 5", "type userId 20001", "tap onClick_IdSearch", "wait 10", "tap Kaito");
 				Assert.Contains(Text("CommonError_NotEnoughFriendInviteLimit"), play.Run("tap yesLabel", "wait 10"));
 				Assert.Contains(Text("FriendRequestFailed"), play.Run("tap okLabel", "wait 5"));
 			}

@@ -49,7 +49,7 @@ namespace Rebirth1.Model
         public Mission() {}
         public string Id { get { return id; } set { id = value; } }
         public GameEnum.MissionCategory Category { get { return category; } set { category = value; } }
-        public string ChapterId { set { chapterId = value; } }
+        public string ChapterId { get { return chapterId; } set { chapterId = value; } }
         public Rebirth1.GM.eMissionTheme Theme { set { theme = value; } }
         public string Name { get { return name; } set { name = value; } }
         public string Description { get { return description; } set { description = value; } }

@@ -12,6 +12,9 @@ namespace Rebirth1.Network
 		/// </summary>
 		string supportPageUrl;
 		public string SupportPageUrl {
+			get {
+				return this.supportPageUrl;
+			}
 			set {
 				this.supportPageUrl = value;
 			}

@@ -20,8 +20,13 @@ namespace Rebirth1.Network
         public List<FriendRequest> Result { get; private set; }
 
         /// <summary>
-        /// The users found go to gv.Instance.OtherUserList, where the search screens read them, and
-        /// to Result.
+        /// The user found: a search finds the one user of the ID asked.
+        /// </summary>
+        public gv.OtherUser user { get; private set; }
+
+        /// <summary>
+        /// The users found go to gv.Instance.OtherUserList, where the search screens read them, to
+        /// Result and, the first, to user.
         /// </summary>
         public override void success(HttpRequestCompleteCallback complete, DefaultHttpRequest.DefaultField field, Dictionary<string, object> response)
         {
@@ -31,6 +36,7 @@ namespace Rebirth1.Network
                 gv.Instance.OtherUserList.Add(new gv.OtherUser(user as Dictionary<string, object>));
             }
             Result = (List<FriendRequest>)convert(response["Result"], typeof(List<FriendRequest>));
+            user = gv.Instance.OtherUserList[0];
             complete(null);
         }
     }
