@@ -25,7 +25,8 @@ public class GridViewUtil
 	}
 
 	/// <summary>
-	/// Deletes every row of the list (at the end of the frame) and forgets the list.
+	/// Deletes every row of the list (at the end of the frame) and forgets the list. The rows leave
+	/// the list at once, so that a list built again in the same frame is laid out without them.
 	/// </summary>
 	public static void deleteAllListObject()
 	{
@@ -33,8 +34,11 @@ public class GridViewUtil
 		{
 			return;
 		}
-		foreach( Transform child in listObject.transform )
+		Transform list = listObject.transform;
+		for( int i = list.childCount - 1; i >= 0; i-- )
 		{
+			Transform child = list.GetChild( i );
+			child.parent = null;
 			Object.Destroy( child.gameObject );
 		}
 		listObject = null;

@@ -92,6 +92,8 @@ namespace Rebirth1.Tests.Friend
 				Assert.Single(sent);
 				play.Run("tap onClick_Cancel", "wait 10");
 				Assert.Empty(Rows<UI_FriendReceiveUser>(MenuController.Menu_Friend_RequestList));
+				// The search screen, closed, opens again as new.
+				Assert.Contains("<userId: >", play.Run("tap onClick_Back", "wait 5", "tap onClick_IDSearch", "wait 5"));
 			}
 		}
 

@@ -1,3 +1,7 @@
+using System;
+using System.IO;
+using System.Text.RegularExpressions;
+using GameServer;
 using Rebirth1.Model;
 using UnityEngine;
 using Xunit;
@@ -31,7 +35,10 @@ namespace Rebirth1.Tests.Home
 			using (MenuPlay play = new MenuPlay())
 			{
 				play.Run("tap SHOP", "wait 5", "tap HOME", "wait 10", "tap SHOP", "wait 5", "tap HOME", "wait 10");
-				Assert.Equal(2, Object.FindObjectsOfType<UI_EventBannerItem>().Length);
+				Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<UI_EventBannerItem>().Length);
+				// HOME tapped on home enters it anew.
+				play.Run("tap HOME", "wait 10", "tap HOME", "wait 10");
+				Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<UI_EventBannerItem>().Length);
 
 				string boss = play.Run("tap onClick_BannerRight", "tap UI_EventBannerItem(Clone)", "wait 10");
 				Assert.Contains("Event points reached\n0/100\nBoss rush points reached\n0/300\nBeat the boss of the boss rush for event points.", boss);
@@ -66,6 +73,33 @@ namespace Rebirth1.Tests.Home
 		{
 			play.Run("wait 10", "tap SHOP", "wait 5", "tap HOME", "wait 10", "tap onClick_BannerRight", "tap UI_EventBannerItem(Clone)", "wait 10");
 			return Player.Execute(tap);
+		}
+
+		// An event list the server cannot give is asked for three times more, then the network
+		// error is told once.
+		[Fact]
+		public void AFailedEventListIsRetriedThreeTimes()
+		{
+			MasterData master = MasterData.Load();
+			using (MenuPlay play = new MenuPlay(master: master))
+			{
+				master.Row("eventMissions", "EventMissionId", "1")["EventQuota"] = "";
+				TextWriter error = Console.Error;
+				StringWriter log = new StringWriter();
+				Console.SetError(log);
+				string shown;
+				try
+				{
+					shown = play.Run("tap SHOP", "wait 5", "tap HOME", "wait 60");
+				}
+				finally
+				{
+					Console.SetError(error);
+				}
+				Assert.Equal(4, Regex.Matches(log.ToString(), "server: getEventInfoList ").Count);
+				Assert.Single(Regex.Matches(log.ToString(), "server: getInformationList "));
+				Assert.Single(Regex.Matches(shown, RebirthUtil.getLocalizedMessage("CommonError_NETWORK")));
+			}
 		}
 
 		[Fact]

@@ -24,6 +24,7 @@ namespace Rebirth1.Tests.Mission
 				string chapter = play.Run("tap MISSION", "wait 10", "tap NORMAL", "wait 10", "tap Chapter 1", "wait 10");
 				Assert.Contains("The Highway\n", chapter);
 				Assert.Contains("The Harbour\n", chapter);
+				Assert.DoesNotContain("Night Run\n", chapter);
 				// the mission and its clear condition rows
 				Assert.Contains("Catch the truck on the highway\n1\nArmoured Truck x1\n", play.Run("tap The Highway", "wait 10"));
 				Assert.Contains("Armoured Truck", play.Run("tap onClick_EnemyInfomation", "wait 10"));

@@ -5,7 +5,7 @@ using Xunit;
 namespace Rebirth1.Tests.Others
 {
 	// Jobs 36 and 37: the settings and the language under ETC are kept; help shows its
-	// categories, credits open, the device report shows the device; the data backup needs the Play
+	// categories, credits open, the support page shows, the device report shows the device; the data backup needs the Play
 	// Games sign-in, which is signed out, and offers to go back to the title or to quit.
 	[Collection("Player loop")]
 	public class SettingsTests
@@ -52,6 +52,18 @@ namespace Rebirth1.Tests.Others
 				Assert.Contains(Text("Help_Category_1_2") + "\n" + Text("Help_Message_1_2") + "\n", play.Run("tap " + Text("Help_Category_1")));
 				play.Run("tap onClick_Back", "wait 5", "tap onClick_Credit", "wait 5", "tap その他_クレジット", "wait 5");
 				Assert.NotNull(GameObject.Find(MenuController.Menu_Others_Credit));
+			}
+		}
+
+		// The support window shows the support page the server names, in its web view, until closed.
+		[Fact]
+		public void TheSupportWindowShowsTheServersSupportPage()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				string support = "(web http://127.0.0.1:" + play.Server.Port + "/support)\n";
+				Assert.Contains(support, play.Run("tap ETC", "wait 5", "tap onClick_Support", "wait 10"));
+				Assert.DoesNotContain(support, play.Run("tap UI_OthersSupport(Clone)", "wait 2"));
 			}
 		}
 

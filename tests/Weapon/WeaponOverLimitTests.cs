@@ -20,14 +20,16 @@ namespace Rebirth1.Tests.Weapon
 				}
 
 				string preview = play.Run("tap onClick_Strengthen", "wait 10");
-				Assert.Contains("[素材武器]\nShort Sword\n10 / 10\n", preview);
+				// What the new limit adds over the current attack power (50 of 190); the speed stays.
+				Assert.Contains("[素材武器]\nShort Sword\n10 / 10\n190\n30\n+0.2631579\n+0\n", preview);
 				Assert.Contains("100%\n500\n", preview);
 
 				string materials = play.Run("tap onClick_SelectedMaterialWeapon", "wait 10");
 				Assert.Contains("Long Sword", materials);
 				Assert.Contains("エラーが発生しました", play.Run("tap Long Sword", "wait 10"));
 
-				Assert.Contains("Short Sword\n10 / 15\n", play.Run("tap okLabel", "tap Short Sword", "wait 30"));
+				// The result shows the levels the new limit opens.
+				Assert.Contains("Short Sword\n10 / 15\n+5\n", play.Run("tap okLabel", "tap Short Sword", "wait 30"));
 			}
 		}
 	}
