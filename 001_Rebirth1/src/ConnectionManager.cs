@@ -4,9 +4,9 @@ using Rebirth1.Network;
 
 /// <summary>
 /// Sends a screen's requests, and sends one again when the screen asks after a failure: the last
-/// one sent or failed (retry()) or the last of a kind (Constants.RetryParam). A request is sent again at most as
-/// many times as it was sent with; after that the network error is shown and the sender's error
-/// handler hears it. A cancelled request is not sent again.
+/// one sent or failed (retry()) or the last of a kind (Constants.RetryParam). A request is sent
+/// again at most as many times as it was sent with; after that the network error is shown and the
+/// sender's error handler hears it. A cancelled request is not sent again.
 /// </summary>
 public class ConnectionManager
 {
