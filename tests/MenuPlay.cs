@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using GameServer;
@@ -41,6 +42,25 @@ namespace Rebirth1.Tests
 				Player.Execute(command);
 			}
 			return Player.Execute("screen").Replace("\r", "");
+		}
+
+		// The same, with what the server logged meanwhile.
+		public string Run(out string serverLog, params string[] commands)
+		{
+			TextWriter error = Console.Error;
+			StringWriter log = new StringWriter();
+			Console.SetError(log);
+			string shown;
+			try
+			{
+				shown = Run(commands);
+			}
+			finally
+			{
+				Console.SetError(error);
+			}
+			serverLog = log.ToString();
+			return shown;
 		}
 
 		public void Dispose()

@@ -149,19 +149,9 @@ namespace Rebirth1.Tests.Friend
 				AcceptSora(play);
 				// Sora is gone from the server's users.
 				master.Row("users", "UserId", "20003")["UserId"] = "";
-				TextWriter error = Console.Error;
-				StringWriter log = new StringWriter();
-				Console.SetError(log);
-				string shown;
-				try
-				{
-					shown = play.Run("tap onClick_Back", "tap onClick_FriendList", "wait 60");
-				}
-				finally
-				{
-					Console.SetError(error);
-				}
-				Assert.Equal(4, Regex.Matches(log.ToString(), "server: getFriendList ").Count);
+				string log;
+				string shown = play.Run(out log, "tap onClick_Back", "tap onClick_FriendList", "wait 60");
+				Assert.Equal(4, Regex.Matches(log, "server: getFriendList ").Count);
 				Assert.Contains(Text("CommonError_NETWORK"), shown);
 			}
 		}

@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Text.RegularExpressions;
 using GameServer;
 using Rebirth1.Model;
@@ -84,20 +82,10 @@ namespace Rebirth1.Tests.Home
 			using (MenuPlay play = new MenuPlay(master: master))
 			{
 				master.Row("eventMissions", "EventMissionId", "1")["EventQuota"] = "";
-				TextWriter error = Console.Error;
-				StringWriter log = new StringWriter();
-				Console.SetError(log);
-				string shown;
-				try
-				{
-					shown = play.Run("tap SHOP", "wait 5", "tap HOME", "wait 60");
-				}
-				finally
-				{
-					Console.SetError(error);
-				}
-				Assert.Equal(4, Regex.Matches(log.ToString(), "server: getEventInfoList ").Count);
-				Assert.Single(Regex.Matches(log.ToString(), "server: getInformationList "));
+				string log;
+				string shown = play.Run(out log, "tap SHOP", "wait 5", "tap HOME", "wait 60");
+				Assert.Equal(4, Regex.Matches(log, "server: getEventInfoList ").Count);
+				Assert.Single(Regex.Matches(log, "server: getInformationList "));
 				Assert.Single(Regex.Matches(shown, RebirthUtil.getLocalizedMessage("CommonError_NETWORK")));
 			}
 		}
