@@ -83,6 +83,10 @@ public class LoginBonus : UniqueComponent<LoginBonus>
 				this.stopwatch.Stop();
                 // Reset so the next delay counts from zero instead of the time already elapsed.
                 this.stopwatch.Reset();
+                if (this.isPlayBonusListSe)
+                {
+                    this.stopwatch.Start();
+                }
 
                 cSe.PlayOneShot(this.seClipStartDirection);
             }
@@ -113,6 +117,10 @@ public class LoginBonus : UniqueComponent<LoginBonus>
 	{
 		this.StopAllCoroutines();
 		this.StopCoroutine("IE_startDirectionPlay");
+
+		this.isPlayDirectionSe = false;
+		this.isPlayBonusListSe = false;
+		this.stopwatch.Reset();
 
 		this.direction.SetActive(false);	
 		this.bonusList.SetActive(false);
