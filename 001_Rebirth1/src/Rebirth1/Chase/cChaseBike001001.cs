@@ -161,8 +161,10 @@ namespace Rebirth1.Chase{
             else{	// 攻撃しているとき
                 m_Velocity.x =attackMove2D*dt;
             }
-            if (m_Velocity.x>5f) m_Velocity.x=5f;
-            if (m_Velocity.x<-5f) m_Velocity.x=-5f;
+            if (!this.ImpactSkill){
+                if (m_Velocity.x>5f) m_Velocity.x=5f;
+                if (m_Velocity.x<-5f) m_Velocity.x=-5f;
+            }
             
 	    	if (this.ImpactSkill){
             	if (m_Velocity.x>10f) m_Velocity.x=10f;

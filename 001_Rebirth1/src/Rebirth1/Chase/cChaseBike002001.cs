@@ -141,8 +141,10 @@ namespace Rebirth1.Chase{
                 m_Velocity.x =attackMove2D*dt;
             }
             // Caps the lateral step at ±5 per call, attack steps included.
-            if (m_Velocity.x>5f) m_Velocity.x=5f;
-            if (m_Velocity.x<-5f) m_Velocity.x=-5f;
+            if (!this.ImpactSkill){
+                if (m_Velocity.x>5f) m_Velocity.x=5f;
+                if (m_Velocity.x<-5f) m_Velocity.x=-5f;
+            }
             
 	    	if (this.ImpactSkill){
             	if (m_Velocity.x>10f) m_Velocity.x=10f;
