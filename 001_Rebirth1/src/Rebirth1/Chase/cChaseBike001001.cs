@@ -265,9 +265,9 @@ namespace Rebirth1.Chase{
 					// スタート時の前進制御
 					if (cChaseMaster.s_CutInCounter>60 && cChaseMaster.s_CutInCounter<90){
 						// From cut-in count 61 to 89, a lower velocity becomes
-						// (counter-60)*1.3*dt. The test leaves out dt, so at count 70 and dt 0.02
-						// anything below 13 becomes 0.26.
-						if ( m_Velocity.z<(cChaseMaster.s_CutInCounter-60)*1.3 ) m_Velocity.z=(cChaseMaster.s_CutInCounter-60)*1.3f*dt;
+						// (counter-60)*1.3*dt. The test uses the same dt, so at count 70 and dt 0.02
+						// anything below 0.26 becomes 0.26.
+						if ( m_Velocity.z<(cChaseMaster.s_CutInCounter-60)*1.3f*dt ) m_Velocity.z=(cChaseMaster.s_CutInCounter-60)*1.3f*dt;
 					}
 				}
 

@@ -250,9 +250,9 @@ namespace Rebirth1.Chase{
 					// スタート時の前進制御
 					if (cChaseMaster.s_CutInCounter>60 && cChaseMaster.s_CutInCounter<90){
 						// From cut-in count 61 to 89, a lower velocity becomes
-						// (counter-60)*1.3*dt. The test has no dt, so count 65 at dt 0.02 turns
-						// anything below 6.5 into 0.13.
-						if ( m_Velocity.z<(cChaseMaster.s_CutInCounter-60)*1.3 ) m_Velocity.z=(cChaseMaster.s_CutInCounter-60)*1.3f*dt;
+						// (counter-60)*1.3*dt. The test uses the same dt, so count 65 at dt 0.02 turns
+						// anything below 0.13 into 0.13.
+						if ( m_Velocity.z<(cChaseMaster.s_CutInCounter-60)*1.3f*dt ) m_Velocity.z=(cChaseMaster.s_CutInCounter-60)*1.3f*dt;
 					}
 				}
 				

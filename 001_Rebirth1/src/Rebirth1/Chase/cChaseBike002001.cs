@@ -243,10 +243,10 @@ namespace Rebirth1.Chase{
 					// スタート時の前進制御
 					if (cChaseMaster.s_CutInCounter>60 && cChaseMaster.s_CutInCounter<90){
 						// From cut-in count 61 to 89, a lower velocity becomes
-						// (counter-60)*1.3*dt. The test has no dt, so count 75 at dt 0.02 turns
-						// anything below 19.5 into 0.39. The stick rate scales the result
+						// (counter-60)*1.3*dt. The test uses the same dt, so count 75 at dt 0.02 turns
+						// anything below 0.39 into 0.39. The stick rate scales the result
 						// afterward.
-						if ( m_Velocity.z<(cChaseMaster.s_CutInCounter-60)*1.3 ) m_Velocity.z=(cChaseMaster.s_CutInCounter-60)*1.3f*dt;
+						if ( m_Velocity.z<(cChaseMaster.s_CutInCounter-60)*1.3f*dt ) m_Velocity.z=(cChaseMaster.s_CutInCounter-60)*1.3f*dt;
 					}
 				}
 
