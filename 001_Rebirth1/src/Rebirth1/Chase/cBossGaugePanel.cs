@@ -176,7 +176,7 @@ namespace Rebirth1.Chase
 		}
 
 		/// <summary>
-		/// cLimitLink.LinkOn stores the inverse of start, so passing true leaves the link inactive.
+		/// cLimitLink.LinkOn stores start as it is, so passing true starts the link.
 		/// </summary>
 		private void limitLinkOn(bool start)
 		{

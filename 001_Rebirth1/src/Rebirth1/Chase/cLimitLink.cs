@@ -68,9 +68,9 @@ namespace Rebirth1.Chase
 
 		public void LinkOn( bool start )
 		{
-			// The flag is inverted: LinkOn(true) leaves m_linkOn false, and LinkOn(false) starts
-			// the link.
-			m_linkOn = !start;
+			// The flag follows start: LinkOn(true) starts the link, and LinkOn(false) leaves
+			// m_linkOn false.
+			m_linkOn = start;
 		}
 
 		// リミットの相性のレベル
