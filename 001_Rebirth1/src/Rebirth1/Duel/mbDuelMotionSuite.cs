@@ -61,9 +61,9 @@ namespace Rebirth1.Duel {
 
 		/// アニメクリップのリンク
 		void linkAnimationClip( Animation anime , AnimationClip clip , string clip_name ) {
-			// Null fields are skipped. The duplicate check looks up the asset's own name, while
-			// AddClip registers the clip under clip_name.
-			if ( clip != null && anime.GetClip(clip.name) == null ){
+			// Null fields are skipped. The duplicate check looks up clip_name, the same name
+			// AddClip registers the clip under.
+			if ( clip != null && anime.GetClip(clip_name) == null ){
 				anime.AddClip(clip , clip_name);
 			}
 		}
