@@ -88,7 +88,7 @@ public class mbRouletteStage : MonoBehaviour
 		
 		m_StopButtonOff.SetActive(!flag);
 		
-		mbRouletteStopMarker marker = m_StopButtonOff.GetComponentInChildren<mbRouletteStopMarker>();
+		mbRouletteStopMarker marker = m_StopButtonOff.GetComponentInChildren<mbRouletteStopMarker>(true);
 		if (flag == true) {
 			marker.open();
 		}
@@ -98,7 +98,7 @@ public class mbRouletteStage : MonoBehaviour
 	}
 	public void startStopButtonBlink()
 	{
-		mbRouletteStopMarker marker = m_StopButtonOff.GetComponentInChildren<mbRouletteStopMarker>();
+		mbRouletteStopMarker marker = m_StopButtonOff.GetComponentInChildren<mbRouletteStopMarker>(true);
 		marker.open();
 		
 		setStoptButtonActive(true);
