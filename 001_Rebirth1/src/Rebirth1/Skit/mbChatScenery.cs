@@ -65,8 +65,7 @@ namespace Rebirth1.Skit
 			mbAtlas atlas = main.m_BackAtlas;
 			if (atlas != null) {
 				// 背景用窓をセット
-				mbMain.InstantiateAndAdd(atlas.gameObject, this.gameObject, new Vector3(0.0f, 0.0f, 100.0f));
-				GameObject g = atlas.gameObject;
+				GameObject g = mbMain.InstantiateAndAdd(atlas.gameObject, this.gameObject, new Vector3(0.0f, 0.0f, 100.0f));
 
 				GameHandler gh = g.AddComponent<GameHandler>();
 				gh.id = 0;
@@ -94,7 +93,7 @@ namespace Rebirth1.Skit
 		}
 
 		public void close() {
-			m_MoveDirection = 0;
+			m_MoveDirection = 1;
 			m_Time = SINGLE_MOVE_TIME;
 		}
 	}
