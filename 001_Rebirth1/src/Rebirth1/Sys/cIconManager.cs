@@ -105,8 +105,8 @@ namespace Rebirth1.Sys {
 	  /// </summary>
 	  private Dictionary<string,UIAtlas> m_list = null;
 	  /// <summary>
-	  /// The head of the queue is the bundle that is downloading now. It is removed only when its
-	  /// load succeeds.
+	  /// The head of the queue is the bundle that is downloading now. It is removed when its
+	  /// load succeeds or fails.
 	  /// </summary>
 	  private Queue<string> m_load = null;
 
@@ -129,8 +129,13 @@ namespace Rebirth1.Sys {
 	    * 返却値 : なし
 	    */
 	  public void clear() {
-		// This only empties the dictionary. The atlas copies are not destroyed, and the load queue
-		// and any download in flight are left as they are.
+		// This destroys the atlas copies and empties the dictionary. The load queue and any
+		// download in flight are left as they are.
+		foreach(UIAtlas atlas in m_list.Values) {
+			if(atlas != null) {
+				UnityEngine.Object.Destroy(atlas.gameObject);
+			}
+		}
 		m_list.Clear();
 	  }
 
@@ -144,9 +149,8 @@ namespace Rebirth1.Sys {
 			// The name is peeked, not dequeued, so onSuccess can key the result by this same name.
 			string abName = m_load.Peek();
 			string url = cAssetPath.PathToUrl ( abName );
-			// The failure callback is null, so only a success clears m_www and lets the next item
-			// start.
-			m_www = cNetObject.Hit_AssetBundle ( url , abName , onSuccess , null );
+			// Both callbacks clear m_www and let the next item start.
+			m_www = cNetObject.Hit_AssetBundle ( url , abName , onSuccess , onFailure );
 		}
 	  }
 
@@ -169,6 +173,14 @@ namespace Rebirth1.Sys {
 			ab.Unload(false);
 
 			// Clearing this last lets the next update() start the following queued bundle.
+			m_www = null;
+		}
+
+		private void onFailure(cWWW www){
+			// The failed name is dropped so the following queued bundle can start.
+			if(m_load.Count > 0) {
+				m_load.Dequeue();
+			}
 			m_www = null;
 		}
 
