@@ -32,8 +32,8 @@ public class cMeasureFps {
 		// is measured, not assumed.
 		if(m_oldTime + m_measureInterval <= curTime){
 
-			// With an interval of 0 every frame closes one, frameCount is 0, and the rate is 0.
-			float rate = (m_frameCount/(curTime - m_oldTime));
+			// With an interval of 0 every frame closes one, frameCount is 0, and the rate is that frame's own rate.
+			float rate = ((m_frameCount + 1)/(curTime - m_oldTime));
 
 			// 平均化処理
 			m_rateAmount += rate;
