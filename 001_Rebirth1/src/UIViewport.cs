@@ -85,15 +85,17 @@ public class UIViewport : MonoBehaviour
 			// Screen points are divided by the screen size to give the 0..1 rect. Example with a
 			// source camera of pixel height 800 on a 1000x800 screen: a top-left point at (100,
 			// 600) flips to y = 200, so xMin = 0.1 and yMax = 1 - 200/800 = 0.75.
-			Vector3 pos = mCam.WorldToScreenPoint(topLeft.position);
-			if (sourceCamera != null) pos.y = sourceCamera.pixelHeight - pos.y;
+			Camera src = (sourceCamera != null) ? sourceCamera : mCam;
+			float srcHeight = (sourceCamera != null) ? sourceCamera.pixelHeight : Screen.height;
+			Vector3 pos = src.WorldToScreenPoint(topLeft.position);
+			pos.y = srcHeight - pos.y;
 
 			Rect rt = new Rect();
 			rt.xMin = pos.x / Screen.width;
 			rt.yMax = 1f - pos.y / Screen.height;
 
-			pos = mCam.WorldToScreenPoint(bottomRight.position);
-			if (sourceCamera != null) pos.y = sourceCamera.pixelHeight - pos.y;
+			pos = src.WorldToScreenPoint(bottomRight.position);
+			pos.y = srcHeight - pos.y;
 
 			rt.xMax = pos.x / Screen.width;
 			rt.yMin = 1f - pos.y / Screen.height;
