@@ -52,6 +52,7 @@ public class UI_Custom_Bike_OverLimitBikeMaterial : MenuContents, GetBikeListLis
     public override void onEnter(CompleteEventHandler handler)
     {
         createCommonObject();
+        scrollView.SetActive(true);
 
         // With no base bike, nothing is fetched and the list stays empty.
         if (selecteBike == null)

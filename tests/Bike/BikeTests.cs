@@ -250,6 +250,37 @@ namespace Rebirth1.Tests.Bike
 			});
 		}
 
+		// The material list, hidden while an over-limit plays, shows again when it is opened next.
+		[Fact]
+		public void AfterAnOverLimitTheMaterialListShowsAgain()
+		{
+			MasterData master = Master("bike", "2001", 1, "bike", "2002", 2);
+			master.Table("bikes")[0]["LimitLevel"] = 1L;
+			master.Table("bikes")[1]["LimitLevel"] = 1L;
+			PlayToCustom(master, () =>
+			{
+				Player.Execute("tap onClick_Bike");
+				Player.Execute("wait 10");
+				foreach (string bike in new[] { "Road Bike", "Heavy Bike" })
+				{
+					Player.Execute("tap " + bike);
+					Player.Execute("wait 5");
+					Player.Execute("tap OVER LIMIT");
+					Player.Execute("wait 10");
+					Player.Execute("tap onClick_SelectBikeMaterial");
+					Player.Execute("wait 10");
+					Assert.Contains(bike + "\n", Screen());
+					Assert.True(GameObject.Find("Menu_Custom_Bike_OverLimitBikeMaterial").transform.Find("scrollView").gameObject.activeSelf);
+					Player.Execute("tap " + bike);
+					Player.Execute("tap yesLabel");
+					Player.Execute("wait 10");
+					Assert.True(Shows("Menu_Custom_Bike_ResultOverLimit"));
+					Player.Execute("tap onClick_Confirm");
+					Player.Execute("wait 10");
+				}
+			});
+		}
+
 		[Fact]
 		public void AnotherBikeAndWeaponAreEquippedFromTheEquipmentScreen()
 		{
