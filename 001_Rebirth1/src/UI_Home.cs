@@ -76,6 +76,7 @@ public class UI_Home : MenuContents,
 			return;
 				}
 
+		eventInfoObj.SetActive (true);
 		eventInfoListParent.SetActive (true);
 		createEventInfoList( list );
 	}
@@ -101,6 +102,7 @@ public class UI_Home : MenuContents,
 			return;
 		}
 		
+		informationObj.SetActive(true);
 		// 一番上のを表示。
 		//先頭から20文字を取得
 		

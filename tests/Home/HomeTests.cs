@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using GameServer;
 using Rebirth1.Model;
@@ -63,6 +64,23 @@ namespace Rebirth1.Tests.Home
 
 				new EndMissionRequest().send(mission, eventMission, new long[0], new EndMissionRequest.MissionResultBase(), delegate { }, delegate { });
 				Assert.Contains("nothing shows 'onClick_Mission'", OpenBossEvent(play, "tap onClick_Mission"));
+			}
+		}
+
+		// An empty event list and notices hide their areas; a later visit with some shows them again.
+		[Fact]
+		public void AnEmptyListHidesTheEventsAndNoticesUntilANextVisitBringsSome()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				Transform home = GameObject.Find("Menu_Home").transform;
+				home.GetComponent<UI_Home>().onGetEventInfoList(new List<EventInfo>());
+				home.GetComponent<UI_Home>().onGetInformationList(new List<Information>());
+				Assert.False(home.Find("eventInfoObj").gameObject.activeSelf);
+				Assert.False(home.Find("informationObj").gameObject.activeSelf);
+				play.Run("tap SHOP", "wait 5", "tap HOME", "wait 10");
+				Assert.True(home.Find("eventInfoObj").gameObject.activeSelf);
+				Assert.True(home.Find("informationObj").gameObject.activeSelf);
 			}
 		}
 
