@@ -207,10 +207,10 @@ public partial class cBoss001Behaviour : cBossBehaviour
 		// at 1; the start call itself leaves it at 2.
 		aCnt++;
 
-		// This step has no crossing test. From ATK_A_POS_Z + ATK_A_WAIT1 on, every call starts one
-		// CircleBullet per eligible player, aimed at that player's position at that moment, and
-		// sets flag 0.
-		if( curTime >= ATK_A_POS_Z+ATK_A_WAIT1 )
+		// Uses the same one-call crossing test. The call that crosses ATK_A_POS_Z + ATK_A_WAIT1
+		// starts one CircleBullet per eligible player, aimed at that player's position at that
+		// moment, and sets flag 0.
+		if( curTime >= ATK_A_POS_Z+ATK_A_WAIT1 && curTime-deltaTime < ATK_A_POS_Z+ATK_A_WAIT1 )
 		{
 			foreach (cPlayerBehaviour bev in cChaseManager.PlayerRefs())
 			{
