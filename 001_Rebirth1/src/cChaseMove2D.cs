@@ -141,6 +141,11 @@ public class cChaseMove2D : MonoBehaviour
 		m_Speed = val;
 	}
 
+	private void SetVelocityY( float y )
+	{
+		gameObject.GetComponent<Rigidbody2D>().velocity = new Vector2( gameObject.GetComponent<Rigidbody2D>().velocity.x, y );
+	}
+
 	public cMakeMap m_MakeMap;
 
 	float m_ScaleX;
@@ -160,8 +165,11 @@ public class cChaseMove2D : MonoBehaviour
 		// once and turned into a looping tween, so a running shake or punch is never restarted.
 		if( !iTween.IsTweening(gameObject) )
 		{
+			bool lockX = m_LockX && !m_LockRot;
+			bool lockY = m_LockY && !m_LockRot;
 			if( m_LockRot )
 			{
+				m_LockRot = false;
 				m_LockX = false;
 				m_LockY = false;
 				// With m_XRadius 2, the punch lasts 2 seconds and repeats (int)(2 + 1) = 3 times
@@ -208,8 +216,8 @@ public class cChaseMove2D : MonoBehaviour
 				}
 			}
 
-			m_LastLockX = m_LockX;
-			m_LastLockY = m_LockY;
+			m_LastLockX = lockX;
+			m_LastLockY = lockY;
 		}
 
 		// While m_Hit is set, m_Wait counts up and, unless frozen, the scale is m_Wait /
@@ -275,7 +283,7 @@ public class cChaseMove2D : MonoBehaviour
 				v.x = m_LimitXMax;
 				if( gameObject.GetComponent<Rigidbody2D>().velocity.x > 0f )
 				{
-					SetDirectionX( -m_Speed * REFLECT_RATE );
+					SetDirectionX( -REFLECT_RATE );
 				}
 			}
 			if( v.x <= m_LimitXMin )
@@ -284,7 +292,7 @@ public class cChaseMove2D : MonoBehaviour
 				v.x = m_LimitXMin;
 				if( gameObject.GetComponent<Rigidbody2D>().velocity.x < 0f )
 				{
-					SetDirectionX( m_Speed * REFLECT_RATE );
+					SetDirectionX( REFLECT_RATE );
 				}
 			}
 		}
@@ -294,12 +302,12 @@ public class cChaseMove2D : MonoBehaviour
 			if( v.y >= m_Ymax )
 			{
 				v.y = m_Ymax;
-				SetDirectionY( -Mathf.Abs( gameObject.GetComponent<Rigidbody2D>().velocity.y ) );
+				SetVelocityY( -Mathf.Abs( gameObject.GetComponent<Rigidbody2D>().velocity.y ) );
 			}
 			if( v.y <= m_Ymin )
 			{
 				v.y = m_Ymin;
-				SetDirectionY( Mathf.Abs( gameObject.GetComponent<Rigidbody2D>().velocity.y ) );
+				SetVelocityY( Mathf.Abs( gameObject.GetComponent<Rigidbody2D>().velocity.y ) );
 			}
 		}
 
@@ -319,7 +327,7 @@ public class cChaseMove2D : MonoBehaviour
 			if( v.y < xz.y )
 			{
 				v.y = xz.y;
-				SetDirectionY( -Mathf.Abs( gameObject.GetComponent<Rigidbody2D>().velocity.y ) );
+				SetVelocityY( -Mathf.Abs( gameObject.GetComponent<Rigidbody2D>().velocity.y ) );
 			}
 		}
 		else
@@ -327,7 +335,7 @@ public class cChaseMove2D : MonoBehaviour
 			if( v.y < -xz.y )
 			{
 				v.y = -xz.y;
-				SetDirectionY( -Mathf.Abs( gameObject.GetComponent<Rigidbody2D>().velocity.y ) );
+				SetVelocityY( -Mathf.Abs( gameObject.GetComponent<Rigidbody2D>().velocity.y ) );
 			}
 		}
 
@@ -396,7 +404,7 @@ public class cChaseMove2D : MonoBehaviour
 		// きまりのいいとこで止まるので、少しずつ停止
 			m_Wait = 0.001f;
 			m_Freeze = true;	// 移動はしないが当たり判定は残る
-			gameObject.GetComponent<Rigidbody2D>().velocity.Normalize();
+			gameObject.GetComponent<Rigidbody2D>().velocity = gameObject.GetComponent<Rigidbody2D>().velocity.normalized;
 
 			transform.localScale = new Vector3( 0f, 0f, 1f );
 	}
