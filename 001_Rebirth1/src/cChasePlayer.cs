@@ -885,7 +885,7 @@ public partial class cChasePlayer : MonoBehaviour
         }
 
         RaycastHit hit;
-        Physics.Raycast(oldPos, currPos, out hit);
+        Physics.Raycast(oldPos, currPos - oldPos, out hit, Vector3.Distance(oldPos, currPos));
 
         if (hit.collider != null) {
             //壁上にのるとくるくるしはじめるので。
@@ -910,7 +910,7 @@ public partial class cChasePlayer : MonoBehaviour
         oldPos.z -= BLOW_MOVE_SPEED * m_Camera2DispSpeed * Time.deltaTime * 3;
         currPos.z = oldPos.z + m_WallHitCount;
 
-        Physics.Raycast(oldPos, currPos, out hit);
+        Physics.Raycast(oldPos, currPos - oldPos, out hit, Vector3.Distance(oldPos, currPos));
 
         if (hit.collider != null) {
             m_WallHitCount = hit.distance;

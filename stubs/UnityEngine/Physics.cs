@@ -9,5 +9,10 @@ namespace UnityEngine
 			hitInfo = new RaycastHit();
 			return false;
 		}
+
+		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance)
+		{
+			return Raycast(origin, direction, out hitInfo);
+		}
 	}
 }
