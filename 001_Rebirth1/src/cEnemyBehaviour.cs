@@ -15,6 +15,7 @@ public class cEnemyBehaviour : MonoBehaviour
 	
 	void Start()
 	{
+		m_Anim = GetComponent<Animator>();
 	}
 
 	void Update()
