@@ -20,10 +20,11 @@ public class cMissionPanel : MonoBehaviour {
 		if (this.m_Panel == null) {
 			return;
 		}
-		// The mesh is rebuilt only after SetSize, then the flag is cleared.
-		if (this.m_SizeDirty) {
+		// The mesh is rebuilt after a size or colour change, then the flags are cleared.
+		if (this.m_SizeDirty || this.m_ColorDirty) {
 			this.m_Panel.UpdateMesh(base.gameObject, this.m_Width, this.m_Height);
 			this.m_SizeDirty = false;
+			this.m_ColorDirty = false;
 		}
 		// The collider follows the current size on every frame, not just when it changes.
 		if (this.m_BoxCollider != null) {
