@@ -167,7 +167,7 @@ public class mbBossGaugePanel : MonoBehaviour
 			if( m_guard!=null ) m_guard.visible(false);
 		} else {
 			if( m_hpGauge!=null ) m_hpGauge.visible(true);
-			if( m_guard!=null ) m_guard.visible(true);
+			if( m_guard!=null && m_breakLevel != (int)Rebirth1.GM.cEnemy.eBrakeState.BROKEN ) m_guard.visible(true);
 		}
 	}
 	
