@@ -14,9 +14,9 @@ public class mbChaseAudioPause : MonoBehaviour {
 	/// </summary>
 	private float[]	m_volume;
 	/// <summary>
-	/// Static, so one flag is shared by every instance of this component.
+	/// Per instance, so each instance of this component tracks its own children.
 	/// </summary>
-	static private bool	m_Paused = false;
+	private bool	m_Paused = false;
 
 	// Use this for initialization
 	void Start () {
