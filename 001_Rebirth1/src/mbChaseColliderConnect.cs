@@ -52,6 +52,10 @@ public class mbChaseColliderConnect : MonoBehaviour {
 					gameObject.transform.localPosition =   -m_Target.transform.up * m_Length;
 				break;
 			}
+			if( gameObject.transform.parent == m_Target.transform ) {
+				gameObject.transform.localPosition = m_Target.transform.InverseTransformDirection( gameObject.transform.localPosition );
+			}
+			m_OneActionDone = true;
 		}		
 	}
 	// Update is called once per frame

@@ -167,6 +167,12 @@ namespace UnityEngine
 			return Divide(Quaternion.Inverse(m_LocalRotation) * (inParent - m_LocalPosition), m_LocalScale);
 		}
 
+		// A world direction in this transform's rotation, unscaled.
+		public Vector3 InverseTransformDirection(Vector3 direction)
+		{
+			return Quaternion.Inverse(rotation) * direction;
+		}
+
 		private static Vector3 Divide(Vector3 a, Vector3 b)
 		{
 			return new Vector3(b.x != 0f ? a.x / b.x : 0f, b.y != 0f ? a.y / b.y : 0f, b.z != 0f ? a.z / b.z : 0f);
