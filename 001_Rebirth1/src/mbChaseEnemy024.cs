@@ -284,7 +284,7 @@ public partial class mbChaseEnemy024 : MonoBehaviour
                                          m_ScaleX, m_Y, m_ScaleZ,
 				                         true,false));
 				ATK2_ACT_TIME += ATK2_FIRE_INTERVAL;
-			} else {
+			} else if (curTime < ATK2_ACT_FIRE_TIME) {
 				// With the increment below, this leaves fireCount at 0. So a count of 0, or a time
 				// before ATK2_ACT_FIRE_TIME, spawns nothing.
 				fireCount = -1;	//一発目は何もしない
