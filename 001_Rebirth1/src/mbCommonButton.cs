@@ -73,7 +73,7 @@ public class mbCommonButton : mbButtonBase, Rebirth1.Common.iCommonButtonBase {
 	/// </summary>
 	public void SetLayer(int layer){
 		gameObject.layer = layer;
-		foreach (Transform child in m_touch.transform) {
+		if(m_touch != null) foreach (Transform child in m_touch.transform) {
 			if(child.gameObject.renderer)child.gameObject.renderer.material.renderQueue += 1;
 		}
 		foreach (Transform child in m_normal.transform) {
