@@ -63,8 +63,8 @@ public class mbCommonModel2 : MonoBehaviour, GetWeaponListener.IEventListener, G
 	// Update
 	void Update () {
 		if(m_diorama != null){
-			changeWeapon();
-			changeBike();
+			if(m_weapon != null)changeWeapon();
+			if(m_bike != null)changeBike();
 		}
 		if(m_weapon != null)changeWeapon();
 		if(m_bike != null)changeBike();
