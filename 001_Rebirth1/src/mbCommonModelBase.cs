@@ -117,11 +117,11 @@ public class mbCommonModelBase : MonoBehaviour, iCommonModel2 {
 		_setVisible(f);
 	}
 
-	public void setChara(eCharaId id){
+	public virtual void setChara(eCharaId id){
 	}
-	public void setWeapon(eWeapon id){
+	public virtual void setWeapon(eWeapon id){
 	}
-	public void setBike(eBike id){
+	public virtual void setBike(eBike id){
 	}
 	
 	public void setLayer(int layer){

@@ -40,7 +40,7 @@ public class mbCommonModelBike : mbCommonModelBase {
 		}
 	}
 	
-	public void setBike(eBike id){
+	public override void setBike(eBike id){
 		// Asking for the current id returns at once without calling destroyObj.
 		if(m_bike == id)return;
 		

@@ -21,7 +21,7 @@ public class mbCommonModelChara : mbCommonModelBase {
 		createObj( string.Format(prefab_path) );
 	}
 	
-	public void setChara(eCharaId id){
+	public override void setChara(eCharaId id){
 		// Asking for the current id returns at once without calling destroyObj.
 		if(m_chara == id)return;
 		

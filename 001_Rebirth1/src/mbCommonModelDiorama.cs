@@ -291,7 +291,7 @@ new ProfileScope("mbCommonModelDiorama:Update");
         }
     }
 	
-	public void setChara(eCharaId id){
+	public override void setChara(eCharaId id){
 		if(m_chara == id)return;
 		
 		destroyObj();
@@ -299,7 +299,7 @@ new ProfileScope("mbCommonModelDiorama:Update");
 		m_chara = id;
 	}
 
-	public void setWeapon(eWeapon id){
+	public override void setWeapon(eWeapon id){
 		if(m_weapon == id)return;
 		
 		destroyObj();
@@ -307,7 +307,7 @@ new ProfileScope("mbCommonModelDiorama:Update");
 		m_weapon = id;
 	}
 	
-	public void setBike(eBike id){
+	public override void setBike(eBike id){
 		if(m_bike == id)return;
 		
 		destroyObj();

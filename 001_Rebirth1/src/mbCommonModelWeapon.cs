@@ -40,7 +40,7 @@ public class mbCommonModelWeapon : mbCommonModelBase {
 		Utility.SetLayer(m_obj, LayerMask.NameToLayer("Common"));
 	}
 		
-	public void setWeapon(eWeapon id){
+	public override void setWeapon(eWeapon id){
 		// Asking for the current id returns at once without calling destroyObj.
 		if(m_weapon == id)return;
 		
