@@ -3,7 +3,7 @@
  * setters record ids. createObj loads the weapon prefab, starts the stand animation on it, loads
  * the bike prefab and its materials, and adds a headlight rig for BUSHIN3. Update applies the
  * camera size, rotates the target at a speed that depends on the character, and drives bike lights
- * from a static table keyed by prefab path and looked up by the root's name. LateUpdate sets the
+ * from a static table keyed by prefab path and looked up by the loaded bike's path. LateUpdate sets the
  * same rotation again and moves the camera onto the target.
  */
 using UnityEngine;
@@ -42,6 +42,7 @@ public class mbCommonModelDiorama : mbCommonModelBase {
 	/// </summary>
 	private GameObject[] m_bikeLight = null;
 	private int m_bikeLightDelay;
+	private string m_bikePath = "";
 	
 	/// <summary>
 	/// Static, so each Awake replaces the table that all dioramas share.
@@ -50,15 +51,15 @@ public class mbCommonModelDiorama : mbCommonModelBase {
 	
 	void Awake()
 	{
-		// Keys are bike prefab paths. Update matches them against m_root.name, not against the
-		// loaded bike.
+		w_cameraSize = m_cameraSize;
+		// Keys are bike prefab paths. Update matches them against the path of the loaded bike.
 		rb= new Dictionary<string, int>(16);
-		rb["ItemHD/bike_BU/bike_BU"]				= (int)(g_Enable.DEF & g_Enable.BRT & g_Enable.AFT);
-		rb["ItemHD/bike_BU_x/bike_BU_x"]			= (int)(g_Enable.ABS & g_Enable.BRT & g_Enable.AFT);
-		rb["ItemHD/bike_BU_GetStrong/bike_BU_GetStrong"]	= (int)(g_Enable.ABS & g_Enable.BRT & g_Enable.AFT);
-		rb["ItemHD/bike_BU_addition/bike_BU_addition"]		= (int)(g_Enable.ABS & g_Enable.BRT & g_Enable.AFT);
-		rb["ItemHD/bike_dragon/bike_dragon"]		= (int)(g_Enable.ABS & g_Enable.BRT & g_Enable.AFT);
-		rb["ItemHD/bike_rei/bike_rei"]				= (int)(g_Enable.ACC & g_Enable.INJ & g_Enable.CRI);
+		rb["ItemHD/bike_BU/bike_BU"]				= (int)(g_Enable.DEF | g_Enable.BRT | g_Enable.AFT);
+		rb["ItemHD/bike_BU_x/bike_BU_x"]			= (int)(g_Enable.ABS | g_Enable.BRT | g_Enable.AFT);
+		rb["ItemHD/bike_BU_GetStrong/bike_BU_GetStrong"]	= (int)(g_Enable.ABS | g_Enable.BRT | g_Enable.AFT);
+		rb["ItemHD/bike_BU_addition/bike_BU_addition"]		= (int)(g_Enable.ABS | g_Enable.BRT | g_Enable.AFT);
+		rb["ItemHD/bike_dragon/bike_dragon"]		= (int)(g_Enable.ABS | g_Enable.BRT | g_Enable.AFT);
+		rb["ItemHD/bike_rei/bike_rei"]				= (int)(g_Enable.ACC | g_Enable.INJ | g_Enable.CRI);
 	}
 
 	void Update () {
@@ -82,9 +83,9 @@ new ProfileScope("mbCommonModelDiorama:Update");
 		}
 		
 		//ライトの点灯
-		if(rb.ContainsKey(m_root.name))
+		if(rb.ContainsKey(m_bikePath))
 		{
-			int rbv = rb[m_root.name];
+			int rbv = rb[m_bikePath];
 
 			// The stored int is cast back to the enum. Only a value equal to one of the listed
 			// members matches a case; any other value leaves the lights as they are.
@@ -147,8 +148,7 @@ new ProfileScope("mbCommonModelDiorama:Update");
 		m_bikeLight	    = null;
 		m_bikeLightDelay    = 0;
 		
-		// Cleared here and set again at the end, so Update calls createObj again on every frame in
-		// which m_update is true.
+		// Cleared here, so Update calls createObj again only after a setter has changed an id.
 		m_update	= false;
 		
 		
@@ -187,6 +187,7 @@ new ProfileScope("mbCommonModelDiorama:Update");
 		if(m_bike == eBike.BUSHIN3)	prefab_path = "ItemHD/bike_BU_GetStrong/bike_BU_GetStrong";
 		if(m_bike == eBike.BUSHIN4)	prefab_path = "ItemHD/bike_BU_addition/bike_BU_addition";
 		if(m_bike == eBike.DRAGON)	prefab_path = "ItemHD/bike_dragon/bike_dragon";
+		m_bikePath = prefab_path;
 		
 		
 		// Layer 8 is applied to the weapon object before m_obj is replaced.
@@ -220,7 +221,7 @@ new ProfileScope("mbCommonModelDiorama:Update");
         }
         // Turns every headlight part on. For other bikes the array is null and nothing happens.
         enableBikeLight(m_bikeLight, true);
-		m_update	= true;
+		m_update	= false;
 	}
 	
 	private void setupCamera(){
@@ -253,7 +254,7 @@ new ProfileScope("mbCommonModelDiorama:Update");
 		
 		mb_character_animation mbchar = m_obj.transform.FindChild("Body").GetComponent<mb_character_animation>();
 		
-		if(clips != null){
+		if(clips != null && mbchar != null){
 			foreach(AnimationClip clip in clips){
 				// Every clip is added under the same animation name.
 				mbchar.AddClip(clip, name);
@@ -297,6 +298,7 @@ new ProfileScope("mbCommonModelDiorama:Update");
 		destroyObj();
 		
 		m_chara = id;
+		m_update = true;
 	}
 
 	public override void setWeapon(eWeapon id){
@@ -305,6 +307,7 @@ new ProfileScope("mbCommonModelDiorama:Update");
 		destroyObj();
 		
 		m_weapon = id;
+		m_update = true;
 	}
 	
 	public override void setBike(eBike id){
@@ -313,5 +316,6 @@ new ProfileScope("mbCommonModelDiorama:Update");
 		destroyObj();
 		
 		m_bike = id;
+		m_update = true;
 	}
 }
