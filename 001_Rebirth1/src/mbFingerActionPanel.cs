@@ -44,10 +44,11 @@ public class mbFingerActionPanel : MonoBehaviour
 
 		while(true){
 			dt += Rebirth1.Chase.TimeSlip.deltaTime;
-			// The exit check comes before interpolating, so the end values at dt = time are never
-			// written.
-			if(time <= dt){
-				break;
+			// Once the time has passed, dt is clamped so the end values at dt = time are written
+			// before the loop exits.
+			bool done = time <= dt;
+			if(done){
+				dt = time;
 			}
 			float x = cChaseInterpolate.interpolate(0, m_MoveLength, dt, time, function);
 			float dy = cChaseInterpolate.interpolate(980.0f*flip, 1030.0f*flip, dt, time, function);
@@ -71,6 +72,9 @@ public class mbFingerActionPanel : MonoBehaviour
 				break;
 			}
 
+			if(done){
+				break;
+			}
 			yield return null;
 		}
 	}
