@@ -164,7 +164,7 @@ public class mbPanel3Parts : mbPanelPartsBase
 					break;
 
 				case 32:
-					if ((data.animation == key) &&
+					if (data.animation.Contains(key) &&
 						((0 <= data.animation.IndexOf("BLANK")) ||
 						 (0 <= data.animation.IndexOf("UI")))) {
 						anim.CrossFade(key);
