@@ -71,7 +71,7 @@ public class mbResultPanel1 : MonoBehaviour
 					Rebirth1.Sys.cSe.PlayOneShot(gameObject, Rebirth1.Sys.eSeId.sp8);
 				}
 			}
-			SetVisible(m_VisibleIdx - 1, m_TimeCount / FADEIN_TIME);
+			SetVisible(m_VisibleIdx - 1, m_TimeLap / FADEIN_TIME);
 		} else {
 			if (m_TimeLap >= EVAL_INTERVAL) {
 				m_DoneAll = true;
