@@ -22,7 +22,7 @@ public class SQLiteDB {
 	public void ReleaseAllQueries()
 	{
 		// Releases every registered query's reader before emptying the list; Close calls this
-		// after closing db.
+		// before closing db.
 		foreach(SQLiteQuery qr in this.queries)
 		{
 			qr.ReleaseReader();
@@ -41,5 +41,5 @@ public class SQLiteDB {
 	/// <summary>
 	/// Queries are released only when db was open, and the stream is closed separately.
 	/// </summary>
-	public void Close(){ if (this.db != null) { SQLite.Close(this.db); this.db = null; ReleaseAllQueries(); } if (this.stream != null) { SQLite.Close(this.stream); this.stream = null; } }
+	public void Close(){ if (this.db != null) { ReleaseAllQueries(); SQLite.Close(this.db); this.db = null; } if (this.stream != null) { SQLite.Close(this.stream); this.stream = null; } }
 }
