@@ -141,6 +141,7 @@ namespace UnityLibs.Network
 				string data = (string)www.responseHeaders[name];
 				headers.Add(name, data);
 			}
+			www.Dispose();
 
 			var response = new HttpResponse(body, error, headers);
 
