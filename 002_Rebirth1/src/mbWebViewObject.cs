@@ -12,7 +12,11 @@ public partial class mbWebViewObject : MonoBehaviour
 	private System.Action<int, string, string> m_onFailCallback;
 	
 	// インスタンス取得
+#if !UNITY_ANDROID || UNITY_EDITOR
 	private System.IntPtr m_webView;
+#else
+	private AndroidJavaObject m_webView;
+#endif
 	
 	// 表示状況
 	private bool m_visibility;
@@ -74,7 +78,7 @@ public partial class mbWebViewObject : MonoBehaviour
 	public void SetCenterPositionWithScale(Vector2 center, Vector2 size)
 	{
 		Rect rect = new Rect();
-		center.y = Screen.height - center.y;
+		center.y = Screen.height / 2 - center.y;
 	    rect.width  = size.x;
 	    rect.height = size.y;
 	    rect.x      = center.x - rect.width  / 2 + Screen.width  / 2;
@@ -122,8 +126,13 @@ public partial class mbWebViewObject : MonoBehaviour
 	
 	void OnDestroy()
 	{
+#if !UNITY_ANDROID || UNITY_EDITOR
 		if (m_webView == System.IntPtr.Zero)
 			return;
+#else
+		if (m_webView == null)
+			return;
+#endif
 		
 		#if !UNITY_ANDROID || UNITY_EDITOR
 		_WebViewPlugin_Destroy (m_webView);
