@@ -22,7 +22,7 @@ public class mbCommonModelDiorama : mbCommonModelBase {
 	public Cubemap	m_cubemap;
 	/// <summary>
 	/// m_cameraSize is the size set in the inspector. w_cameraSize is the value Update applies
-	/// every frame, and setupCamera copies it in.
+	/// every frame, and Awake and setupCamera copy it in.
 	/// </summary>
 	public float	m_cameraSize;
 	
