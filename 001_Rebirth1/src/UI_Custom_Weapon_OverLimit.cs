@@ -164,12 +164,12 @@ public class UI_Custom_Weapon_OverLimit : MenuContents, PreCompositionListener.I
         /// プレコン時に処理(黒いと青いアイコンの下地の部分)
             weaponMaterialLabel.text = "["+GameUtility.getCommonLanguage(49)+"]";//素材武器である（ごく一般的なゲーム上の表記）、
 
-		float hpCurrent = (float)gv.Instance.CustomSelectedWeapon.AttackPower;
+		float attackPowerCurrent = (float)gv.Instance.CustomSelectedWeapon.AttackPower;
 		// The label shows the over-limit's increase (the preview, at the new limit, less the current
 		// value) divided by the current one: 50 over 200 gives "+0.25". A current value of 0 gives
 		// Infinity or NaN as text.
-		float hpOver    = (float)(UICommon.PreCompositionResult.PreWeaponResult.AttackPower - gv.Instance.CustomSelectedWeapon.AttackPower);
-		attackPowerAddValue.text = "+" + (hpOver / hpCurrent).ToString();
+		float attackPowerOver = (float)(UICommon.PreCompositionResult.PreWeaponResult.AttackPower - gv.Instance.CustomSelectedWeapon.AttackPower);
+		attackPowerAddValue.text = "+" + (attackPowerOver / attackPowerCurrent).ToString();
 
 		float attackCurrent = (float)gv.Instance.CustomSelectedWeapon.AttackingSpeed;
 		// Same rule for the attack speed: 30 over 120 shows "+0.25".
