@@ -27,5 +27,18 @@ namespace Rebirth1.Tests.Chase
 				Assert.Equal(1, cMakeMap.m_TotalDeadCount);
 			}
 		}
+
+		// A finger that slides less than the swipe window from where it began stays a swipe: each
+		// step strikes again instead of turning into steering.
+		[Fact]
+		public void ASwipeThatMovesLittleKeepsStriking()
+		{
+			using (MenuPlay play = new MenuPlay())
+			{
+				cMakeMap map = ChaseTests.StartMission(play, "The Highway");
+				play.Run("wait 90", "drag 300 200 320 200", "wait 5");
+				Assert.Empty(map.ChaseEnemies);
+			}
+		}
 	}
 }

@@ -195,11 +195,13 @@ namespace Rebirth1.Chase
 
 			// begin
 			int i = 0;
-			// Touch i is paired with slot i. A slot already in handle mode keeps its data, and
-			// that touch is skipped.
+			// Touch i is paired with slot i, and touches past the last slot are ignored. A slot in
+			// handle mode keeps its data against another finger; its own finger goes on steering
+			// through it.
 			foreach( Touch t in Input.touches )
 			{
-				if( m_touches[ i ].isHandle )
+				if( i >= TOUCHES_SIZE ) break;
+				if( m_touches[ i ].isHandle && m_touches[ i ].id != t.fingerId )
 				{
 					i++;
 					continue;
@@ -328,9 +330,9 @@ namespace Rebirth1.Chase
 		}
 
 		/// <summary>
-		/// Began restarts every timer and flags the touch began. Stationary and Moved add the frame
-		/// time to swipeTime and touchTime. Any other phase zeroes m_handle and returns without a
-		/// gesture.
+		/// Began restarts every timer, records swipeX and flags the touch began. Stationary and Moved
+		/// add the frame time to swipeTime and touchTime. Any other phase zeroes m_handle and returns
+		/// without a gesture.
 		/// </summary>
 		private void Update( cTouch t )
 		{
@@ -342,6 +344,7 @@ namespace Rebirth1.Chase
 				t.began = true;
 				t.touchTime = 0f;
 				t.handleTime = 0f;
+				t.swipeX = touchOf( t ).position.x;
 			}
 			else if( t.phase == TouchPhase.Stationary ||
 					 t.phase == TouchPhase.Moved )
@@ -386,9 +389,10 @@ namespace Rebirth1.Chase
 
 					// limited, cast from swipe to handle.
 					if( !t.isHandle ){
-						if( Mathf.Abs( Input.touches[ t.id ].position.x - t.swipeX ) <= 10f ){
+						if( Mathf.Abs( touchOf( t ).position.x - t.swipeX ) <= 10f ){
 							t.resetSwipePivot();
 							t.touchTime = 0f;
+							t.swipeX = touchOf( t ).position.x;
 
 							calcHandle( t );
 						}else{
@@ -416,7 +420,7 @@ namespace Rebirth1.Chase
 				// gesture: right gives SLIDE and left gives JUMP. A delta of 0.4 floors to 0 and
 				// gives nothing, while -0.4 floors to -1 and counts as left. Slides and jumps fill
 				// m_operates[0] first and m_operates[1] only when the first is taken.
-				int delta=Mathf.FloorToInt( Input.touches[ t.id ].deltaPosition.x );
+				int delta=Mathf.FloorToInt( touchOf( t ).deltaPosition.x );
 				if( delta>0 ){
 					// A rightward attack goes into m_operates[1]. If that entry already holds
 					// R_ATTACK, L_ATTACK goes into m_operates[0] instead, so two same-direction
@@ -496,6 +500,14 @@ namespace Rebirth1.Chase
 		}
 
 		/// <summary>
+		/// The finger's touch this frame: fingerId is not an index into Input.touches.
+		/// </summary>
+		private static Touch touchOf( cTouch t )
+		{
+			return System.Array.Find( Input.touches, touch => touch.fingerId == t.id );
+		}
+
+		/// <summary>
 		/// The shared m_handleId is cleared only when this touch is in handle mode and owns it; 0
 		/// means no owner.
 		/// </summary>
@@ -515,7 +527,7 @@ namespace Rebirth1.Chase
 		/// </summary>
 		private void calcHandle( cTouch t ){
 			// 計算
-			int diffX=(int)((Input.touches[ t.id ].position.x-m_screenCenterX)*HANDLE_GRADE_END/m_screenCenterX);
+			int diffX=(int)((touchOf( t ).position.x-m_screenCenterX)*HANDLE_GRADE_END/m_screenCenterX);
 			int diffY=HANDLE_GRADE_END;
 			if( diffY<0 ){
 				if( diffY<-diffX ){
@@ -621,9 +633,10 @@ namespace Rebirth1.Chase
 			// begin
 			int i=0;
 			// A slot in handle mode keeps its data against another finger; its own finger goes on
-			// steering through it.
+			// steering through it. Touches past the last slot are ignored.
 			foreach( Touch t in Input.touches )
 			{
+				if( i >= TOUCHES_SIZE ) break;
 				if( m_touches[ i ].isHandle && m_touches[ i ].id != t.fingerId )
 				{
 					i++;
