@@ -8,6 +8,7 @@ public class UI_FriendSortItem : MyMonoBehaviour
 	[SerializeField]
 	private GameObject					sprite;
 	
+	[SerializeField]
 	private GameObject					targets;
 	private int							friendSrotIndex;
 	

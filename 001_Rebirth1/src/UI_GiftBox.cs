@@ -43,9 +43,9 @@ public class UI_GiftBox : MenuContents,
 	private UILabel						boxValue;
 	
 	/// <summary>
-	/// Last unreceived list, null until the first onGetGiftList.
+	/// Last unreceived list, empty until the first onGetGiftList.
 	/// </summary>
-	private List<Gift>	GiftList;
+	private List<Gift>	GiftList = new List<Gift>();
 	/// <summary>
 	/// Requests still awaiting a response during receive-all.
 	/// </summary>

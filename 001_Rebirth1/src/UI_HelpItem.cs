@@ -11,6 +11,7 @@ public class UI_HelpItem : MyMonoBehaviour
 	[SerializeField]
 	private GameObject					sprite;
 	
+	[SerializeField]
 	private GameObject					targets;
 	private int							helpIndex; 
 

@@ -392,7 +392,7 @@ public partial class cBoss001Behaviour : cBossBehaviour
 			StartCoroutine(BulletControlR(10 * n + 42, tra, ultimatePoint, 300, 0.0f, ATK_NB_BULLET_LIFE2, ATK_NB_BULLET_LIFE2 + ATK_NB_WAIT1, 100, 5, 5.0f));
 			StartCoroutine(BulletControlR(10 * n + 43, tra, Vector3.zero, 200, 0.0f, ATK_NB_BULLET_LIFE3, ATK_NB_BULLET_LIFE3 + ATK_NB_WAIT2, 100, 5, 5.0f));
 			if (0 <= n && n <= 4)
-				tra.rotate = Quaternion.Euler(0, child.transform.rotation.y, 0);
+				tra.rotate = Quaternion.Euler(0, child.transform.rotation.eulerAngles.y, 0);
 			else
 			{
 				// Only slots 5-7 move vec, setting x to -10, -20 and -30; slots 0-4 come first and

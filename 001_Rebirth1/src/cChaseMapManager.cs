@@ -1,7 +1,7 @@
 /*
  * Serializable save formats for render settings, the order of course parts and the enemy spawn
- * list. Colors are stored as their GetHashCode int and item kinds as their enum name string. As a
- * result, the stored fields are only ints, floats, bools, enums and strings.
+ * list. Colors are stored as their r, g, b and a floats and item kinds as their enum name string. As
+ * a result, the stored fields are only ints, floats, bools, enums and strings.
  */
 using UnityEngine;
 using Rebirth1.Chase;
@@ -14,10 +14,10 @@ using System.IO;//ファイルへの出力入力
 [System.Serializable]
 public class cChaseRenderSettingsBinary
 {
-	public int ambientLight;
+	public float[] ambientLight;
 	public bool fog;
 	public FogMode fogMode;
-	public int fogColor;
+	public float[] fogColor;
 	public float fogDensity;
 	public float fogStartDistance;
 	public float fogEndDistance;
@@ -30,10 +30,10 @@ public class cChaseRenderSettingsBinary
 	                                   float _fogStartDistance,
 	                                   float _fogEndDistance )
 	{
-		ambientLight = _ambientLight.GetHashCode();
+		ambientLight = new float[] { _ambientLight.r, _ambientLight.g, _ambientLight.b, _ambientLight.a };
 		fog = _fog;
 		fogMode = _fogMode;
-		fogColor = _fogColor.GetHashCode();
+		fogColor = new float[] { _fogColor.r, _fogColor.g, _fogColor.b, _fogColor.a };
 		fogDensity = _fogDensity;
 		fogStartDistance = _fogStartDistance;
 		fogEndDistance = _fogEndDistance;

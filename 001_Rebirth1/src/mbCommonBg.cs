@@ -1,6 +1,7 @@
 /*
- * Shows a background's parts in front of the main camera. Each Update makes the parts visible,
- * turns off any MoveWithLookAt on the camera and puts the camera back at z -10 facing forward.
+ * Shows a background's parts in front of the main camera. Each Update shows or hides the parts as
+ * visible last set them (shown at first), turns off any MoveWithLookAt on the camera and puts the
+ * camera back at z -10 facing forward.
  * When the background is hidden, LateUpdate moves the camera far away and turns it round.
  */
 using UnityEngine;
@@ -11,7 +12,7 @@ using Rebirth1.Sys;
 public class mbCommonBg : MonoBehaviour {
 	public GameObject	m_obj	= null;		// 表示されているオブジェクト
 	public Camera		m_camera	= null;
-	private bool		m_visible	= false;
+	private bool		m_visible	= true;
 	private int			m_layer;
 	private float		m_cameraDepth;
 	
@@ -26,7 +27,7 @@ public class mbCommonBg : MonoBehaviour {
 	}
 
 	void Update() {
-		setVisible(true);
+		setVisible(m_visible);
 		MoveWithLookAt mwlat = m_camera.GetComponent<MoveWithLookAt>();
 		if (mwlat != null) {
 			mwlat.enabled = false;
